@@ -1,0 +1,715 @@
+using System;
+using System.Collections.Generic;
+using BriraVan.Properties;
+
+namespace BriraVan
+{
+	#region CICSDrvDataBlockPolled
+	/// <summary>
+	/// The interface class of all communication drivers for the data block up to the gateway.
+	/// </summary>
+	public abstract class CICSDrvDataBlockPolled : CICSDrvDataBlock
+	{
+		/// <summary>
+		/// The values 0 to 3 fit in the byte that AccessTimerList unpacks into pollModes.
+		/// </summary>
+		public enum EPoolMode_t
+		{
+			PM_Off = 0,
+			PM_Primary,
+			PM_Secondary,
+			PM_Error
+		}
+
+		public enum ELog2FileNum_t
+		{
+			LOG_NONE = 0,
+			LOG_READS = 1,
+			LOG_WRITES = 2,
+			/// <summary>
+			/// The values are separate bits, so reads plus writes is 3. LOG_UNSOL can be added on
+			/// top of either.
+			/// </summary>
+			LOG_READS_WRITES = LOG_READS + LOG_WRITES,
+			LOG_UNSOL = 4
+		}
+
+		public enum EBlockWriteModeNum_t
+		{
+			BW_DISABLED = 0,
+			BW_AUTO,
+			BW_MANUAL,
+			BW_MANUAL_EXT
+		}
+
+		[Flags]
+		public enum EBlockWriteModeFlags_t
+		{
+			/// <summary>
+			/// BW_DISABLED is bit 1 rather than 0, so every mode, including disabled, has its own
+			/// bit. This differs from the sequential numbering in EBlockWriteModeNum_t.
+			/// </summary>
+			BW_DISABLED =  1,
+			BW_AUTO = 2,
+			BW_MANUAL = 4,
+			BW_MANUAL_EXT = 8
+		}
+
+		private bool primaryPollTimeDisabled = false;
+
+		private decimal? primaryPollTimeInSeconds;		// in seconds
+		public const byte ACCESS_TIME_INACTIVE = 0x05;
+
+		private bool secondaryPollTimeDisabled = false;	// default is not disabled
+		private decimal? secondaryPollTimeInSeconds;		// in seconds
+
+		private string phase = "";						// user defined section
+
+		private bool accessTimeDisabled = false;			// default is enabled
+		private decimal? accessTimeInSeconds;		// in seconds
+
+		private float deadBand = 0.0f;
+		// block write mode is a combination of modes
+		private EBlockWriteModeNum_t blockWriteModeNum = EBlockWriteModeNum_t.BW_DISABLED;
+		private EBlockWriteModeFlags_t blockWriteModeFlag = EBlockWriteModeFlags_t.BW_DISABLED;
+		private short latchDataNum = 0;
+		private short outputDisabledNum = 0;
+		private short commAlarmingNum = 0;
+		private ELog2FileNum_t log2FileNum = ELog2FileNum_t.LOG_NONE;
+
+		private int msgTransmitCount = 0;
+		private int msgReceiveCount = 0;
+		private int msgErrorCount = 0;
+		private int msgTimeoutCount = 0;
+		private int msgRetryCount = 0;
+		private int pollOverrunCount = 0;
+		private int regExceptions = 0;
+		private int scansPerSecond = 0;
+		private string readTime = "";
+		private string writeTime = "";
+		private string errorTime = "";
+		/// <summary>
+		/// Stays "BAD" until a quality string is set.
+		/// </summary>
+		private string qualityString = "BAD";	// default value
+
+		private int currReqBytes = 0;
+		private string pollTimeSet = "";
+		private int pollTimeActual = 0;
+		private int pendingWritesCurr = 0;
+		private int pendingWritesMax = 0;
+		private int runtimeLast = 0;
+		private int runtimeMax = 0;
+
+		private byte[] accessTimers = null;			// keep track of current access time for each address
+		private EPoolMode_t[] pollModes = null;		// classify as primary, secondary or error
+		private UInt16[] qualityWords = null;		// will be written by each Gateway
+
+		public CICSDrvDataBlockPolled(int datablockHandle, CICSDrvDevice device) :
+			base(datablockHandle, device)
+		{
+		}
+
+		public CICSDrvDataBlockPolled(CICSDrvDataBlock datablock) :
+			base(datablock)
+		{
+		}
+
+		public static readonly CBidirectionalDictionary<EBlockWriteModeNum_t, EBlockWriteModeFlags_t> BlockWriteMode_Num2FlagDictionary = new CBidirectionalDictionary< EBlockWriteModeNum_t, EBlockWriteModeFlags_t>
+		{
+			{EBlockWriteModeNum_t.BW_DISABLED,EBlockWriteModeFlags_t.BW_DISABLED},
+			{EBlockWriteModeNum_t.BW_AUTO,EBlockWriteModeFlags_t.BW_AUTO},
+			{EBlockWriteModeNum_t.BW_MANUAL,EBlockWriteModeFlags_t.BW_MANUAL},
+			{EBlockWriteModeNum_t.BW_MANUAL_EXT,EBlockWriteModeFlags_t.BW_MANUAL_EXT}
+		};
+		public static readonly CBidirectionalDictionary<string, EBlockWriteModeFlags_t> BlockWriteMode_Name2FlagDictionary = new CBidirectionalDictionary<string, EBlockWriteModeFlags_t>
+		{
+			{ Strings.BlockWriteModeFlags_BW_DISABLED,EBlockWriteModeFlags_t.BW_DISABLED },
+			{ Strings.BlockWriteModeFlags_BW_AUTO,EBlockWriteModeFlags_t.BW_AUTO },
+			{ Strings.BlockWriteModeFlags_BW_MANUAL,EBlockWriteModeFlags_t.BW_MANUAL },
+			{ Strings.BlockWriteModeFlags_BW_MANUAL_EXT,EBlockWriteModeFlags_t.BW_MANUAL_EXT }
+		};
+
+		/// <summary>
+		/// Derived drivers override this to supply their own default memory area.
+		/// </summary>
+		public virtual void GetDefaultSymbolMemAreaAndDataType(out EMemArea_t memArea, EDataTypeNum_t dataType)
+		{
+			memArea = EMemArea_t.MA_M; dataType = EDataTypeNum_t.DT_BYTE;
+		}
+
+		[System.ComponentModel.Category("Internal")]
+		[COpcUa("PollSettings", UaDisplayName = "PrimaryRate", IsVariable = false)]
+		public String PrimaryPollTime
+		{
+			set
+			{
+				// The check ignores case, so "disabled" also counts. A null value throws
+				// NullReferenceException in ToUpper.
+				if (value.ToUpper() == "DISABLED" || value == "")
+					primaryPollTimeInSeconds = null;
+				else
+				{
+					try
+					{
+						// Parsing uses the current culture, so whether "0.5" or "0,5" is accepted
+						// depends on the machine. The getter formats the same way.
+						primaryPollTimeInSeconds = Convert.ToDecimal(value);
+					}
+					catch (System.Exception)
+					{
+						// Text that cannot be parsed is treated as disabled rather than rejected,
+						// so a typo turns polling off without an error.
+						primaryPollTimeInSeconds = null;
+					}
+				}
+			}
+
+			get
+			{
+				if (primaryPollTimeInSeconds == null)
+					return "DISABLED";
+				else
+					return primaryPollTimeInSeconds.ToString();
+			}
+		}
+
+		[System.ComponentModel.Category("Configuration")]
+		public uint PrimaryPollTimeAsMilliseconds
+		{
+			// 250 ms is stored as 0.25 s. This setter can never store null, so it cannot express
+			// the disabled state.
+			set { primaryPollTimeInSeconds = value / (decimal)1000; }
+			// If the seconds value is null (disabled), the cast throws InvalidOperationException.
+			// Fractions of a millisecond are truncated, so 0.0015 s reads as 1 ms.
+			get { return (uint)((primaryPollTimeInSeconds) * 1000); }
+		}
+
+		[System.ComponentModel.Category("Configuration")]
+		public bool PrimaryPollTimeDisabled
+		{
+			// This flag is stored apart from the null state of the poll time, and neither one
+			// updates the other.
+			set { primaryPollTimeDisabled = value; }
+			get { return primaryPollTimeDisabled; }
+		}
+
+		[System.ComponentModel.Category("Internal")]
+		public decimal? PrimaryPollTimeInSeconds
+		{
+			set { primaryPollTimeInSeconds = value; }
+			get { return primaryPollTimeInSeconds; }
+		}
+
+		[System.ComponentModel.Category("Internal")]
+		[COpcUa("PollSettings", UaDisplayName = "SecondaryRate", IsVariable = false)]
+		public String SecondaryPollTime
+		{
+			set
+			{
+				// Follows the same rules as PrimaryPollTime: "DISABLED", empty or unparseable text
+				// all store null.
+				if (value.ToUpper() == "DISABLED" || value == "")
+					secondaryPollTimeInSeconds = null;
+				else
+				{
+					try
+					{
+						secondaryPollTimeInSeconds = Convert.ToDecimal(value);
+					}
+					catch (System.Exception)
+					{
+						secondaryPollTimeInSeconds = null;
+					}
+				}
+			}
+
+			get
+			{
+				if (secondaryPollTimeInSeconds == null)
+					return "DISABLED";
+				else
+					return secondaryPollTimeInSeconds.ToString();
+			}
+		}
+
+		[System.ComponentModel.Category("Configuration")]
+		public uint SecondaryPollTimeAsMilliseconds
+		{
+			set { secondaryPollTimeInSeconds = value / (decimal)1000; }
+			// Throws when the secondary time is null, and truncates fractions of a millisecond.
+			get { return (uint)((secondaryPollTimeInSeconds) * 1000); }
+		}
+
+		[System.ComponentModel.Category("Configuration")]
+		public bool SecondaryPollTimeDisabled
+		{
+			set { secondaryPollTimeDisabled = value; }
+			get { return secondaryPollTimeDisabled; }
+		}
+
+		[System.ComponentModel.Category("Internal")]
+		public decimal? SecondaryPollTimeInSeconds
+		{
+			set { secondaryPollTimeInSeconds = value; }
+			get { return secondaryPollTimeInSeconds; }
+		}
+
+		[System.ComponentModel.Category("Configuration")]
+		public string Phase
+		{
+			set { phase = value; }
+			get { return phase; }
+		}
+
+		[System.ComponentModel.Category("Internal")]
+		[COpcUa("PollSettings", UaDisplayName = "AccessTime", IsVariable = false)]
+		public String AccessTime
+		{
+			set
+			{
+				// Follows the same rules as PrimaryPollTime: "DISABLED", empty or unparseable text
+				// all store null.
+				if (value.ToUpper() == "DISABLED" || value == "")
+					accessTimeInSeconds = null;
+				else
+				{
+					try
+					{
+						accessTimeInSeconds = Convert.ToDecimal(value);
+					}
+					catch (System.Exception)
+					{
+						accessTimeInSeconds = null;
+					}
+				}
+			}
+
+			get
+			{
+				if (accessTimeInSeconds == null)
+					return "DISABLED";
+				else
+					return accessTimeInSeconds.ToString();
+			}
+		}
+
+		[System.ComponentModel.Category("Configuration")]
+		public uint AccessTimeAsMilliseconds
+		{
+			set { accessTimeInSeconds = value / (decimal)1000; }
+			// Throws when the access time is null, and truncates fractions of a millisecond.
+			get { return (uint)((accessTimeInSeconds) * 1000); }
+		}
+
+		[System.ComponentModel.Category("Configuration")]
+		public bool AccessTimeDisabled
+		{
+			set { accessTimeDisabled = value; }
+			get { return accessTimeDisabled; }
+		}
+
+		[System.ComponentModel.Category("Internal")]
+		public decimal? AccessTimeInSeconds
+		{
+			set { accessTimeInSeconds = value; }
+			get { return accessTimeInSeconds; }
+		}
+
+		[System.ComponentModel.Category("Configuration")]
+		[COpcUa("Others", UaDisplayName = "DeadBand")]
+		public float DeadBand
+		{
+			set { deadBand = value; }
+			get { return deadBand; }
+		}
+		
+		[System.ComponentModel.Category("Configuration")]
+		[COpcUa("Others", UaDisplayName = "BlockWriteMode")]
+		public EBlockWriteModeNum_t BlockWriteModeNum
+		{
+			set 
+			{
+				blockWriteModeNum = value;
+				// The numeric mode and the flag are kept in step through the map. Only the four
+				// single modes have entries.
+				BlockWriteMode_Num2FlagDictionary.TryGetValue(blockWriteModeNum, out blockWriteModeFlag);
+			}
+			get { return blockWriteModeNum; }
+		}
+		
+		[System.ComponentModel.Category("Internal")]
+		public EBlockWriteModeFlags_t BlockWriteModeFlag
+		{
+			set 
+			{
+				blockWriteModeFlag = value;
+				// A combined flag value has no entry in the map, so only single-bit values have a
+				// matching number.
+				BlockWriteMode_Num2FlagDictionary.TryGetKey(blockWriteModeFlag, out blockWriteModeNum);
+			}
+			get { return blockWriteModeFlag; }
+		}
+		
+		[System.ComponentModel.Category("Configuration")]
+		[COpcUa("Others", UaDisplayName = "LatchData", UaDataType = typeof(bool))]
+		public short LatchDataNum
+		{
+			set { latchDataNum = value; }
+			get { return latchDataNum; }
+		}
+		
+		[System.ComponentModel.Category("Configuration")]
+		[COpcUa("Others", UaDisplayName = "DisableOutput", UaDataType = typeof(bool))]
+		public short OutputDisabledNum
+		{
+			set { outputDisabledNum = value; }
+			get { return outputDisabledNum; }
+		}
+		
+		[System.ComponentModel.Category("Configuration")]
+		[COpcUa("Others", UaDisplayName = "SuppressCOMMAlarms", UaDataType = typeof(bool))]
+		public short CommAlarmingNum
+		{
+			set { commAlarmingNum = value; }
+			get { return commAlarmingNum; }
+		}
+
+		[System.ComponentModel.Category("Configuration")]
+		[COpcUa("Logging", UaDisplayName = "Log")]
+		public ELog2FileNum_t Log2FileNum
+		{
+			set { log2FileNum = value;}
+			get { return log2FileNum; }
+		}
+
+		[System.ComponentModel.Category("Statistics")]
+		[CResetable]
+		[COpcUa("CommunicationTotals", UaDisplayName = "RW_Requests", IsOptional = true)]
+		public int MsgTransmitCount
+		{
+			set { msgTransmitCount = value; }
+			get { return msgTransmitCount; }
+		}
+
+		[System.ComponentModel.Category("Statistics")]
+		[CResetable]
+		[COpcUa("CommunicationTotals", UaDisplayName = "RW_Responses", IsOptional = true)]
+		public int MsgReceiveCount
+		{
+			set { msgReceiveCount = value; }
+			get { return msgReceiveCount; }
+		}
+
+		[System.ComponentModel.Category("Statistics")]
+		[CResetable]
+		[COpcUa("CommunicationTotals", UaDisplayName = "Errors", IsOptional = true)]
+		public int MsgErrorCount
+		{
+			set { msgErrorCount = value; }
+			get { return msgErrorCount; }
+		}
+
+		[System.ComponentModel.Category("Statistics")]
+		[CResetable]
+		[COpcUa("CommunicationTotals", UaDisplayName = "Timeouts", IsOptional = true)]
+		public int MsgTimeoutCount
+		{
+			set { msgTimeoutCount = value; }
+			get { return msgTimeoutCount; }
+		}
+
+		[System.ComponentModel.Category("Statistics")]
+		[CResetable]
+		[COpcUa("CommunicationTotals", UaDisplayName = "Retries", IsOptional = true)]
+		public int MsgRetryCount
+		{
+			set { msgRetryCount = value; }
+			get { return msgRetryCount; }
+		}
+
+		[System.ComponentModel.Category("Statistics")]
+		[CResetable]
+		[COpcUa("Performance", UaDisplayName = "Overruns", IsOptional = true)]
+		public int PollOverrunCount
+		{
+			set { pollOverrunCount = value; }
+			get { return pollOverrunCount; }
+		}
+
+		[System.ComponentModel.Category("Statistics")]
+		[COpcUa("Performance", UaDisplayName = "RegisteredExceptions", IsOptional = true)]
+		public int RegExceptions
+		{
+			set { regExceptions = value; }
+			get { return regExceptions; }
+		}
+
+		[System.ComponentModel.Category("Statistics")]
+		[COpcUa("Performance", UaDisplayName = "ScansPerSecond", IsOptional = true)]
+		public int ScansPerSecond
+		{
+			set { scansPerSecond = value; }
+			get { return scansPerSecond; }
+		}
+
+		[System.ComponentModel.Category("Statistics")]
+		public string ReadTime
+		{
+			set { readTime = value; }
+			get { return readTime;}
+		}
+
+		[System.ComponentModel.Category("Statistics")]
+		public string WriteTime
+		{
+			set { writeTime = value; }
+			get { return writeTime; }
+		}
+
+		[System.ComponentModel.Category("Statistics")]
+		public string ErrorTime
+		{
+			set { errorTime = value; }
+			get { return errorTime; }
+		}
+
+		[System.ComponentModel.Category("Statistics;OnlineState")]
+		[COpcUa("Status", UaDisplayName = "DataQuality")]
+		public string QualityString
+		{
+			set { qualityString = value; }
+			get { return qualityString; }
+		}
+		
+		[System.ComponentModel.Category("Statistics")]
+		[COpcUa("Performance", UaDisplayName = "DemandedBytes", IsOptional = true)]
+		public int CurrReqBytes
+		{
+			set { currReqBytes = value; }
+			get { return currReqBytes; }
+		}
+		
+		[System.ComponentModel.Category("Statistics")]
+		[COpcUa("Performance", UaDisplayName = "PollTimeSet", IsOptional = true)]
+		public string PollTimeSet
+		{
+			set { pollTimeSet = value; }
+			get { return pollTimeSet; }
+		}
+		
+		[System.ComponentModel.Category("Statistics")]
+		[COpcUa("Performance", UaDisplayName = "PollTimeActual", IsOptional = true)]
+		public int PollTimeActual
+		{
+			set { pollTimeActual = value; }
+			get { return pollTimeActual; }
+		}
+		
+		[System.ComponentModel.Category("Statistics")]
+		[COpcUa("Performance", UaDisplayName = "PendingWriteRequests", IsOptional = true)]
+		public int PendingWritesCurr
+		{
+			set { pendingWritesCurr = value; }
+			get { return pendingWritesCurr; }
+		}
+		
+		[System.ComponentModel.Category("Statistics")]
+		[CResetable]
+		[COpcUa("Performance", UaDisplayName = "PendingWriteRequestsMax", IsOptional = true)]
+		public int PendingWritesMax
+		{
+			set { pendingWritesMax = value; }
+			get { return pendingWritesMax; }
+		}
+		
+		[System.ComponentModel.Category("Statistics")]
+		[COpcUa("Performance", UaDisplayName = "RuntimeLast", IsOptional = true)]
+		public int RuntimeLast
+		{
+			set { runtimeLast = value; }
+			get { return runtimeLast; }
+		}
+
+		[System.ComponentModel.Category("Statistics")]
+		[CResetable]
+		[COpcUa("Performance", UaDisplayName = "RuntimeMax", IsOptional = true)]
+		public int RuntimeMax
+		{
+			set { runtimeMax = value; }
+			get { return runtimeMax; }
+		}
+
+		[System.ComponentModel.Category("AccessTimers")]
+		public object[] AccessTimerList
+		{
+			set
+			{
+				// Each element packs three fields: bits 0-7 are the access timer, bits 8-15 the
+				// poll mode and bits 16-31 the quality word. For example, 0x00C0020A gives timer
+				// 10, PM_Secondary and quality 0x00C0. All three arrays are replaced together and
+				// have the same length, one entry per element.
+				accessTimers = new byte[value.GetLength(0)];
+				pollModes = new EPoolMode_t[value.GetLength(0)];
+				qualityWords = new UInt16[value.GetLength(0)];
+				int i = 0;
+				// The uint loop variable unboxes each object, so any element that is not a boxed
+				// uint throws InvalidCastException. A null list fails earlier, at GetLength.
+				foreach (uint line in value)
+				{
+					// these values arrive as uints even though byte and ushort are expected
+					accessTimers[i] = Convert.ToByte(line & 0xFF);
+					// The masked byte is cast without checking, so a mode above 3 is stored as an
+					// undefined EPoolMode_t value.
+					pollModes[i] = (EPoolMode_t)Convert.ToByte((line & 0xFF00u) >> 8);
+					qualityWords[i++] = Convert.ToUInt16(line >> 16);
+				}
+			}
+		}
+
+		[System.ComponentModel.Category("Internal")]
+		public byte[] AccessTimers { get { return accessTimers; } }
+
+		[System.ComponentModel.Category("Internal")]
+		public EPoolMode_t[] PollModes { get { return pollModes; } }
+
+		[System.ComponentModel.Category("Internal")]
+		public UInt16[] QualityWords { get { return qualityWords; } }
+	}
+	#endregion
+
+	#region Physical Datablock
+	public abstract class CICSDrvDataBlockPhys : CICSDrvDataBlockPolled
+	{
+		protected EMemArea_t memArea;
+		protected string startAddress;
+		protected Int32 startIndex;			// pure number
+		protected string endAddress;
+		protected Int32 endIndex;			// pure number
+		protected Int32 length;				// in bytes
+
+		private EDataTypeNum_t dataTypeNum;
+
+		public CICSDrvDataBlockPhys(int datablockHandle, CICSDrvDevice device) :
+			base(datablockHandle, device)
+		{
+		}
+
+		public CICSDrvDataBlockPhys(CICSDrvDataBlock datablock) :
+			base(datablock)
+		{
+		}
+
+		[System.ComponentModel.Category("Configuration")]
+		[COpcUa("AddressSettings", UaDisplayName = "MemoryArea", IsVariable = false)]
+		public virtual EMemArea_t MemArea
+		{
+			set { memArea = value;
+						}
+			get { return memArea; }
+		}
+
+		[System.ComponentModel.Category("Configuration")]
+		public virtual string StartAddress
+		{
+			set {
+				try
+				{
+					// The quotes are stripped and the text is stored before parsing. If parsing
+					// fails, the text is kept but startIndex keeps its previous value; for
+					// example, "\"100\"" sets both, but a non-numeric address changes only the
+					// text.
+					startAddress = value.Trim('"');
+					startIndex = Convert.ToInt32(startAddress);
+				}
+				catch (System.Exception)
+				{
+				}
+			}
+			get { return startAddress; }
+		}
+		
+		[System.ComponentModel.Category("Configuration")]
+		public virtual string EndAddress
+		{
+			set {
+						try
+						{
+							// Same order as StartAddress: the text is stored first, and endIndex
+							// changes only if the text parses as an Int32.
+							endAddress = value.Trim('"'); 
+							endIndex = Convert.ToInt32(endAddress);
+						}
+						catch (System.Exception)
+						{
+						}
+					}
+			get { return endAddress; }
+		}
+		
+		[System.ComponentModel.Category("Internal")]
+		[COpcUa("AddressSettings", UaDisplayName = "StartIndex", DrvPropName = "StartAddress", IsVariable = false)]
+		public Int32 StartIndex
+		{
+			// Setting the index directly does not update startAddress, so the two can differ.
+			set { startIndex = value; }
+			get { return startIndex; }
+		}
+
+		[System.ComponentModel.Category("Internal")]
+		[COpcUa("AddressSettings", UaDisplayName = "EndIndex", DrvPropName = "EndAddress", IsVariable = false)]
+		public Int32 EndIndex
+		{
+			set { endIndex = value; }
+			get { return endIndex; }
+		}
+
+		[System.ComponentModel.Category("Configuration")]
+		[COpcUa("AddressSettings", UaDisplayName = "Length", IsVariable = false)]
+		public Int32 Length
+		{
+			// This value is set directly and is never derived from the start and end indexes.
+			set { length = value;}
+			get { return length; }
+		}
+
+		[System.ComponentModel.Category("Configuration")]
+		[COpcUa("AddressSettings", UaDisplayName = "DataType", IsVariable = false)]
+		public EDataTypeNum_t DataTypeNum
+		{
+			set { dataTypeNum = value; }
+			get { return dataTypeNum; }
+		}
+
+		private static readonly List<EDataTypeNum_t> DefaultDataTypesForIOAddrSyntaxS7MComp = new List<EDataTypeNum_t> {
+				EDataTypeNum_t.DT_BYTE,
+				EDataTypeNum_t.DT_CHAR,
+				EDataTypeNum_t.DT_WORD,
+				EDataTypeNum_t.DT_INT,
+				EDataTypeNum_t.DT_DWORD,
+				EDataTypeNum_t.DT_DINT,
+				EDataTypeNum_t.DT_REAL,
+				EDataTypeNum_t.DT_ASCII
+			};
+
+		private static readonly List<EDataTypeNum_t> DefaultDataTypesForIOAddrSyntaxS7IECAndGer = new List<EDataTypeNum_t> { 
+				EDataTypeNum_t.DT_BYTE,
+				EDataTypeNum_t.DT_WORD
+			};
+
+		public override List<EDataTypeNum_t> AllowedDataTypes
+		{
+			get
+			{
+				// A channel that is not a CICSDrvChannelPhys makes the as cast return null, which
+				// then throws here. Every syntax other than S7M_COMP gets the byte/word list.
+				if ((Device.Channel as CICSDrvChannelPhys).IOAddrSyntaxNum == CICSDrvChannelPhys.EIoAddrSyntaxNum_t.S7M_COMP)
+					return DefaultDataTypesForIOAddrSyntaxS7MComp;
+				else
+					return DefaultDataTypesForIOAddrSyntaxS7IECAndGer;
+			}
+		}
+
+	} // class CICSDrvDataBlockPhys
+	#endregion
+}

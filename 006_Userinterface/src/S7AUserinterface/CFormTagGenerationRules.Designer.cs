@@ -1,0 +1,143 @@
+namespace S7AUserinterface
+{
+    partial class CFormTagGenerationRules
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CFormTagGenerationRules));
+            Telerik.WinControls.UI.TableViewDefinition tableViewDefinition1 = new Telerik.WinControls.UI.TableViewDefinition();
+            this.txtTagNamePrefix = new Telerik.WinControls.UI.RadTextBox();
+            this.lblTagNamePrefix = new Telerik.WinControls.UI.RadLabel();
+            this.btnOk = new Telerik.WinControls.UI.RadButton();
+            this.cbIgnoreFirstLevel = new Telerik.WinControls.UI.RadCheckBox();
+            this.gridViewReplace = new Telerik.WinControls.UI.RadGridView();
+            this.lblReplace = new Telerik.WinControls.UI.RadLabel();
+            this.cbUseTiaCommentAsTagDesc = new Telerik.WinControls.UI.RadCheckBox();
+            ((System.ComponentModel.ISupportInitialize)(this.txtTagNamePrefix)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblTagNamePrefix)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnOk)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbIgnoreFirstLevel)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewReplace)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewReplace.MasterTemplate)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblReplace)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbUseTiaCommentAsTagDesc)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // txtTagNamePrefix
+            // 
+            resources.ApplyResources(this.txtTagNamePrefix, "txtTagNamePrefix");
+            this.txtTagNamePrefix.MaxLength = 15;
+            this.txtTagNamePrefix.Name = "txtTagNamePrefix";
+            // 
+            // lblTagNamePrefix
+            // 
+            resources.ApplyResources(this.lblTagNamePrefix, "lblTagNamePrefix");
+            this.lblTagNamePrefix.Name = "lblTagNamePrefix";
+            // 
+            // btnOk
+            // 
+            resources.ApplyResources(this.btnOk, "btnOk");
+            this.btnOk.Name = "btnOk";
+            this.btnOk.Click += new System.EventHandler(this.btnOk_Click);
+            // 
+            // cbIgnoreFirstLevel
+            // 
+            resources.ApplyResources(this.cbIgnoreFirstLevel, "cbIgnoreFirstLevel");
+            this.cbIgnoreFirstLevel.Name = "cbIgnoreFirstLevel";
+            // 
+            // gridViewReplace
+            // 
+            resources.ApplyResources(this.gridViewReplace, "gridViewReplace");
+            // 
+            // 
+            // 
+            this.gridViewReplace.MasterTemplate.AllowAddNewRow = false;
+            this.gridViewReplace.MasterTemplate.AllowDeleteRow = false;
+            this.gridViewReplace.MasterTemplate.AutoGenerateColumns = false;
+            this.gridViewReplace.MasterTemplate.AutoSizeColumnsMode = Telerik.WinControls.UI.GridViewAutoSizeColumnsMode.Fill;
+            this.gridViewReplace.MasterTemplate.EnableGrouping = false;
+            this.gridViewReplace.MasterTemplate.ViewDefinition = tableViewDefinition1;
+            this.gridViewReplace.Name = "gridViewReplace";
+            this.gridViewReplace.ContextMenuOpening += new Telerik.WinControls.UI.ContextMenuOpeningEventHandler(this.gridViewReplace_ContextMenuOpening);
+            // 
+            // lblReplace
+            // 
+            resources.ApplyResources(this.lblReplace, "lblReplace");
+            this.lblReplace.Name = "lblReplace";
+            // 
+            // cbUseTiaCommentAsTagDesc
+            // 
+            resources.ApplyResources(this.cbUseTiaCommentAsTagDesc, "cbUseTiaCommentAsTagDesc");
+            this.cbUseTiaCommentAsTagDesc.Name = "cbUseTiaCommentAsTagDesc";
+            // 
+            // CFormTagGenerationRules
+            // 
+            resources.ApplyResources(this, "$this");
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.cbUseTiaCommentAsTagDesc);
+            this.Controls.Add(this.lblReplace);
+            this.Controls.Add(this.gridViewReplace);
+            this.Controls.Add(this.cbIgnoreFirstLevel);
+            this.Controls.Add(this.btnOk);
+            this.Controls.Add(this.lblTagNamePrefix);
+            this.Controls.Add(this.txtTagNamePrefix);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "CFormTagGenerationRules";
+            // 
+            // 
+            // 
+            this.RootElement.ApplyShapeToControl = true;
+            this.ShowIcon = false;
+            this.ShowInTaskbar = false;
+            ((System.ComponentModel.ISupportInitialize)(this.txtTagNamePrefix)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblTagNamePrefix)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnOk)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbIgnoreFirstLevel)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewReplace.MasterTemplate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridViewReplace)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblReplace)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cbUseTiaCommentAsTagDesc)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        public Telerik.WinControls.UI.RadTextBox txtTagNamePrefix;
+        private Telerik.WinControls.UI.RadLabel lblTagNamePrefix;
+        private Telerik.WinControls.UI.RadButton btnOk;
+        public Telerik.WinControls.UI.RadCheckBox cbIgnoreFirstLevel;
+        private Telerik.WinControls.UI.RadGridView gridViewReplace;
+        private Telerik.WinControls.UI.RadLabel lblReplace;
+        public Telerik.WinControls.UI.RadCheckBox cbUseTiaCommentAsTagDesc;
+    }
+}

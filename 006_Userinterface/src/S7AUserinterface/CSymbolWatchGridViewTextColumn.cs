@@ -1,0 +1,7 @@
+using System.Windows.Forms;
+using Telerik.WinControls;
+using Telerik.WinControls.UI;
+
+namespace S7AUserinterface
+{
+}

@@ -1,0 +1,11 @@
+namespace S7AUserinterface
+{
+    public interface IS7AConfigSharedSettings : ICSUserinterface.ISharedSettings
+    {
+        /// <summary>
+        /// Shared setting flag read and written through the shared settings interface for automatic
+        /// block generation.
+        /// </summary>
+        bool TIAiFixAutoBlockGen { get; set; } 
+    }
+}

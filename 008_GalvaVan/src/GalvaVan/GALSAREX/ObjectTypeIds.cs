@@ -1,0 +1,95 @@
+using UnifiedAutomation.UaBase;
+
+namespace GalvaVan.GALSAREX
+{
+    [System.CodeDom.Compiler.GeneratedCode("UaModeler", "1.6.5")]
+    public static class ObjectTypeIds
+    {
+        public static readonly ExpandedNodeId ICSLogViewerEventType = new ExpandedNodeId(1003u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId IcsServerStatFolderType = new ExpandedNodeId(1004u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId IcsChannelType = new ExpandedNodeId(1009u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId HFBChannelType_CC = new ExpandedNodeId(1044u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId HFBChannelType_DN = new ExpandedNodeId(1045u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId HFBChannelType_DP = new ExpandedNodeId(1039u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId HFBChannelType_FDL = new ExpandedNodeId(1043u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId HFBChannelType_FMS = new ExpandedNodeId(1042u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId HFBChannelType_RE = new ExpandedNodeId(1041u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId S7AChannelType_MPI_PB_CIF = new ExpandedNodeId(1014u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId S7AChannelType_PG_PC = new ExpandedNodeId(1011u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId S7AChannelType_SIMO = new ExpandedNodeId(1017u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId S7AChannelType_TCP_S5 = new ExpandedNodeId(1015u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId S7AChannelType_TCP_S7 = new ExpandedNodeId(1010u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId S7AChannelType_TCP_S7_Alarm = new ExpandedNodeId(1016u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId S7AChannelType_TIA = new ExpandedNodeId(1013u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId IcsCommunicationTotalsType = new ExpandedNodeId(1068u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId IcsConfigurationTotalsType = new ExpandedNodeId(1053u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId IcsDataBlockAddressSettingsType = new ExpandedNodeId(1060u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId IcsDataBlockAddressSettingsFieldbusType = new ExpandedNodeId(1065u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId IcsDataBlockAddressSettingsFMSType = new ExpandedNodeId(1066u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId IcsDataBlockPollSettingsType = new ExpandedNodeId(1061u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId IcsDataBlockType = new ExpandedNodeId(1023u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId IcsDataBlockType_Phys = new ExpandedNodeId(1037u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId HFBDataBlockType_Fieldbus = new ExpandedNodeId(1048u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId HFBDataBlockType_FMS = new ExpandedNodeId(1049u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId IcsDataBlockType_Polled = new ExpandedNodeId(1062u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId IcsDataBlockPhysType = new ExpandedNodeId(1063u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId HFBDataBlockFieldbusType = new ExpandedNodeId(1064u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId HFBDataBlockFMSType = new ExpandedNodeId(1067u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId IcsDataBlockType_TCP_S7_Alarm = new ExpandedNodeId(1038u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId IcsDataBlockType_TIA = new ExpandedNodeId(1024u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId IcsDeviceBackupSettings = new ExpandedNodeId(1073u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId S7ADeviceBackupSettings_MPI_PB_CIF = new ExpandedNodeId(1077u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId S7ADeviceBackupSettings_PG_PC = new ExpandedNodeId(1079u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId S7ADeviceBackupSettings_TCP_S5 = new ExpandedNodeId(1081u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId S7ADeviceBackupSettings_TCP_S7 = new ExpandedNodeId(1074u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId S7ADeviceBackupSettings_TIA = new ExpandedNodeId(1083u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId IcsDeviceConnectionErrorInfoType = new ExpandedNodeId(1052u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId IcsDevicePrimarySettings = new ExpandedNodeId(1056u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId HFBDevicePrimarySettings_FDL = new ExpandedNodeId(1059u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId HFBDevicePrimarySettings_Fieldbus = new ExpandedNodeId(1057u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId HFBDevicePrimarySettings_FMS = new ExpandedNodeId(1058u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId S7ADevicePrimarySettings_MPI_PB_CIF = new ExpandedNodeId(1076u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId S7ADevicePrimarySettings_PG_PC = new ExpandedNodeId(1078u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId S7ADevicePrimarySettings_SIMO = new ExpandedNodeId(1086u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId S7ADevicePrimarySettings_TCP_S5 = new ExpandedNodeId(1080u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId S7ADevicePrimarySettings_TCP_S7 = new ExpandedNodeId(1070u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId S7ADevicePrimarySettings_TCP_S7_Alarm = new ExpandedNodeId(1084u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId S7ADevicePrimarySettings_TIA = new ExpandedNodeId(1082u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId IcsDeviceRedundancyInfoType = new ExpandedNodeId(1054u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId IcsDeviceType = new ExpandedNodeId(1018u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId HFBDeviceType_FDL = new ExpandedNodeId(1047u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId HFBDeviceType_Fieldbus = new ExpandedNodeId(1040u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId HFBDeviceType_FMS = new ExpandedNodeId(1046u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId S7ADeviceType_MPI_PB_CIF = new ExpandedNodeId(1022u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId S7ADeviceType_PG_PC = new ExpandedNodeId(1021u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId S7ADeviceType_SIMO = new ExpandedNodeId(1087u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId S7ADeviceType_TCP_S5 = new ExpandedNodeId(1036u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId S7ADeviceType_TCP_S7 = new ExpandedNodeId(1019u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId S7ADeviceType_TCP_S7_Alarm = new ExpandedNodeId(1085u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId S7ADeviceType_TIA = new ExpandedNodeId(1020u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId IcsDrvLicenseInformationType = new ExpandedNodeId(1075u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId IcsDrvWriteQueueType = new ExpandedNodeId(1055u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId IcsPerformanceType = new ExpandedNodeId(1069u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId IcsPhysSymbolAddressInfoType = new ExpandedNodeId(1050u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId IcsS7aDeviceBackupSettingsS7400H = new ExpandedNodeId(1072u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId IcsS7aDeviceSubNetType = new ExpandedNodeId(1071u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId IcsServerType = new ExpandedNodeId(1002u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId IcsSymbolBooleanArrayType = new ExpandedNodeId(1012u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId IcsSymbolPhysBooleanArrayType = new ExpandedNodeId(1028u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId IcsSymbolTiaBooleanArrayType = new ExpandedNodeId(1029u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId IcsSymbolBooleanScalarType = new ExpandedNodeId(1006u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId IcsSymbolPhysBooleanScalarType = new ExpandedNodeId(1026u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId IcsSymbolTiaBooleanScalarType = new ExpandedNodeId(1027u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId IcsSymbolBranchType = new ExpandedNodeId(1025u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId IcsSymbolNumericArrayType = new ExpandedNodeId(1008u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId IcsSymbolPhysNumericArrayType = new ExpandedNodeId(1032u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId IcsSymbolTiaNumericArrayType = new ExpandedNodeId(1033u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId IcsSymbolNumericScalarType = new ExpandedNodeId(1005u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId IcsSymbolPhysNumericScalarType = new ExpandedNodeId(1030u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId IcsSymbolTiaNumericScalarType = new ExpandedNodeId(1031u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId IcsSymbolSigCondType = new ExpandedNodeId(1051u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId IcsSymbolStringType = new ExpandedNodeId(1007u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId IcsSymbolPhysStringType = new ExpandedNodeId(1034u, "http://GalvaVan.de/S7A/");
+        public static readonly ExpandedNodeId IcsSymbolTiaStringType = new ExpandedNodeId(1035u, "http://GalvaVan.de/S7A/");
+    }
+}

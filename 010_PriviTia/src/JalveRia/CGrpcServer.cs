@@ -1,0 +1,82 @@
+using PriviTia;
+using Grpc.Core;
+using System;
+using System.ServiceProcess;
+using Grpc.Core;
+using LANTAVIAErrorLogger;
+using PriviTia;
+
+namespace JalveRia
+{
+    [System.ComponentModel.DesignerCategory("Code")]
+    public class CGrpcServer : ServiceBase
+    {
+        public static Grpc.Core.Server Server { get; private set; }
+        private const int SERVER_PORT_DEFAULT = 5001;
+
+        public void OnDebug(string[] args)
+        {
+            this.OnStart(args);
+        }
+
+        /// <summary>
+        /// Blocks until the server shuts down, because it waits on ShutdownTask. When run through
+        /// OnDebug, that wait is what keeps the console process alive.
+        /// </summary>
+        protected override void OnStart(string[] args)
+        {
+            try
+            {
+                int serverPort = SERVER_PORT_DEFAULT;
+
+                if (args.Length >= 1)
+                {
+                    int.TryParse(args[0], out serverPort);
+                }
+
+                // This local shadows the static property. The assignment below publishes it so
+                // that OnStop can shut it down.
+                Grpc.Core.Server Server = new Grpc.Core.Server();
+                Server.Services.Add(EdaWrapper.BindService(new EdaWrapperService()));
+                // Bound to localhost only, so only clients on this machine can connect; no
+                // transport credentials are used.
+                Server.Ports.Add(new ServerPort("localhost", serverPort, ServerCredentials.Insecure));
+                CGrpcServer.Server = Server;
+
+                //Start the server
+                Server.Start();
+
+                //Log for info
+                CErrorLogger.LogInformation("EDA GRPC server started.");
+                CErrorLogger.LogInformation(string.Format("EDA GRPC server listening on port {0}.", serverPort));
+
+                //Wait for server to be shutdown.
+                Server.ShutdownTask.Wait();
+
+                //Log for info
+                CErrorLogger.LogInformation("EDA GRPC server terminated.");
+            }
+            catch (Exception e)
+            {
+                // Also reached if the wait on ShutdownTask throws, not only when start-up fails.
+                CErrorLogger.LogError("Failed to start EDA GRPC server!");
+                CErrorLogger.LogException(e);
+            }
+
+        }
+
+        protected override void OnStop()
+        {
+            try
+            {
+                CGrpcServer.Server.ShutdownAsync().Wait();
+                CErrorLogger.LogInformation("Service erfolgreich gestoppt.");
+            }
+            catch(Exception e)
+            {
+                CErrorLogger.LogError("Fehler beim stoppen des Service.\n");
+                CErrorLogger.LogException(e);
+            }
+        }
+    }
+}
