@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.InteropServices;
 using System.ComponentModel;
-using ICSDrv;
+using RalbeMex;
 using BriraVan.Properties;
 
 namespace BriraVan
@@ -390,6 +390,11 @@ namespace BriraVan
         #endregion
 
         #region Other Enums and Constants
+        public enum EERRORCODE_t
+        {
+            LANTAVIA_E_NO_ERROR = 0
+        };
+
         public enum EObjectTypes_t
         {
             unspecific = 0,
@@ -2316,7 +2321,7 @@ namespace BriraVan
 
             // init unmanaged byte[] struct and then: call native code via *server to fill the byte[]
             // create managed array that matches our targeted size
-            byte[] _addressInfoAsByteArray = new byte[Marshal.SizeOf(addressInfo)];
+            byte[] _addressInfoAsByteArray = new byte[Marshal.SizeOf(_addressInfo)];
 
             if (icsDrvOLEWrapper.ParseAddressString(ioAddress, 4, out _addressInfoAsByteArray) == 0)
             {

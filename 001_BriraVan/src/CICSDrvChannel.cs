@@ -335,10 +335,10 @@ namespace BriraVan
             // A nonzero return from the wrapper means the call itself failed, and its HRESULT and
             // text are copied into lastHResult and lastErrorString. HRs then holds one result per
             // item, and a non-null nonzero entry is also treated as failure.
-            if (CICSDrvObjectBase.ralbeMexOLEWrapper.AddDevice(handle, null, null, ref HRs, ref newDeviceHandle) != 0)
+            if (CICSDrvObjectBase.icsDrvOLEWrapper.AddDevice(handle, null, null, ref HRs, ref newDeviceHandle) != 0)
             {
-                lastHResult = CICSDrvObjectBase.ralbeMexOLEWrapper.Last_COM_HResult;
-                lastErrorString = CICSDrvObjectBase.ralbeMexOLEWrapper.LastErrorString;
+                lastHResult = CICSDrvObjectBase.icsDrvOLEWrapper.Last_COM_HResult;
+                lastErrorString = CICSDrvObjectBase.icsDrvOLEWrapper.LastErrorString;
                 return false;
             }
 
@@ -364,19 +364,19 @@ namespace BriraVan
             {
                 // If this move fails, the method returns false with the device already added. The
                 // list is not refreshed and no event is sent.
-                if (CICSDrvObjectBase.ralbeMexOLEWrapper.MoveDevice(handle, (int)newDeviceHandle, true, targetPosHandle) != 0)
+                if (CICSDrvObjectBase.icsDrvOLEWrapper.MoveDevice(handle, (int)newDeviceHandle, true, targetPosHandle) != 0)
                 {
-                    lastHResult = CICSDrvObjectBase.ralbeMexOLEWrapper.Last_COM_HResult;
-                    lastErrorString = CICSDrvObjectBase.ralbeMexOLEWrapper.LastErrorString;
+                    lastHResult = CICSDrvObjectBase.icsDrvOLEWrapper.Last_COM_HResult;
+                    lastErrorString = CICSDrvObjectBase.icsDrvOLEWrapper.LastErrorString;
                     return false;
                 }
             }
             else if (position == EAdd_Positions.below)
             {
-                if (CICSDrvObjectBase.ralbeMexOLEWrapper.MoveDevice(handle, (int)newDeviceHandle, false, targetPosHandle) != 0)
+                if (CICSDrvObjectBase.icsDrvOLEWrapper.MoveDevice(handle, (int)newDeviceHandle, false, targetPosHandle) != 0)
                 {
-                    lastHResult = CICSDrvObjectBase.ralbeMexOLEWrapper.Last_COM_HResult;
-                    lastErrorString = CICSDrvObjectBase.ralbeMexOLEWrapper.LastErrorString;
+                    lastHResult = CICSDrvObjectBase.icsDrvOLEWrapper.Last_COM_HResult;
+                    lastErrorString = CICSDrvObjectBase.icsDrvOLEWrapper.LastErrorString;
                     return false;
                 }
             }
@@ -397,7 +397,7 @@ namespace BriraVan
             bool ret = true;
             
             // A null device throws here before any change is made.
-            if (CICSDrvObjectBase.ralbeMexOLEWrapper.RemoveDevice(Handle, device.Handle) == 0)
+            if (CICSDrvObjectBase.icsDrvOLEWrapper.RemoveDevice(Handle, device.Handle) == 0)
             {
                 DrvObject.ObjectNameDictionary.Remove(device.Name);
                 DrvObject.RemoveObjectFromIdDictionary(device.DrvObjectID, CICSDrv.EObjectTypes_t.device);
@@ -407,8 +407,8 @@ namespace BriraVan
             }
             else
             {
-                lastHResult = CICSDrvObjectBase.ralbeMexOLEWrapper.Last_COM_HResult;
-                lastErrorString = CICSDrvObjectBase.ralbeMexOLEWrapper.LastErrorString;
+                lastHResult = CICSDrvObjectBase.icsDrvOLEWrapper.Last_COM_HResult;
+                lastErrorString = CICSDrvObjectBase.icsDrvOLEWrapper.LastErrorString;
                 ret = false;
             }
             return ret;
@@ -422,10 +422,10 @@ namespace BriraVan
             bool ret = true;
 
             Int32 NewDevHandle = 0;
-            if (CICSDrvObjectBase.ralbeMexOLEWrapper.DuplicateDevice(Handle, srcDevice.Handle, withChilds, ref NewDevHandle) != 0)
+            if (CICSDrvObjectBase.icsDrvOLEWrapper.DuplicateDevice(Handle, srcDevice.Handle, withChilds, ref NewDevHandle) != 0)
             {
-                lastHResult = CICSDrvObjectBase.ralbeMexOLEWrapper.Last_COM_HResult;
-                lastErrorString = CICSDrvObjectBase.ralbeMexOLEWrapper.LastErrorString;
+                lastHResult = CICSDrvObjectBase.icsDrvOLEWrapper.Last_COM_HResult;
+                lastErrorString = CICSDrvObjectBase.icsDrvOLEWrapper.LastErrorString;
                 ret = false;
             }
             else
@@ -442,7 +442,7 @@ namespace BriraVan
         {
             bool ret = true;
 
-            if (CICSDrvObjectBase.ralbeMexOLEWrapper.SortDevices(Handle, deviceNameList) == 0)
+            if (CICSDrvObjectBase.icsDrvOLEWrapper.SortDevices(Handle, deviceNameList) == 0)
             {
                 // After a resort every device rereads its Configuration properties before the
                 // Resort event. An exception from one device escapes this method instead of
@@ -456,8 +456,8 @@ namespace BriraVan
             }
             else
             {
-                lastHResult = CICSDrvObjectBase.ralbeMexOLEWrapper.Last_COM_HResult;
-                lastErrorString = CICSDrvObjectBase.ralbeMexOLEWrapper.LastErrorString;
+                lastHResult = CICSDrvObjectBase.icsDrvOLEWrapper.Last_COM_HResult;
+                lastErrorString = CICSDrvObjectBase.icsDrvOLEWrapper.LastErrorString;
                 ret = false;
             }
             return ret;
@@ -470,13 +470,13 @@ namespace BriraVan
 
             // On success neither deviceList nor listeners are updated here, so the caller must
             // refresh the list.
-            if (CICSDrvObjectBase.ralbeMexOLEWrapper.MoveDevice(Handle, moveHandle, insertBefore, targetHandle) == 0)
+            if (CICSDrvObjectBase.icsDrvOLEWrapper.MoveDevice(Handle, moveHandle, insertBefore, targetHandle) == 0)
             {
             }
             else
             {
-                lastHResult = CICSDrvObjectBase.ralbeMexOLEWrapper.Last_COM_HResult;
-                lastErrorString = CICSDrvObjectBase.ralbeMexOLEWrapper.LastErrorString;
+                lastHResult = CICSDrvObjectBase.icsDrvOLEWrapper.Last_COM_HResult;
+                lastErrorString = CICSDrvObjectBase.icsDrvOLEWrapper.LastErrorString;
                 ret = false;
             }
             return ret;

@@ -139,7 +139,7 @@ namespace BriraVan
 		}
 
 		[System.ComponentModel.Category("Internal")]
-		[COpcUa("PollSettings", UaDisplayName = "PrimaryRate", IsVariable = false)]
+		[COpcUaAttribute("PollSettings", UaDisplayName = "PrimaryRate", IsVariable = false)]
 		public String PrimaryPollTime
 		{
 			set
@@ -202,7 +202,7 @@ namespace BriraVan
 		}
 
 		[System.ComponentModel.Category("Internal")]
-		[COpcUa("PollSettings", UaDisplayName = "SecondaryRate", IsVariable = false)]
+		[COpcUaAttribute("PollSettings", UaDisplayName = "SecondaryRate", IsVariable = false)]
 		public String SecondaryPollTime
 		{
 			set
@@ -263,7 +263,7 @@ namespace BriraVan
 		}
 
 		[System.ComponentModel.Category("Internal")]
-		[COpcUa("PollSettings", UaDisplayName = "AccessTime", IsVariable = false)]
+		[COpcUaAttribute("PollSettings", UaDisplayName = "AccessTime", IsVariable = false)]
 		public String AccessTime
 		{
 			set
@@ -317,7 +317,7 @@ namespace BriraVan
 		}
 
 		[System.ComponentModel.Category("Configuration")]
-		[COpcUa("Others", UaDisplayName = "DeadBand")]
+		[COpcUaAttribute("Others", UaDisplayName = "DeadBand")]
 		public float DeadBand
 		{
 			set { deadBand = value; }
@@ -325,7 +325,7 @@ namespace BriraVan
 		}
 		
 		[System.ComponentModel.Category("Configuration")]
-		[COpcUa("Others", UaDisplayName = "BlockWriteMode")]
+		[COpcUaAttribute("Others", UaDisplayName = "BlockWriteMode")]
 		public EBlockWriteModeNum_t BlockWriteModeNum
 		{
 			set 
@@ -352,7 +352,7 @@ namespace BriraVan
 		}
 		
 		[System.ComponentModel.Category("Configuration")]
-		[COpcUa("Others", UaDisplayName = "LatchData", UaDataType = typeof(bool))]
+		[COpcUaAttribute("Others", UaDisplayName = "LatchData", UaDataType = typeof(bool))]
 		public short LatchDataNum
 		{
 			set { latchDataNum = value; }
@@ -360,7 +360,7 @@ namespace BriraVan
 		}
 		
 		[System.ComponentModel.Category("Configuration")]
-		[COpcUa("Others", UaDisplayName = "DisableOutput", UaDataType = typeof(bool))]
+		[COpcUaAttribute("Others", UaDisplayName = "DisableOutput", UaDataType = typeof(bool))]
 		public short OutputDisabledNum
 		{
 			set { outputDisabledNum = value; }
@@ -368,7 +368,7 @@ namespace BriraVan
 		}
 		
 		[System.ComponentModel.Category("Configuration")]
-		[COpcUa("Others", UaDisplayName = "SuppressCOMMAlarms", UaDataType = typeof(bool))]
+		[COpcUaAttribute("Others", UaDisplayName = "SuppressCOMMAlarms", UaDataType = typeof(bool))]
 		public short CommAlarmingNum
 		{
 			set { commAlarmingNum = value; }
@@ -376,7 +376,7 @@ namespace BriraVan
 		}
 
 		[System.ComponentModel.Category("Configuration")]
-		[COpcUa("Logging", UaDisplayName = "Log")]
+		[COpcUaAttribute("Logging", UaDisplayName = "Log")]
 		public ELog2FileNum_t Log2FileNum
 		{
 			set { log2FileNum = value;}
@@ -385,7 +385,7 @@ namespace BriraVan
 
 		[System.ComponentModel.Category("Statistics")]
 		[CResetable]
-		[COpcUa("CommunicationTotals", UaDisplayName = "RW_Requests", IsOptional = true)]
+		[COpcUaAttribute("CommunicationTotals", UaDisplayName = "RW_Requests", IsOptional = true)]
 		public int MsgTransmitCount
 		{
 			set { msgTransmitCount = value; }
@@ -394,7 +394,7 @@ namespace BriraVan
 
 		[System.ComponentModel.Category("Statistics")]
 		[CResetable]
-		[COpcUa("CommunicationTotals", UaDisplayName = "RW_Responses", IsOptional = true)]
+		[COpcUaAttribute("CommunicationTotals", UaDisplayName = "RW_Responses", IsOptional = true)]
 		public int MsgReceiveCount
 		{
 			set { msgReceiveCount = value; }
@@ -403,7 +403,7 @@ namespace BriraVan
 
 		[System.ComponentModel.Category("Statistics")]
 		[CResetable]
-		[COpcUa("CommunicationTotals", UaDisplayName = "Errors", IsOptional = true)]
+		[COpcUaAttribute("CommunicationTotals", UaDisplayName = "Errors", IsOptional = true)]
 		public int MsgErrorCount
 		{
 			set { msgErrorCount = value; }
@@ -412,7 +412,7 @@ namespace BriraVan
 
 		[System.ComponentModel.Category("Statistics")]
 		[CResetable]
-		[COpcUa("CommunicationTotals", UaDisplayName = "Timeouts", IsOptional = true)]
+		[COpcUaAttribute("CommunicationTotals", UaDisplayName = "Timeouts", IsOptional = true)]
 		public int MsgTimeoutCount
 		{
 			set { msgTimeoutCount = value; }
@@ -421,7 +421,7 @@ namespace BriraVan
 
 		[System.ComponentModel.Category("Statistics")]
 		[CResetable]
-		[COpcUa("CommunicationTotals", UaDisplayName = "Retries", IsOptional = true)]
+		[COpcUaAttribute("CommunicationTotals", UaDisplayName = "Retries", IsOptional = true)]
 		public int MsgRetryCount
 		{
 			set { msgRetryCount = value; }
@@ -430,7 +430,7 @@ namespace BriraVan
 
 		[System.ComponentModel.Category("Statistics")]
 		[CResetable]
-		[COpcUa("Performance", UaDisplayName = "Overruns", IsOptional = true)]
+		[COpcUaAttribute("Performance", UaDisplayName = "Overruns", IsOptional = true)]
 		public int PollOverrunCount
 		{
 			set { pollOverrunCount = value; }
@@ -438,7 +438,7 @@ namespace BriraVan
 		}
 
 		[System.ComponentModel.Category("Statistics")]
-		[COpcUa("Performance", UaDisplayName = "RegisteredExceptions", IsOptional = true)]
+		[COpcUaAttribute("Performance", UaDisplayName = "RegisteredExceptions", IsOptional = true)]
 		public int RegExceptions
 		{
 			set { regExceptions = value; }
@@ -446,7 +446,7 @@ namespace BriraVan
 		}
 
 		[System.ComponentModel.Category("Statistics")]
-		[COpcUa("Performance", UaDisplayName = "ScansPerSecond", IsOptional = true)]
+		[COpcUaAttribute("Performance", UaDisplayName = "ScansPerSecond", IsOptional = true)]
 		public int ScansPerSecond
 		{
 			set { scansPerSecond = value; }
@@ -475,7 +475,7 @@ namespace BriraVan
 		}
 
 		[System.ComponentModel.Category("Statistics;OnlineState")]
-		[COpcUa("Status", UaDisplayName = "DataQuality")]
+		[COpcUaAttribute("Status", UaDisplayName = "DataQuality")]
 		public string QualityString
 		{
 			set { qualityString = value; }
@@ -483,7 +483,7 @@ namespace BriraVan
 		}
 		
 		[System.ComponentModel.Category("Statistics")]
-		[COpcUa("Performance", UaDisplayName = "DemandedBytes", IsOptional = true)]
+		[COpcUaAttribute("Performance", UaDisplayName = "DemandedBytes", IsOptional = true)]
 		public int CurrReqBytes
 		{
 			set { currReqBytes = value; }
@@ -491,7 +491,7 @@ namespace BriraVan
 		}
 		
 		[System.ComponentModel.Category("Statistics")]
-		[COpcUa("Performance", UaDisplayName = "PollTimeSet", IsOptional = true)]
+		[COpcUaAttribute("Performance", UaDisplayName = "PollTimeSet", IsOptional = true)]
 		public string PollTimeSet
 		{
 			set { pollTimeSet = value; }
@@ -499,7 +499,7 @@ namespace BriraVan
 		}
 		
 		[System.ComponentModel.Category("Statistics")]
-		[COpcUa("Performance", UaDisplayName = "PollTimeActual", IsOptional = true)]
+		[COpcUaAttribute("Performance", UaDisplayName = "PollTimeActual", IsOptional = true)]
 		public int PollTimeActual
 		{
 			set { pollTimeActual = value; }
@@ -507,7 +507,7 @@ namespace BriraVan
 		}
 		
 		[System.ComponentModel.Category("Statistics")]
-		[COpcUa("Performance", UaDisplayName = "PendingWriteRequests", IsOptional = true)]
+		[COpcUaAttribute("Performance", UaDisplayName = "PendingWriteRequests", IsOptional = true)]
 		public int PendingWritesCurr
 		{
 			set { pendingWritesCurr = value; }
@@ -516,7 +516,7 @@ namespace BriraVan
 		
 		[System.ComponentModel.Category("Statistics")]
 		[CResetable]
-		[COpcUa("Performance", UaDisplayName = "PendingWriteRequestsMax", IsOptional = true)]
+		[COpcUaAttribute("Performance", UaDisplayName = "PendingWriteRequestsMax", IsOptional = true)]
 		public int PendingWritesMax
 		{
 			set { pendingWritesMax = value; }
@@ -524,7 +524,7 @@ namespace BriraVan
 		}
 		
 		[System.ComponentModel.Category("Statistics")]
-		[COpcUa("Performance", UaDisplayName = "RuntimeLast", IsOptional = true)]
+		[COpcUaAttribute("Performance", UaDisplayName = "RuntimeLast", IsOptional = true)]
 		public int RuntimeLast
 		{
 			set { runtimeLast = value; }
@@ -533,7 +533,7 @@ namespace BriraVan
 
 		[System.ComponentModel.Category("Statistics")]
 		[CResetable]
-		[COpcUa("Performance", UaDisplayName = "RuntimeMax", IsOptional = true)]
+		[COpcUaAttribute("Performance", UaDisplayName = "RuntimeMax", IsOptional = true)]
 		public int RuntimeMax
 		{
 			set { runtimeMax = value; }
@@ -601,7 +601,7 @@ namespace BriraVan
 		}
 
 		[System.ComponentModel.Category("Configuration")]
-		[COpcUa("AddressSettings", UaDisplayName = "MemoryArea", IsVariable = false)]
+		[COpcUaAttribute("AddressSettings", UaDisplayName = "MemoryArea", IsVariable = false)]
 		public virtual EMemArea_t MemArea
 		{
 			set { memArea = value;
@@ -648,7 +648,7 @@ namespace BriraVan
 		}
 		
 		[System.ComponentModel.Category("Internal")]
-		[COpcUa("AddressSettings", UaDisplayName = "StartIndex", DrvPropName = "StartAddress", IsVariable = false)]
+		[COpcUaAttribute("AddressSettings", UaDisplayName = "StartIndex", DrvPropName = "StartAddress", IsVariable = false)]
 		public Int32 StartIndex
 		{
 			// Setting the index directly does not update startAddress, so the two can differ.
@@ -657,7 +657,7 @@ namespace BriraVan
 		}
 
 		[System.ComponentModel.Category("Internal")]
-		[COpcUa("AddressSettings", UaDisplayName = "EndIndex", DrvPropName = "EndAddress", IsVariable = false)]
+		[COpcUaAttribute("AddressSettings", UaDisplayName = "EndIndex", DrvPropName = "EndAddress", IsVariable = false)]
 		public Int32 EndIndex
 		{
 			set { endIndex = value; }
@@ -665,7 +665,7 @@ namespace BriraVan
 		}
 
 		[System.ComponentModel.Category("Configuration")]
-		[COpcUa("AddressSettings", UaDisplayName = "Length", IsVariable = false)]
+		[COpcUaAttribute("AddressSettings", UaDisplayName = "Length", IsVariable = false)]
 		public Int32 Length
 		{
 			// This value is set directly and is never derived from the start and end indexes.
@@ -674,7 +674,7 @@ namespace BriraVan
 		}
 
 		[System.ComponentModel.Category("Configuration")]
-		[COpcUa("AddressSettings", UaDisplayName = "DataType", IsVariable = false)]
+		[COpcUaAttribute("AddressSettings", UaDisplayName = "DataType", IsVariable = false)]
 		public EDataTypeNum_t DataTypeNum
 		{
 			set { dataTypeNum = value; }

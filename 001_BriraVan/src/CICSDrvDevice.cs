@@ -55,6 +55,7 @@ namespace BriraVan
             this.handle = deviceHandle;
             this.channel = channel;
             dataBlockList = new List<CICSDrvDataBlock>();
+            channel.PropertyChanged += Channel_PropertyChanged;
         }
 
         /// <summary>
@@ -69,7 +70,7 @@ namespace BriraVan
         /// <summary>
         /// Always false at this level. It is virtual so that a device type can report true.
         /// </summary>
-        [COpcUa("Root", UaDisplayName = "BackupDeviceEnabled")]
+        [COpcUaAttribute("Root", UaDisplayName = "BackupDeviceEnabled")]
         virtual public bool HasBackupParams
         {
             get { return false; }
@@ -240,7 +241,7 @@ namespace BriraVan
         #region Online state
 
         [Category("Configuration;OnlineState")]
-        [COpcUa("Root")]
+        [COpcUaAttribute("Root")]
         public bool ConnOk
         {
             get { return connOk; }

@@ -57,7 +57,15 @@ namespace BriraVan
             try
             {
                 // pre
-                CICSDrvOLEWrapper.comObjectType = Type.GetTypeFromProgID(drvProgID);
+                try
+                {
+                    CICSDrvOLEWrapper.comObjectType = Type.GetTypeFromProgID(drvProgID);
+                }
+                catch (NotImplementedException)
+                {
+                    // No COM activation on this runtime (Mono): use the managed type registered under the ProgID.
+                    CICSDrvOLEWrapper.comObjectType = GetManagedTypeFromProgID(drvProgID);
+                }
                 // A null type means the ProgID has no registration on this machine. -1 is used
                 // here because no COM call has produced an HRESULT yet.
                 if (CICSDrvOLEWrapper.comObjectType == null)
@@ -91,6 +99,23 @@ namespace BriraVan
                 return (this.last_COM_HResult);
             }
             return(0);
+        }
+
+        // Looks in the loaded assemblies, then in the assemblies of the application folder, for a type with [ProgId(progID)].
+        private static Type GetManagedTypeFromProgID(string progID)
+        {
+            Func<Type> find = () => AppDomain.CurrentDomain.GetAssemblies().SelectMany(a => { try { return a.GetTypes(); } catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null).ToArray(); } })
+                                                                      .FirstOrDefault(t => t.GetCustomAttributes(typeof(ProgIdAttribute), false).Cast<ProgIdAttribute>().Any(p => p.Value == progID));
+            Type type = find();
+            if (type == null)
+            {
+                foreach (string dll in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "*.dll"))
+                {
+                    try { Assembly.LoadFrom(dll); } catch (Exception) { }
+                }
+                type = find();
+            }
+            return type;
         }
 
         /// <summary>
@@ -999,7 +1024,7 @@ namespace BriraVan
                 // The formatted address is the method's return value. The direct string cast
                 // throws if the server returns a non-string, and that exception is not caught.
                 ioAddressString = (string)retObj;
-                dataBlockHandle = Convert.ToUInt32(oleCallArgs[13]);
+                dataBlockHandle = Convert.ToUInt32(oleCallArgs[14]);
             }
 
             return (hr);

@@ -14,7 +14,7 @@ namespace BriraVan
     /// are reported by returning false and setting Last_COM_HResult and LastErrorString, not by
     /// throwing.
     /// </summary>
-    public abstract class CICSDrvObjectBase 
+    public abstract class CICSDrvObjectBase : INotifyPropertyChanged
     {
         public enum  EAdd_Positions
         {
@@ -37,7 +37,7 @@ namespace BriraVan
         /// One wrapper is shared by every instance. Its Last_COM_HResult and LastErrorString are
         /// read right after a failed call, so calls from different objects must not interleave.
         /// </summary>
-        protected static CICSDrvOLEWrapper              ralbeMexOLEWrapper = null;           //static wrapper-object
+        protected static CICSDrvOLEWrapper              icsDrvOLEWrapper = null;           //static wrapper-object
         protected Int32                                 handle;                             //handle which is assigned from the driver
         protected UInt32                                drvObjectID;                        //object id of driver (only for configuration)
         protected string                                name;                               //name of the object in the UA-Server
@@ -161,7 +161,7 @@ namespace BriraVan
                 object err = new object();
                 if (property != null)
                 {
-                    if (ralbeMexOLEWrapper.GetPropertyData(property.Name, handle, ref val, ref err) == 0)
+                    if (icsDrvOLEWrapper.GetPropertyData(property.Name, handle, ref val, ref err) == 0)
                     {
                         try
                         {
@@ -315,8 +315,8 @@ namespace BriraVan
                         else
                         {
                             //Get last HRESULT from CICSDrv
-                            Last_COM_HResult = ralbeMexOLEWrapper.Last_COM_HResult;
-                            lastErrorString = ralbeMexOLEWrapper.LastErrorString;
+                            Last_COM_HResult = icsDrvOLEWrapper.Last_COM_HResult;
+                            lastErrorString = icsDrvOLEWrapper.LastErrorString;
                             success = false;
                         }
                     }
@@ -351,7 +351,7 @@ namespace BriraVan
                 //initialize object because of type issue
                 propertyValues = null;
                 errors = null;
-                if (ralbeMexOLEWrapper.GetPropertyData(propertyNames, handle, ref propertyValues, ref errors) == 0)// if no Error 
+                if (icsDrvOLEWrapper.GetPropertyData(propertyNames, handle, ref propertyValues, ref errors) == 0)// if no Error 
                 {
                     Last_COM_HResult = 0;
                     lastErrorString = string.Empty;
@@ -360,8 +360,8 @@ namespace BriraVan
                 else
                 {
                     //Get last HRESULT from CICSDrv
-                    Last_COM_HResult = ralbeMexOLEWrapper.Last_COM_HResult;
-                    lastErrorString = ralbeMexOLEWrapper.LastErrorString;
+                    Last_COM_HResult = icsDrvOLEWrapper.Last_COM_HResult;
+                    lastErrorString = icsDrvOLEWrapper.LastErrorString;
                     success = false;
                 }
                
@@ -402,7 +402,7 @@ namespace BriraVan
                         propertyNames[i++] = objProp.PropertyName;
                     }
 
-                    if (ralbeMexOLEWrapper.GetPropertyData(objectHandles, propertyNames, ref propertyValues, ref errors) == 0)// if no Error 
+                    if (icsDrvOLEWrapper.GetPropertyData(objectHandles, propertyNames, ref propertyValues, ref errors) == 0)// if no Error 
                     {
                         Last_COM_HResult = 0;
                         lastErrorString = string.Empty;
@@ -411,8 +411,8 @@ namespace BriraVan
                     else
                     {
                         //Get last HRESULT from CICSDrv
-                        Last_COM_HResult = ralbeMexOLEWrapper.Last_COM_HResult;
-                        lastErrorString = ralbeMexOLEWrapper.LastErrorString;
+                        Last_COM_HResult = icsDrvOLEWrapper.Last_COM_HResult;
+                        lastErrorString = icsDrvOLEWrapper.LastErrorString;
                         success = false;
                     }
                 }
@@ -696,7 +696,7 @@ namespace BriraVan
             object results = null;
             object[] propErrors = null;
 
-            if (ralbeMexOLEWrapper.SetPropertyData(handle, properties, propertyData, ref propErrors, ref results) == 0)// if no Error 
+            if (icsDrvOLEWrapper.SetPropertyData(handle, properties, propertyData, ref propErrors, ref results) == 0)// if no Error 
             {
                 // On this path results is taken as one code per property, in the same order as
                 // properties.
@@ -731,8 +731,8 @@ namespace BriraVan
             else
             { 
                //Get last HRESULT from CICSDrv
-                Last_COM_HResult = ralbeMexOLEWrapper.Last_COM_HResult;
-                lastErrorString = ralbeMexOLEWrapper.LastErrorString;
+                Last_COM_HResult = icsDrvOLEWrapper.Last_COM_HResult;
+                lastErrorString = icsDrvOLEWrapper.LastErrorString;
                 success = false;
             }
             return success;

@@ -36,7 +36,7 @@ namespace BriraVan
             symbolHandles = null;
             UInt32 numOfSymbols = 0;   
   
-            if (ralbeMexOLEWrapper.GetSymbols((UInt32)this.handle, parentSymbol, leaf, ref symbolHandles, ref symbolNames, ref numOfSymbols) == 0)// if no Error 
+            if (icsDrvOLEWrapper.GetSymbols((UInt32)this.handle, parentSymbol, leaf, ref symbolHandles, ref symbolNames, ref numOfSymbols) == 0)// if no Error 
             {
                 // Only this method clears the error state on success; the other methods here keep
                 // the last error.
@@ -46,8 +46,8 @@ namespace BriraVan
             else
             { 
                 //Get last HRESULT from CICSDrv
-               Last_COM_HResult = ralbeMexOLEWrapper.Last_COM_HResult;
-               lastErrorString = ralbeMexOLEWrapper.LastErrorString;
+               Last_COM_HResult = icsDrvOLEWrapper.Last_COM_HResult;
+               lastErrorString = icsDrvOLEWrapper.LastErrorString;
                success = false;
              }
             return success;
@@ -63,7 +63,7 @@ namespace BriraVan
             Boolean success = true;
             Object objSymbolHandle = null;
      
-            if (ralbeMexOLEWrapper.GetSymbolHandleByName((UInt32)this.handle, symbolName, ref objSymbolHandle) == 0)// if no Error 
+            if (icsDrvOLEWrapper.GetSymbolHandleByName((UInt32)this.handle, symbolName, ref objSymbolHandle) == 0)// if no Error 
             {
                 // The unboxing cast needs the wrapper to return a boxed UInt32. Any other boxed
                 // type throws InvalidCastException, which nothing here catches.
@@ -72,8 +72,8 @@ namespace BriraVan
             else
             { 
                 //Get last HRESULT from CICSDrv
-               Last_COM_HResult = ralbeMexOLEWrapper.Last_COM_HResult;
-               lastErrorString = ralbeMexOLEWrapper.LastErrorString;
+               Last_COM_HResult = icsDrvOLEWrapper.Last_COM_HResult;
+               lastErrorString = icsDrvOLEWrapper.LastErrorString;
                success = false;
              }
             return success;
@@ -87,15 +87,15 @@ namespace BriraVan
             Boolean success = true;
             Object objSymbolHandle = null;
 
-            if (ralbeMexOLEWrapper.AddSymbol((UInt32)this.handle, symbolName, handleBehind, handleBefore, ref objSymbolHandle) == 0)// if no Error 
+            if (icsDrvOLEWrapper.AddSymbol((UInt32)this.handle, symbolName, handleBehind, handleBefore, ref objSymbolHandle) == 0)// if no Error 
             {
                 symbolHandle = (UInt32)objSymbolHandle;
             }
             else
             {
                 //Get last HRESULT from CICSDrv
-                Last_COM_HResult = ralbeMexOLEWrapper.Last_COM_HResult;
-                lastErrorString = ralbeMexOLEWrapper.LastErrorString;
+                Last_COM_HResult = icsDrvOLEWrapper.Last_COM_HResult;
+                lastErrorString = icsDrvOLEWrapper.LastErrorString;
                 success = false;
             }
             return success;
@@ -105,15 +105,15 @@ namespace BriraVan
         public Boolean RemoveSymbol(UInt32 symbolHandle)
         {
             Boolean success = true;
-            if (ralbeMexOLEWrapper.RemoveSymbol((UInt32)this.handle, symbolHandle) == 0)// if no Error 
+            if (icsDrvOLEWrapper.RemoveSymbol((UInt32)this.handle, symbolHandle) == 0)// if no Error 
             {
                
             }
             else
             {
                 //Get last HRESULT from CICSDrv
-                Last_COM_HResult = ralbeMexOLEWrapper.Last_COM_HResult;
-                lastErrorString = ralbeMexOLEWrapper.LastErrorString;
+                Last_COM_HResult = icsDrvOLEWrapper.Last_COM_HResult;
+                lastErrorString = icsDrvOLEWrapper.LastErrorString;
                 success = false;
             }
             return success;

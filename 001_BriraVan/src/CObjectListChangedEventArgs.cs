@@ -12,7 +12,7 @@ namespace BriraVan
         /// Clear and Resort concern the whole list, so the ID fields are meaningful mainly for Add
         /// and Remove.
         /// </summary>
-        public enum EListChangedAction { Clear, Remove, Add, Resort };
+        public enum EListChangedAction { Clear, Remove, Add, Resort, symbolSetReceived };
 
         private EListChangedAction listAction;
         private UInt32 objectID;

@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using BriraVan;
 
 namespace S7AClassLibrary
 {
@@ -7,11 +8,11 @@ namespace S7AClassLibrary
     /// Only one station, with no backup. PrimaryStation may use any of the listed syntaxes and is
     /// stored unparsed.
     /// </summary>
-    public class CS7ADevice_DP_CIFX_CIF50 : CS7ADevice
+    public class CS7ADevice_DP_CIFX_CIF50 : CICSDrvDevice
     {
         string primaryStation;
 
-        public CS7ADevice_DP_CIFX_CIF50(int deviceHandle, CS7AChannel channel) : base(deviceHandle, channel)
+        public CS7ADevice_DP_CIFX_CIF50(int deviceHandle, CICSDrvChannel channel) : base(deviceHandle, channel)
         { }
 
         [Category("Internal")]

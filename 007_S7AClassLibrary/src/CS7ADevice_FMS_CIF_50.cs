@@ -1,4 +1,5 @@
 using System.ComponentModel;
+using BriraVan;
 
 namespace S7AClassLibrary
 {
@@ -6,13 +7,13 @@ namespace S7AClassLibrary
     /// Fieldbus adapter device. Both station strings are stored as given without parsing, and the
     /// FDL address is not range-checked.
     /// </summary>
-    public class CS7ADevice_FMS_CIF_50 : CS7ADevice
+    public class CS7ADevice_FMS_CIF_50 : CICSDrvDevice
     {
         string primaryStation;
         string backupStation;
         short profibusFDL;
 
-        public CS7ADevice_FMS_CIF_50(int deviceHandle, CS7AChannel channel) : base(deviceHandle, channel)
+        public CS7ADevice_FMS_CIF_50(int deviceHandle, CICSDrvChannel channel) : base(deviceHandle, channel)
         { }
 
         /// <summary>

@@ -1419,8 +1419,8 @@ namespace S7AClassLibrary
       {
         switch (listAction)
         {
-          case CObjectListChangedEventArgs.EListChangedAction.added:
-          case CObjectListChangedEventArgs.EListChangedAction.removed:
+          case CObjectListChangedEventArgs.EListChangedAction.Add:
+          case CObjectListChangedEventArgs.EListChangedAction.Remove:
             break;
           case CObjectListChangedEventArgs.EListChangedAction.symbolSetReceived:
             // A newly received symbol set makes the cache stale; the next fetch loads it again.

@@ -339,16 +339,16 @@ namespace S7AClassLibrary
                         // Create a channel instance depending on commWay: 
                         switch(newChannel.CommWay)
                         {
-                            case CICSDrvChannel.ECommWay_t.IOCHAN_TCP_S7:  newChannel = new CS7AChannel_TCP_S7(this, newChannel.Handle); break;
-                            case CICSDrvChannel.ECommWay_t.IOCHAN_TCP_S7_ALARM: newChannel = new CS7AChannel_TCP_S7_Alarm(this, newChannel.Handle); break;
+                            case CICSDrvChannel.ECommWay_t.TCP_S7:  newChannel = new CS7AChannel_TCP_S7(this, newChannel.Handle); break;
+                            case CICSDrvChannel.ECommWay_t.TCP_ALARM: newChannel = new CS7AChannel_TCP_S7_Alarm(this, newChannel.Handle); break;
 
-                            case CICSDrvChannel.ECommWay_t.IOCHAN_S7_TIA: newChannel = new CS7AChannel_TIA(this, newChannel.Handle); break;
-                            case CICSDrvChannel.ECommWay_t.IOCHAN_S7_TIA_ALARM: newChannel = new CS7AChannel_TIA_Alarm(this, newChannel.Handle); break;
+                            case CICSDrvChannel.ECommWay_t.TCP_TIA: newChannel = new CS7AChannel_TIA(this, newChannel.Handle); break;
+                            case CICSDrvChannel.ECommWay_t.TCP_TIA_ALARM: newChannel = new CS7AChannel_TIA_Alarm(this, newChannel.Handle); break;
 
-                            case CICSDrvChannel.ECommWay_t.IOCHAN_PGPC: newChannel = new CS7AChannel_PG_PC(this, newChannel.Handle); break;
-                            case CICSDrvChannel.ECommWay_t.IOCHAN_MPI: newChannel = new CS7AChannel_MPI_PB_CIF(this, newChannel.Handle); break;
-                            case CICSDrvChannel.ECommWay_t.IOCHAN_TCP_SAPI_SAMT: newChannel = new CS7AChannel_TCP_S5(this, newChannel.Handle); break;
-                            case CICSDrvChannel.ECommWay_t.IOCHAN_SIMO: newChannel = new CS7AChannel_SIMO(this, newChannel.Handle); break;
+                            case CICSDrvChannel.ECommWay_t.PG_PC_INTERFACE: newChannel = new CS7AChannel_PG_PC(this, newChannel.Handle); break;
+                            case CICSDrvChannel.ECommWay_t.MPI_PB_CIF_50: newChannel = new CS7AChannel_MPI_PB_CIF(this, newChannel.Handle); break;
+                            case CICSDrvChannel.ECommWay_t.TCP_S5: newChannel = new CS7AChannel_TCP_S5(this, newChannel.Handle); break;
+                            case CICSDrvChannel.ECommWay_t.SIMOTION: newChannel = new CS7AChannel_SIMO(this, newChannel.Handle); break;
                         }
 
                         // construct and init the type specific channel here
@@ -421,35 +421,35 @@ namespace S7AClassLibrary
             // Now create the actual channel object:
             switch (commWay)
             {
-                case CICSDrvChannel.ECommWay_t.IOCHAN_TCP_S7:
+                case CICSDrvChannel.ECommWay_t.TCP_S7:
                     commWaySpecChannel = new CS7AChannel_TCP_S7(this, objectHandle);
                     break;
 
-                case CICSDrvChannel.ECommWay_t.IOCHAN_TCP_S7_ALARM:
+                case CICSDrvChannel.ECommWay_t.TCP_ALARM:
                     commWaySpecChannel = new CS7AChannel_TCP_S7_Alarm(this, objectHandle);
                     break;
 
-                case CICSDrvChannel.ECommWay_t.IOCHAN_S7_TIA:
+                case CICSDrvChannel.ECommWay_t.TCP_TIA:
                     commWaySpecChannel = new CS7AChannel_TIA(this, objectHandle);
                     break;
 
-                case CICSDrvChannel.ECommWay_t.IOCHAN_S7_TIA_ALARM:
+                case CICSDrvChannel.ECommWay_t.TCP_TIA_ALARM:
                     commWaySpecChannel = new CS7AChannel_TIA_Alarm(this, objectHandle);
                     break;
 
-                case CICSDrvChannel.ECommWay_t.IOCHAN_PGPC:
+                case CICSDrvChannel.ECommWay_t.PG_PC_INTERFACE:
                     commWaySpecChannel = new CS7AChannel_PG_PC(this, objectHandle);
                     break;
 
-                case CICSDrvChannel.ECommWay_t.IOCHAN_MPI:
+                case CICSDrvChannel.ECommWay_t.MPI_PB_CIF_50:
                     commWaySpecChannel = new CS7AChannel_MPI_PB_CIF(this, objectHandle);
                     break;
 
-                case CICSDrvChannel.ECommWay_t.IOCHAN_TCP_SAPI_SAMT:
+                case CICSDrvChannel.ECommWay_t.TCP_S5:
                     commWaySpecChannel = new CS7AChannel_TCP_S5(this, objectHandle);
                     break;
 
-                case CICSDrvChannel.ECommWay_t.IOCHAN_SIMO:
+                case CICSDrvChannel.ECommWay_t.SIMOTION:
                     commWaySpecChannel = new CS7AChannel_SIMO(this, objectHandle);
                     break;
 
@@ -504,28 +504,28 @@ namespace S7AClassLibrary
                         // value from the previous iteration, or null on the first one.
                         switch (channel.CommWay)
                         {
-                            case CICSDrvChannel.ECommWay_t.IOCHAN_MPI:
+                            case CICSDrvChannel.ECommWay_t.MPI_PB_CIF_50:
                                 newDevice = new CS7ADevice_MPI_PB_CIF((int)deviceHandles[i], channel);
                                 break;
-                            case CICSDrvChannel.ECommWay_t.IOCHAN_TCP_S7:
+                            case CICSDrvChannel.ECommWay_t.TCP_S7:
                                 newDevice = new CS7ADevice_TCP_S7((int)deviceHandles[i], channel);
                                 break;
-                            case CICSDrvChannel.ECommWay_t.IOCHAN_TCP_S7_ALARM:
+                            case CICSDrvChannel.ECommWay_t.TCP_ALARM:
                                 newDevice = new CS7ADevice_TCP_S7_Alarm((int)deviceHandles[i], channel);
                                 break;
-                            case CICSDrvChannel.ECommWay_t.IOCHAN_S7_TIA:
+                            case CICSDrvChannel.ECommWay_t.TCP_TIA:
                                 newDevice = new CS7ADevice_TIA((int)deviceHandles[i], channel);
                                 break;
-                            case CICSDrvChannel.ECommWay_t.IOCHAN_S7_TIA_ALARM:
+                            case CICSDrvChannel.ECommWay_t.TCP_TIA_ALARM:
                                 newDevice = new CS7ADevice_TIA_Alarm((int)deviceHandles[i], channel);
                                 break;
-                            case CICSDrvChannel.ECommWay_t.IOCHAN_TCP_SAPI_SAMT:
+                            case CICSDrvChannel.ECommWay_t.TCP_S5:
                                 newDevice = new CS7ADevice_TCP_S5((int)deviceHandles[i], channel);
                                 break;
-                            case CICSDrvChannel.ECommWay_t.IOCHAN_PGPC:
+                            case CICSDrvChannel.ECommWay_t.PG_PC_INTERFACE:
                                 newDevice = new CS7ADevice_PG_PC((int)deviceHandles[i], channel);
                                 break;
-                            case CICSDrvChannel.ECommWay_t.IOCHAN_SIMO:
+                            case CICSDrvChannel.ECommWay_t.SIMOTION:
                                 newDevice = new CS7ADevice_SIMO((int)deviceHandles[i], channel);
                                 break;
                         }
@@ -534,8 +534,8 @@ namespace S7AClassLibrary
                         {
                             newDevice.Name = deviceName[i].ToString();
                             newDevice.GetPropertyValue<UInt32>(() => newDevice.DrvObjectID);
-                            channel.DrvObject.AddObjectToNameDictionary(newDevice.Name, CICSDrv.EObjectTypes_t.IOObject_OTYP_DEVICE, CICSDrv.EObjectTypes_t.IOObject_OTYP_CHANNEL, ((CICSDrvObjectBase)channel).Name);    // enter the device name into channel's dictionary
-                            channel.DrvObject.AddObjectToIdDictionary(newDevice.DrvObjectID, CICSDrv.EObjectTypes_t.IOObject_OTYP_DEVICE);                                                             // enter the device id into driver's dictionary
+                            channel.DrvObject.AddObjectToNameDictionary(newDevice.Name, CICSDrv.EObjectTypes_t.device, CICSDrv.EObjectTypes_t.channel, ((CICSDrvObjectBase)channel).Name);    // enter the device name into channel's dictionary
+                            channel.DrvObject.AddObjectToIdDictionary(newDevice.DrvObjectID, CICSDrv.EObjectTypes_t.device);                                                             // enter the device id into driver's dictionary
 
                             // The name lookup reuses an old device whose handle changed, so its
                             // data blocks, event subscribers and Tag survive. That old entry is
@@ -628,28 +628,28 @@ namespace S7AClassLibrary
                     {
                         switch (device.Channel.CommWay)
                         {
-                            case CICSDrvChannel.ECommWay_t.IOCHAN_MPI:
+                            case CICSDrvChannel.ECommWay_t.MPI_PB_CIF_50:
                                 newDataBlock = new CS7ADataBlock_PhysS7((int)dataBlockHandles[i], device);
                                 break;
-                            case CICSDrvChannel.ECommWay_t.IOCHAN_TCP_S7:
+                            case CICSDrvChannel.ECommWay_t.TCP_S7:
                                 newDataBlock = new CS7ADataBlock_PhysS7_TCP_IP((int)dataBlockHandles[i], device);
                                 break;
-                            case CICSDrvChannel.ECommWay_t.IOCHAN_TCP_SAPI_SAMT:
+                            case CICSDrvChannel.ECommWay_t.TCP_S5:
                                 newDataBlock = new CS7ADataBlock_PhysS5((int)dataBlockHandles[i], device);
                                 break;
-                            case CICSDrvChannel.ECommWay_t.IOCHAN_PGPC:
+                            case CICSDrvChannel.ECommWay_t.PG_PC_INTERFACE:
                                 newDataBlock = new CS7ADataBlock_PhysS7((int)dataBlockHandles[i], device);
                                 break;
-                            case CICSDrvChannel.ECommWay_t.IOCHAN_S7_TIA:
+                            case CICSDrvChannel.ECommWay_t.TCP_TIA:
                                 newDataBlock = new CS7ADataBlock_TIA((int)dataBlockHandles[i], device);
                                 break;
-                            case CICSDrvChannel.ECommWay_t.IOCHAN_S7_TIA_ALARM:
+                            case CICSDrvChannel.ECommWay_t.TCP_TIA_ALARM:
                                 newDataBlock = new CS7ADataBlock_S7_Alarm_TIA((int)dataBlockHandles[i], device);
                                 break;
-                            case CICSDrvChannel.ECommWay_t.IOCHAN_TCP_S7_ALARM:
+                            case CICSDrvChannel.ECommWay_t.TCP_ALARM:
                                 newDataBlock = new CS7ADataBlock_TCP_S7_Alarm((int)dataBlockHandles[i], device);
                                 break;
-                            case CICSDrvChannel.ECommWay_t.IOCHAN_SIMO:
+                            case CICSDrvChannel.ECommWay_t.SIMOTION:
                                 newDataBlock = new CS7ADataBlock_SIMO((int)dataBlockHandles[i], device);
                                 break;
                             // An explicit null here stops a block from the previous iteration from
@@ -665,8 +665,8 @@ namespace S7AClassLibrary
                             newDataBlock.Name = dataBlockName[i].ToString();
                             newDataBlock.GetPropertyValue<UInt32>(() => newDataBlock.DrvObjectID);
 
-                            device.Channel.DrvObject.AddObjectToNameDictionary(newDataBlock.Name, CICSDrv.EObjectTypes_t.IOObject_OTYP_BLOCK, CICSDrv.EObjectTypes_t.IOObject_OTYP_DEVICE, ((CICSDrvObjectBase)device).Name);    // enter the device name into channel's dictionary
-                            device.Channel.DrvObject.AddObjectToIdDictionary(newDataBlock.DrvObjectID, CICSDrv.EObjectTypes_t.IOObject_OTYP_BLOCK);                                                        // enter the device id into driver's dictionary
+                            device.Channel.DrvObject.AddObjectToNameDictionary(newDataBlock.Name, CICSDrv.EObjectTypes_t.datablock, CICSDrv.EObjectTypes_t.device, ((CICSDrvObjectBase)device).Name);    // enter the device name into channel's dictionary
+                            device.Channel.DrvObject.AddObjectToIdDictionary(newDataBlock.DrvObjectID, CICSDrv.EObjectTypes_t.datablock);                                                        // enter the device id into driver's dictionary
 
                             // Unlike devices, only the subscribers and Tag are carried over from a
                             // same-named old block. The old block itself is dropped by the handle

@@ -81,7 +81,7 @@ namespace S7AClassLibrary
             System.Reflection.ParameterModifier[] oleCallParameterModifiers =
                 CreateOLECallParameterModifiers(new bool[2]);
 
-            retVal = base.InvokeMember_1RetObject_oleCallArgs(methodName: "GetSelectedSymbolSetOfDataBlock", ref obj_retVal,
+            retVal = base.InvokeMember_1RetObject_oleCallArgs(MemberName: "GetSelectedSymbolSetOfDataBlock", ref obj_retVal,
                                         oleCallArgs, oleCallParameterModifiers);
             if (retVal == 0)
             {
@@ -104,7 +104,7 @@ namespace S7AClassLibrary
             System.Reflection.ParameterModifier[] oleCallParameterModifiers =
                 CreateOLECallParameterModifiers(false, true);
 
-            retVal = base.InvokeMember_1RetObject_oleCallArgs(methodName: "GetSymbolSetOfDevice", ref obj_retVal,
+            retVal = base.InvokeMember_1RetObject_oleCallArgs(MemberName: "GetSymbolSetOfDevice", ref obj_retVal,
                                         oleCallArgs, oleCallParameterModifiers);
             if (retVal == 0)
             {
@@ -144,7 +144,7 @@ namespace S7AClassLibrary
             System.Reflection.ParameterModifier[] oleCallParameterModifiers =
                 CreateOLECallParameterModifiers(false, true, true, true);
 
-            retVal = base.InvokeMember_1RetObject_oleCallArgs(methodName: "GetSymbolFixTagName", ref obj_retVal,
+            retVal = base.InvokeMember_1RetObject_oleCallArgs(MemberName: "GetSymbolFixTagName", ref obj_retVal,
                                         oleCallArgs, oleCallParameterModifiers);
             if (retVal == 0)
             {
@@ -178,7 +178,7 @@ namespace S7AClassLibrary
             System.Reflection.ParameterModifier[] oleCallParameterModifiers =
                 CreateOLECallParameterModifiers(false, true, true);
 
-            retVal = base.InvokeMember_1RetObject_oleCallArgs(methodName: "SetSymbolFIXTagName", ref obj_retVal,
+            retVal = base.InvokeMember_1RetObject_oleCallArgs(MemberName: "SetSymbolFIXTagName", ref obj_retVal,
                                         oleCallArgs, oleCallParameterModifiers);
             return retVal;
         }
@@ -190,7 +190,7 @@ namespace S7AClassLibrary
         public int ApplySymbolFilter(long driverObjectHandle, long lOperation)
         {
             int retVal;
-            retVal = base.InvokeMember_2Args(methodName: "ApplySymbolFilter", driverObjectHandle, lOperation);
+            retVal = base.InvokeMember_2Args(MemberName: "ApplySymbolFilter", driverObjectHandle, lOperation);
             return retVal;
         }
 
@@ -205,7 +205,7 @@ namespace S7AClassLibrary
             System.Reflection.ParameterModifier[] oleCallParameterModifiers =
                 CreateOLECallParameterModifiers(false, true, true, true);
 
-            retVal = base.InvokeMember_1RetObject_2RetObjectByIndex_oleCallArgs(methodName: "GetAliasesFromSymbolPath", ref obj_retVal,
+            retVal = base.InvokeMember_1RetObject_2RetObjectByIndex_oleCallArgs(MemberName: "GetAliasesFromSymbolPath", ref obj_retVal,
                                         ref aliasHandles, 2, ref aliasNames, 3, oleCallArgs, oleCallParameterModifiers);
             if (retVal == 0)
             {
@@ -227,7 +227,7 @@ namespace S7AClassLibrary
             System.Reflection.ParameterModifier[] oleCallParameterModifiers =
                 CreateOLECallParameterModifiers(false, true, true);
 
-            retVal = base.InvokeMember_NoRetObject_oleCallArgs(methodName: "ExportTIANodeToCSVFile", oleCallArgs, oleCallParameterModifiers);
+            retVal = base.InvokeMember_NoRetObject_oleCallArgs(MemberName: "ExportTIANodeToCSVFile", oleCallArgs, oleCallParameterModifiers);
             return retVal;
         }
     }

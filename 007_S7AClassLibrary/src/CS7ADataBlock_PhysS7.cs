@@ -1,0 +1,30 @@
+using BriraVan;
+using System;
+using System.ComponentModel;
+
+namespace S7AClassLibrary
+{
+    // Physical S7 data block (MPI/PROFIBUS and PG/PC interface).
+    public class CS7ADataBlock_PhysS7 : BriraVan.CICSDrvDataBlockPhys
+    {
+        [Category("Configuration")]
+        [COpcUaAttribute("AddressSettings", UaDisplayName = "DBNumber", IsVariable = false)]
+        public UInt16 DBNumber
+        {
+            get { return dbNumber; }
+            set { dbNumber = value; }
+        }
+
+        [Category("Configuration")]
+        public UInt16 TransferDB
+        {
+            get { return transferDB; }
+            set { transferDB = value; }
+        }
+
+        public CS7ADataBlock_PhysS7(int datablockHandle, CICSDrvDevice device) : base(datablockHandle, device) { }
+
+        private UInt16 dbNumber;
+        private UInt16 transferDB;
+    }
+}

@@ -1,0 +1,564 @@
+// Stand-in for the S7A driver's COM server (ProgID GalvaVan.S7ADrv): keeps the configuration, answers the late-bound calls, no PLC communication, no licence.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Runtime.InteropServices;
+using System.Text.RegularExpressions;
+using System.Xml.Linq;
+
+namespace RalbeMex
+{
+    [ComVisible(true)]
+    [ProgId("GalvaVan.S7ADrv")]
+    public class S7ADrvServer : ILogViewerConnect, IPropertyChangeConnect
+    {
+        public const int MaxNameLen = 20;                       // channel, device and data block names
+        public const int E_INVALIDARG = unchecked((int)0x80070057);
+        public const int DISP_E_UNKNOWNNAME = unchecked((int)0x80020006);
+        private enum EListAction : uint { Clear, Remove, Add, Resort }
+
+        // One driver object: the driver itself (handle 0), a channel, a device, a data block or a symbol.
+        private class CNode
+        {
+            public int Handle;
+            public string Kind;
+            public CNode Parent;
+            public List<CNode> Children = new List<CNode>();
+            public Dictionary<string, object> Props = new Dictionary<string, object>();
+            public string Name { get { return Props["Name"] as string; } }
+        }
+
+        private CNode drv;
+        private int nextHandle;
+        private bool running;
+        private bool saved = true;
+        private string configFile = "";
+        private string defaultConfigFilePath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "GalvaVan", "S7ADrv");
+        private string defaultConfigFileName = "S7ADrv.S7A";
+        private readonly Dictionary<uint, ILogViewerSink> logSinks = new Dictionary<uint, ILogViewerSink>();
+        private readonly Dictionary<uint, IPropertyChangeSink> propSinks = new Dictionary<uint, IPropertyChangeSink>();
+        private readonly List<object[]> exceptionRegistrations = new List<object[]>();
+        private uint nextCookie;
+
+        public S7ADrvServer()
+        {
+            FileNew();
+        }
+
+        #region properties
+        public bool FileSaved { get { return saved; } }
+        public bool Running { get { return running; } }
+        public bool IsService { get { return false; } }
+        public string ServiceLogOnUser { get { return Environment.UserName; } }
+        public string FullName { get { return typeof(S7ADrvServer).Assembly.Location; } }
+        public string FullConfigFileName { get { return configFile; } }
+        public string DefaultConfigFilePath { get { return defaultConfigFilePath; } set { defaultConfigFilePath = value; } }
+        public string DefaultConfigFileName { get { return defaultConfigFileName; } set { defaultConfigFileName = value; } }
+        #endregion
+
+        #region file, start, stop
+        public void FileNew()
+        {
+            drv = new CNode { Handle = 0, Kind = "Driver" };
+            drv.Props["Name"] = "S7A";
+            drv.Props["DrvObjectID"] = 0u;
+            // The stand-in has no licence.
+            drv.Props["LicenseInfoValid"] = false;
+            drv.Props["LicenseDemoMode"] = false;
+            drv.Props["LicenseForOPCUA"] = false;
+            drv.Props["LicenseInfo"] = "No licence";
+            nextHandle = 1;
+            configFile = "";
+            saved = true;
+            Log("New configuration");
+        }
+
+        public void FileSave()
+        {
+            if (configFile == "")
+                configFile = Path.Combine(defaultConfigFilePath, defaultConfigFileName);
+            FileSaveAs(configFile);
+        }
+
+        public void FileSaveAs(string fileName)
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(fileName)));
+            new XDocument(ToXml(drv)).Save(fileName);
+            configFile = fileName;
+            saved = true;
+            Log("Configuration saved: " + fileName);
+        }
+
+        public void FileOpen(string fileName)
+        {
+            XElement root = XDocument.Load(fileName).Root;
+            FileNew();
+            CNode fresh = drv;
+            drv = FromXml(root, null);
+            foreach (var licence in fresh.Props.Where(x => x.Key.StartsWith("License")))
+                drv.Props[licence.Key] = licence.Value;
+            configFile = fileName;
+            Log("Configuration opened: " + fileName);
+        }
+
+        public void Start() { running = true; Log("Driver started"); }
+        public void Stop() { running = false; Log("Driver stopped"); }
+        // The options are kept with the driver object; there is no separate option store to read or write.
+        public void ReadWriteOptionValues(string objectName, long operation) { }
+        #endregion
+
+        #region channels, devices, data blocks
+        public object AddChannel(object[] properties, object[] propertyData, ref object[] errors)
+        {
+            return Add(drv, "Channel", 1000000, properties, propertyData, ref errors);
+        }
+
+        public object AddDevice(long channelHandle, object[] properties, object[] propertyData, ref object[] errors)
+        {
+            return Add(Get(channelHandle, "Channel"), "Device", 10000, properties, propertyData, ref errors);
+        }
+
+        public object AddDataBlock(long deviceHandle, object[] properties, object[] propertyData, ref object[] errors)
+        {
+            return Add(Get(deviceHandle, "Device"), "DataBlock", 1, properties, propertyData, ref errors);
+        }
+
+        public void RemoveChannel(long channelHandle) { Remove(Get(channelHandle, "Channel")); }
+        public void RemoveDevice(long channelHandle, long deviceHandle) { Remove(Get(deviceHandle, "Device")); }
+        public void RemoveDataBlock(long deviceHandle, long dataBlockHandle) { Remove(Get(dataBlockHandle, "DataBlock")); }
+
+        public object DuplicateChannel(long channelHandle, bool withChilds) { return Duplicate(Get(channelHandle, "Channel"), withChilds).Handle; }
+        public object DuplicateDevice(long channelHandle, long deviceHandle, bool withChilds) { return Duplicate(Get(deviceHandle, "Device"), withChilds).Handle; }
+        public object DuplicateDataBlock(long deviceHandle, long dataBlockHandle) { return Duplicate(Get(dataBlockHandle, "DataBlock"), true).Handle; }
+
+        public object GetChannels(ref object[] handles, ref object[] names) { return List(drv, ref handles, ref names); }
+        public object GetDevices(long channelHandle, ref object[] handles, ref object[] names) { return List(Get(channelHandle, "Channel"), ref handles, ref names); }
+        public object GetDatablocks(long deviceHandle, ref object[] handles, ref object[] names) { return List(Get(deviceHandle, "Device"), ref handles, ref names); }
+
+        public void SortChannels(long driverHandle, string[] names) { Sort(drv, names); }
+        public void SortDevices(long channelHandle, string[] names) { Sort(Get(channelHandle, "Channel"), names); }
+        public void SortDatablocks(long deviceHandle, string[] names) { Sort(Get(deviceHandle, "Device"), names); }
+        public void MoveChannel(long moveHandle, bool insertBefore, long targetHandle) { Move(Get(moveHandle, "Channel"), insertBefore, targetHandle); }
+        public void MoveDevice(long channelHandle, long moveHandle, bool insertBefore, long targetHandle) { Move(Get(moveHandle, "Device"), insertBefore, targetHandle); }
+        public void MoveDatablock(long deviceHandle, long moveHandle, bool insertBefore, long targetHandle) { Move(Get(moveHandle, "DataBlock"), insertBefore, targetHandle); }
+        #endregion
+
+        #region properties of the driver objects
+        // names and values are a single name (value) or an array of names (values); the result is the error code(s).
+        public object GetPropertyData(long handle, ref object names, ref object values)
+        {
+            CNode node = Get(handle, null);
+            object n = Unwrap(names);
+            if (n is string)
+            {
+                object value;
+                int err = node.Props.TryGetValue((string)n, out value) ? 0 : DISP_E_UNKNOWNNAME;
+                values = value;
+                return err;
+            }
+            object[] nameArray = (object[])n;
+            object[] valueArray = new object[nameArray.Length];
+            object[] errors = new object[nameArray.Length];
+            for (int i = 0; i < nameArray.Length; i++)
+            {
+                // Properties the configuration has not set yet read as their default (null).
+                node.Props.TryGetValue(nameArray[i].ToString(), out valueArray[i]);
+                errors[i] = 0;
+            }
+            values = valueArray;
+            return errors;
+        }
+
+        public object GetPropertyData3(object[] handles, object[] names, ref object[] values)
+        {
+            values = new object[handles.Length];
+            object[] errors = new object[handles.Length];
+            for (int i = 0; i < handles.Length; i++)
+            {
+                CNode node = Find(Convert.ToInt32(handles[i]));
+                errors[i] = (node != null && node.Props.TryGetValue(names[i].ToString(), out values[i])) ? 0 : DISP_E_UNKNOWNNAME;
+            }
+            return errors;
+        }
+
+        public object SetPropertyData(long handle, object[] names, object[] values, ref object[] errorParams)
+        {
+            CNode node = Get(handle, null);
+            object[] errors = new object[names.Length];
+            errorParams = new object[names.Length];
+            for (int i = 0; i < names.Length; i++)
+            {
+                string name = names[i].ToString();
+                string reason = Validate(node, name, values[i]);
+                errors[i] = reason == null ? 0 : E_INVALIDARG;
+                errorParams[i] = reason;
+                if (reason == null)
+                    SetProp(node, name, values[i]);
+            }
+            return errors;
+        }
+        #endregion
+
+        #region symbols
+        public object GetSymbols(long handle, string parentSymbol, bool leaf, ref object[] symbolHandles, ref object[] symbolNames)
+        {
+            List<CNode> symbols = Get(handle, null).Children.Where(x => x.Kind == "Symbol").ToList();
+            symbolHandles = symbols.Select(x => (object)(uint)x.Handle).ToArray();
+            symbolNames = symbols.Select(x => (object)x.Name).ToArray();
+            return (uint)symbols.Count;
+        }
+
+        public object GetSymbolHandleByName(long handle, string symbolName)
+        {
+            CNode symbol = Get(handle, null).Children.FirstOrDefault(x => x.Kind == "Symbol" && x.Name == symbolName);
+            if (symbol == null)
+                throw new ArgumentException("No symbol " + symbolName);
+            return (uint)symbol.Handle;
+        }
+
+        public object AddSymbol(long handle, string symbolName, long handleBehind, long handleBefore)
+        {
+            CNode parent = Get(handle, null);
+            CNode symbol = new CNode { Handle = nextHandle++, Kind = "Symbol", Parent = parent };
+            symbol.Props["Name"] = symbolName;
+            int index = parent.Children.FindIndex(x => x.Handle == handleBehind);
+            parent.Children.Insert(index >= 0 ? index + 1 : parent.Children.Count, symbol);
+            Changed(parent, "Symbols", symbolName, EListAction.Add);
+            return (uint)symbol.Handle;
+        }
+
+        public void RemoveSymbol(long handle, long symbolHandle) { Remove(Get(symbolHandle, "Symbol")); }
+
+        // The device's symbol set is its symbol list; names are paths separated by '.'. Lists the entries one level below symbolTableLevel.
+        public object GetSymbolsEx(long deviceHandle, int filter, ref object symbolTableLevel, ref object[] names, ref object[] branchOrLeaf,
+                                   ref object[] types, ref object[] addresses, ref object[] flags, ref object[] dbNos)
+        {
+            string level = (string)Unwrap(symbolTableLevel) ?? "";
+            string prefix = level == "" ? "" : level + ".";
+            List<string> paths = Symbols(Get(deviceHandle, null)).Where(x => x.StartsWith(prefix) && x.Length > prefix.Length).ToList();
+            List<string> entries = paths.Select(x => prefix + x.Substring(prefix.Length).Split('.')[0]).Distinct().ToList();
+            names = entries.ToArray<object>();
+            branchOrLeaf = entries.Select(x => (object)(byte)(paths.Contains(x) ? 2 : 1)).ToArray();      // 1 = branch, 2 = leaf
+            types = entries.Select(x => (object)"").ToArray();
+            addresses = entries.Select(x => (object)0u).ToArray();
+            flags = entries.Select(x => (object)0).ToArray();
+            dbNos = entries.Select(x => (object)0).ToArray();
+            return entries.Count;
+        }
+
+        // Selects (or deselects) the device's symbol and every symbol below it in the data block; returns the symbols changed.
+        public object SelectSymbol(long dataBlockHandle, ref object symbol, bool select, ref object[] parentChildSymbols)
+        {
+            CNode block = Get(dataBlockHandle, "DataBlock");
+            string name = (string)Unwrap(symbol);
+            List<string> changed = Symbols(block.Parent).Where(x => x == name || x.StartsWith(name + ".")).Where(x => Symbols(block).Contains(x) != select).ToList();
+            foreach (string path in changed)
+            {
+                if (select)
+                    AddSymbol(block.Handle, path, 0, 0);
+                else
+                    Remove(block.Children.First(x => x.Kind == "Symbol" && x.Name == path));
+            }
+            parentChildSymbols = changed.ToArray<object>();
+            return changed.Count;
+        }
+
+        // Returns the selected symbols of the data block at or below symbol ("" for all).
+        public object GetSymbolSelectState(long dataBlockHandle, ref object symbol, ref object[] parentChildSymbols)
+        {
+            string name = (string)Unwrap(symbol) ?? "";
+            parentChildSymbols = Symbols(Get(dataBlockHandle, "DataBlock")).Where(x => name == "" || x == name || x.StartsWith(name + ".")).ToArray<object>();
+            return parentChildSymbols.Length;
+        }
+
+        // There is no PLC: every selected symbol reads as no value with bad quality (0).
+        public object ReadSymbolData(long dataBlockHandle, string[] symbolNames, ref object[] dataQuality)
+        {
+            List<string> selected = Symbols(Get(dataBlockHandle, "DataBlock")).ToList();
+            if (symbolNames.Any(x => !selected.Contains(x)))
+                throw new ArgumentException("Not all symbols are selected in the data block");
+            dataQuality = symbolNames.Select(x => (object)0).ToArray();
+            return new object[symbolNames.Length];
+        }
+
+        // The iFIX tag names of the selected symbols at or below symbol; a symbol without one has its path with '.' as '_'.
+        public object GetSymbolFixTagName(long dataBlockHandle, ref object symbol, ref object[] fullSymbolNames, ref object[] fixTagNames)
+        {
+            string name = (string)Unwrap(symbol) ?? "";
+            List<CNode> symbols = Get(dataBlockHandle, "DataBlock").Children.Where(x => x.Kind == "Symbol" && (name == "" || x.Name == name || x.Name.StartsWith(name + "."))).ToList();
+            fullSymbolNames = symbols.Select(x => (object)x.Name).ToArray();
+            fixTagNames = symbols.Select(x => x.Props.ContainsKey("FixTagName") ? x.Props["FixTagName"] : x.Name.Replace('.', '_')).ToArray();
+            return symbols.Count;
+        }
+
+        public void SetSymbolFIXTagName(long dataBlockHandle, ref object symbol, ref object fixTagName)
+        {
+            string name = (string)Unwrap(symbol);
+            SetProp(Get(dataBlockHandle, "DataBlock").Children.First(x => x.Kind == "Symbol" && x.Name == name), "FixTagName", Unwrap(fixTagName));
+        }
+
+        // Absolute S7 addresses, optionally after "DEVICE:": DBn.DBXb.x, DBn.DBBb, DBn.DBWb, DBn.DBDb, Mb.x, MBb, MWb, MDb (also E and A).
+        private static readonly Regex addressRegex = new Regex(@"^(?:DB(?<db>\d+)\.DB(?<w>[XBWD])|(?<area>[MEA])(?<w>[BWD]?))(?<idx>\d+)(?:\.(?<bit>[0-7]))?$", RegexOptions.IgnoreCase);
+        private static readonly string[] memAreaLetters = { "DB", "M", "A", "E" };                      // EMemArea_t 0..3
+        private static readonly Dictionary<string, int> dataTypes = new Dictionary<string, int> { { "X", 4 }, { "", 4 }, { "B", 10 }, { "W", 2 }, { "D", 6 } };
+
+        // The address info is returned as the byte stream of 18 Int32 fields (see CICSDrvSymbol.CAddressInfoStruct); the result is the parse error.
+        public object ParseAddressString(string ioAddress, int eguType, ref byte[] addressInfo)
+        {
+            int[] info = new int[18];
+            int colon = ioAddress.IndexOf(':');
+            CNode device = colon < 0 ? null : Flatten(drv).FirstOrDefault(x => x.Kind == "Device" && x.Name == ioAddress.Substring(0, colon));
+            Match m = addressRegex.Match(ioAddress.Substring(colon + 1).Trim());
+            string width = m.Success ? m.Groups["w"].Value.ToUpperInvariant() : "";
+            if (!m.Success || (colon >= 0 && device == null) || m.Groups["bit"].Success != (width == "X" || width == ""))
+                info[0] = 1;
+            else
+            {
+                int dataType = dataTypes[width], index = int.Parse(m.Groups["idx"].Value);
+                info[1] = 1;                                                                            // physical
+                info[2] = m.Groups["db"].Success ? 0 : Array.IndexOf(memAreaLetters, m.Groups["area"].Value.ToUpperInvariant());
+                info[3] = m.Groups["db"].Success ? int.Parse(m.Groups["db"].Value) : 0;
+                info[4] = info[5] = index;
+                info[6] = index + (dataType == 2 ? 1 : dataType == 6 ? 3 : 0);
+                info[7] = info[8] = m.Groups["bit"].Success ? int.Parse(m.Groups["bit"].Value) : 0;
+                info[9] = dataType;
+                info[12] = eguType != 4 ? eguType : dataType == 4 ? 2 : 1;                            // EGU_U: digital for bits, else analog
+                info[14] = device == null ? 0 : device.Handle;
+            }
+            addressInfo = info.SelectMany(BitConverter.GetBytes).ToArray();
+            return info[0];
+        }
+
+        public object FormatAddressString(long deviceHandle, long memArea, long dbNo, long byteIndex, long bitNo, long dataType, long sigCondId, double eguMin, double eguMax,
+                                          long hwoId, long arraySize, long stringLen, double hwoParam1, double hwoParam2, ref uint dataBlockHandle)
+        {
+            string width = dataTypes.First(x => x.Value == dataType && x.Key != "").Key;
+            string address = memArea == 0 ? "DB" + dbNo + ".DB" + width + byteIndex : memAreaLetters[memArea] + (width == "X" ? "" : width) + byteIndex;
+            dataBlockHandle = 0;
+            return Get(deviceHandle, "Device").Name + ":" + address + (width == "X" ? "." + bitNo : "");
+        }
+
+        // The signal conditions by id (1 = none, 2 = linear scaling, 3 = access method, 4 = DLL, 5 = DBI DLL on the fly).
+        public void GetSigCondList(ref object[] sigCondFuncs)
+        {
+            sigCondFuncs = new object[] { "NONE", "SCALING_LINEAR", "ACCESS_METHOD", "DLL", "DBI_DLL_OTF" };
+        }
+
+        // The stand-in has no hardware options.
+        public void GetHardwareOptionList(ref object[] hwos)
+        {
+            hwos = new object[0];
+        }
+
+        public void RegisterException(int processId, long exceptionQueue, bool register, long dataBlockHandle, long param1, long param2, long param3,
+                                      string param4, byte blockType, uint ipn, long exceptionType, long blockLength)
+        {
+            exceptionRegistrations.RemoveAll(x => (int)x[0] == processId && (uint)x[1] == ipn);
+            if (register)
+                exceptionRegistrations.Add(new object[] { processId, ipn, dataBlockHandle, exceptionType });
+            NioDll.CNioDll.RegisterException(param4, ipn, register);
+        }
+        #endregion
+
+        #region connection points
+        void ILogViewerConnect.Advise(ILogViewerSink sink, uint flags, out uint cookie) { logSinks[cookie = ++nextCookie] = sink; }
+        void ILogViewerConnect.UnAdvise(uint cookie) { logSinks.Remove(cookie); }
+        void IPropertyChangeConnect.Advise(IPropertyChangeSink sink, uint flags, out uint cookie) { propSinks[cookie = ++nextCookie] = sink; }
+        void IPropertyChangeConnect.UnAdvise(uint cookie) { propSinks.Remove(cookie); }
+        #endregion
+
+        #region helpers
+        private static IEnumerable<string> Symbols(CNode node)
+        {
+            return node.Children.Where(x => x.Kind == "Symbol").Select(x => x.Name);
+        }
+
+        private CNode Find(int handle)
+        {
+            return Flatten(drv).FirstOrDefault(x => x.Handle == handle);
+        }
+
+        private CNode Find(string name)
+        {
+            CNode node = Flatten(drv).FirstOrDefault(x => x.Name == name);
+            if (node == null)
+                throw new ArgumentException("No object " + name);
+            return node;
+        }
+
+        private CNode Get(long handle, string kind)
+        {
+            CNode node = Find((int)handle);
+            if (node == null || (kind != null && node.Kind != kind))
+                throw new ArgumentException("No " + (kind ?? "object") + " with handle " + handle);
+            return node;
+        }
+
+        private static IEnumerable<CNode> Flatten(CNode node)
+        {
+            return new[] { node }.Concat(node.Children.SelectMany(Flatten));
+        }
+
+        private static object Unwrap(object value)
+        {
+            return value is VariantWrapper ? ((VariantWrapper)value).WrappedObject : value;
+        }
+
+        private object Add(CNode parent, string kind, uint idIncrement, object[] properties, object[] propertyData, ref object[] errors)
+        {
+            CNode node = new CNode { Handle = nextHandle++, Kind = kind, Parent = parent };
+            int n = 1;
+            while (Flatten(drv).Any(x => x.Kind == kind && x.Name == kind + n))
+                n++;
+            node.Props["Name"] = kind + n;
+            uint id = (uint)(parent.Props["DrvObjectID"]) + idIncrement;
+            while (Flatten(drv).Any(x => x.Kind != "Symbol" && x.Props["DrvObjectID"].Equals(id)))
+                id += idIncrement;
+            node.Props["DrvObjectID"] = id;
+            if (parent.Props.ContainsKey("CommWay"))
+                node.Props["CommWay"] = parent.Props["CommWay"];
+            errors = new object[properties == null ? 0 : properties.Length];
+            for (int i = 0; i < errors.Length; i++)
+            {
+                string reason = Validate(node, properties[i].ToString(), propertyData[i]);
+                errors[i] = reason == null ? 0 : E_INVALIDARG;
+                if (reason == null)
+                    node.Props[properties[i].ToString()] = propertyData[i];
+            }
+            parent.Children.Add(node);
+            Changed(parent, kind + "s", node.Name, EListAction.Add);
+            return node.Handle;
+        }
+
+        private void Remove(CNode node)
+        {
+            node.Parent.Children.Remove(node);
+            Changed(node.Parent, node.Kind + "s", node.Name, EListAction.Remove);
+        }
+
+        private CNode Duplicate(CNode source, bool withChilds)
+        {
+            object[] errors = null;
+            CNode copy = Find((int)Add(source.Parent, source.Kind, source.Kind == "Channel" ? 1000000u : source.Kind == "Device" ? 10000u : 1u, null, null, ref errors));
+            foreach (var prop in source.Props.Where(x => x.Key != "Name" && x.Key != "DrvObjectID"))
+                copy.Props[prop.Key] = prop.Value;
+            if (withChilds)
+                foreach (CNode child in source.Children.ToList())
+                {
+                    CNode childCopy = Duplicate(child, true);
+                    childCopy.Parent.Children.Remove(childCopy);
+                    childCopy.Parent = copy;
+                    copy.Children.Add(childCopy);
+                }
+            return copy;
+        }
+
+        private object List(CNode parent, ref object[] handles, ref object[] names)
+        {
+            List<CNode> children = parent.Children.Where(x => x.Kind != "Symbol").ToList();
+            handles = children.Select(x => (object)x.Handle).ToArray();
+            names = children.Select(x => (object)x.Name).ToArray();
+            return children.Count;
+        }
+
+        private void Sort(CNode parent, string[] names)
+        {
+            if (names.Length != parent.Children.Count(x => x.Kind != "Symbol"))
+                throw new ArgumentException("The names must list every object once");
+            parent.Children = names.Select(x => parent.Children.First(c => c.Name == x)).Concat(parent.Children.Where(x => x.Kind == "Symbol")).ToList();
+            Changed(parent, parent.Children.Count > 0 ? parent.Children[0].Kind + "s" : "", "", EListAction.Resort);
+        }
+
+        private void Move(CNode node, bool insertBefore, long targetHandle)
+        {
+            List<CNode> list = node.Parent.Children;
+            list.Remove(node);
+            int target = list.FindIndex(x => x.Handle == targetHandle);
+            list.Insert(target < 0 ? list.Count : (insertBefore ? target : target + 1), node);
+            Changed(node.Parent, node.Kind + "s", node.Name, EListAction.Resort);
+        }
+
+        // Returns why the value is refused, or null. Names are unique and at most MaxNameLen long
+        // (data block names per device); a value must have the type the property already holds.
+        private string Validate(CNode node, string name, object value)
+        {
+            object old;
+            if (name.StartsWith("License"))
+                return name + " is read only";
+            if (name == "Name" && node.Kind != "Driver" && node.Kind != "Symbol")
+            {
+                string newName = value as string;
+                if (string.IsNullOrEmpty(newName) || newName.Length > MaxNameLen)
+                    return "A name has 1 to " + MaxNameLen + " characters";
+                IEnumerable<CNode> others = node.Kind == "DataBlock" && node.Parent != null ? node.Parent.Children : Flatten(drv);
+                if (others.Any(x => x != node && x.Kind == node.Kind && x.Name == newName))
+                    return "The name " + newName + " is already in use";
+            }
+            else if (node.Props.TryGetValue(name, out old) && old != null && value != null && old.GetType() != value.GetType())
+            {
+                try { Convert.ChangeType(value, old.GetType(), CultureInfo.InvariantCulture); }
+                catch (Exception) { return "The value of " + name + " must be a " + old.GetType().Name; }
+            }
+            return null;
+        }
+
+        private void SetProp(CNode node, string name, object value)
+        {
+            object old;
+            node.Props.TryGetValue(name, out old);
+            if (value is Enum)
+                value = Convert.ChangeType(value, Enum.GetUnderlyingType(value.GetType()));
+            if (old != null && value != null && old.GetType() != value.GetType() && value is IConvertible)
+                value = Convert.ChangeType(value, old.GetType(), CultureInfo.InvariantCulture);
+            string objectName = node.Name;
+            node.Props[name] = value;
+            saved = false;
+            foreach (IPropertyChangeSink sink in propSinks.Values.ToList())
+                sink.SendPropValueChangedMessage(objectName, name, 0, old, value);
+            foreach (ILogViewerSink sink in logSinks.Values.ToList())
+                sink.SendPropValueChangedMessage(objectName, name, Convert.ToString(value, CultureInfo.InvariantCulture));
+        }
+
+        private void Changed(CNode owner, string listName, string entryName, EListAction action)
+        {
+            saved = false;
+            foreach (IPropertyChangeSink sink in propSinks.Values.ToList())
+                sink.SendListChangedMessage(owner.Name, listName, entryName, "", (uint)action);
+            foreach (ILogViewerSink sink in logSinks.Values.ToList())
+                sink.SendListChangedMessage(owner.Name, listName, entryName, "", (uint)action);
+        }
+
+        private void Log(string message)
+        {
+            foreach (ILogViewerSink sink in logSinks.Values.ToList())
+            {
+                int filter;
+                sink.GetFilterWord(out filter);
+                if ((filter & 1) != 0)  // infos
+                    sink.SendLogMessage(message);
+            }
+        }
+
+        private static XElement ToXml(CNode node)
+        {
+            return new XElement(node.Kind, new XAttribute("Handle", node.Handle),
+                node.Props.Where(x => x.Value is IConvertible && !x.Key.StartsWith("License")).Select(x => new XElement("Property", new XAttribute("Name", x.Key),
+                    new XAttribute("Type", x.Value.GetType().FullName), Convert.ToString(x.Value, CultureInfo.InvariantCulture))),
+                node.Children.Select(ToXml));
+        }
+
+        private CNode FromXml(XElement element, CNode parent)
+        {
+            CNode node = new CNode { Handle = (int)element.Attribute("Handle"), Kind = element.Name.LocalName, Parent = parent };
+            nextHandle = Math.Max(nextHandle, node.Handle + 1);
+            foreach (XElement prop in element.Elements("Property").Where(x => !((string)x.Attribute("Name")).StartsWith("License")))
+                node.Props[(string)prop.Attribute("Name")] = Convert.ChangeType(prop.Value, Type.GetType((string)prop.Attribute("Type")), CultureInfo.InvariantCulture);
+            foreach (XElement child in element.Elements().Where(x => x.Name != "Property"))
+                node.Children.Add(FromXml(child, node));
+            return node;
+        }
+        #endregion
+    }
+}
