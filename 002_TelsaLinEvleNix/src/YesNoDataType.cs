@@ -15,7 +15,7 @@ namespace TelsaLin.EvleNix
 	/// <summary>
 	/// The type of the YesNoDataType enumeration.
 	/// </summary>
-	[DataContractAttribute(Namespace=TelsaLin.EvleNix.Namespaces.ICSMTConnect)]
+	[DataContractAttribute(Namespace=TelsaLin.EvleNix.Namespaces.EvleNix)]
 	public enum YesNoDataType
 	{
 		/// <summary>

@@ -12,6 +12,7 @@ using System.Threading;
 using System.Windows.Forms;
 using UnifiedAutomation.UaBase;
 using UnifiedAutomation.UaClient;
+using UnifiedAutomation.UaClient.Controls;
 
 namespace OPCUAClassLibrary
 {
@@ -617,7 +618,7 @@ namespace OPCUAClassLibrary
             {
                 logMsg = Strings.ClientThreadStarted;
                 parentInterface.WriteToLogViewerFromOPCUAClsLib(
-                    LOG_ENTRY_TYPES.LOG_ENTRY_TYPE_INFORMATION, logMsg, null, true, false);
+                    LOG_ENTRY_TYPES.INFORMATION, logMsg, null, true, false);
 
                 ApplicationLicenseManager.AddProcessLicenses(Assembly.GetExecutingAssembly(), "License.lic");
                 ApplicationInstance.Default.AutoCreateCertificate = true;
@@ -921,7 +922,7 @@ namespace OPCUAClassLibrary
                                     ConnectionStateChanged?.Invoke(this, EUAConnectionState.Connected);
                                     logMsg = Strings.ClientThreadServerConnected;
                                     parentInterface.WriteToLogViewerFromOPCUAClsLib(
-                                        LOG_ENTRY_TYPES.LOG_ENTRY_TYPE_INFORMATION, logMsg, null, true, false);
+                                        LOG_ENTRY_TYPES.INFORMATION, logMsg, null, true, false);
 
                                     state = EClientThreadStates.SubscribeDataItems;
                                 }
@@ -973,7 +974,7 @@ namespace OPCUAClassLibrary
                     catch (Exception exc)
                     {
                         logMsg = string.Format(Strings.DriverServiceCommException, 6, exc.Message);
-                        parentInterface.WriteToLogViewerFromOPCUAClsLib(LOG_ENTRY_TYPES.LOG_ENTRY_TYPE_ERROR, 
+                        parentInterface.WriteToLogViewerFromOPCUAClsLib(LOG_ENTRY_TYPES.ERROR, 
                             logMsg, exc, true, false);
                         state = EClientThreadStates.CheckMessageQueue;
                     }
@@ -984,7 +985,7 @@ namespace OPCUAClassLibrary
             catch (Exception exc)
             {
                 logMsg = string.Format(Strings.DriverServiceCommException, 5, exc.Message);
-                parentInterface.WriteToLogViewerFromOPCUAClsLib(LOG_ENTRY_TYPES.LOG_ENTRY_TYPE_ERROR, logMsg, exc, true, false);
+                parentInterface.WriteToLogViewerFromOPCUAClsLib(LOG_ENTRY_TYPES.ERROR, logMsg, exc, true, false);
             }
 
             if (discouveryObj != null)
@@ -1065,7 +1066,7 @@ namespace OPCUAClassLibrary
                 if (lastConnectionStatus == ServerConnectionStatus.Connected)
                 {
                     logMsg = string.Format(Strings.DriverServiceConnecionLost);
-                    parentInterface.WriteToLogViewerFromOPCUAClsLib(LOG_ENTRY_TYPES.LOG_ENTRY_TYPE_WARNING, logMsg, null, true, false);
+                    parentInterface.WriteToLogViewerFromOPCUAClsLib(LOG_ENTRY_TYPES.WARNING, logMsg, null, true, false);
                     lastConnectionStatus = session.ConnectionStatus;
                 }
 
@@ -1127,11 +1128,11 @@ namespace OPCUAClassLibrary
                         return;
                     }
                     logMsg = string.Format(Strings.DriverServiceCommException, 4, exc.Message);
-                    parentInterface.WriteToLogViewerFromOPCUAClsLib(LOG_ENTRY_TYPES.LOG_ENTRY_TYPE_ERROR, logMsg, exc, true, false);
+                    parentInterface.WriteToLogViewerFromOPCUAClsLib(LOG_ENTRY_TYPES.ERROR, logMsg, exc, true, false);
                     if (exc is StatusException)
                     {
                         logMsg = "UnifiedAutomation.UaBase.StatusException.StatusCode=" + ((StatusException)exc).StatusCode.ToString();
-                        parentInterface.WriteToLogViewerFromOPCUAClsLib(LOG_ENTRY_TYPES.LOG_ENTRY_TYPE_ERROR, logMsg, null, true, false);
+                        parentInterface.WriteToLogViewerFromOPCUAClsLib(LOG_ENTRY_TYPES.ERROR, logMsg, null, true, false);
                     }
                 }
 
@@ -1177,25 +1178,25 @@ namespace OPCUAClassLibrary
                                                 ApplicationInstance.Default.TrustedStore.Add(certificate, true, false);
 
                                                 logMsg = string.Format(Strings.DriverServiceCertTrusted, exc.StatusCode);
-                                                parentInterface.WriteToLogViewerFromOPCUAClsLib(LOG_ENTRY_TYPES.LOG_ENTRY_TYPE_INFORMATION, logMsg, null, true, false);
+                                                parentInterface.WriteToLogViewerFromOPCUAClsLib(LOG_ENTRY_TYPES.INFORMATION, logMsg, null, true, false);
                                                 tryAgain = true;
                                             }
                                         }
                                         else if (exc.StatusCode == 0x801F0000) // BadUserAccessDenied
                                         {
                                             logMsg = string.Format(Strings.DriverServiceUserAccessDenied, exc.StatusCode);
-                                            parentInterface.WriteToLogViewerFromOPCUAClsLib(LOG_ENTRY_TYPES.LOG_ENTRY_TYPE_ERROR, logMsg, null, true, false);
+                                            parentInterface.WriteToLogViewerFromOPCUAClsLib(LOG_ENTRY_TYPES.ERROR, logMsg, null, true, false);
                                         }
                                         else if (exc.StatusCode == 0x80130000) // BadSecurityChecksFailed
                                         {
                                             logMsg = exc.Message;
-                                            parentInterface.WriteToLogViewerFromOPCUAClsLib(LOG_ENTRY_TYPES.LOG_ENTRY_TYPE_ERROR, logMsg, null, true, false);
+                                            parentInterface.WriteToLogViewerFromOPCUAClsLib(LOG_ENTRY_TYPES.ERROR, logMsg, null, true, false);
                                             Thread.Sleep(5000);
                                         }
                                         else
                                         {
                                             logMsg = string.Format(Strings.DriverServiceConnectFailed, exc.StatusCode);
-                                            parentInterface.WriteToLogViewerFromOPCUAClsLib(LOG_ENTRY_TYPES.LOG_ENTRY_TYPE_ERROR, logMsg, null, true, false);
+                                            parentInterface.WriteToLogViewerFromOPCUAClsLib(LOG_ENTRY_TYPES.ERROR, logMsg, null, true, false);
                                             Thread.Sleep(5000);
                                         }
 
@@ -1208,7 +1209,7 @@ namespace OPCUAClassLibrary
                                     catch (Exception exc2)
                                     {
                                         logMsg = string.Format(Strings.DriverServiceCommException, 3, exc2.Message);
-                                        parentInterface.WriteToLogViewerFromOPCUAClsLib(LOG_ENTRY_TYPES.LOG_ENTRY_TYPE_ERROR, logMsg, exc2, true, false);
+                                        parentInterface.WriteToLogViewerFromOPCUAClsLib(LOG_ENTRY_TYPES.ERROR, logMsg, exc2, true, false);
                                     }
                                 }
                                 catch (Exception exc)
@@ -1218,12 +1219,12 @@ namespace OPCUAClassLibrary
                                         if (exc is TimeoutException)
                                         {
                                             logMsg = string.Format("Timeout on connecting to OPC UA Server!");
-                                            parentInterface.WriteToLogViewerFromOPCUAClsLib(LOG_ENTRY_TYPES.LOG_ENTRY_TYPE_ERROR, logMsg, exc, true, false);
+                                            parentInterface.WriteToLogViewerFromOPCUAClsLib(LOG_ENTRY_TYPES.ERROR, logMsg, exc, true, false);
                                         }
                                         else
                                         {
                                             logMsg = string.Format(Strings.DriverServiceCommException, 31, exc.Message);
-                                            parentInterface.WriteToLogViewerFromOPCUAClsLib(LOG_ENTRY_TYPES.LOG_ENTRY_TYPE_ERROR, logMsg, exc, true, false);
+                                            parentInterface.WriteToLogViewerFromOPCUAClsLib(LOG_ENTRY_TYPES.ERROR, logMsg, exc, true, false);
                                         }
                                         session.Dispose();
                                         session = null;
@@ -1238,25 +1239,25 @@ namespace OPCUAClassLibrary
                         catch (Exception exc)
                         {
                             logMsg = string.Format(Strings.DriverServiceCommException, 2, exc.Message);
-                            parentInterface.WriteToLogViewerFromOPCUAClsLib(LOG_ENTRY_TYPES.LOG_ENTRY_TYPE_ERROR, logMsg, exc, true, false);
+                            parentInterface.WriteToLogViewerFromOPCUAClsLib(LOG_ENTRY_TYPES.ERROR, logMsg, exc, true, false);
                         }
                     }
                     else
                     {
                         logMsg = Strings.DriverServiceConnectNoAppropriateEndpoint;
-                        parentInterface.WriteToLogViewerFromOPCUAClsLib(LOG_ENTRY_TYPES.LOG_ENTRY_TYPE_ERROR, logMsg, null, true, false);
+                        parentInterface.WriteToLogViewerFromOPCUAClsLib(LOG_ENTRY_TYPES.ERROR, logMsg, null, true, false);
                     }
                 }
                 else
                 {
                     logMsg = Strings.DriverServiceConnectNoEndpoints;
-                    parentInterface.WriteToLogViewerFromOPCUAClsLib(LOG_ENTRY_TYPES.LOG_ENTRY_TYPE_ERROR, logMsg, null, true, false);
+                    parentInterface.WriteToLogViewerFromOPCUAClsLib(LOG_ENTRY_TYPES.ERROR, logMsg, null, true, false);
                 }
             }
             catch (Exception exc)
             {
                 logMsg = string.Format(Strings.DriverServiceCommException, 1, exc.Message);
-                parentInterface.WriteToLogViewerFromOPCUAClsLib(LOG_ENTRY_TYPES.LOG_ENTRY_TYPE_ERROR, logMsg, exc, true, false);
+                parentInterface.WriteToLogViewerFromOPCUAClsLib(LOG_ENTRY_TYPES.ERROR, logMsg, exc, true, false);
             }
         }
 
@@ -1276,7 +1277,7 @@ namespace OPCUAClassLibrary
                 List<StatusCode> inputArgumentStatusList = new List<StatusCode>();
                 byte[] continuationPoint;
 
-                var refDescriptionList = session.Browse(ObjectIds.RootFolder, out continuationPoint);
+                var refDescriptionList = session.Browse(UnifiedAutomation.UaBase.ObjectIds.RootFolder, out continuationPoint);
                 var objectsRefDescriptionList = refDescriptionList.Find(X => X.BrowseName == (QualifiedName)"Objects");
                 if (objectsRefDescriptionList != null)
                 {
@@ -1323,7 +1324,7 @@ namespace OPCUAClassLibrary
             catch (Exception exc)
             {
                 logMsg = string.Format(Strings.DriverServiceCommException, 20, exc.Message);
-                parentInterface.WriteToLogViewerFromOPCUAClsLib(LOG_ENTRY_TYPES.LOG_ENTRY_TYPE_ERROR, logMsg, exc, true, false);
+                parentInterface.WriteToLogViewerFromOPCUAClsLib(LOG_ENTRY_TYPES.ERROR, logMsg, exc, true, false);
             }
         }
 
@@ -1542,16 +1543,16 @@ namespace OPCUAClassLibrary
                         switch (value)
                         {
                             case bool _:
-                                item.Value = new Variant(value, TypeInfo.Scalars.Boolean);
+                                item.Value = new Variant(value, UnifiedAutomation.UaBase.TypeInfo.Scalars.Boolean);
                                 break;
                             case string _:
-                                item.Value = new Variant(value, TypeInfo.Scalars.String);
+                                item.Value = new Variant(value, UnifiedAutomation.UaBase.TypeInfo.Scalars.String);
                                 break;
                             case uint _:
-                                item.Value = new Variant(value, TypeInfo.Scalars.UInt32);
+                                item.Value = new Variant(value, UnifiedAutomation.UaBase.TypeInfo.Scalars.UInt32);
                                 break;
                             case ushort _:
-                                item.Value = new Variant(value, TypeInfo.Scalars.UInt16);
+                                item.Value = new Variant(value, UnifiedAutomation.UaBase.TypeInfo.Scalars.UInt16);
                                 break;
                             default:
                                 retVal.ClientThreadStatus = EClientThreadStatusCode.DataTypeNotSupported;

@@ -99,7 +99,7 @@ namespace OPCUAClassLibrary
                 // Both ref arguments are written by the lower layer. If it throws, they keep
                 // whatever value they had at that point, so read them only when the result is
                 // successful.
-                result.LowerLayer = ZalveRa.ValidateCertificate(certificate, ignoreTrust, checkAppUriAndHostName,
+                result.LowerLayer = LANTAVIADrvOPCUAWrapper.ValidateCertificate(certificate, ignoreTrust, checkAppUriAndHostName,
                     ref certificateState, ref uaStatusCode);
             }
             catch (Exception exc)
@@ -128,7 +128,7 @@ namespace OPCUAClassLibrary
             {
                 // The certificate is returned through the ref argument. It is only meaningful when
                 // the result reports success.
-                result.LowerLayer = ZalveRa.GetCurrentCertificate(ref certificate);
+                result.LowerLayer = LANTAVIADrvOPCUAWrapper.GetCurrentCertificate(ref certificate);
             }
             catch (Exception exc)
             {
@@ -153,7 +153,7 @@ namespace OPCUAClassLibrary
             {
                 // Creating the certificate changes the configuration, so on success the cached
                 // Certificate properties are re-read from the "Configuration" group.
-                result.LowerLayer = ZalveRa.CreateCertificate();
+                result.LowerLayer = LANTAVIADrvOPCUAWrapper.CreateCertificate();
 
                 if (result.Status == OPCUAClassLibrary.OPCUAErrors.EBaseStatusCode.Successful)
                 {
@@ -187,7 +187,7 @@ namespace OPCUAClassLibrary
             {
                 // Only the groups selected by propertiesGroupId are written to the server
                 // configuration file.
-                result.LowerLayer = ZalveRa.SaveConfiguration(propertiesGroupId);
+                result.LowerLayer = LANTAVIADrvOPCUAWrapper.SaveConfiguration(propertiesGroupId);
 
                 if (result.Status == OPCUAClassLibrary.OPCUAErrors.EBaseStatusCode.Successful)
                 {
@@ -215,7 +215,7 @@ namespace OPCUAClassLibrary
             {
                 // The server re-reads its configuration file here, so any values that have not
                 // been saved through SaveConfiguration are not picked up.
-                result.LowerLayer = ZalveRa.ReloadServer();
+                result.LowerLayer = LANTAVIADrvOPCUAWrapper.ReloadServer();
 
                 if (result.Status == OPCUAClassLibrary.OPCUAErrors.EBaseStatusCode.Successful)
                 {
@@ -242,7 +242,7 @@ namespace OPCUAClassLibrary
             {
                 // checkOnly is passed through unchanged. This method adds no handling of its own
                 // for either mode.
-                result.LowerLayer = ZalveRa.RegisterServerAtGDS(checkOnly);
+                result.LowerLayer = LANTAVIADrvOPCUAWrapper.RegisterServerAtGDS(checkOnly);
 
                 if (result.Status == OPCUAClassLibrary.OPCUAErrors.EBaseStatusCode.Successful)
                 {
@@ -267,7 +267,7 @@ namespace OPCUAClassLibrary
             {
                 // deletePresent and the trusted store path are passed through unchanged. Whether
                 // existing entries are removed is decided by the lower layer.
-                result.LowerLayer = ZalveRa.UpdateTrustListFromGDS(deletePresent, powerToolTrustedStorePath);
+                result.LowerLayer = LANTAVIADrvOPCUAWrapper.UpdateTrustListFromGDS(deletePresent, powerToolTrustedStorePath);
 
                 if (result.Status == OPCUAClassLibrary.OPCUAErrors.EBaseStatusCode.Successful)
                 {
@@ -290,7 +290,7 @@ namespace OPCUAClassLibrary
             CServiceError result = new CServiceError();
             try
             {
-                result.LowerLayer = ZalveRa.UpdateTrustListAtLDS();
+                result.LowerLayer = LANTAVIADrvOPCUAWrapper.UpdateTrustListAtLDS();
 
                 if (result.Status == OPCUAClassLibrary.OPCUAErrors.EBaseStatusCode.Successful)
                 {
@@ -317,7 +317,7 @@ namespace OPCUAClassLibrary
             CServiceError result = new CServiceError();
             try
             {
-                result.LowerLayer = ZalveRa.StartCertificateRequestAtGDS();
+                result.LowerLayer = LANTAVIADrvOPCUAWrapper.StartCertificateRequestAtGDS();
 
                 if (result.Status == OPCUAClassLibrary.OPCUAErrors.EBaseStatusCode.Successful)
                 {
@@ -342,7 +342,7 @@ namespace OPCUAClassLibrary
             {
                 // This is the second half of the GDS request. Its result does not include the
                 // outcome of StartCertificateRequestAtGDS.
-                result.LowerLayer = ZalveRa.FinishCertificateRequestAtGDS();
+                result.LowerLayer = LANTAVIADrvOPCUAWrapper.FinishCertificateRequestAtGDS();
 
                 if (result.Status == OPCUAClassLibrary.OPCUAErrors.EBaseStatusCode.Successful)
                 {
@@ -370,7 +370,7 @@ namespace OPCUAClassLibrary
             CServiceError result = new CServiceError();
             try
             {
-                result.LowerLayer = ZalveRa.FindGDServers(endpointUrl, ref serverList);
+                result.LowerLayer = LANTAVIADrvOPCUAWrapper.FindGDServers(endpointUrl, ref serverList);
             }
             catch (Exception exc)
             {
@@ -389,7 +389,7 @@ namespace OPCUAClassLibrary
             CServiceError result = new CServiceError();
             try
             {
-                result.LowerLayer = ZalveRa.GetGDSEndpointUrls(endpointUrl, ref endpoints);
+                result.LowerLayer = LANTAVIADrvOPCUAWrapper.GetGDSEndpointUrls(endpointUrl, ref endpoints);
             }
             catch (Exception exc)
             {
@@ -412,7 +412,7 @@ namespace OPCUAClassLibrary
             CServiceError result = new CServiceError();
             try
             {
-                result.LowerLayer = ZalveRa.GetCertsFromStore(storePathId, ref certificates,
+                result.LowerLayer = LANTAVIADrvOPCUAWrapper.GetCertsFromStore(storePathId, ref certificates,
                     ref certHasCRLsList, ref certValidationUaStatusList);
             }
             catch (Exception exc)
@@ -430,7 +430,7 @@ namespace OPCUAClassLibrary
             CServiceError result = new CServiceError();
             try
             {
-                result.LowerLayer = ZalveRa.SaveCertToStore(certificate, storePathId);
+                result.LowerLayer = LANTAVIADrvOPCUAWrapper.SaveCertToStore(certificate, storePathId);
             }
             catch (Exception exc)
             {
@@ -449,7 +449,7 @@ namespace OPCUAClassLibrary
             CServiceError result = new CServiceError();
             try
             {
-                result.LowerLayer = ZalveRa.MoveCertFromTo(certificate, storePathIdFrom, storePathIdTo);
+                result.LowerLayer = LANTAVIADrvOPCUAWrapper.MoveCertFromTo(certificate, storePathIdFrom, storePathIdTo);
             }
             catch (Exception exc)
             {
@@ -466,7 +466,7 @@ namespace OPCUAClassLibrary
             CServiceError result = new CServiceError();
             try
             {
-                result.LowerLayer = ZalveRa.RemoveCertFrom(certificate, storeId);
+                result.LowerLayer = LANTAVIADrvOPCUAWrapper.RemoveCertFrom(certificate, storeId);
             }
             catch (Exception exc)
             {
@@ -488,7 +488,7 @@ namespace OPCUAClassLibrary
             CServiceError result = new CServiceError();
             try
             {
-                result.LowerLayer = ZalveRa.TestEndpoint(endpointUrl, securityPolicyUri, userName, password);
+                result.LowerLayer = LANTAVIADrvOPCUAWrapper.TestEndpoint(endpointUrl, securityPolicyUri, userName, password);
             }
             catch (Exception exc)
             {

@@ -29,7 +29,7 @@ namespace OPCUAClassLibrary
         /// <summary>
         /// Static, so Initialize or Deinitialize on any instance affects every settings object.
         /// </summary>
-        public static CICSOPCUAWrapper LANTAVIADrvOPCUAWrapper { get; } = new CICSOPCUAWrapper();
+        public static CCALVARIXWrapper LANTAVIADrvOPCUAWrapper { get; } = new CCALVARIXWrapper();
 
         private List<CUAPropertyError> propertiesWithError;
 

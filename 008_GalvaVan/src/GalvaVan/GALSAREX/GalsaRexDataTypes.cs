@@ -5,50 +5,50 @@ using UnifiedAutomation.UaBase;
 
 namespace GalvaVan.GALSAREX
 {
-	#region LantaviaChnConfigurationSummaryDataTypeCollection Class
-	#if (!OPCUA_EXCLUDE_LantaviaChnConfigurationSummaryDataType)
+	#region IcsChnConfigurationSummaryDataTypeCollection Class
+	#if (!OPCUA_EXCLUDE_IcsChnConfigurationSummaryDataType)
 
 	/// <summary>
-	/// A collection of LantaviaChnConfigurationSummaryDataType objects.
+	/// A collection of IcsChnConfigurationSummaryDataType objects.
 	/// </summary>
-	[CollectionDataContract(Name = "ListOfLantaviaChnConfigurationSummaryDataType", Namespace = "http://GalvaVan.example/S7A/", ItemName="LantaviaChnConfigurationSummaryDataType")]
-	public class LantaviaChnConfigurationSummaryDataTypeCollection : List<LantaviaChnConfigurationSummaryDataType>, System.ICloneable
+	[CollectionDataContract(Name = "ListOfIcsChnConfigurationSummaryDataType", Namespace = "http://GalvaVan.de/S7A/", ItemName="IcsChnConfigurationSummaryDataType")]
+	public class IcsChnConfigurationSummaryDataTypeCollection : List<IcsChnConfigurationSummaryDataType>, System.ICloneable
 	{
 		#region Constructors
 		/// <summary>
 		/// Initializes the collection with default values.
 		/// </summary>
-		public LantaviaChnConfigurationSummaryDataTypeCollection() {}
+		public IcsChnConfigurationSummaryDataTypeCollection() {}
 
 		/// <summary>
 		/// Initializes the collection with an initial capacity.
 		/// </summary>
-		public LantaviaChnConfigurationSummaryDataTypeCollection(int capacity) : base(capacity) {}
+		public IcsChnConfigurationSummaryDataTypeCollection(int capacity) : base(capacity) {}
 
 		/// <summary>
 		/// Initializes the collection with another collection.
 		/// </summary>
-		public LantaviaChnConfigurationSummaryDataTypeCollection(IEnumerable<LantaviaChnConfigurationSummaryDataType> collection) : base(collection) {}
+		public IcsChnConfigurationSummaryDataTypeCollection(IEnumerable<IcsChnConfigurationSummaryDataType> collection) : base(collection) {}
 		#endregion
 
 		#region Static Operators
 		/// <summary>
 		/// Converts an array to a collection.
 		/// </summary>
-		public static implicit operator LantaviaChnConfigurationSummaryDataTypeCollection(LantaviaChnConfigurationSummaryDataType[] values)
+		public static implicit operator IcsChnConfigurationSummaryDataTypeCollection(IcsChnConfigurationSummaryDataType[] values)
 		{
 			if (values != null)
 			{
-				return new LantaviaChnConfigurationSummaryDataTypeCollection(values);
+				return new IcsChnConfigurationSummaryDataTypeCollection(values);
 			}
 
-			return new LantaviaChnConfigurationSummaryDataTypeCollection();
+			return new IcsChnConfigurationSummaryDataTypeCollection();
 		}
 
 		/// <summary>
 		/// Converts a collection to an array.
 		/// </summary>
-		public static explicit operator LantaviaChnConfigurationSummaryDataType[](LantaviaChnConfigurationSummaryDataTypeCollection values)
+		public static explicit operator IcsChnConfigurationSummaryDataType[](IcsChnConfigurationSummaryDataTypeCollection values)
 		{
 			if (values != null)
 			{
@@ -65,11 +65,11 @@ namespace GalvaVan.GALSAREX
 		/// </summary>
 		public object Clone()
 		{
-			var clone = new LantaviaChnConfigurationSummaryDataTypeCollection(this.Count);
+			var clone = new IcsChnConfigurationSummaryDataTypeCollection(this.Count);
 
 			for (int ii = 0; ii < this.Count; ii++)
 			{
-				clone.Add((LantaviaChnConfigurationSummaryDataType)TypeUtils.Clone(this[ii]));
+				clone.Add((IcsChnConfigurationSummaryDataType)TypeUtils.Clone(this[ii]));
 			}
 
 			return clone;
@@ -79,20 +79,20 @@ namespace GalvaVan.GALSAREX
 	#endif
 	#endregion
 
-	#region LantaviaDBLoggingPhysTiaCommonDataType Class
-	#if (!OPCUA_EXCLUDE_LantaviaDBLoggingPhysTiaCommonDataType)
+	#region IcsDBLoggingPhysTiaCommonDataType Class
+	#if (!OPCUA_EXCLUDE_IcsDBLoggingPhysTiaCommonDataType)
 
 	/// <summary>
-	/// The storage for the LantaviaDBLoggingPhysTiaCommonDataType data type.
+	/// The storage for the IcsDBLoggingPhysTiaCommonDataType data type.
 	/// </summary>
-	[DataContract(Namespace = "http://GalvaVan.example/S7A/Types.xsd")]
-	public class LantaviaDBLoggingPhysTiaCommonDataType : IEncodeable, System.ICloneable
+	[DataContract(Namespace = "http://GalvaVan.de/S7A/Types.xsd")]
+	public class IcsDBLoggingPhysTiaCommonDataType : IEncodeable, System.ICloneable
 	{
 		#region Constructors
 		/// <summary>
 		/// The default constructor.
 		/// </summary>
-		public LantaviaDBLoggingPhysTiaCommonDataType()
+		public IcsDBLoggingPhysTiaCommonDataType()
 		{
 			Initialize();
 		}
@@ -111,13 +111,13 @@ namespace GalvaVan.GALSAREX
 		/// </summary>
 		private void Initialize()
 		{
-			m_log = LantaviaEnumDBLogging.Off;
+			m_log = IcsEnumDBLogging.Off;
 		}
 		#endregion
 
 		#region Public Properties
 		[DataMember(Name = "Log", IsRequired = false, Order = 1)]
-		public LantaviaEnumDBLogging Log
+		public IcsEnumDBLogging Log
 		{
 			get { return m_log;  }
 			set { m_log = value; }
@@ -130,7 +130,7 @@ namespace GalvaVan.GALSAREX
 		/// </summary>
 		public virtual ExpandedNodeId TypeId
 		{
-			get { return DataTypeIds.LantaviaDBLoggingPhysTiaCommonDataType; }
+			get { return DataTypeIds.IcsDBLoggingPhysTiaCommonDataType; }
 		}
 
 		/// <summary>
@@ -138,7 +138,7 @@ namespace GalvaVan.GALSAREX
 		/// </summary>
 		public virtual ExpandedNodeId BinaryEncodingId
 		{
-			get { return ObjectIds.LantaviaDBLoggingPhysTiaCommonDataType_Encoding_DefaultBinary; }
+			get { return ObjectIds.IcsDBLoggingPhysTiaCommonDataType_Encoding_DefaultBinary; }
 		}
 
 		/// <summary>
@@ -146,7 +146,7 @@ namespace GalvaVan.GALSAREX
 		/// </summary>
 		public virtual ExpandedNodeId XmlEncodingId
 		{
-			get { return ObjectIds.LantaviaDBLoggingPhysTiaCommonDataType_Encoding_DefaultXml; }
+			get { return ObjectIds.IcsDBLoggingPhysTiaCommonDataType_Encoding_DefaultXml; }
 		}
 
 		/// <summary>
@@ -154,7 +154,7 @@ namespace GalvaVan.GALSAREX
 		/// </summary>
 		public virtual void Encode(IEncoder encoder)
 		{			
-			encoder.PushNamespace("http://GalvaVan.example/S7A/Types.xsd");
+			encoder.PushNamespace("http://GalvaVan.de/S7A/Types.xsd");
 
 			encoder.WriteEnumerated("Log", (Enum)this.Log);
 
@@ -166,9 +166,9 @@ namespace GalvaVan.GALSAREX
 		/// </summary>
 		public virtual void Decode(IDecoder decoder)
 		{
-			decoder.PushNamespace("http://GalvaVan.example/S7A/Types.xsd");
+			decoder.PushNamespace("http://GalvaVan.de/S7A/Types.xsd");
 
-			this.Log = (LantaviaEnumDBLogging)decoder.ReadEnumerated("Log",typeof(LantaviaEnumDBLogging));
+			this.Log = (IcsEnumDBLogging)decoder.ReadEnumerated("Log",typeof(IcsEnumDBLogging));
 
 			decoder.PopNamespace();
 		}
@@ -183,7 +183,7 @@ namespace GalvaVan.GALSAREX
 				return true;
 			}
 
-			LantaviaDBLoggingPhysTiaCommonDataType value = encodeable as LantaviaDBLoggingPhysTiaCommonDataType;
+			IcsDBLoggingPhysTiaCommonDataType value = encodeable as IcsDBLoggingPhysTiaCommonDataType;
 
 			if (value == null)
 			{
@@ -200,61 +200,61 @@ namespace GalvaVan.GALSAREX
 		/// </summary>
 		public virtual object Clone()
 		{
-			LantaviaDBLoggingPhysTiaCommonDataType clone = (LantaviaDBLoggingPhysTiaCommonDataType)this.MemberwiseClone();
+			IcsDBLoggingPhysTiaCommonDataType clone = (IcsDBLoggingPhysTiaCommonDataType)this.MemberwiseClone();
 
-			clone.m_log = (LantaviaEnumDBLogging)TypeUtils.Clone(this.m_log);
+			clone.m_log = (IcsEnumDBLogging)TypeUtils.Clone(this.m_log);
 
 			return clone;
 		}
 		#endregion
 		
 		#region Private Fields
-		private LantaviaEnumDBLogging m_log;
+		private IcsEnumDBLogging m_log;
 		#endregion
 	}
 
-	#region LantaviaDBLoggingPhysTiaCommonDataTypeCollection Class
+	#region IcsDBLoggingPhysTiaCommonDataTypeCollection Class
 	/// <summary>
-	/// A collection of LantaviaDBLoggingPhysTiaCommonDataType objects.
+	/// A collection of IcsDBLoggingPhysTiaCommonDataType objects.
 	/// </summary>
-	[CollectionDataContract(Name = "ListOfLantaviaDBLoggingPhysTiaCommonDataType", Namespace = "http://GalvaVan.example/S7A/", ItemName="LantaviaDBLoggingPhysTiaCommonDataType")]
-	public class LantaviaDBLoggingPhysTiaCommonDataTypeCollection : List<LantaviaDBLoggingPhysTiaCommonDataType>, System.ICloneable
+	[CollectionDataContract(Name = "ListOfIcsDBLoggingPhysTiaCommonDataType", Namespace = "http://GalvaVan.de/S7A/", ItemName="IcsDBLoggingPhysTiaCommonDataType")]
+	public class IcsDBLoggingPhysTiaCommonDataTypeCollection : List<IcsDBLoggingPhysTiaCommonDataType>, System.ICloneable
 	{
 		#region Constructors
 		/// <summary>
 		/// Initializes the collection with default values.
 		/// </summary>
-		public LantaviaDBLoggingPhysTiaCommonDataTypeCollection() {}
+		public IcsDBLoggingPhysTiaCommonDataTypeCollection() {}
 
 		/// <summary>
 		/// Initializes the collection with an initial capacity.
 		/// </summary>
-		public LantaviaDBLoggingPhysTiaCommonDataTypeCollection(int capacity) : base(capacity) {}
+		public IcsDBLoggingPhysTiaCommonDataTypeCollection(int capacity) : base(capacity) {}
 
 		/// <summary>
 		/// Initializes the collection with another collection.
 		/// </summary>
-		public LantaviaDBLoggingPhysTiaCommonDataTypeCollection(IEnumerable<LantaviaDBLoggingPhysTiaCommonDataType> collection) : base(collection) {}
+		public IcsDBLoggingPhysTiaCommonDataTypeCollection(IEnumerable<IcsDBLoggingPhysTiaCommonDataType> collection) : base(collection) {}
 		#endregion
 
 		#region Static Operators
 		/// <summary>
 		/// Converts an array to a collection.
 		/// </summary>
-		public static implicit operator LantaviaDBLoggingPhysTiaCommonDataTypeCollection(LantaviaDBLoggingPhysTiaCommonDataType[] values)
+		public static implicit operator IcsDBLoggingPhysTiaCommonDataTypeCollection(IcsDBLoggingPhysTiaCommonDataType[] values)
 		{
 			if (values != null)
 			{
-				return new LantaviaDBLoggingPhysTiaCommonDataTypeCollection(values);
+				return new IcsDBLoggingPhysTiaCommonDataTypeCollection(values);
 			}
 
-			return new LantaviaDBLoggingPhysTiaCommonDataTypeCollection();
+			return new IcsDBLoggingPhysTiaCommonDataTypeCollection();
 		}
 
 		/// <summary>
 		/// Converts a collection to an array.
 		/// </summary>
-		public static explicit operator LantaviaDBLoggingPhysTiaCommonDataType[](LantaviaDBLoggingPhysTiaCommonDataTypeCollection values)
+		public static explicit operator IcsDBLoggingPhysTiaCommonDataType[](IcsDBLoggingPhysTiaCommonDataTypeCollection values)
 		{
 			if (values != null)
 			{
@@ -271,11 +271,11 @@ namespace GalvaVan.GALSAREX
 		/// </summary>
 		public object Clone()
 		{
-			var clone = new LantaviaDBLoggingPhysTiaCommonDataTypeCollection(this.Count);
+			var clone = new IcsDBLoggingPhysTiaCommonDataTypeCollection(this.Count);
 
 			for (int ii = 0; ii < this.Count; ii++)
 			{
-				clone.Add((LantaviaDBLoggingPhysTiaCommonDataType)TypeUtils.Clone(this[ii]));
+				clone.Add((IcsDBLoggingPhysTiaCommonDataType)TypeUtils.Clone(this[ii]));
 			}
 
 			return clone;
@@ -286,20 +286,20 @@ namespace GalvaVan.GALSAREX
 	#endif
 	#endregion
 
-	#region LantaviaDevConfigurationSummaryDataType Class
-	#if (!OPCUA_EXCLUDE_LantaviaDevConfigurationSummaryDataType)
+	#region IcsDevConfigurationSummaryDataType Class
+	#if (!OPCUA_EXCLUDE_IcsDevConfigurationSummaryDataType)
 
 	/// <summary>
-	/// The storage for the LantaviaDevConfigurationSummaryDataType data type.
+	/// The storage for the IcsDevConfigurationSummaryDataType data type.
 	/// </summary>
-	[DataContract(Namespace = "http://GalvaVan.example/S7A/Types.xsd")]
-	public class LantaviaDevConfigurationSummaryDataType : IEncodeable, System.ICloneable
+	[DataContract(Namespace = "http://GalvaVan.de/S7A/Types.xsd")]
+	public class IcsDevConfigurationSummaryDataType : IEncodeable, System.ICloneable
 	{
 		#region Constructors
 		/// <summary>
 		/// The default constructor.
 		/// </summary>
-		public LantaviaDevConfigurationSummaryDataType()
+		public IcsDevConfigurationSummaryDataType()
 		{
 			Initialize();
 		}
@@ -345,7 +345,7 @@ namespace GalvaVan.GALSAREX
 		/// </summary>
 		public virtual ExpandedNodeId TypeId
 		{
-			get { return DataTypeIds.LantaviaDevConfigurationSummaryDataType; }
+			get { return DataTypeIds.IcsDevConfigurationSummaryDataType; }
 		}
 
 		/// <summary>
@@ -353,7 +353,7 @@ namespace GalvaVan.GALSAREX
 		/// </summary>
 		public virtual ExpandedNodeId BinaryEncodingId
 		{
-			get { return ObjectIds.LantaviaDevConfigurationSummaryDataType_Encoding_DefaultBinary; }
+			get { return ObjectIds.IcsDevConfigurationSummaryDataType_Encoding_DefaultBinary; }
 		}
 
 		/// <summary>
@@ -361,7 +361,7 @@ namespace GalvaVan.GALSAREX
 		/// </summary>
 		public virtual ExpandedNodeId XmlEncodingId
 		{
-			get { return ObjectIds.LantaviaDevConfigurationSummaryDataType_Encoding_DefaultXml; }
+			get { return ObjectIds.IcsDevConfigurationSummaryDataType_Encoding_DefaultXml; }
 		}
 
 		/// <summary>
@@ -369,7 +369,7 @@ namespace GalvaVan.GALSAREX
 		/// </summary>
 		public virtual void Encode(IEncoder encoder)
 		{			
-			encoder.PushNamespace("http://GalvaVan.example/S7A/Types.xsd");
+			encoder.PushNamespace("http://GalvaVan.de/S7A/Types.xsd");
 
 			encoder.WriteUInt32("NumberOfDataBlocks", this.NumberOfDataBlocks);
 
@@ -383,7 +383,7 @@ namespace GalvaVan.GALSAREX
 		/// </summary>
 		public virtual void Decode(IDecoder decoder)
 		{
-			decoder.PushNamespace("http://GalvaVan.example/S7A/Types.xsd");
+			decoder.PushNamespace("http://GalvaVan.de/S7A/Types.xsd");
 
 			this.NumberOfDataBlocks = decoder.ReadUInt32("NumberOfDataBlocks");
 
@@ -402,7 +402,7 @@ namespace GalvaVan.GALSAREX
 				return true;
 			}
 
-			LantaviaDevConfigurationSummaryDataType value = encodeable as LantaviaDevConfigurationSummaryDataType;
+			IcsDevConfigurationSummaryDataType value = encodeable as IcsDevConfigurationSummaryDataType;
 
 			if (value == null)
 			{
@@ -420,7 +420,7 @@ namespace GalvaVan.GALSAREX
 		/// </summary>
 		public virtual object Clone()
 		{
-			LantaviaDevConfigurationSummaryDataType clone = (LantaviaDevConfigurationSummaryDataType)this.MemberwiseClone();
+			IcsDevConfigurationSummaryDataType clone = (IcsDevConfigurationSummaryDataType)this.MemberwiseClone();
 
 			clone.m_numberOfDataBlocks = (uint)TypeUtils.Clone(this.m_numberOfDataBlocks);
 			clone.m_totalDataBytes = (uint)TypeUtils.Clone(this.m_totalDataBytes);
@@ -436,48 +436,48 @@ namespace GalvaVan.GALSAREX
 		#endregion
 	}
 
-	#region LantaviaDevConfigurationSummaryDataTypeCollection Class
+	#region IcsDevConfigurationSummaryDataTypeCollection Class
 	/// <summary>
-	/// A collection of LantaviaDevConfigurationSummaryDataType objects.
+	/// A collection of IcsDevConfigurationSummaryDataType objects.
 	/// </summary>
-	[CollectionDataContract(Name = "ListOfLantaviaDevConfigurationSummaryDataType", Namespace = "http://GalvaVan.example/S7A/", ItemName="LantaviaDevConfigurationSummaryDataType")]
-	public class LantaviaDevConfigurationSummaryDataTypeCollection : List<LantaviaDevConfigurationSummaryDataType>, System.ICloneable
+	[CollectionDataContract(Name = "ListOfIcsDevConfigurationSummaryDataType", Namespace = "http://GalvaVan.de/S7A/", ItemName="IcsDevConfigurationSummaryDataType")]
+	public class IcsDevConfigurationSummaryDataTypeCollection : List<IcsDevConfigurationSummaryDataType>, System.ICloneable
 	{
 		#region Constructors
 		/// <summary>
 		/// Initializes the collection with default values.
 		/// </summary>
-		public LantaviaDevConfigurationSummaryDataTypeCollection() {}
+		public IcsDevConfigurationSummaryDataTypeCollection() {}
 
 		/// <summary>
 		/// Initializes the collection with an initial capacity.
 		/// </summary>
-		public LantaviaDevConfigurationSummaryDataTypeCollection(int capacity) : base(capacity) {}
+		public IcsDevConfigurationSummaryDataTypeCollection(int capacity) : base(capacity) {}
 
 		/// <summary>
 		/// Initializes the collection with another collection.
 		/// </summary>
-		public LantaviaDevConfigurationSummaryDataTypeCollection(IEnumerable<LantaviaDevConfigurationSummaryDataType> collection) : base(collection) {}
+		public IcsDevConfigurationSummaryDataTypeCollection(IEnumerable<IcsDevConfigurationSummaryDataType> collection) : base(collection) {}
 		#endregion
 
 		#region Static Operators
 		/// <summary>
 		/// Converts an array to a collection.
 		/// </summary>
-		public static implicit operator LantaviaDevConfigurationSummaryDataTypeCollection(LantaviaDevConfigurationSummaryDataType[] values)
+		public static implicit operator IcsDevConfigurationSummaryDataTypeCollection(IcsDevConfigurationSummaryDataType[] values)
 		{
 			if (values != null)
 			{
-				return new LantaviaDevConfigurationSummaryDataTypeCollection(values);
+				return new IcsDevConfigurationSummaryDataTypeCollection(values);
 			}
 
-			return new LantaviaDevConfigurationSummaryDataTypeCollection();
+			return new IcsDevConfigurationSummaryDataTypeCollection();
 		}
 
 		/// <summary>
 		/// Converts a collection to an array.
 		/// </summary>
-		public static explicit operator LantaviaDevConfigurationSummaryDataType[](LantaviaDevConfigurationSummaryDataTypeCollection values)
+		public static explicit operator IcsDevConfigurationSummaryDataType[](IcsDevConfigurationSummaryDataTypeCollection values)
 		{
 			if (values != null)
 			{
@@ -494,11 +494,11 @@ namespace GalvaVan.GALSAREX
 		/// </summary>
 		public object Clone()
 		{
-			var clone = new LantaviaDevConfigurationSummaryDataTypeCollection(this.Count);
+			var clone = new IcsDevConfigurationSummaryDataTypeCollection(this.Count);
 
 			for (int ii = 0; ii < this.Count; ii++)
 			{
-				clone.Add((LantaviaDevConfigurationSummaryDataType)TypeUtils.Clone(this[ii]));
+				clone.Add((IcsDevConfigurationSummaryDataType)TypeUtils.Clone(this[ii]));
 			}
 
 			return clone;
@@ -509,20 +509,20 @@ namespace GalvaVan.GALSAREX
 	#endif
 	#endregion
 
-	#region LantaviaDevConnectionErrorDataType Class
-	#if (!OPCUA_EXCLUDE_LantaviaDevConnectionErrorDataType)
+	#region IcsDevConnectionErrorDataType Class
+	#if (!OPCUA_EXCLUDE_IcsDevConnectionErrorDataType)
 
 	/// <summary>
-	/// The storage for the LantaviaDevConnectionErrorDataType data type.
+	/// The storage for the IcsDevConnectionErrorDataType data type.
 	/// </summary>
-	[DataContract(Namespace = "http://GalvaVan.example/S7A/Types.xsd")]
-	public class LantaviaDevConnectionErrorDataType : IEncodeable, System.ICloneable
+	[DataContract(Namespace = "http://GalvaVan.de/S7A/Types.xsd")]
+	public class IcsDevConnectionErrorDataType : IEncodeable, System.ICloneable
 	{
 		#region Constructors
 		/// <summary>
 		/// The default constructor.
 		/// </summary>
-		public LantaviaDevConnectionErrorDataType()
+		public IcsDevConnectionErrorDataType()
 		{
 			Initialize();
 		}
@@ -576,7 +576,7 @@ namespace GalvaVan.GALSAREX
 		/// </summary>
 		public virtual ExpandedNodeId TypeId
 		{
-			get { return DataTypeIds.LantaviaDevConnectionErrorDataType; }
+			get { return DataTypeIds.IcsDevConnectionErrorDataType; }
 		}
 
 		/// <summary>
@@ -584,7 +584,7 @@ namespace GalvaVan.GALSAREX
 		/// </summary>
 		public virtual ExpandedNodeId BinaryEncodingId
 		{
-			get { return ObjectIds.LantaviaDevConnectionErrorDataType_Encoding_DefaultBinary; }
+			get { return ObjectIds.IcsDevConnectionErrorDataType_Encoding_DefaultBinary; }
 		}
 
 		/// <summary>
@@ -592,7 +592,7 @@ namespace GalvaVan.GALSAREX
 		/// </summary>
 		public virtual ExpandedNodeId XmlEncodingId
 		{
-			get { return ObjectIds.LantaviaDevConnectionErrorDataType_Encoding_DefaultXml; }
+			get { return ObjectIds.IcsDevConnectionErrorDataType_Encoding_DefaultXml; }
 		}
 
 		/// <summary>
@@ -600,7 +600,7 @@ namespace GalvaVan.GALSAREX
 		/// </summary>
 		public virtual void Encode(IEncoder encoder)
 		{			
-			encoder.PushNamespace("http://GalvaVan.example/S7A/Types.xsd");
+			encoder.PushNamespace("http://GalvaVan.de/S7A/Types.xsd");
 
 			encoder.WriteUInt32("ErrorClass", this.ErrorClass);
 
@@ -616,7 +616,7 @@ namespace GalvaVan.GALSAREX
 		/// </summary>
 		public virtual void Decode(IDecoder decoder)
 		{
-			decoder.PushNamespace("http://GalvaVan.example/S7A/Types.xsd");
+			decoder.PushNamespace("http://GalvaVan.de/S7A/Types.xsd");
 
 			this.ErrorClass = decoder.ReadUInt32("ErrorClass");
 
@@ -637,7 +637,7 @@ namespace GalvaVan.GALSAREX
 				return true;
 			}
 
-			LantaviaDevConnectionErrorDataType value = encodeable as LantaviaDevConnectionErrorDataType;
+			IcsDevConnectionErrorDataType value = encodeable as IcsDevConnectionErrorDataType;
 
 			if (value == null)
 			{
@@ -656,7 +656,7 @@ namespace GalvaVan.GALSAREX
 		/// </summary>
 		public virtual object Clone()
 		{
-			LantaviaDevConnectionErrorDataType clone = (LantaviaDevConnectionErrorDataType)this.MemberwiseClone();
+			IcsDevConnectionErrorDataType clone = (IcsDevConnectionErrorDataType)this.MemberwiseClone();
 
 			clone.m_errorClass = (uint)TypeUtils.Clone(this.m_errorClass);
 			clone.m_errorCode = (uint)TypeUtils.Clone(this.m_errorCode);
@@ -675,48 +675,48 @@ namespace GalvaVan.GALSAREX
 		#endregion
 	}
 
-	#region LantaviaDevConnectionErrorDataTypeCollection Class
+	#region IcsDevConnectionErrorDataTypeCollection Class
 	/// <summary>
-	/// A collection of LantaviaDevConnectionErrorDataType objects.
+	/// A collection of IcsDevConnectionErrorDataType objects.
 	/// </summary>
-	[CollectionDataContract(Name = "ListOfLantaviaDevConnectionErrorDataType", Namespace = "http://GalvaVan.example/S7A/", ItemName="LantaviaDevConnectionErrorDataType")]
-	public class LantaviaDevConnectionErrorDataTypeCollection : List<LantaviaDevConnectionErrorDataType>, System.ICloneable
+	[CollectionDataContract(Name = "ListOfIcsDevConnectionErrorDataType", Namespace = "http://GalvaVan.de/S7A/", ItemName="IcsDevConnectionErrorDataType")]
+	public class IcsDevConnectionErrorDataTypeCollection : List<IcsDevConnectionErrorDataType>, System.ICloneable
 	{
 		#region Constructors
 		/// <summary>
 		/// Initializes the collection with default values.
 		/// </summary>
-		public LantaviaDevConnectionErrorDataTypeCollection() {}
+		public IcsDevConnectionErrorDataTypeCollection() {}
 
 		/// <summary>
 		/// Initializes the collection with an initial capacity.
 		/// </summary>
-		public LantaviaDevConnectionErrorDataTypeCollection(int capacity) : base(capacity) {}
+		public IcsDevConnectionErrorDataTypeCollection(int capacity) : base(capacity) {}
 
 		/// <summary>
 		/// Initializes the collection with another collection.
 		/// </summary>
-		public LantaviaDevConnectionErrorDataTypeCollection(IEnumerable<LantaviaDevConnectionErrorDataType> collection) : base(collection) {}
+		public IcsDevConnectionErrorDataTypeCollection(IEnumerable<IcsDevConnectionErrorDataType> collection) : base(collection) {}
 		#endregion
 
 		#region Static Operators
 		/// <summary>
 		/// Converts an array to a collection.
 		/// </summary>
-		public static implicit operator LantaviaDevConnectionErrorDataTypeCollection(LantaviaDevConnectionErrorDataType[] values)
+		public static implicit operator IcsDevConnectionErrorDataTypeCollection(IcsDevConnectionErrorDataType[] values)
 		{
 			if (values != null)
 			{
-				return new LantaviaDevConnectionErrorDataTypeCollection(values);
+				return new IcsDevConnectionErrorDataTypeCollection(values);
 			}
 
-			return new LantaviaDevConnectionErrorDataTypeCollection();
+			return new IcsDevConnectionErrorDataTypeCollection();
 		}
 
 		/// <summary>
 		/// Converts a collection to an array.
 		/// </summary>
-		public static explicit operator LantaviaDevConnectionErrorDataType[](LantaviaDevConnectionErrorDataTypeCollection values)
+		public static explicit operator IcsDevConnectionErrorDataType[](IcsDevConnectionErrorDataTypeCollection values)
 		{
 			if (values != null)
 			{
@@ -733,11 +733,11 @@ namespace GalvaVan.GALSAREX
 		/// </summary>
 		public object Clone()
 		{
-			var clone = new LantaviaDevConnectionErrorDataTypeCollection(this.Count);
+			var clone = new IcsDevConnectionErrorDataTypeCollection(this.Count);
 
 			for (int ii = 0; ii < this.Count; ii++)
 			{
-				clone.Add((LantaviaDevConnectionErrorDataType)TypeUtils.Clone(this[ii]));
+				clone.Add((IcsDevConnectionErrorDataType)TypeUtils.Clone(this[ii]));
 			}
 
 			return clone;
@@ -748,20 +748,20 @@ namespace GalvaVan.GALSAREX
 	#endif
 	#endregion
 
-    #region LantaviaDevMpiPbCifSettingsDataType Class
-    #if (!OPCUA_EXCLUDE_LantaviaDevMpiPbCifSettingsDataType)
+    #region IcsDevMpiPbCifSettingsDataType Class
+    #if (!OPCUA_EXCLUDE_IcsDevMpiPbCifSettingsDataType)
 
     /// <summary>
-    /// The storage for the LantaviaDevMpiPbCifSettingsDataType data type.
+    /// The storage for the IcsDevMpiPbCifSettingsDataType data type.
     /// </summary>
-    [DataContract(Namespace = "http://GalvaVan.example/S7A/Types.xsd")]
-    public class LantaviaDevMpiPbCifSettingsDataType : IEncodeable, System.ICloneable
+    [DataContract(Namespace = "http://GalvaVan.de/S7A/Types.xsd")]
+    public class IcsDevMpiPbCifSettingsDataType : IEncodeable, System.ICloneable
     {
         #region Constructors
         /// <summary>
         /// The default constructor.
         /// </summary>
-        public LantaviaDevMpiPbCifSettingsDataType()
+        public IcsDevMpiPbCifSettingsDataType()
         {
             Initialize();
         }
@@ -839,7 +839,7 @@ namespace GalvaVan.GALSAREX
         /// </summary>
         public virtual ExpandedNodeId TypeId
         {
-            get { return DataTypeIds.LantaviaDevMpiPbCifSettingsDataType; }
+            get { return DataTypeIds.IcsDevMpiPbCifSettingsDataType; }
         }
 
         /// <summary>
@@ -847,7 +847,7 @@ namespace GalvaVan.GALSAREX
         /// </summary>
         public virtual ExpandedNodeId BinaryEncodingId
         {
-            get { return ObjectIds.LantaviaDevMpiPbCifSettingsDataType_Encoding_DefaultBinary; }
+            get { return ObjectIds.IcsDevMpiPbCifSettingsDataType_Encoding_DefaultBinary; }
         }
 
         /// <summary>
@@ -855,7 +855,7 @@ namespace GalvaVan.GALSAREX
         /// </summary>
         public virtual ExpandedNodeId XmlEncodingId
         {
-            get { return ObjectIds.LantaviaDevMpiPbCifSettingsDataType_Encoding_DefaultXml; }
+            get { return ObjectIds.IcsDevMpiPbCifSettingsDataType_Encoding_DefaultXml; }
         }
 
         /// <summary>
@@ -863,7 +863,7 @@ namespace GalvaVan.GALSAREX
         /// </summary>
         public virtual void Encode(IEncoder encoder)
         {
-            encoder.PushNamespace("http://GalvaVan.example/S7A/Types.xsd");
+            encoder.PushNamespace("http://GalvaVan.de/S7A/Types.xsd");
 
             encoder.WriteInt32("MPIPBAddress", this.MPIPBAddress);
 
@@ -885,7 +885,7 @@ namespace GalvaVan.GALSAREX
         /// </summary>
         public virtual void Decode(IDecoder decoder)
         {
-            decoder.PushNamespace("http://GalvaVan.example/S7A/Types.xsd");
+            decoder.PushNamespace("http://GalvaVan.de/S7A/Types.xsd");
 
             this.MPIPBAddress = decoder.ReadInt32("MPIPBAddress");
 
@@ -912,7 +912,7 @@ namespace GalvaVan.GALSAREX
                 return true;
             }
 
-            LantaviaDevMpiPbCifSettingsDataType value = encodeable as LantaviaDevMpiPbCifSettingsDataType;
+            IcsDevMpiPbCifSettingsDataType value = encodeable as IcsDevMpiPbCifSettingsDataType;
 
             if (value == null)
             {
@@ -934,7 +934,7 @@ namespace GalvaVan.GALSAREX
         /// </summary>
         public virtual object Clone()
         {
-            LantaviaDevMpiPbCifSettingsDataType clone = (LantaviaDevMpiPbCifSettingsDataType)this.MemberwiseClone();
+            IcsDevMpiPbCifSettingsDataType clone = (IcsDevMpiPbCifSettingsDataType)this.MemberwiseClone();
 
             clone.m_mpipbAddress = (int)TypeUtils.Clone(this.m_mpipbAddress);
             clone.m_rack = (int)TypeUtils.Clone(this.m_rack);
@@ -962,48 +962,48 @@ namespace GalvaVan.GALSAREX
         #endregion
     }
 
-    #region LantaviaDevMpiPbCifSettingsDataTypeCollection Class
+    #region IcsDevMpiPbCifSettingsDataTypeCollection Class
     /// <summary>
-    /// A collection of LantaviaDevMpiPbCifSettingsDataType objects.
+    /// A collection of IcsDevMpiPbCifSettingsDataType objects.
     /// </summary>
-    [CollectionDataContract(Name = "ListOfLantaviaDevMpiPbCifSettingsDataType", Namespace = "http://GalvaVan.example/S7A/", ItemName = "LantaviaDevMpiPbCifSettingsDataType")]
-    public class LantaviaDevMpiPbCifSettingsDataTypeCollection : List<LantaviaDevMpiPbCifSettingsDataType>, System.ICloneable
+    [CollectionDataContract(Name = "ListOfIcsDevMpiPbCifSettingsDataType", Namespace = "http://GalvaVan.de/S7A/", ItemName = "IcsDevMpiPbCifSettingsDataType")]
+    public class IcsDevMpiPbCifSettingsDataTypeCollection : List<IcsDevMpiPbCifSettingsDataType>, System.ICloneable
     {
         #region Constructors
         /// <summary>
         /// Initializes the collection with default values.
         /// </summary>
-        public LantaviaDevMpiPbCifSettingsDataTypeCollection() { }
+        public IcsDevMpiPbCifSettingsDataTypeCollection() { }
 
         /// <summary>
         /// Initializes the collection with an initial capacity.
         /// </summary>
-        public LantaviaDevMpiPbCifSettingsDataTypeCollection(int capacity) : base(capacity) { }
+        public IcsDevMpiPbCifSettingsDataTypeCollection(int capacity) : base(capacity) { }
 
         /// <summary>
         /// Initializes the collection with another collection.
         /// </summary>
-        public LantaviaDevMpiPbCifSettingsDataTypeCollection(IEnumerable<LantaviaDevMpiPbCifSettingsDataType> collection) : base(collection) { }
+        public IcsDevMpiPbCifSettingsDataTypeCollection(IEnumerable<IcsDevMpiPbCifSettingsDataType> collection) : base(collection) { }
         #endregion
 
         #region Static Operators
         /// <summary>
         /// Converts an array to a collection.
         /// </summary>
-        public static implicit operator LantaviaDevMpiPbCifSettingsDataTypeCollection(LantaviaDevMpiPbCifSettingsDataType[] values)
+        public static implicit operator IcsDevMpiPbCifSettingsDataTypeCollection(IcsDevMpiPbCifSettingsDataType[] values)
         {
             if (values != null)
             {
-                return new LantaviaDevMpiPbCifSettingsDataTypeCollection(values);
+                return new IcsDevMpiPbCifSettingsDataTypeCollection(values);
             }
 
-            return new LantaviaDevMpiPbCifSettingsDataTypeCollection();
+            return new IcsDevMpiPbCifSettingsDataTypeCollection();
         }
 
         /// <summary>
         /// Converts a collection to an array.
         /// </summary>
-        public static explicit operator LantaviaDevMpiPbCifSettingsDataType[](LantaviaDevMpiPbCifSettingsDataTypeCollection values)
+        public static explicit operator IcsDevMpiPbCifSettingsDataType[](IcsDevMpiPbCifSettingsDataTypeCollection values)
         {
             if (values != null)
             {
@@ -1020,11 +1020,11 @@ namespace GalvaVan.GALSAREX
         /// </summary>
         public object Clone()
         {
-            var clone = new LantaviaDevMpiPbCifSettingsDataTypeCollection(this.Count);
+            var clone = new IcsDevMpiPbCifSettingsDataTypeCollection(this.Count);
 
             for (int ii = 0; ii < this.Count; ii++)
             {
-                clone.Add((LantaviaDevMpiPbCifSettingsDataType)TypeUtils.Clone(this[ii]));
+                clone.Add((IcsDevMpiPbCifSettingsDataType)TypeUtils.Clone(this[ii]));
             }
 
             return clone;
@@ -1035,20 +1035,20 @@ namespace GalvaVan.GALSAREX
     #endif
     #endregion
 
-    #region LantaviaDevPgPcSettingsDataType Class
-    #if (!OPCUA_EXCLUDE_LantaviaDevPgPcSettingsDataType)
+    #region IcsDevPgPcSettingsDataType Class
+    #if (!OPCUA_EXCLUDE_IcsDevPgPcSettingsDataType)
 
     /// <summary>
-    /// The storage for the LantaviaDevPgPcSettingsDataType data type.
+    /// The storage for the IcsDevPgPcSettingsDataType data type.
     /// </summary>
-    [DataContract(Namespace = "http://GalvaVan.example/S7A/Types.xsd")]
-    public class LantaviaDevPgPcSettingsDataType : IEncodeable, System.ICloneable
+    [DataContract(Namespace = "http://GalvaVan.de/S7A/Types.xsd")]
+    public class IcsDevPgPcSettingsDataType : IEncodeable, System.ICloneable
     {
         #region Constructors
         /// <summary>
         /// The default constructor.
         /// </summary>
-        public LantaviaDevPgPcSettingsDataType()
+        public IcsDevPgPcSettingsDataType()
         {
             Initialize();
         }
@@ -1126,7 +1126,7 @@ namespace GalvaVan.GALSAREX
         /// </summary>
         public virtual ExpandedNodeId TypeId
         {
-            get { return DataTypeIds.LantaviaDevPgPcSettingsDataType; }
+            get { return DataTypeIds.IcsDevPgPcSettingsDataType; }
         }
 
         /// <summary>
@@ -1134,7 +1134,7 @@ namespace GalvaVan.GALSAREX
         /// </summary>
         public virtual ExpandedNodeId BinaryEncodingId
         {
-            get { return ObjectIds.LantaviaDevPgPcSettingsDataType_Encoding_DefaultBinary; }
+            get { return ObjectIds.IcsDevPgPcSettingsDataType_Encoding_DefaultBinary; }
         }
 
         /// <summary>
@@ -1142,7 +1142,7 @@ namespace GalvaVan.GALSAREX
         /// </summary>
         public virtual ExpandedNodeId XmlEncodingId
         {
-            get { return ObjectIds.LantaviaDevPgPcSettingsDataType_Encoding_DefaultXml; }
+            get { return ObjectIds.IcsDevPgPcSettingsDataType_Encoding_DefaultXml; }
         }
 
         /// <summary>
@@ -1150,7 +1150,7 @@ namespace GalvaVan.GALSAREX
         /// </summary>
         public virtual void Encode(IEncoder encoder)
         {
-            encoder.PushNamespace("http://GalvaVan.example/S7A/Types.xsd");
+            encoder.PushNamespace("http://GalvaVan.de/S7A/Types.xsd");
 
             encoder.WriteInt32("MPIPBAddress", this.MPIPBAddress);
 
@@ -1172,7 +1172,7 @@ namespace GalvaVan.GALSAREX
         /// </summary>
         public virtual void Decode(IDecoder decoder)
         {
-            decoder.PushNamespace("http://GalvaVan.example/S7A/Types.xsd");
+            decoder.PushNamespace("http://GalvaVan.de/S7A/Types.xsd");
 
             this.MPIPBAddress = decoder.ReadInt32("MPIPBAddress");
 
@@ -1199,7 +1199,7 @@ namespace GalvaVan.GALSAREX
                 return true;
             }
 
-            LantaviaDevPgPcSettingsDataType value = encodeable as LantaviaDevPgPcSettingsDataType;
+            IcsDevPgPcSettingsDataType value = encodeable as IcsDevPgPcSettingsDataType;
 
             if (value == null)
             {
@@ -1221,7 +1221,7 @@ namespace GalvaVan.GALSAREX
         /// </summary>
         public virtual object Clone()
         {
-            LantaviaDevPgPcSettingsDataType clone = (LantaviaDevPgPcSettingsDataType)this.MemberwiseClone();
+            IcsDevPgPcSettingsDataType clone = (IcsDevPgPcSettingsDataType)this.MemberwiseClone();
 
             clone.m_mpipbAddress = (int)TypeUtils.Clone(this.m_mpipbAddress);
             clone.m_rack = (int)TypeUtils.Clone(this.m_rack);

@@ -10,7 +10,7 @@ namespace GalvaVan.GALSAREX
 	/// <summary>
 	/// An event carrying a log message together with its type and timestamp.
 	/// </summary>
-	[UaTypeDefinition(NamespaceUri = "http://GalvaVan.example/S7A/", NodeId = 1003)]
+	[UaTypeDefinition(NamespaceUri = "http://GalvaVan.de/S7A/", NodeId = 1003)]
 	public class ICSLogViewerEventModel : BaseEventModel
     {
 		private class FieldHandle
@@ -42,7 +42,7 @@ namespace GalvaVan.GALSAREX
 
         #region Public Properties
 		/// <remarks />
-		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.example/S7A/")]
+		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.de/S7A/")]
 		public string Message
 		{
 			get;
@@ -50,7 +50,7 @@ namespace GalvaVan.GALSAREX
 		}
 
 		/// <remarks />
-		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.example/S7A/")]
+		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.de/S7A/")]
 		public int MessageType
 		{
 			get;
@@ -58,7 +58,7 @@ namespace GalvaVan.GALSAREX
 		}
 
 		/// <remarks />
-		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.example/S7A/")]
+		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.de/S7A/")]
 		public DateTime Timestamp
 		{
 			get;
@@ -78,7 +78,7 @@ namespace GalvaVan.GALSAREX
 			}
 			if (m_FieldHandles.Message == 0)
 			{
-				var name = AbsoluteName.ToString(new AbsoluteName("Message", "http://GalvaVan.example/S7A/"), e.Manager.NamespaceUris);
+				var name = AbsoluteName.ToString(new AbsoluteName("Message", "http://GalvaVan.de/S7A/"), e.Manager.NamespaceUris);
 				m_FieldHandles.Message = e.Manager.CreateFieldHandle(name);
 			}
 			if (e.Manager.IsSubscribed(m_FieldHandles.Message))
@@ -87,7 +87,7 @@ namespace GalvaVan.GALSAREX
 			}
 			if (m_FieldHandles.MessageType == 0)
 			{
-				var name = AbsoluteName.ToString(new AbsoluteName("MessageType", "http://GalvaVan.example/S7A/"), e.Manager.NamespaceUris);
+				var name = AbsoluteName.ToString(new AbsoluteName("MessageType", "http://GalvaVan.de/S7A/"), e.Manager.NamespaceUris);
 				m_FieldHandles.MessageType = e.Manager.CreateFieldHandle(name);
 			}
 			if (e.Manager.IsSubscribed(m_FieldHandles.MessageType))
@@ -96,7 +96,7 @@ namespace GalvaVan.GALSAREX
 			}
 			if (m_FieldHandles.Timestamp == 0)
 			{
-				var name = AbsoluteName.ToString(new AbsoluteName("Timestamp", "http://GalvaVan.example/S7A/"), e.Manager.NamespaceUris);
+				var name = AbsoluteName.ToString(new AbsoluteName("Timestamp", "http://GalvaVan.de/S7A/"), e.Manager.NamespaceUris);
 				m_FieldHandles.Timestamp = e.Manager.CreateFieldHandle(name);
 			}
 			if (e.Manager.IsSubscribed(m_FieldHandles.Timestamp))

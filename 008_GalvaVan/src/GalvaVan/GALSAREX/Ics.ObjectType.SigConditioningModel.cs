@@ -9,7 +9,7 @@ namespace GalvaVan.GALSAREX
 	/// <summary>
 	/// Represents OPC-UA specific signal conditioning of field variables
 	/// </summary>
-	[UaTypeDefinition(NamespaceUri = "http://GalvaVan.example/S7A/", NodeId = 1051)]
+	[UaTypeDefinition(NamespaceUri = "http://GalvaVan.de/S7A/", NodeId = 1051)]
 	public class IcsSymbolSigCondModel : BaseObjectModel
     {
         #region Constructors
@@ -59,7 +59,7 @@ namespace GalvaVan.GALSAREX
 
         #region Public Properties
 		/// <remarks />
-		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.example/S7A/")]
+		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.de/S7A/")]
 		public double? Deadband
 		{
 			get;
@@ -67,7 +67,7 @@ namespace GalvaVan.GALSAREX
 		}
 
 		/// <remarks />
-		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.example/S7A/")]
+		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.de/S7A/")]
 		public string Description
 		{
 			get;
@@ -75,7 +75,7 @@ namespace GalvaVan.GALSAREX
 		}
 
 		/// <remarks />
-		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.example/S7A/")]
+		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.de/S7A/")]
 		public double? EGU_Max
 		{
 			get;
@@ -83,7 +83,7 @@ namespace GalvaVan.GALSAREX
 		}
 
 		/// <remarks />
-		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.example/S7A/")]
+		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.de/S7A/")]
 		public double? EGU_Min
 		{
 			get;
@@ -91,7 +91,7 @@ namespace GalvaVan.GALSAREX
 		}
 
 		/// <remarks />
-		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.example/S7A/")]
+		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.de/S7A/")]
 		public uint? Mask
 		{
 			get;
@@ -99,7 +99,7 @@ namespace GalvaVan.GALSAREX
 		}
 
 		/// <remarks />
-		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.example/S7A/")]
+		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.de/S7A/")]
 		public string Name
 		{
 			get;
@@ -107,7 +107,7 @@ namespace GalvaVan.GALSAREX
 		}
 
 		/// <remarks />
-		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.example/S7A/")]
+		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.de/S7A/")]
 		public double? RawMax
 		{
 			get;
@@ -115,7 +115,7 @@ namespace GalvaVan.GALSAREX
 		}
 
 		/// <remarks />
-		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.example/S7A/")]
+		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.de/S7A/")]
 		public double? RawMin
 		{
 			get;
@@ -123,7 +123,7 @@ namespace GalvaVan.GALSAREX
 		}
 
 		/// <remarks />
-		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.example/S7A/")]
+		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.de/S7A/")]
 		public uint? Shift
 		{
 			get;

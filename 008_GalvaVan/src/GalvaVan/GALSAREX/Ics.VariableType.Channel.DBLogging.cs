@@ -6,7 +6,7 @@ namespace GalvaVan.GALSAREX
     #region HFBDBLoggingModel Class
 	#if (!OPCUA_EXCLUDE_HFBDBLoggingModel)
 
-	[UaTypeDefinition(NamespaceUri = "http://GalvaVan.example/S7A/", NodeId = 2045)]
+	[UaTypeDefinition(NamespaceUri = "http://GalvaVan.de/S7A/", NodeId = 2045)]
 	public class HFBDBLoggingModel : BaseDataVariableModel
     {
         #region Constructors
@@ -27,7 +27,7 @@ namespace GalvaVan.GALSAREX
 
         #region Public Properties
 		/// <remarks />
-		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.example/S7A/", IsValue = true)]
+		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.de/S7A/", IsValue = true)]
 		public new HFBDBLogging  Value
 		{
 			get { return (HFBDBLogging)base.Value; }
@@ -35,7 +35,7 @@ namespace GalvaVan.GALSAREX
 		}
 
 		/// <remarks />
-		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.example/S7A/")]
+		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.de/S7A/")]
 		public HFBEnumDBLogging Log
 		{
 			get;

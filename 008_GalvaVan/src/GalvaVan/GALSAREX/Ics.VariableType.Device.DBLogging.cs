@@ -6,7 +6,7 @@ namespace GalvaVan.GALSAREX
     #region IcsDBLoggingModel Class
 	#if (!OPCUA_EXCLUDE_IcsDBLoggingModel)
 
-	[UaTypeDefinition(NamespaceUri = "http://GalvaVan.example/S7A/", NodeId = 2036)]
+	[UaTypeDefinition(NamespaceUri = "http://GalvaVan.de/S7A/", NodeId = 2036)]
 	public class IcsDBLoggingModel : BaseDataVariableModel
     {
         #region Constructors
@@ -27,7 +27,7 @@ namespace GalvaVan.GALSAREX
 
         #region Public Properties
 		/// <remarks />
-		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.example/S7A/", IsValue = true)]
+		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.de/S7A/", IsValue = true)]
 		public new IcsDBLogging  Value
 		{
 			get { return (IcsDBLogging)base.Value; }
@@ -35,7 +35,7 @@ namespace GalvaVan.GALSAREX
 		}
 
 		/// <remarks />
-		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.example/S7A/")]
+		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.de/S7A/")]
 		public IcsEnumDBLogging Log
 		{
 			get;

@@ -6,7 +6,7 @@ namespace GalvaVan.GALSAREX
     #region IcsDBOthersPhysTiaCommonModel Class
 	#if (!OPCUA_EXCLUDE_IcsDBOthersPhysTiaCommonModel)
 
-	[UaTypeDefinition(NamespaceUri = "http://GalvaVan.example/S7A/", NodeId = 2035)]
+	[UaTypeDefinition(NamespaceUri = "http://GalvaVan.de/S7A/", NodeId = 2035)]
 	public class IcsDBOthersPhysTiaCommonModel : BaseDataVariableModel
     {
         #region Constructors
@@ -31,7 +31,7 @@ namespace GalvaVan.GALSAREX
 
         #region Public Properties
 		/// <remarks />
-		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.example/S7A/", IsValue = true)]
+		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.de/S7A/", IsValue = true)]
 		public new IcsDBOthersPhysTiaCommonDataType   Value
 		{
 			get { return (IcsDBOthersPhysTiaCommonDataType  )base.Value; }
@@ -39,7 +39,7 @@ namespace GalvaVan.GALSAREX
 		}
 
 		/// <remarks />
-		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.example/S7A/")]
+		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.de/S7A/")]
 		public IcsEnumBlockWriteMode BlockWriteMode
 		{
 			get;
@@ -47,7 +47,7 @@ namespace GalvaVan.GALSAREX
 		}
 
 		/// <remarks />
-		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.example/S7A/")]
+		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.de/S7A/")]
 		public float DeadBand
 		{
 			get;
@@ -55,7 +55,7 @@ namespace GalvaVan.GALSAREX
 		}
 
 		/// <remarks />
-		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.example/S7A/")]
+		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.de/S7A/")]
 		public bool DisableOutput
 		{
 			get;
@@ -63,7 +63,7 @@ namespace GalvaVan.GALSAREX
 		}
 
 		/// <remarks />
-		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.example/S7A/")]
+		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.de/S7A/")]
 		public bool LatchData
 		{
 			get;
@@ -71,7 +71,7 @@ namespace GalvaVan.GALSAREX
 		}
 
 		/// <remarks />
-		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.example/S7A/")]
+		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.de/S7A/")]
 		public bool SuppressCOMMAlarms
 		{
 			get;

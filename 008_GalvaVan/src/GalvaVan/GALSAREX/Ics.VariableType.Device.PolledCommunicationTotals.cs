@@ -6,7 +6,7 @@ namespace GalvaVan.GALSAREX
     #region IcsDBPolledCommunicationTotalsModel Class
 	#if (!OPCUA_EXCLUDE_IcsDBPolledCommunicationTotalsModel)
 
-	[UaTypeDefinition(NamespaceUri = "http://GalvaVan.example/S7A/", NodeId = 2046)]
+	[UaTypeDefinition(NamespaceUri = "http://GalvaVan.de/S7A/", NodeId = 2046)]
 	public class IcsDBPolledCommunicationTotalsModel : BaseDataVariableModel
     {
         #region Constructors
@@ -31,7 +31,7 @@ namespace GalvaVan.GALSAREX
 
         #region Public Properties
 		/// <remarks />
-		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.example/S7A/", IsValue = true)]
+		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.de/S7A/", IsValue = true)]
 		public new IcsDBPolledCommunicationTotalsDataType           Value
 		{
 			get { return (IcsDBPolledCommunicationTotalsDataType           )base.Value; }
@@ -39,7 +39,7 @@ namespace GalvaVan.GALSAREX
 		}
 
 		/// <remarks />
-		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.example/S7A/")]
+		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.de/S7A/")]
 		public int Errors
 		{
 			get;
@@ -47,7 +47,7 @@ namespace GalvaVan.GALSAREX
 		}
 
 		/// <remarks />
-		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.example/S7A/")]
+		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.de/S7A/")]
 		public int Retries
 		{
 			get;
@@ -55,7 +55,7 @@ namespace GalvaVan.GALSAREX
 		}
 
 		/// <remarks />
-		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.example/S7A/")]
+		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.de/S7A/")]
 		public int RW_Requests
 		{
 			get;
@@ -63,7 +63,7 @@ namespace GalvaVan.GALSAREX
 		}
 
 		/// <remarks />
-		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.example/S7A/")]
+		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.de/S7A/")]
 		public int RW_Responses
 		{
 			get;
@@ -71,7 +71,7 @@ namespace GalvaVan.GALSAREX
 		}
 
 		/// <remarks />
-		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.example/S7A/")]
+		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.de/S7A/")]
 		public int Timeouts
 		{
 			get;

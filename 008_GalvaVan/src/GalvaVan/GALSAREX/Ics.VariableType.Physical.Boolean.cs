@@ -9,7 +9,7 @@ namespace GalvaVan.GALSAREX
 	/// <summary>
 	/// A physical scalar variable access data type.
 	/// </summary>
-	[UaTypeDefinition(NamespaceUri = "http://GalvaVan.example/S7A/", NodeId = 1026)]
+	[UaTypeDefinition(NamespaceUri = "http://GalvaVan.de/S7A/", NodeId = 1026)]
 	public class IcsSymbolPhysBooleanScalarModel : IcsSymbolBooleanScalarModel
     {
         #region Constructors
@@ -34,7 +34,7 @@ namespace GalvaVan.GALSAREX
 
         #region Public Properties
 		/// <remarks />
-		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.example/S7A/")]
+		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.de/S7A/")]
 		public IcsPhysSymbolAddressInfoModel AddressSettings
 		{
 			get;
@@ -51,7 +51,7 @@ namespace GalvaVan.GALSAREX
 	/// <summary>
 	/// A physical TIA DB scalar variable access data type.
 	/// </summary>
-	[UaTypeDefinition(NamespaceUri = "http://GalvaVan.example/S7A/", NodeId = 1027)]
+	[UaTypeDefinition(NamespaceUri = "http://GalvaVan.de/S7A/", NodeId = 1027)]
 	public class IcsSymbolTiaBooleanScalarModel : IcsSymbolBooleanScalarModel
     {
         #region Constructors
@@ -76,7 +76,7 @@ namespace GalvaVan.GALSAREX
 
         #region Public Properties
 		/// <remarks />
-		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.example/S7A/")]
+		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.de/S7A/")]
 		public IcsSymbolTiaAddressBooleanModel AddressInfo
 		{
 			get;

@@ -9,7 +9,7 @@ namespace GalvaVan.GALSAREX
 	/// <summary>
 	/// A multidimensional array of analog values. 
 	/// </summary>
-	[UaTypeDefinition(NamespaceUri = "http://GalvaVan.example/S7A/", NodeId = 1032)]
+	[UaTypeDefinition(NamespaceUri = "http://GalvaVan.de/S7A/", NodeId = 1032)]
 	public class IcsSymbolPhysNumericArrayModel : IcsSymbolNumericArrayModel
     {
         #region Constructors
@@ -34,7 +34,7 @@ namespace GalvaVan.GALSAREX
 
         #region Public Properties
 		/// <remarks />
-		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.example/S7A/")]
+		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.de/S7A/")]
 		public IcsPhysSymbolAddressInfoModel AddressSettings
 		{
 			get;
@@ -51,7 +51,7 @@ namespace GalvaVan.GALSAREX
 	/// <summary>
 	/// A physical TIA DB multidimensional array of analog values. 
 	/// </summary>
-	[UaTypeDefinition(NamespaceUri = "http://GalvaVan.example/S7A/", NodeId = 1033)]
+	[UaTypeDefinition(NamespaceUri = "http://GalvaVan.de/S7A/", NodeId = 1033)]
 	public class IcsSymbolTiaNumericArrayModel : IcsSymbolNumericArrayModel
     {
         #region Constructors
@@ -76,7 +76,7 @@ namespace GalvaVan.GALSAREX
 
         #region Public Properties
 		/// <remarks />
-		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.example/S7A/")]
+		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.de/S7A/")]
 		public IcsSymbolTiaAddressNumericModel AddressInfo
 		{
 			get;
@@ -93,7 +93,7 @@ namespace GalvaVan.GALSAREX
 	/// <summary>
 	/// A symbolic scalar variable access data type.
 	/// </summary>
-	[UaTypeDefinition(NamespaceUri = "http://GalvaVan.example/S7A/", NodeId = 1005)]
+	[UaTypeDefinition(NamespaceUri = "http://GalvaVan.de/S7A/", NodeId = 1005)]
 	public class IcsSymbolNumericScalarModel : BaseObjectModel
     {
         #region Constructors
@@ -114,7 +114,7 @@ namespace GalvaVan.GALSAREX
 
         #region Public Properties
 		/// <remarks />
-		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.example/S7A/")]
+		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.de/S7A/")]
 		public object Value
 		{
 			get;
@@ -131,7 +131,7 @@ namespace GalvaVan.GALSAREX
 	/// <summary>
 	/// A physical scalar variable access data type.
 	/// </summary>
-	[UaTypeDefinition(NamespaceUri = "http://GalvaVan.example/S7A/", NodeId = 1030)]
+	[UaTypeDefinition(NamespaceUri = "http://GalvaVan.de/S7A/", NodeId = 1030)]
 	public class IcsSymbolPhysNumericScalarModel : IcsSymbolNumericScalarModel
     {
         #region Constructors
@@ -158,7 +158,7 @@ namespace GalvaVan.GALSAREX
 
         #region Public Properties
 		/// <remarks />
-		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.example/S7A/")]
+		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.de/S7A/")]
 		public IcsPhysSymbolAddressInfoModel AddressSettings
 		{
 			get;
@@ -166,7 +166,7 @@ namespace GalvaVan.GALSAREX
 		}
 
 		/// <remarks />
-		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.example/S7A/")]
+		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.de/S7A/")]
 		public IcsSymbolSigCondModel SignalConditioning
 		{
 			get;
@@ -183,7 +183,7 @@ namespace GalvaVan.GALSAREX
 	/// <summary>
 	/// A physical TIA DB scalar variable access data type.
 	/// </summary>
-	[UaTypeDefinition(NamespaceUri = "http://GalvaVan.example/S7A/", NodeId = 1031)]
+	[UaTypeDefinition(NamespaceUri = "http://GalvaVan.de/S7A/", NodeId = 1031)]
 	public class IcsSymbolTiaNumericScalarModel : IcsSymbolNumericScalarModel
     {
         #region Constructors
@@ -208,7 +208,7 @@ namespace GalvaVan.GALSAREX
 
         #region Public Properties
 		/// <remarks />
-		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.example/S7A/")]
+		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.de/S7A/")]
 		public IcsSymbolTiaAddressNumericModel AddressInfo
 		{
 			get;

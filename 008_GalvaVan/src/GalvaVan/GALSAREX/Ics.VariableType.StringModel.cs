@@ -9,7 +9,7 @@ namespace GalvaVan.GALSAREX
 	/// <summary>
 	/// A symbol consisting of a character string.
 	/// </summary>
-	[UaTypeDefinition(NamespaceUri = "http://GalvaVan.example/S7A/", NodeId = 1007)]
+	[UaTypeDefinition(NamespaceUri = "http://GalvaVan.de/S7A/", NodeId = 1007)]
 	public class IcsSymbolStringModel : BaseObjectModel
     {
         #region Constructors
@@ -34,7 +34,7 @@ namespace GalvaVan.GALSAREX
 
         #region Public Properties
 		/// <remarks />
-		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.example/S7A/")]
+		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.de/S7A/")]
 		public string StringOption
 		{
 			get;
@@ -42,7 +42,7 @@ namespace GalvaVan.GALSAREX
 		}
 
 		/// <remarks />
-		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.example/S7A/")]
+		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.de/S7A/")]
 		public string Value
 		{
 			get;
@@ -59,7 +59,7 @@ namespace GalvaVan.GALSAREX
 	/// <summary>
 	/// A physical character array variable access data type.
 	/// </summary>
-	[UaTypeDefinition(NamespaceUri = "http://GalvaVan.example/S7A/", NodeId = 1034)]
+	[UaTypeDefinition(NamespaceUri = "http://GalvaVan.de/S7A/", NodeId = 1034)]
 	public class IcsSymbolPhysStringModel : IcsSymbolStringModel
     {
         #region Constructors
@@ -84,7 +84,7 @@ namespace GalvaVan.GALSAREX
 
         #region Public Properties
 		/// <remarks />
-		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.example/S7A/")]
+		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.de/S7A/")]
 		public IcsPhysSymbolAddressInfoModel AddressSettings
 		{
 			get;
@@ -101,7 +101,7 @@ namespace GalvaVan.GALSAREX
 	/// <summary>
 	/// A physical TIA DB character array variable access data type.
 	/// </summary>
-	[UaTypeDefinition(NamespaceUri = "http://GalvaVan.example/S7A/", NodeId = 1035)]
+	[UaTypeDefinition(NamespaceUri = "http://GalvaVan.de/S7A/", NodeId = 1035)]
 	public class IcsSymbolTiaStringModel : IcsSymbolStringModel
     {
         #region Constructors
@@ -126,7 +126,7 @@ namespace GalvaVan.GALSAREX
 
         #region Public Properties
 		/// <remarks />
-		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.example/S7A/")]
+		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.de/S7A/")]
 		public IcsSymbolTiaAddressStringModel AddressInfo
 		{
 			get;

@@ -9,7 +9,7 @@ namespace GalvaVan.GALSAREX
 	/// <summary>
 	/// A multidimensional array of analog values. 
 	/// </summary>
-	[UaTypeDefinition(NamespaceUri = "http://GalvaVan.example/S7A/", NodeId = 1008)]
+	[UaTypeDefinition(NamespaceUri = "http://GalvaVan.de/S7A/", NodeId = 1008)]
 	public class IcsSymbolNumericArrayModel : BaseObjectModel
     {
         #region Constructors
@@ -34,7 +34,7 @@ namespace GalvaVan.GALSAREX
 
         #region Public Properties
 		/// <remarks />
-		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.example/S7A/")]
+		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.de/S7A/")]
 		public IcsSymbolSignalCondModel<Variant> SignalCond
 		{
 			get;
@@ -42,7 +42,7 @@ namespace GalvaVan.GALSAREX
 		}
 
 		/// <remarks />
-		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.example/S7A/")]
+		[UaInstanceDeclaration(NamespaceUri = "http://GalvaVan.de/S7A/")]
 		public Variant[] Value
 		{
 			get;

@@ -12,7 +12,7 @@ namespace GalvaVan.GALSAREX
     /// <summary>
     /// A structure containing all of PollingPhys parameter for a Tia variable.
     /// </summary>
-    [DataContract(Namespace = "http://vendor.example/S7A/Types.xsd")]
+    [DataContract(Namespace = "http://GalvaVan.de/S7A/Types.xsd")]
     public class IcsDBPollingPhysTiaCommonDataType : IEncodeable, ICloneable
     {
         #region Private Fields
@@ -150,7 +150,7 @@ namespace GalvaVan.GALSAREX
 
         public virtual void Encode(IEncoder encoder)
         {
-            encoder.PushNamespace("http://vendor.example/S7A/Types.xsd");
+            encoder.PushNamespace("http://GalvaVan.de/S7A/Types.xsd");
 
             // The mask must precede the fields: Decode reads it first and uses it to decide
             // whether AllowUnsolicited follows. Changing the order breaks the stream format.
@@ -171,7 +171,7 @@ namespace GalvaVan.GALSAREX
 
         public virtual void Decode(IDecoder decoder)
         {
-            decoder.PushNamespace("http://vendor.example/S7A/Types.xsd");
+            decoder.PushNamespace("http://GalvaVan.de/S7A/Types.xsd");
 
             // Assigned straight to the field, before any property setter runs, so the decoded mask
             // alone decides which optional fields get read.
@@ -252,7 +252,7 @@ namespace GalvaVan.GALSAREX
     /// <summary>
     /// A collection of IcsDBPollingPhysTiaCommonDataType objects.
     /// </summary>
-    [CollectionDataContract(Name = "ListOfIcsDBPollingPhysTiaCommonDataType", Namespace = "http://vendor.example/S7A/", ItemName = "IcsDBPollingPhysTiaCommonDataType")]
+    [CollectionDataContract(Name = "ListOfIcsDBPollingPhysTiaCommonDataType", Namespace = "http://GalvaVan.de/S7A/", ItemName = "IcsDBPollingPhysTiaCommonDataType")]
     public class IcsDBPollingPhysTiaCommonDataTypeCollection : List<IcsDBPollingPhysTiaCommonDataType>, ICloneable
     {
         public IcsDBPollingPhysTiaCommonDataTypeCollection()

@@ -13,7 +13,7 @@ namespace GalvaVan.GALSAREX
     /// Status of a data block read: quality text plus the last error's class, code and text. Has no
     /// encoding mask, so every member is always written.
     /// </summary>
-    [DataContract(Namespace = "http://vendor.example/S7A/Types.xsd")]
+    [DataContract(Namespace = "http://GalvaVan.de/S7A/Types.xsd")]
     public class IcsDBStatusDataType : IEncodeable, ICloneable
     {
         #region Private Fields
@@ -117,7 +117,7 @@ namespace GalvaVan.GALSAREX
 
         public virtual void Encode(IEncoder encoder)
         {
-            encoder.PushNamespace("http://vendor.example/S7A/Types.xsd");
+            encoder.PushNamespace("http://GalvaVan.de/S7A/Types.xsd");
 
             // Binary encoding is positional, so this write order must match Decode exactly;
             // reordering either side corrupts every following field.
@@ -131,7 +131,7 @@ namespace GalvaVan.GALSAREX
 
         public virtual void Decode(IDecoder decoder)
         {
-            decoder.PushNamespace("http://vendor.example/S7A/Types.xsd");
+            decoder.PushNamespace("http://GalvaVan.de/S7A/Types.xsd");
 
             // Read order mirrors Encode; all four fields are always present, with no optional bits
             // to consult.
@@ -188,7 +188,7 @@ namespace GalvaVan.GALSAREX
     /// <summary>
     /// A collection of IcsDBStatusDataType objects.
     /// </summary>
-    [CollectionDataContract(Name = "ListOfIcsDBStatusDataType", Namespace = "http://vendor.example/S7A/", ItemName = "IcsDBStatusDataType")]
+    [CollectionDataContract(Name = "ListOfIcsDBStatusDataType", Namespace = "http://GalvaVan.de/S7A/", ItemName = "IcsDBStatusDataType")]
     public class IcsDBStatusDataTypeCollection : List<IcsDBStatusDataType>, ICloneable
     {
         public IcsDBStatusDataTypeCollection()

@@ -8,7 +8,7 @@ namespace GalvaVan.GALSAREX
 {
     #region IcsDevPgPcSettingsDataTypeCollection Class
     /// <remarks />
-    [CollectionDataContract(Name = "ListOfIcsDevPgPcSettingsDataType", Namespace = "http://GalvaVan.example/S7A/", ItemName = "IcsDevPgPcSettingsDataType")]
+    [CollectionDataContract(Name = "ListOfIcsDevPgPcSettingsDataType", Namespace = "http://GalvaVan.de/S7A/", ItemName = "IcsDevPgPcSettingsDataType")]
     public class IcsDevPgPcSettingsDataTypeCollection : List<IcsDevPgPcSettingsDataType>, System.ICloneable
     {
         #region Constructors

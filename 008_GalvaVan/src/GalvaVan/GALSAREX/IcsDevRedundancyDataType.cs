@@ -9,7 +9,7 @@ namespace GalvaVan.GALSAREX
     #region IcsDevRedundancyDataType Class
     #if (!OPCUA_EXCLUDE_IcsDevRedundancyDataType)
     /// <remarks />
-    [DataContract(Namespace="http://GalvaVan.example/S7A/Types.xsd")]
+    [DataContract(Namespace="http://GalvaVan.de/S7A/Types.xsd")]
     public class IcsDevRedundancyDataType : IEncodeable, System.ICloneable
     {
         #region Private Fields
@@ -100,7 +100,7 @@ namespace GalvaVan.GALSAREX
         /// <remarks />
         public virtual void Encode(UnifiedAutomation.UaBase.IEncoder encoder)
         {
-            encoder.PushNamespace("http://GalvaVan.example/S7A/Types.xsd");
+            encoder.PushNamespace("http://GalvaVan.de/S7A/Types.xsd");
 
             encoder.WriteString("DeviceInUse", DeviceInUse);
             encoder.WriteBoolean("SwitchedDueToCommError", SwitchedDueToCommError);
@@ -111,7 +111,7 @@ namespace GalvaVan.GALSAREX
         /// <remarks />
         public virtual void Decode(UnifiedAutomation.UaBase.IDecoder decoder)
         {
-            decoder.PushNamespace("http://GalvaVan.example/S7A/Types.xsd");
+            decoder.PushNamespace("http://GalvaVan.de/S7A/Types.xsd");
 
             DeviceInUse = decoder.ReadString("DeviceInUse");
             SwitchedDueToCommError = decoder.ReadBoolean("SwitchedDueToCommError");
@@ -156,7 +156,7 @@ namespace GalvaVan.GALSAREX
 
     #region IcsDevRedundancyDataTypeCollection Class
     /// <remarks />
-    [CollectionDataContract(Name = "ListOfIcsDevRedundancyDataType", Namespace = "http://GalvaVan.example/S7A/", ItemName = "IcsDevRedundancyDataType")]
+    [CollectionDataContract(Name = "ListOfIcsDevRedundancyDataType", Namespace = "http://GalvaVan.de/S7A/", ItemName = "IcsDevRedundancyDataType")]
     public class IcsDevRedundancyDataTypeCollection : List<IcsDevRedundancyDataType>, System.ICloneable
     {
         #region Constructors

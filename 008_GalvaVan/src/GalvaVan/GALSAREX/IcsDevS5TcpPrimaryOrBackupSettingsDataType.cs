@@ -9,7 +9,7 @@ namespace GalvaVan.GALSAREX
     #region IcsDevS5TcpPrimaryOrBackupSettingsDataType Class
     #if (!OPCUA_EXCLUDE_IcsDevS5TcpPrimaryOrBackupSettingsDataType)
     /// <remarks />
-    [DataContract(Namespace="http://GalvaVan.example/S7A/Types.xsd")]
+    [DataContract(Namespace="http://GalvaVan.de/S7A/Types.xsd")]
     public class IcsDevS5TcpPrimaryOrBackupSettingsDataType : IEncodeable, System.ICloneable
     {
         #region Private Fields
@@ -202,7 +202,7 @@ namespace GalvaVan.GALSAREX
         /// <remarks />
         public virtual void Encode(UnifiedAutomation.UaBase.IEncoder encoder)
         {
-            encoder.PushNamespace("http://GalvaVan.example/S7A/Types.xsd");
+            encoder.PushNamespace("http://GalvaVan.de/S7A/Types.xsd");
 
             encoder.WriteString("DestinationIPAddress", DestinationIPAddress);
             encoder.WriteString("LocalReadTSAP", LocalReadTSAP);
@@ -219,7 +219,7 @@ namespace GalvaVan.GALSAREX
         /// <remarks />
         public virtual void Decode(UnifiedAutomation.UaBase.IDecoder decoder)
         {
-            decoder.PushNamespace("http://GalvaVan.example/S7A/Types.xsd");
+            decoder.PushNamespace("http://GalvaVan.de/S7A/Types.xsd");
 
             DestinationIPAddress = decoder.ReadString("DestinationIPAddress");
             LocalReadTSAP = decoder.ReadString("LocalReadTSAP");
@@ -282,7 +282,7 @@ namespace GalvaVan.GALSAREX
 
     #region IcsDevS5TcpPrimaryOrBackupSettingsDataTypeCollection Class
     /// <remarks />
-    [CollectionDataContract(Name = "ListOfIcsDevS5TcpPrimaryOrBackupSettingsDataType", Namespace = "http://GalvaVan.example/S7A/", ItemName = "IcsDevS5TcpPrimaryOrBackupSettingsDataType")]
+    [CollectionDataContract(Name = "ListOfIcsDevS5TcpPrimaryOrBackupSettingsDataType", Namespace = "http://GalvaVan.de/S7A/", ItemName = "IcsDevS5TcpPrimaryOrBackupSettingsDataType")]
     public class IcsDevS5TcpPrimaryOrBackupSettingsDataTypeCollection : List<IcsDevS5TcpPrimaryOrBackupSettingsDataType>, System.ICloneable
     {
         #region Constructors

@@ -9,7 +9,7 @@ namespace GalvaVan.GALSAREX
     #region IcsDevS7Tcp400HDataType Class
     #if (!OPCUA_EXCLUDE_IcsDevS7Tcp400HDataType)
     /// <remarks />
-    [DataContract(Namespace="http://GalvaVan.example/S7A/Types.xsd")]
+    [DataContract(Namespace="http://GalvaVan.de/S7A/Types.xsd")]
     public class IcsDevS7Tcp400HDataType : IEncodeable, System.ICloneable
     {
         #region Private Fields
@@ -100,7 +100,7 @@ namespace GalvaVan.GALSAREX
         /// <remarks />
         public virtual void Encode(UnifiedAutomation.UaBase.IEncoder encoder)
         {
-            encoder.PushNamespace("http://GalvaVan.example/S7A/Types.xsd");
+            encoder.PushNamespace("http://GalvaVan.de/S7A/Types.xsd");
 
             encoder.WriteBoolean("AutoConnectToMaster", AutoConnectToMaster);
             encoder.WriteBoolean("AutoSwitchBackToMaster", AutoSwitchBackToMaster);
@@ -111,7 +111,7 @@ namespace GalvaVan.GALSAREX
         /// <remarks />
         public virtual void Decode(UnifiedAutomation.UaBase.IDecoder decoder)
         {
-            decoder.PushNamespace("http://GalvaVan.example/S7A/Types.xsd");
+            decoder.PushNamespace("http://GalvaVan.de/S7A/Types.xsd");
 
             AutoConnectToMaster = decoder.ReadBoolean("AutoConnectToMaster");
             AutoSwitchBackToMaster = decoder.ReadBoolean("AutoSwitchBackToMaster");
@@ -156,7 +156,7 @@ namespace GalvaVan.GALSAREX
 
     #region IcsDevS7Tcp400HDataTypeCollection Class
     /// <remarks />
-    [CollectionDataContract(Name = "ListOfIcsDevS7Tcp400HDataType", Namespace = "http://GalvaVan.example/S7A/", ItemName = "IcsDevS7Tcp400HDataType")]
+    [CollectionDataContract(Name = "ListOfIcsDevS7Tcp400HDataType", Namespace = "http://GalvaVan.de/S7A/", ItemName = "IcsDevS7Tcp400HDataType")]
     public class IcsDevS7Tcp400HDataTypeCollection : List<IcsDevS7Tcp400HDataType>, System.ICloneable
     {
         #region Constructors

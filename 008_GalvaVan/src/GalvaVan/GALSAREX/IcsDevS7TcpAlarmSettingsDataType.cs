@@ -9,7 +9,7 @@ namespace GalvaVan.GALSAREX
     #region IcsDevS7TcpAlarmSettingsDataType Class
     #if (!OPCUA_EXCLUDE_IcsDevS7TcpAlarmSettingsDataType)
     /// <remarks />
-    [DataContract(Namespace="http://GalvaVan.example/S7A/Types.xsd")]
+    [DataContract(Namespace="http://GalvaVan.de/S7A/Types.xsd")]
     public class IcsDevS7TcpAlarmSettingsDataType : IEncodeable, System.ICloneable
     {
         #region Private Fields
@@ -117,7 +117,7 @@ namespace GalvaVan.GALSAREX
         /// <remarks />
         public virtual void Encode(UnifiedAutomation.UaBase.IEncoder encoder)
         {
-            encoder.PushNamespace("http://GalvaVan.example/S7A/Types.xsd");
+            encoder.PushNamespace("http://GalvaVan.de/S7A/Types.xsd");
 
             encoder.WriteInt32("TimestampSource", TimestampSource);
             encoder.WriteInt32("TimestampOffset", TimestampOffset);
@@ -129,7 +129,7 @@ namespace GalvaVan.GALSAREX
         /// <remarks />
         public virtual void Decode(UnifiedAutomation.UaBase.IDecoder decoder)
         {
-            decoder.PushNamespace("http://GalvaVan.example/S7A/Types.xsd");
+            decoder.PushNamespace("http://GalvaVan.de/S7A/Types.xsd");
 
             TimestampSource = decoder.ReadInt32("TimestampSource");
             TimestampOffset = decoder.ReadInt32("TimestampOffset");
@@ -177,7 +177,7 @@ namespace GalvaVan.GALSAREX
 
     #region IcsDevS7TcpAlarmSettingsDataTypeCollection Class
     /// <remarks />
-    [CollectionDataContract(Name = "ListOfIcsDevS7TcpAlarmSettingsDataType", Namespace = "http://GalvaVan.example/S7A/", ItemName = "IcsDevS7TcpAlarmSettingsDataType")]
+    [CollectionDataContract(Name = "ListOfIcsDevS7TcpAlarmSettingsDataType", Namespace = "http://GalvaVan.de/S7A/", ItemName = "IcsDevS7TcpAlarmSettingsDataType")]
     public class IcsDevS7TcpAlarmSettingsDataTypeCollection : List<IcsDevS7TcpAlarmSettingsDataType>, System.ICloneable
     {
         #region Constructors

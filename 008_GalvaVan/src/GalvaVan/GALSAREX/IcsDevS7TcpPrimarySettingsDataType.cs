@@ -1,5 +1,6 @@
 using UnifiedAutomation.UaBase;
 using System;
+using System.Collections.Generic;
 using System.Threading;
 using System.Runtime.Serialization;
 
@@ -461,6 +462,73 @@ namespace GalvaVan.GALSAREX
 		}
 		#endregion
 	}
+
+    #region IcsDevS7TcpPrimarySettingsDataTypeCollection Class
+    /// <summary>
+    /// A collection of IcsDevS7TcpPrimarySettingsDataType objects.
+    /// </summary>
+    [CollectionDataContract(Name = "ListOfIcsDevS7TcpPrimarySettingsDataType", Namespace = "http://GalvaVan.de/S7A/", ItemName = "IcsDevS7TcpPrimarySettingsDataType")]
+    public class IcsDevS7TcpPrimarySettingsDataTypeCollection : List<IcsDevS7TcpPrimarySettingsDataType>, ICloneable
+    {
+        #region Public Methods
+        /// <summary>
+        /// Initializes the collection with default values.
+        /// </summary>
+        public IcsDevS7TcpPrimarySettingsDataTypeCollection() {}
+        
+        /// <summary>
+        /// Initializes the collection with the specified capacity.
+        /// </summary>
+        public IcsDevS7TcpPrimarySettingsDataTypeCollection(int capacity) : base(capacity) {}
+        
+        /// <summary>
+        /// Initializes the collection with the specified collection.
+        /// </summary>
+        public IcsDevS7TcpPrimarySettingsDataTypeCollection(IEnumerable<IcsDevS7TcpPrimarySettingsDataType> collection) : base(collection) {}
+
+        /// <summary>
+        /// Converts an array to a collection.
+        /// </summary>
+        public static implicit operator IcsDevS7TcpPrimarySettingsDataTypeCollection(IcsDevS7TcpPrimarySettingsDataType[] values)
+        {
+            if (values != null)
+            {
+                return new IcsDevS7TcpPrimarySettingsDataTypeCollection(values);
+            }
+
+            return new IcsDevS7TcpPrimarySettingsDataTypeCollection();
+        }
+
+        /// <summary>
+        /// Converts a collection to an array.
+        /// </summary>
+        public static explicit operator IcsDevS7TcpPrimarySettingsDataType[](IcsDevS7TcpPrimarySettingsDataTypeCollection values)
+        {
+            if (values != null)
+            {
+                return values.ToArray();
+            }
+
+            return null;
+        }
+
+		/// <summary>
+		/// Creates a deep copy of the list.
+		/// </summary>
+		public object Clone()
+        {
+			IcsDevS7TcpPrimarySettingsDataTypeCollection clone = new IcsDevS7TcpPrimarySettingsDataTypeCollection(this.Count);
+
+			for (int ii = 0; ii < this.Count; ii++)
+			{
+				clone.Add((IcsDevS7TcpPrimarySettingsDataType)TypeUtils.Clone(this[ii]));
+			}
+
+			return clone;		
+        }
+        #endregion
+    }
+    #endregion
 	#endif
 	#endregion
 }  // namespace

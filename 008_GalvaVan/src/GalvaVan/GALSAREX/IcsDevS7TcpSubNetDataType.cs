@@ -18,7 +18,7 @@ namespace GalvaVan.GALSAREX
     /// <summary>
     /// A complex data type with fields that describe the settings for an S7A subnet.
     /// </summary>
-    [DataContract(Namespace="http://GalvaVan.example/S7A/Types.xsd")]
+    [DataContract(Namespace="http://GalvaVan.de/S7A/Types.xsd")]
     public class IcsDevS7TcpSubNetDataType : IEncodeable, ICloneable
     {
         #region Constructors
@@ -120,7 +120,7 @@ namespace GalvaVan.GALSAREX
         /// </summary>
         public virtual void Encode(IEncoder encoder)
         {
-            encoder.PushNamespace("http://GalvaVan.example/S7A/Types.xsd");
+            encoder.PushNamespace("http://GalvaVan.de/S7A/Types.xsd");
 
             encoder.WriteString("ID", ID);
             encoder.WriteString("Type", Type);
@@ -137,7 +137,7 @@ namespace GalvaVan.GALSAREX
         /// </summary>
         public virtual void Decode(IDecoder decoder)
         {
-            decoder.PushNamespace("http://GalvaVan.example/S7A/Types.xsd");
+            decoder.PushNamespace("http://GalvaVan.de/S7A/Types.xsd");
 
             ID = decoder.ReadString("ID");
             Type = decoder.ReadString("Type");
@@ -207,7 +207,7 @@ namespace GalvaVan.GALSAREX
     /// <summary>
     /// A collection of IcsDevS7TcpSubNetDataType objects.
     /// </summary>
-    [CollectionDataContract(Name = "ListOfIcsDevS7TcpSubNetDataType", Namespace = "http://GalvaVan.example/S7A/", ItemName = "IcsDevS7TcpSubNetDataType")]
+    [CollectionDataContract(Name = "ListOfIcsDevS7TcpSubNetDataType", Namespace = "http://GalvaVan.de/S7A/", ItemName = "IcsDevS7TcpSubNetDataType")]
     public class IcsDevS7TcpSubNetDataTypeCollection : List<IcsDevS7TcpSubNetDataType>, ICloneable
     {
         #region Public Methods

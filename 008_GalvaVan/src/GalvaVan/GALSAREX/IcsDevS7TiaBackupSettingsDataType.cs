@@ -18,7 +18,7 @@ namespace GalvaVan.GALSAREX
     /// <summary>
     /// A complex data type with fields that describe the settings for an TIA S7 PLC backup TCP device.
     /// </summary>
-    [DataContract(Namespace="http://GalvaVan.example/S7A/Types.xsd")]
+    [DataContract(Namespace="http://GalvaVan.de/S7A/Types.xsd")]
     public class IcsDevS7TiaBackupSettingsDataType : IEncodeable, ICloneable
     {
         #region Constructors
@@ -128,7 +128,7 @@ namespace GalvaVan.GALSAREX
         /// </summary>
         public virtual void Encode(IEncoder encoder)
         {
-            encoder.PushNamespace("http://GalvaVan.example/S7A/Types.xsd");
+            encoder.PushNamespace("http://GalvaVan.de/S7A/Types.xsd");
 
             encoder.WriteString("DestinationIPAddress", DestinationIPAddress);
             encoder.WriteString("SourceIPAddress", SourceIPAddress);
@@ -146,7 +146,7 @@ namespace GalvaVan.GALSAREX
         /// </summary>
         public virtual void Decode(IDecoder decoder)
         {
-            decoder.PushNamespace("http://GalvaVan.example/S7A/Types.xsd");
+            decoder.PushNamespace("http://GalvaVan.de/S7A/Types.xsd");
 
             DestinationIPAddress = decoder.ReadString("DestinationIPAddress");
             SourceIPAddress = decoder.ReadString("SourceIPAddress");
@@ -220,7 +220,7 @@ namespace GalvaVan.GALSAREX
     /// <summary>
     /// A collection of IcsDevS7TiaBackupSettingsDataType objects.
     /// </summary>
-    [CollectionDataContract(Name = "ListOfIcsDevS7TiaBackupSettingsDataType", Namespace = "http://GalvaVan.example/S7A/", ItemName = "IcsDevS7TiaBackupSettingsDataType")]
+    [CollectionDataContract(Name = "ListOfIcsDevS7TiaBackupSettingsDataType", Namespace = "http://GalvaVan.de/S7A/", ItemName = "IcsDevS7TiaBackupSettingsDataType")]
     public class IcsDevS7TiaBackupSettingsDataTypeCollection : List<IcsDevS7TiaBackupSettingsDataType>, ICloneable
     {
         #region Public Methods

@@ -18,7 +18,7 @@ namespace GalvaVan.GALSAREX
     /// <summary>
     /// A complex data type with fields that describe the settings for an TIA S7 PLC primary TCP device.
     /// </summary>
-    [DataContract(Namespace="http://GalvaVan.example/S7A/Types.xsd")]
+    [DataContract(Namespace="http://GalvaVan.de/S7A/Types.xsd")]
     public class IcsDevS7TiaPrimarySettingsDataType : IEncodeable, ICloneable
     {
         #region Constructors
@@ -136,7 +136,7 @@ namespace GalvaVan.GALSAREX
         /// </summary>
         public virtual void Encode(IEncoder encoder)
         {
-            encoder.PushNamespace("http://GalvaVan.example/S7A/Types.xsd");
+            encoder.PushNamespace("http://GalvaVan.de/S7A/Types.xsd");
 
             encoder.WriteString("DestinationIPAddress", DestinationIPAddress);
             encoder.WriteString("SourceIPAddress", SourceIPAddress);
@@ -155,7 +155,7 @@ namespace GalvaVan.GALSAREX
         /// </summary>
         public virtual void Decode(IDecoder decoder)
         {
-            decoder.PushNamespace("http://GalvaVan.example/S7A/Types.xsd");
+            decoder.PushNamespace("http://GalvaVan.de/S7A/Types.xsd");
 
             DestinationIPAddress = decoder.ReadString("DestinationIPAddress");
             SourceIPAddress = decoder.ReadString("SourceIPAddress");
@@ -233,7 +233,7 @@ namespace GalvaVan.GALSAREX
     /// <summary>
     /// A collection of IcsDevS7TiaPrimarySettingsDataType objects.
     /// </summary>
-    [CollectionDataContract(Name = "ListOfIcsDevS7TiaPrimarySettingsDataType", Namespace = "http://GalvaVan.example/S7A/", ItemName = "IcsDevS7TiaPrimarySettingsDataType")]
+    [CollectionDataContract(Name = "ListOfIcsDevS7TiaPrimarySettingsDataType", Namespace = "http://GalvaVan.de/S7A/", ItemName = "IcsDevS7TiaPrimarySettingsDataType")]
     public class IcsDevS7TiaPrimarySettingsDataTypeCollection : List<IcsDevS7TiaPrimarySettingsDataType>, ICloneable
     {
         #region Public Methods

@@ -2,7 +2,7 @@ namespace GalvaVan.GALSAREX
 {
     #region IcsDrvConfigurationSummaryDataType Class
     #if (!OPCUA_EXCLUDE_IcsDrvConfigurationSummaryDataType)
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://plcgateway.example/S7A/Types.xsd")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://GalvaVan.de/S7A/Types.xsd")]
     public class IcsDrvConfigurationSummaryDataType : UnifiedAutomation.UaBase.IEncodeable, System.ICloneable
     {
         #region Private Fields
@@ -94,7 +94,7 @@ namespace GalvaVan.GALSAREX
         /// <param name="encoder">The encoder.</param>
         public virtual void Encode(UnifiedAutomation.UaBase.IEncoder encoder)
         { 
-            encoder.PushNamespace("http://plcgateway.example/S7A/Types.xsd");
+            encoder.PushNamespace("http://GalvaVan.de/S7A/Types.xsd");
             encoder.WriteUInt32("NumberOfChannels", NumberOfChannels);
             encoder.WriteUInt32("NumberOfDevices", NumberOfDevices);
             encoder.WriteUInt32("NumberOfDataBlocks", NumberOfDataBlocks);
@@ -108,7 +108,7 @@ namespace GalvaVan.GALSAREX
         /// <param name="decoder">The decoder.</param>
         public virtual void Decode(UnifiedAutomation.UaBase.IDecoder decoder)
         {
-            decoder.PushNamespace("http://plcgateway.example/S7A/Types.xsd");
+            decoder.PushNamespace("http://GalvaVan.de/S7A/Types.xsd");
             NumberOfChannels = decoder.ReadUInt32("NumberOfChannels");
             NumberOfDevices = decoder.ReadUInt32("NumberOfDevices");
             NumberOfDataBlocks = decoder.ReadUInt32("NumberOfDataBlocks");
@@ -164,7 +164,7 @@ namespace GalvaVan.GALSAREX
     /// <summary>
     /// A collection of IcsDrvConfigurationSummaryDataType objects.
     /// </summary>
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name = "ListOfIcsDrvConfigurationSummaryDataType", Namespace = "http://plcgateway.example/S7A/", ItemName = "IcsDrvConfigurationSummaryDataType")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name = "ListOfIcsDrvConfigurationSummaryDataType", Namespace = "http://GalvaVan.de/S7A/", ItemName = "IcsDrvConfigurationSummaryDataType")]
     public class IcsDrvConfigurationSummaryDataTypeCollection : System.Collections.Generic.List<IcsDrvConfigurationSummaryDataType>, System.ICloneable
     {
         #region Static Operators

@@ -2,7 +2,7 @@ namespace GalvaVan.GALSAREX
 {
     #region IcsDrvLicenseInformationSummaryDataType Class
     #if (!OPCUA_EXCLUDE_IcsDrvLicenseInformationSummaryDataType)
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://plcgateway.example/S7A/Types.xsd")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://GalvaVan.de/S7A/Types.xsd")]
     public class IcsDrvLicenseInformationSummaryDataType : UnifiedAutomation.UaBase.IEncodeable, System.ICloneable
     {
         #region Private Fields
@@ -94,7 +94,7 @@ namespace GalvaVan.GALSAREX
         /// <param name="encoder">The encoder.</param>
         public virtual void Encode(UnifiedAutomation.UaBase.IEncoder encoder)
         { 
-            encoder.PushNamespace("http://plcgateway.example/S7A/Types.xsd");
+            encoder.PushNamespace("http://GalvaVan.de/S7A/Types.xsd");
             encoder.WriteString("LicenseInfo", LicenseInfo);
             encoder.WriteString("LicenseOptionsStr", LicenseOptionsStr);
             encoder.WriteString("RuntimeModeStr", RuntimeModeStr);
@@ -108,7 +108,7 @@ namespace GalvaVan.GALSAREX
         /// <param name="decoder">The decoder.</param>
         public virtual void Decode(UnifiedAutomation.UaBase.IDecoder decoder)
         {
-            decoder.PushNamespace("http://plcgateway.example/S7A/Types.xsd");
+            decoder.PushNamespace("http://GalvaVan.de/S7A/Types.xsd");
             LicenseInfo = decoder.ReadString("LicenseInfo");
             LicenseOptionsStr = decoder.ReadString("LicenseOptionsStr");
             RuntimeModeStr = decoder.ReadString("RuntimeModeStr");
@@ -164,7 +164,7 @@ namespace GalvaVan.GALSAREX
     /// <summary>
     /// A collection of IcsDrvLicenseInformationSummaryDataType objects.
     /// </summary>
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name = "ListOfIcsDrvLicenseInformationSummaryDataType", Namespace = "http://plcgateway.example/S7A/", ItemName = "IcsDrvLicenseInformationSummaryDataType")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name = "ListOfIcsDrvLicenseInformationSummaryDataType", Namespace = "http://GalvaVan.de/S7A/", ItemName = "IcsDrvLicenseInformationSummaryDataType")]
     public class IcsDrvLicenseInformationSummaryDataTypeCollection : System.Collections.Generic.List<IcsDrvLicenseInformationSummaryDataType>, System.ICloneable
     {
         #region Static Operators

@@ -2,7 +2,7 @@ namespace GalvaVan.GALSAREX
 {
     #region IcsDrvPerformanceSummaryDataType Class
     #if (!OPCUA_EXCLUDE_IcsDrvPerformanceSummaryDataType)
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://plcgateway.example/S7A/Types.xsd")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://GalvaVan.de/S7A/Types.xsd")]
     public class IcsDrvPerformanceSummaryDataType : System.ICloneable, UnifiedAutomation.UaBase.IEncodeable
     {
         #region Private Fields
@@ -112,7 +112,7 @@ namespace GalvaVan.GALSAREX
         /// <param name="encoder">The encoder.</param>
         public virtual void Encode(UnifiedAutomation.UaBase.IEncoder encoder)
         { 
-            encoder.PushNamespace("http://plcgateway.example/S7A/Types.xsd");
+            encoder.PushNamespace("http://GalvaVan.de/S7A/Types.xsd");
             encoder.WriteUInt32("BytesPerSecond", BytesPerSecond);
             encoder.WriteUInt32("DemandedBytes", DemandedBytes);
             encoder.WriteUInt32("TelegramsPerSecond", TelegramsPerSecond);
@@ -128,7 +128,7 @@ namespace GalvaVan.GALSAREX
         /// <param name="decoder">The decoder.</param>
         public virtual void Decode(UnifiedAutomation.UaBase.IDecoder decoder)
         {
-            decoder.PushNamespace("http://plcgateway.example/S7A/Types.xsd");
+            decoder.PushNamespace("http://GalvaVan.de/S7A/Types.xsd");
             BytesPerSecond = decoder.ReadUInt32("BytesPerSecond");
             DemandedBytes = decoder.ReadUInt32("DemandedBytes");
             TelegramsPerSecond = decoder.ReadUInt32("TelegramsPerSecond");
@@ -190,7 +190,7 @@ namespace GalvaVan.GALSAREX
     /// <summary>
     /// A collection of IcsDrvPerformanceSummaryDataType objects.
     /// </summary>
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name = "ListOfIcsDrvPerformanceSummaryDataType", Namespace = "http://plcgateway.example/S7A/", ItemName = "IcsDrvPerformanceSummaryDataType")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name = "ListOfIcsDrvPerformanceSummaryDataType", Namespace = "http://GalvaVan.de/S7A/", ItemName = "IcsDrvPerformanceSummaryDataType")]
     public class IcsDrvPerformanceSummaryDataTypeCollection : System.Collections.Generic.List<IcsDrvPerformanceSummaryDataType>, System.ICloneable
     {
         #region Static Operators

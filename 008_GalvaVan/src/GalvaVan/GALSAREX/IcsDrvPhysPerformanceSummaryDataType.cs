@@ -2,7 +2,7 @@ namespace GalvaVan.GALSAREX
 {
     #region IcsDrvPhysPerformanceSummaryDataType Class
     #if (!OPCUA_EXCLUDE_IcsDrvPhysPerformanceSummaryDataType)
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://plcgateway.example/S7A/Types.xsd")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://GalvaVan.de/S7A/Types.xsd")]
     public class IcsDrvPhysPerformanceSummaryDataType : IcsDrvPerformanceSummaryDataType
     {
         #region Private Fields
@@ -68,7 +68,7 @@ namespace GalvaVan.GALSAREX
         public override void Encode(UnifiedAutomation.UaBase.IEncoder encoder)
         { 
             base.Encode(encoder);
-            encoder.PushNamespace("http://plcgateway.example/S7A/Types.xsd");
+            encoder.PushNamespace("http://GalvaVan.de/S7A/Types.xsd");
             encoder.WriteUInt32("DemandedFragments", DemandedFragments);
             encoder.PopNamespace();
         }
@@ -80,7 +80,7 @@ namespace GalvaVan.GALSAREX
         public override void Decode(UnifiedAutomation.UaBase.IDecoder decoder)
         {
             base.Decode(decoder);
-            decoder.PushNamespace("http://plcgateway.example/S7A/Types.xsd");
+            decoder.PushNamespace("http://GalvaVan.de/S7A/Types.xsd");
             DemandedFragments = decoder.ReadUInt32("DemandedFragments");
             decoder.PopNamespace();
         }
@@ -128,7 +128,7 @@ namespace GalvaVan.GALSAREX
     /// <summary>
     /// A collection of IcsDrvPhysPerformanceSummaryDataType objects.
     /// </summary>
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name = "ListOfIcsDrvPhysPerformanceSummaryDataType", Namespace = "http://plcgateway.example/S7A/", ItemName = "IcsDrvPhysPerformanceSummaryDataType")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name = "ListOfIcsDrvPhysPerformanceSummaryDataType", Namespace = "http://GalvaVan.de/S7A/", ItemName = "IcsDrvPhysPerformanceSummaryDataType")]
     public class IcsDrvPhysPerformanceSummaryDataTypeCollection : System.Collections.Generic.List<IcsDrvPhysPerformanceSummaryDataType>, System.ICloneable
     {
         #region Static Operators

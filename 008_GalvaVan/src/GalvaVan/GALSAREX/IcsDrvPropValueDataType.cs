@@ -13,7 +13,7 @@ namespace GalvaVan.GALSAREX
     /// Wraps one driver property value of any OPC UA type in a Variant. The only member is always
     /// encoded.
     /// </summary>
-    [DataContract(Namespace = "http://vendor.example/S7A/Types.xsd")]
+    [DataContract(Namespace = "http://GalvaVan.de/S7A/Types.xsd")]
     public class IcsDrvPropValueDataType : IEncodeable, ICloneable
     {
         #region Private Fields
@@ -70,7 +70,7 @@ namespace GalvaVan.GALSAREX
 
         public virtual void Encode(IEncoder encoder)
         {
-            encoder.PushNamespace("http://vendor.example/S7A/Types.xsd");
+            encoder.PushNamespace("http://GalvaVan.de/S7A/Types.xsd");
 
             // The Variant carries its own type information, so Decode needs no separate type
             // field.
@@ -81,7 +81,7 @@ namespace GalvaVan.GALSAREX
 
         public virtual void Decode(IDecoder decoder)
         {
-            decoder.PushNamespace("http://vendor.example/S7A/Types.xsd");
+            decoder.PushNamespace("http://GalvaVan.de/S7A/Types.xsd");
 
             Value = decoder.ReadVariant("Value");
 
@@ -127,7 +127,7 @@ namespace GalvaVan.GALSAREX
     /// <summary>
     /// A collection of IcsDrvPropValueDataType objects.
     /// </summary>
-    [CollectionDataContract(Name = "ListOfIcsDrvPropValueDataType", Namespace = "http://vendor.example/S7A/", ItemName = "IcsDrvPropValueDataType")]
+    [CollectionDataContract(Name = "ListOfIcsDrvPropValueDataType", Namespace = "http://GalvaVan.de/S7A/", ItemName = "IcsDrvPropValueDataType")]
     public class IcsDrvPropValueDataTypeCollection : List<IcsDrvPropValueDataType>, ICloneable
     {
         public IcsDrvPropValueDataTypeCollection()

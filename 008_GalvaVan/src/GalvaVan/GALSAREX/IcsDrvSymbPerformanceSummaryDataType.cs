@@ -2,7 +2,7 @@ namespace GalvaVan.GALSAREX
 {
     #region IcsDrvSymbPerformanceSummaryDataType Class
     #if (!OPCUA_EXCLUDE_IcsDrvSymbPerformanceSummaryDataType)
-    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://plcgateway.example/S7A/Types.xsd")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://GalvaVan.de/S7A/Types.xsd")]
     public class IcsDrvSymbPerformanceSummaryDataType : IcsDrvPerformanceSummaryDataType
     {
         #region Private Fields
@@ -68,7 +68,7 @@ namespace GalvaVan.GALSAREX
         public override void Encode(UnifiedAutomation.UaBase.IEncoder encoder)
         { 
             base.Encode(encoder);
-            encoder.PushNamespace("http://plcgateway.example/S7A/Types.xsd");
+            encoder.PushNamespace("http://GalvaVan.de/S7A/Types.xsd");
             encoder.WriteUInt32("DemandedSymbols", DemandedSymbols);
             encoder.PopNamespace();
         }
@@ -80,7 +80,7 @@ namespace GalvaVan.GALSAREX
         public override void Decode(UnifiedAutomation.UaBase.IDecoder decoder)
         {
             base.Decode(decoder);
-            decoder.PushNamespace("http://plcgateway.example/S7A/Types.xsd");
+            decoder.PushNamespace("http://GalvaVan.de/S7A/Types.xsd");
             DemandedSymbols = decoder.ReadUInt32("DemandedSymbols");
             decoder.PopNamespace();
         }

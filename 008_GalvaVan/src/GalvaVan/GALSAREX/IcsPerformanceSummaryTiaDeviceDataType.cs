@@ -11,7 +11,7 @@ namespace GalvaVan.GALSAREX
 	/// <summary>
 	/// A type that with the performance summary of a S7 Device.
 	/// </summary>
-	[DataContract(Namespace = "http://vendor.example/S7A/Types.xsd")]
+	[DataContract(Namespace = "http://GalvaVan.de/S7A/Types.xsd")]
 	public class IcsPerformanceSummaryTiaDeviceDataType : IcsPerformanceSummaryTiaCommonDataType
 	{
 		#region Private Members
@@ -105,7 +105,7 @@ namespace GalvaVan.GALSAREX
 		{
 			base.Encode(encoder);
 
-			encoder.PushNamespace("http://vendor.example/S7A/Types.xsd");
+			encoder.PushNamespace("http://GalvaVan.de/S7A/Types.xsd");
 			encoder.WriteUInt32("SymbolsLoaded", SymbolsLoaded);
 			encoder.WriteUInt32("SymbolLoadTime", SymbolLoadTime);
 			encoder.WriteUInt32("TelegramsPerSecond", TelegramsPerSecond);
@@ -120,7 +120,7 @@ namespace GalvaVan.GALSAREX
 		{
 			base.Decode(decoder);
 
-			decoder.PushNamespace("http://vendor.example/S7A/Types.xsd");
+			decoder.PushNamespace("http://GalvaVan.de/S7A/Types.xsd");
 			SymbolsLoaded = decoder.ReadUInt32("SymbolsLoaded");
 			SymbolLoadTime = decoder.ReadUInt32("SymbolLoadTime");
 			TelegramsPerSecond = decoder.ReadUInt32("TelegramsPerSecond");
@@ -175,7 +175,7 @@ namespace GalvaVan.GALSAREX
 	/// <summary>
 	/// A collection of IcsPerformanceSummaryTiaDeviceDataType objects.
 	/// </summary>
-	[CollectionDataContract(Name="ListOfIcsPerformanceSummaryTiaDeviceDataType", Namespace="http://vendor.example/S7A/", ItemName="IcsPerformanceSummaryTiaDeviceDataType")]
+	[CollectionDataContract(Name="ListOfIcsPerformanceSummaryTiaDeviceDataType", Namespace="http://GalvaVan.de/S7A/", ItemName="IcsPerformanceSummaryTiaDeviceDataType")]
 	public class IcsPerformanceSummaryTiaDeviceDataTypeCollection : List<IcsPerformanceSummaryTiaDeviceDataType>, ICloneable
 	{
 		#region Public Methods

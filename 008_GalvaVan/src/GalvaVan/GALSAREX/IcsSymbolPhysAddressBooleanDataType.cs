@@ -12,7 +12,7 @@ namespace GalvaVan.GALSAREX
     /// <summary>
     /// Address and memory information of an simmple or array boolean value
     /// </summary>
-    [DataContract(Namespace = "http://vendor.example/S7A/Types.xsd")]
+    [DataContract(Namespace = "http://GalvaVan.de/S7A/Types.xsd")]
     public class IcsSymbolPhysAddressBooleanDataType : IEncodeable, ICloneable
     {
         #region Private Fields
@@ -190,7 +190,7 @@ namespace GalvaVan.GALSAREX
 
         public virtual void Encode(IEncoder encoder)
         {
-            encoder.PushNamespace("http://vendor.example/S7A/Types.xsd");
+            encoder.PushNamespace("http://GalvaVan.de/S7A/Types.xsd");
 
             // The mask is written first because Decode reads it before anything else to decide
             // whether ArraySize follows BitNo.
@@ -214,7 +214,7 @@ namespace GalvaVan.GALSAREX
 
         public virtual void Decode(IDecoder decoder)
         {
-            decoder.PushNamespace("http://vendor.example/S7A/Types.xsd");
+            decoder.PushNamespace("http://GalvaVan.de/S7A/Types.xsd");
 
             // Stored directly so the decoded mask alone governs the optional read below; the
             // ArraySize setter only sets the bit again.
@@ -296,7 +296,7 @@ namespace GalvaVan.GALSAREX
     /// <summary>
     /// A collection of IcsSymbolPhysAddressBooleanDataType objects.
     /// </summary>
-    [CollectionDataContract(Name = "ListOfIcsSymbolPhysAddressBooleanDataType", Namespace = "http://vendor.example/S7A/", ItemName = "IcsSymbolPhysAddressBooleanDataType")]
+    [CollectionDataContract(Name = "ListOfIcsSymbolPhysAddressBooleanDataType", Namespace = "http://GalvaVan.de/S7A/", ItemName = "IcsSymbolPhysAddressBooleanDataType")]
     public class IcsSymbolPhysAddressBooleanDataTypeCollection : List<IcsSymbolPhysAddressBooleanDataType>, ICloneable
     {
         public IcsSymbolPhysAddressBooleanDataTypeCollection()

@@ -10,7 +10,7 @@ namespace GalvaVan.GALSAREX
 	/// <summary>
 	/// Features for Siemens TIA Portal symbolic addresses with numeric addressing (i.e. %DB128, %I8, %M10 etc.)
 	/// </summary>
-	[DataContract(Namespace="http://opcua-types.example/S7A/Types.xsd")]
+	[DataContract(Namespace="http://GalvaVan.de/S7A/Types.xsd")]
 	public class IcsSymbolTiaAddressNumericDataType : IEncodeable, System.ICloneable
 	{
 		#region Constructors
@@ -140,7 +140,7 @@ namespace GalvaVan.GALSAREX
 		/// <param name="encoder">The encoder to use.</param>
 		public virtual void Encode(IEncoder encoder)
 		{
-			encoder.PushNamespace("http://opcua-types.example/S7A/Types.xsd");
+			encoder.PushNamespace("http://GalvaVan.de/S7A/Types.xsd");
 			encoder.WriteUInt32("EncodingMask", m_encodingMask);
 
 			encoder.WriteUInt16("ShMemOffset", ShMemOffset);
@@ -161,7 +161,7 @@ namespace GalvaVan.GALSAREX
 		/// <param name="decoder">The decoder to use.</param>
 		public virtual void Decode(IDecoder decoder)
 		{
-			decoder.PushNamespace("http://opcua-types.example/S7A/Types.xsd");
+			decoder.PushNamespace("http://GalvaVan.de/S7A/Types.xsd");
 			m_encodingMask = decoder.ReadUInt32("EncodingMask");
 
 			ShMemOffset = decoder.ReadUInt16("ShMemOffset");
@@ -240,7 +240,7 @@ namespace GalvaVan.GALSAREX
 	/// <summary>
 	/// Collection where the elements are of type IcsSymbolTiaAddressNumericDataType
 	/// </summary>
-	[CollectionDataContract(Name = "ListOfIcsSymbolTiaAddressNumericDataType", Namespace = "http://opcua-types.example/S7A/", ItemName = "IcsSymbolTiaAddressNumericDataType")]
+	[CollectionDataContract(Name = "ListOfIcsSymbolTiaAddressNumericDataType", Namespace = "http://GalvaVan.de/S7A/", ItemName = "IcsSymbolTiaAddressNumericDataType")]
 	public class IcsSymbolTiaAddressNumericDataTypeCollection : List<IcsSymbolTiaAddressNumericDataType>, System.ICloneable
 	{
 		#region Public Methods

@@ -10,7 +10,7 @@ namespace GalvaVan.GALSAREX
 	/// <summary>
 	/// Features for Siemens TIA Portal symbolic addresses using string addressing (i.e. %DB.WORD123, %E.0 etc.)
 	/// </summary>
-	[DataContract(Namespace="http://opcua-types.example/S7A/Types.xsd")]
+	[DataContract(Namespace="http://GalvaVan.de/S7A/Types.xsd")]
 	public class IcsSymbolTiaAddressStringDataType : IEncodeable, System.ICloneable
 	{
 		#region Constructors
@@ -111,7 +111,7 @@ namespace GalvaVan.GALSAREX
 		/// <param name="encoder">The encoder to use.</param>
 		public virtual void Encode(IEncoder encoder)
 		{
-			encoder.PushNamespace("http://opcua-types.example/S7A/Types.xsd");
+			encoder.PushNamespace("http://GalvaVan.de/S7A/Types.xsd");
 			encoder.WriteUInt16("ShMemOffset", ShMemOffset);
 
 			encoder.WriteUInt16("DBLoadIndex", DBLoadIndex);
@@ -127,7 +127,7 @@ namespace GalvaVan.GALSAREX
 		/// <param name="decoder">The decoder to use.</param>
 		public virtual void Decode(IDecoder decoder)
 		{
-			decoder.PushNamespace("http://opcua-types.example/S7A/Types.xsd");
+			decoder.PushNamespace("http://GalvaVan.de/S7A/Types.xsd");
 			ShMemOffset = decoder.ReadUInt16("ShMemOffset");
 
 			DBLoadIndex = decoder.ReadUInt16("DBLoadIndex");
@@ -188,7 +188,7 @@ namespace GalvaVan.GALSAREX
 	/// <summary>
 	/// Collection where the elements are of type IcsSymbolTiaAddressStringDataType
 	/// </summary>
-	[CollectionDataContract(Name = "ListOfIcsSymbolTiaAddressStringDataType", Namespace = "http://opcua-types.example/S7A/", ItemName = "IcsSymbolTiaAddressStringDataType")]
+	[CollectionDataContract(Name = "ListOfIcsSymbolTiaAddressStringDataType", Namespace = "http://GalvaVan.de/S7A/", ItemName = "IcsSymbolTiaAddressStringDataType")]
 	public class IcsSymbolTiaAddressStringDataTypeCollection : List<IcsSymbolTiaAddressStringDataType>, System.ICloneable
 	{
 		#region Public Methods

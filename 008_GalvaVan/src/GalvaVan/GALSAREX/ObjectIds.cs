@@ -524,6 +524,297 @@ namespace GalvaVan.GALSAREX
             /// The identifier for the Namespaces.http___GalvaVan_de_S7A_ object.
             /// </summary>
             public static readonly ExpandedNodeId Namespaces_http___GalvaVan_de_S7A_ = new ExpandedNodeId(5001, "http://GalvaVan.de/S7A/");
+
+            // The encoding ids below come from the server's copy of the model; where that number names
+            // another node here, the next free number is used.
+            /// <summary>
+            /// The identifier for the IcsDevS7Tcp400HDataType_Encoding_DefaultBinary object.
+            /// </summary>
+            public static readonly ExpandedNodeId IcsDevS7Tcp400HDataType_Encoding_DefaultBinary = new ExpandedNodeId(5067, "http://GalvaVan.de/S7A/");
+
+            /// <summary>
+            /// The identifier for the IcsDevS7Tcp400HDataType_Encoding_DefaultXml object.
+            /// </summary>
+            public static readonly ExpandedNodeId IcsDevS7Tcp400HDataType_Encoding_DefaultXml = new ExpandedNodeId(5068, "http://GalvaVan.de/S7A/");
+
+            /// <summary>
+            /// The identifier for the IcsDevS7TcpAlarmSettingsDataType_Encoding_DefaultBinary object.
+            /// </summary>
+            public static readonly ExpandedNodeId IcsDevS7TcpAlarmSettingsDataType_Encoding_DefaultBinary = new ExpandedNodeId(5076, "http://GalvaVan.de/S7A/");
+
+            /// <summary>
+            /// The identifier for the IcsDevS7TcpAlarmSettingsDataType_Encoding_DefaultXml object.
+            /// </summary>
+            public static readonly ExpandedNodeId IcsDevS7TcpAlarmSettingsDataType_Encoding_DefaultXml = new ExpandedNodeId(5077, "http://GalvaVan.de/S7A/");
+
+            /// <summary>
+            /// The identifier for the IcsDevS5TcpPrimaryOrBackupSettingsDataType_Encoding_DefaultBinary object.
+            /// </summary>
+            public static readonly ExpandedNodeId IcsDevS5TcpPrimaryOrBackupSettingsDataType_Encoding_DefaultBinary = new ExpandedNodeId(5117, "http://GalvaVan.de/S7A/");
+
+            /// <summary>
+            /// The identifier for the IcsDevS5TcpPrimaryOrBackupSettingsDataType_Encoding_DefaultXml object.
+            /// </summary>
+            public static readonly ExpandedNodeId IcsDevS5TcpPrimaryOrBackupSettingsDataType_Encoding_DefaultXml = new ExpandedNodeId(5118, "http://GalvaVan.de/S7A/");
+
+            /// <summary>
+            /// The identifier for the IcsDevPgPcSettingsDataType_Encoding_DefaultBinary object.
+            /// </summary>
+            public static readonly ExpandedNodeId IcsDevPgPcSettingsDataType_Encoding_DefaultBinary = new ExpandedNodeId(5070, "http://GalvaVan.de/S7A/");
+
+            /// <summary>
+            /// The identifier for the IcsDevPgPcSettingsDataType_Encoding_DefaultXml object.
+            /// </summary>
+            public static readonly ExpandedNodeId IcsDevPgPcSettingsDataType_Encoding_DefaultXml = new ExpandedNodeId(5071, "http://GalvaVan.de/S7A/");
+
+            /// <summary>
+            /// The identifier for the IcsDevRedundancyDataType_Encoding_DefaultBinary object.
+            /// </summary>
+            public static readonly ExpandedNodeId IcsDevRedundancyDataType_Encoding_DefaultBinary = new ExpandedNodeId(5055, "http://GalvaVan.de/S7A/");
+
+            /// <summary>
+            /// The identifier for the IcsDevRedundancyDataType_Encoding_DefaultXml object.
+            /// </summary>
+            public static readonly ExpandedNodeId IcsDevRedundancyDataType_Encoding_DefaultXml = new ExpandedNodeId(5056, "http://GalvaVan.de/S7A/");
+
+            /// <summary>
+            /// The identifier for the IcsChnConfigurationSummaryDataType_Encoding_DefaultBinary object.
+            /// </summary>
+            public static readonly ExpandedNodeId IcsChnConfigurationSummaryDataType_Encoding_DefaultBinary = new ExpandedNodeId(5158, "http://GalvaVan.de/S7A/");
+
+            /// <summary>
+            /// The identifier for the IcsChnConfigurationSummaryDataType_Encoding_DefaultXml object.
+            /// </summary>
+            public static readonly ExpandedNodeId IcsChnConfigurationSummaryDataType_Encoding_DefaultXml = new ExpandedNodeId(5159, "http://GalvaVan.de/S7A/");
+
+            /// <summary>
+            /// The identifier for the IcsDBLoggingPhysTiaCommonDataType_Encoding_DefaultBinary object.
+            /// </summary>
+            public static readonly ExpandedNodeId IcsDBLoggingPhysTiaCommonDataType_Encoding_DefaultBinary = new ExpandedNodeId(5114, "http://GalvaVan.de/S7A/");
+
+            /// <summary>
+            /// The identifier for the IcsDBLoggingPhysTiaCommonDataType_Encoding_DefaultXml object.
+            /// </summary>
+            public static readonly ExpandedNodeId IcsDBLoggingPhysTiaCommonDataType_Encoding_DefaultXml = new ExpandedNodeId(5115, "http://GalvaVan.de/S7A/");
+
+            /// <summary>
+            /// The identifier for the IcsDevConfigurationSummaryDataType_Encoding_DefaultBinary object.
+            /// </summary>
+            public static readonly ExpandedNodeId IcsDevConfigurationSummaryDataType_Encoding_DefaultBinary = new ExpandedNodeId(5160, "http://GalvaVan.de/S7A/");
+
+            /// <summary>
+            /// The identifier for the IcsDevConfigurationSummaryDataType_Encoding_DefaultXml object.
+            /// </summary>
+            public static readonly ExpandedNodeId IcsDevConfigurationSummaryDataType_Encoding_DefaultXml = new ExpandedNodeId(5161, "http://GalvaVan.de/S7A/");
+
+            /// <summary>
+            /// The identifier for the IcsDevConnectionErrorDataType_Encoding_DefaultBinary object.
+            /// </summary>
+            public static readonly ExpandedNodeId IcsDevConnectionErrorDataType_Encoding_DefaultBinary = new ExpandedNodeId(5052, "http://GalvaVan.de/S7A/");
+
+            /// <summary>
+            /// The identifier for the IcsDevConnectionErrorDataType_Encoding_DefaultXml object.
+            /// </summary>
+            public static readonly ExpandedNodeId IcsDevConnectionErrorDataType_Encoding_DefaultXml = new ExpandedNodeId(5053, "http://GalvaVan.de/S7A/");
+
+            /// <summary>
+            /// The identifier for the IcsDevMpiPbCifSettingsDataType_Encoding_DefaultBinary object.
+            /// </summary>
+            public static readonly ExpandedNodeId IcsDevMpiPbCifSettingsDataType_Encoding_DefaultBinary = new ExpandedNodeId(5073, "http://GalvaVan.de/S7A/");
+
+            /// <summary>
+            /// The identifier for the IcsDevMpiPbCifSettingsDataType_Encoding_DefaultXml object.
+            /// </summary>
+            public static readonly ExpandedNodeId IcsDevMpiPbCifSettingsDataType_Encoding_DefaultXml = new ExpandedNodeId(5074, "http://GalvaVan.de/S7A/");
+
+            /// <summary>
+            /// The identifier for the IcsDevS7TcpBackupSettingsDataType_Encoding_DefaultBinary object.
+            /// </summary>
+            public static readonly ExpandedNodeId IcsDevS7TcpBackupSettingsDataType_Encoding_DefaultBinary = new ExpandedNodeId(5162, "http://GalvaVan.de/S7A/");
+
+            /// <summary>
+            /// The identifier for the IcsDevS7TcpBackupSettingsDataType_Encoding_DefaultXml object.
+            /// </summary>
+            public static readonly ExpandedNodeId IcsDevS7TcpBackupSettingsDataType_Encoding_DefaultXml = new ExpandedNodeId(5163, "http://GalvaVan.de/S7A/");
+
+            /// <summary>
+            /// The identifier for the IcsDevS7TcpPrimarySettingsDataType_Encoding_DefaultBinary object.
+            /// </summary>
+            public static readonly ExpandedNodeId IcsDevS7TcpPrimarySettingsDataType_Encoding_DefaultBinary = new ExpandedNodeId(5164, "http://GalvaVan.de/S7A/");
+
+            /// <summary>
+            /// The identifier for the IcsDevS7TcpPrimarySettingsDataType_Encoding_DefaultXml object.
+            /// </summary>
+            public static readonly ExpandedNodeId IcsDevS7TcpPrimarySettingsDataType_Encoding_DefaultXml = new ExpandedNodeId(5165, "http://GalvaVan.de/S7A/");
+
+            /// <summary>
+            /// The identifier for the IcsDevS7TcpSubNetDataType_Encoding_DefaultBinary object.
+            /// </summary>
+            public static readonly ExpandedNodeId IcsDevS7TcpSubNetDataType_Encoding_DefaultBinary = new ExpandedNodeId(5064, "http://GalvaVan.de/S7A/");
+
+            /// <summary>
+            /// The identifier for the IcsDevS7TcpSubNetDataType_Encoding_DefaultXml object.
+            /// </summary>
+            public static readonly ExpandedNodeId IcsDevS7TcpSubNetDataType_Encoding_DefaultXml = new ExpandedNodeId(5065, "http://GalvaVan.de/S7A/");
+
+            /// <summary>
+            /// The identifier for the IcsDevS7TiaBackupSettingsDataType_Encoding_DefaultBinary object.
+            /// </summary>
+            public static readonly ExpandedNodeId IcsDevS7TiaBackupSettingsDataType_Encoding_DefaultBinary = new ExpandedNodeId(5061, "http://GalvaVan.de/S7A/");
+
+            /// <summary>
+            /// The identifier for the IcsDevS7TiaBackupSettingsDataType_Encoding_DefaultXml object.
+            /// </summary>
+            public static readonly ExpandedNodeId IcsDevS7TiaBackupSettingsDataType_Encoding_DefaultXml = new ExpandedNodeId(5062, "http://GalvaVan.de/S7A/");
+
+            /// <summary>
+            /// The identifier for the IcsDevS7TiaPrimarySettingsDataType_Encoding_DefaultBinary object.
+            /// </summary>
+            public static readonly ExpandedNodeId IcsDevS7TiaPrimarySettingsDataType_Encoding_DefaultBinary = new ExpandedNodeId(5166, "http://GalvaVan.de/S7A/");
+
+            /// <summary>
+            /// The identifier for the IcsDevS7TiaPrimarySettingsDataType_Encoding_DefaultXml object.
+            /// </summary>
+            public static readonly ExpandedNodeId IcsDevS7TiaPrimarySettingsDataType_Encoding_DefaultXml = new ExpandedNodeId(5167, "http://GalvaVan.de/S7A/");
+
+            /// <summary>
+            /// The identifier for the IcsDrvConfigurationSummaryDataType_Encoding_DefaultBinary object.
+            /// </summary>
+            public static readonly ExpandedNodeId IcsDrvConfigurationSummaryDataType_Encoding_DefaultBinary = new ExpandedNodeId(5168, "http://GalvaVan.de/S7A/");
+
+            /// <summary>
+            /// The identifier for the IcsDrvConfigurationSummaryDataType_Encoding_DefaultXml object.
+            /// </summary>
+            public static readonly ExpandedNodeId IcsDrvConfigurationSummaryDataType_Encoding_DefaultXml = new ExpandedNodeId(5169, "http://GalvaVan.de/S7A/");
+
+            /// <summary>
+            /// The identifier for the IcsDrvLicenseInformationSummaryDataType_Encoding_DefaultBinary object.
+            /// </summary>
+            public static readonly ExpandedNodeId IcsDrvLicenseInformationSummaryDataType_Encoding_DefaultBinary = new ExpandedNodeId(5170, "http://GalvaVan.de/S7A/");
+
+            /// <summary>
+            /// The identifier for the IcsDrvLicenseInformationSummaryDataType_Encoding_DefaultXml object.
+            /// </summary>
+            public static readonly ExpandedNodeId IcsDrvLicenseInformationSummaryDataType_Encoding_DefaultXml = new ExpandedNodeId(5171, "http://GalvaVan.de/S7A/");
+
+            /// <summary>
+            /// The identifier for the IcsDrvPerformanceSummaryDataType_Encoding_DefaultBinary object.
+            /// </summary>
+            public static readonly ExpandedNodeId IcsDrvPerformanceSummaryDataType_Encoding_DefaultBinary = new ExpandedNodeId(5172, "http://GalvaVan.de/S7A/");
+
+            /// <summary>
+            /// The identifier for the IcsDrvPerformanceSummaryDataType_Encoding_DefaultXml object.
+            /// </summary>
+            public static readonly ExpandedNodeId IcsDrvPerformanceSummaryDataType_Encoding_DefaultXml = new ExpandedNodeId(5173, "http://GalvaVan.de/S7A/");
+
+            /// <summary>
+            /// The identifier for the IcsDrvPhysPerformanceSummaryDataType_Encoding_DefaultBinary object.
+            /// </summary>
+            public static readonly ExpandedNodeId IcsDrvPhysPerformanceSummaryDataType_Encoding_DefaultBinary = new ExpandedNodeId(5090, "http://GalvaVan.de/S7A/");
+
+            /// <summary>
+            /// The identifier for the IcsDrvPhysPerformanceSummaryDataType_Encoding_DefaultXml object.
+            /// </summary>
+            public static readonly ExpandedNodeId IcsDrvPhysPerformanceSummaryDataType_Encoding_DefaultXml = new ExpandedNodeId(5091, "http://GalvaVan.de/S7A/");
+
+            /// <summary>
+            /// The identifier for the IcsDrvSymbPerformanceSummaryDataType_Encoding_DefaultBinary object.
+            /// </summary>
+            public static readonly ExpandedNodeId IcsDrvSymbPerformanceSummaryDataType_Encoding_DefaultBinary = new ExpandedNodeId(5093, "http://GalvaVan.de/S7A/");
+
+            /// <summary>
+            /// The identifier for the IcsDrvSymbPerformanceSummaryDataType_Encoding_DefaultXml object.
+            /// </summary>
+            public static readonly ExpandedNodeId IcsDrvSymbPerformanceSummaryDataType_Encoding_DefaultXml = new ExpandedNodeId(5094, "http://GalvaVan.de/S7A/");
+
+            /// <summary>
+            /// The identifier for the IcsDrvTotalsSummaryDataType_Encoding_DefaultBinary object.
+            /// </summary>
+            public static readonly ExpandedNodeId IcsDrvTotalsSummaryDataType_Encoding_DefaultBinary = new ExpandedNodeId(5174, "http://GalvaVan.de/S7A/");
+
+            /// <summary>
+            /// The identifier for the IcsDrvTotalsSummaryDataType_Encoding_DefaultXml object.
+            /// </summary>
+            public static readonly ExpandedNodeId IcsDrvTotalsSummaryDataType_Encoding_DefaultXml = new ExpandedNodeId(5175, "http://GalvaVan.de/S7A/");
+
+            /// <summary>
+            /// The identifier for the IcsDrvWriteQueueSummaryDataType_Encoding_DefaultBinary object.
+            /// </summary>
+            public static readonly ExpandedNodeId IcsDrvWriteQueueSummaryDataType_Encoding_DefaultBinary = new ExpandedNodeId(5176, "http://GalvaVan.de/S7A/");
+
+            /// <summary>
+            /// The identifier for the IcsDrvWriteQueueSummaryDataType_Encoding_DefaultXml object.
+            /// </summary>
+            public static readonly ExpandedNodeId IcsDrvWriteQueueSummaryDataType_Encoding_DefaultXml = new ExpandedNodeId(5177, "http://GalvaVan.de/S7A/");
+
+            /// <summary>
+            /// The identifier for the IcsPerformanceSummaryPhysCommonDataType_Encoding_DefaultBinary object.
+            /// </summary>
+            public static readonly ExpandedNodeId IcsPerformanceSummaryPhysCommonDataType_Encoding_DefaultBinary = new ExpandedNodeId(5120, "http://GalvaVan.de/S7A/");
+
+            /// <summary>
+            /// The identifier for the IcsPerformanceSummaryPhysCommonDataType_Encoding_DefaultXml object.
+            /// </summary>
+            public static readonly ExpandedNodeId IcsPerformanceSummaryPhysCommonDataType_Encoding_DefaultXml = new ExpandedNodeId(5121, "http://GalvaVan.de/S7A/");
+
+            /// <summary>
+            /// The identifier for the IcsPerformanceSummaryPhysS7TcpCommonDataType_Encoding_DefaultBinary object.
+            /// </summary>
+            public static readonly ExpandedNodeId IcsPerformanceSummaryPhysS7TcpCommonDataType_Encoding_DefaultBinary = new ExpandedNodeId(5123, "http://GalvaVan.de/S7A/");
+
+            /// <summary>
+            /// The identifier for the IcsPerformanceSummaryPhysS7TcpCommonDataType_Encoding_DefaultXml object.
+            /// </summary>
+            public static readonly ExpandedNodeId IcsPerformanceSummaryPhysS7TcpCommonDataType_Encoding_DefaultXml = new ExpandedNodeId(5124, "http://GalvaVan.de/S7A/");
+
+            /// <summary>
+            /// The identifier for the IcsPerformanceSummaryTiaDeviceDataType_Encoding_DefaultBinary object.
+            /// </summary>
+            public static readonly ExpandedNodeId IcsPerformanceSummaryTiaDeviceDataType_Encoding_DefaultBinary = new ExpandedNodeId(5099, "http://GalvaVan.de/S7A/");
+
+            /// <summary>
+            /// The identifier for the IcsPerformanceSummaryTiaDeviceDataType_Encoding_DefaultXml object.
+            /// </summary>
+            public static readonly ExpandedNodeId IcsPerformanceSummaryTiaDeviceDataType_Encoding_DefaultXml = new ExpandedNodeId(5100, "http://GalvaVan.de/S7A/");
+            /// <summary>
+            /// The identifier for the IcsPerformanceSummaryPhysS7TcpDataBlockDataType_Encoding_DefaultBinary object.
+            /// </summary>
+            public static readonly ExpandedNodeId IcsPerformanceSummaryPhysS7TcpDataBlockDataType_Encoding_DefaultBinary = new ExpandedNodeId(5126, "http://GalvaVan.de/S7A/");
+
+            /// <summary>
+            /// The identifier for the IcsPerformanceSummaryPhysS7TcpDataBlockDataType_Encoding_DefaultXml object.
+            /// </summary>
+            public static readonly ExpandedNodeId IcsPerformanceSummaryPhysS7TcpDataBlockDataType_Encoding_DefaultXml = new ExpandedNodeId(5127, "http://GalvaVan.de/S7A/");
+
+            /// <summary>
+            /// The identifier for the IcsPerformanceSummaryTiaCommonDataType_Encoding_DefaultBinary object.
+            /// </summary>
+            public static readonly ExpandedNodeId IcsPerformanceSummaryTiaCommonDataType_Encoding_DefaultBinary = new ExpandedNodeId(5096, "http://GalvaVan.de/S7A/");
+
+            /// <summary>
+            /// The identifier for the IcsPerformanceSummaryTiaCommonDataType_Encoding_DefaultXml object.
+            /// </summary>
+            public static readonly ExpandedNodeId IcsPerformanceSummaryTiaCommonDataType_Encoding_DefaultXml = new ExpandedNodeId(5097, "http://GalvaVan.de/S7A/");
+
+            /// <summary>
+            /// The identifier for the IcsPerformanceSummaryTiaChannelDataType_Encoding_DefaultBinary object.
+            /// </summary>
+            public static readonly ExpandedNodeId IcsPerformanceSummaryTiaChannelDataType_Encoding_DefaultBinary = new ExpandedNodeId(5102, "http://GalvaVan.de/S7A/");
+
+            /// <summary>
+            /// The identifier for the IcsPerformanceSummaryTiaChannelDataType_Encoding_DefaultXml object.
+            /// </summary>
+            public static readonly ExpandedNodeId IcsPerformanceSummaryTiaChannelDataType_Encoding_DefaultXml = new ExpandedNodeId(5103, "http://GalvaVan.de/S7A/");
+
+            /// <summary>
+            /// The identifier for the IcsPerformanceSummaryTiaDataBlockDataType_Encoding_DefaultBinary object.
+            /// </summary>
+            public static readonly ExpandedNodeId IcsPerformanceSummaryTiaDataBlockDataType_Encoding_DefaultBinary = new ExpandedNodeId(5105, "http://GalvaVan.de/S7A/");
+
+            /// <summary>
+            /// The identifier for the IcsPerformanceSummaryTiaDataBlockDataType_Encoding_DefaultXml object.
+            /// </summary>
+            public static readonly ExpandedNodeId IcsPerformanceSummaryTiaDataBlockDataType_Encoding_DefaultXml = new ExpandedNodeId(5106, "http://GalvaVan.de/S7A/");
     }
     #endregion
 }

@@ -1,0 +1,11 @@
+namespace OPCUAClassLibrary
+{
+    public enum ETraceLevel
+    {
+        None,
+        Error,
+        ErrorAndWarning,
+        ErrorWarningAndInfo,
+        Detailed,
+    };
+}
