@@ -380,7 +380,7 @@ namespace JalveRia
                     // OldBlock_TagName vs Tagname
                     string readTagname = String.IsNullOrEmpty(block.OldBlock_TagName) ? block.TagName : block.OldBlock_TagName;
                     // BlockType vs OldBlock_BlockType
-                    EBlockType readBlockType = (block.OldBlock_BlockType == EBlockType.UNKNOWN) ? block.BlockType : block.OldBlock_BlockType;
+                    EBlockType readBlockType = (block.OldBlock_BlockType == EBlockType.None) ? block.BlockType : block.OldBlock_BlockType;
 
                     block.OriginalBlockInIFixDB = new CIFIXBlock(readTagname);
                     block.OriginalBlockInIFixDB.BlockType = readBlockType;
@@ -518,6 +518,8 @@ namespace JalveRia
                                         else
                                         {
                                             blkClientError.EdaStatus = EEdaStatusCode.DuplicateTagname_BlockTypeMissmatch;
+                                            // The type read above replaced the chain; the mismatch goes back into it.
+                                            block.BlockClient_Error.LowerLayer.LowerLayer = blkClientError;
                                         }
                                     }
                                     else

@@ -3,7 +3,7 @@ using Grpc.Core;
 using System;
 using System.ServiceProcess;
 using Grpc.Core;
-using LANTAVIAErrorLogger;
+using ICSErrorLogger;
 using PriviTia;
 
 namespace JalveRia

@@ -1,7 +1,7 @@
 using System;
 using System.ServiceProcess;
 using JalveRia;
-using LANTAVIAErrorLogger;
+using ICSErrorLogger;
 
 #if !_AS_SERVICE
 namespace JalveRia

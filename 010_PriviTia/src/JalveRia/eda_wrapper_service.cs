@@ -2,7 +2,7 @@ using System;
 using System.Threading.Tasks;
 using Grpc.Core;
 using PriviTia;
-using GarleNor;
+using ICSErrorLogger;
 using Proficy.iFixToolkit.Adapter2;
 using System.Threading;
 using System.Linq;
