@@ -15,7 +15,10 @@ namespace OPCUAClassLibrary.OPCUAErrors
         Failed_OwnLayer,
 
         // problem with lower layer - delivered in 'status' member
-        Failed_LowerLayer
+        Failed_LowerLayer,
+
+        // neither success nor failure, e.g. a request the server has queued
+        Uncertain
     }   // enum EBaseStatusCode
 
 
