@@ -175,7 +175,7 @@ namespace EvraBex
                 List<byte[]> discoveredEndpointBlobs = null;
                 // get the endpoint descriptions from other reverse connections
                 CServiceError error = m_parentInterface.OpcUASrv.GetGDSEndpointUrls(endpointUrl.ToString(), ref discoveredEndpointBlobs);
-                if (error.Status == EBaseStatusCode.Good)
+                if (error.Status == EBaseStatusCode.Successful)
                 {
                     MessageContext context = new MessageContext();
                     BinaryDecoder decoder = null;
@@ -219,7 +219,7 @@ namespace EvraBex
                     SetEmptyEndpointDetailsList(endpointUrl);
                     // A timeout gets its own message here. Any other error goes to the shared
                     // error handler.
-                    if ((error[EErrorLayer.OpcUaLayer] as CServerError).ServerStatus == EServerStatusCode.BadTimeout)
+                    if ((error[EErrorLayer.UAServer] as CServerError).ServerStatus == EServerStatusCode.BadTimeout)
                     {
                         txtValidationResult.Text = string.Format(EvraBex.Properties.Strings.GetEndpointsTimedOut, endpointUrl.ToString());
                         txtValidationResult.ForeColor = Color.Red;
@@ -485,7 +485,7 @@ namespace EvraBex
                         password);
 
                     // Show success message
-                    if (error.Status == EBaseStatusCode.Good)
+                    if (error.Status == EBaseStatusCode.Successful)
                     {
                         txtValidationResult.Text = EvraBex.Properties.Strings.CreateSessionSuccess;
                         txtValidationResult.ForeColor = Color.Green;
@@ -494,7 +494,7 @@ namespace EvraBex
 
                     // An authorization failure gets its own message so it can be told apart from a
                     // failure to connect.
-                    if ((error[EErrorLayer.OpcUaLayer] as CServerError).ServerStatus == EServerStatusCode.BadUnauthorized)
+                    if ((error[EErrorLayer.UAServer] as CServerError).ServerStatus == EServerStatusCode.BadUnauthorized)
                     {
                         txtValidationResult.Text = EvraBex.Properties.Strings.UAServer_GDSAccessDenied;
                         txtValidationResult.ForeColor = Color.Red;

@@ -5,6 +5,7 @@ using System.Diagnostics;
 using ICSErrorLogger;
 using OPCUAClassLibrary;
 using OPCUAClassLibrary.OPCUAErrors;
+using ServerService;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using System.Drawing;
@@ -88,11 +89,11 @@ namespace EvraBex
         /// </summary>
         public static void HandleOPCUAError(CErrorBase error, Form parent = null)
         {
-            if (error.Status == EBaseStatusCode.CUSTOM_ERROR)
+            if (error.Status == EBaseStatusCode.Failed_LowerLayer)
             {
                 HandleOPCUAError(error.LowerLayer, parent);
             }
-            else if (error.Status == EBaseStatusCode.ERROR)
+            else if (error.Status == EBaseStatusCode.Failed_OwnLayer)
             {
                 string errorText = error.ErrorText;
                 if (!string.IsNullOrEmpty(errorText))
@@ -125,11 +126,11 @@ namespace EvraBex
         public static string GetOPCUAErrorText(CErrorBase error)
         {
             string errText = "";
-            if (error.Status == EBaseStatusCode.CUSTOM_ERROR)
+            if (error.Status == EBaseStatusCode.Failed_LowerLayer)
             {
                 errText = GetOPCUAErrorText(error.LowerLayer);
             }
-            else if (error.Status == EBaseStatusCode.ERROR)
+            else if (error.Status == EBaseStatusCode.Failed_OwnLayer)
             {
                 string errorText = error.ErrorText;
                 if (!string.IsNullOrEmpty(errorText))

@@ -1,4 +1,3 @@
-using ICSClassLibrary;
 using BriraVan;
 using ICSErrorLogger;
 using OPCUAClassLibrary;
@@ -124,7 +123,7 @@ namespace EvraBex
                 // m_certificate is passed by ref and is replaced by the server's current
                 // certificate.
                 CServiceError uaError = parentInterface.OpcUASrv.GetCurrentCertificate(ref m_certificate);
-                if (uaError.Status == EBaseStatusCode.Good)
+                if (uaError.Status == EBaseStatusCode.Successful)
                 {
                     CCertificateDetails cerDetails = new CCertificateDetails(m_certificate);
                     StringBuilder strCer = new StringBuilder();
@@ -156,7 +155,7 @@ namespace EvraBex
                     uint validationError = 0;
                     uaError = parentInterface.OpcUASrv.ValidateCertificate(m_certificate, true, true, ref validationResult, ref validationError);
 
-                    if (uaError.Status == EBaseStatusCode.Good)
+                    if (uaError.Status == EBaseStatusCode.Successful)
                     {
                         List<string> validationText = new List<string>();
                         Image iconValidation = null;
@@ -256,7 +255,7 @@ namespace EvraBex
                 {
                     // BadNothingToDo means no certificate exists yet. Only self-signed generation
                     // is then enabled, and every other failure goes to the common error handler.
-                    if ((uaError[EErrorLayer.ServerLayer] as CServerError).ServerStatus == EServerStatusCode.BadNothingToDo)
+                    if ((uaError[EErrorLayer.UAServer] as CServerError).ServerStatus == EServerStatusCode.BadNothingToDo)
                     {
                         txtApplicationCertificate.Text = Properties.Strings.UAServer_NoCertificateAvailable;
                         RadMessageBox.Show(parentInterface.OurParentForm, Properties.Strings.UAServer_NoCertificateAvailable, "Certificate Validation", MessageBoxButtons.OK, RadMessageIcon.Error, MessageBoxDefaultButton.Button1);
@@ -592,7 +591,7 @@ namespace EvraBex
         {
             try
             {
-                parentInterface.OpcUASrv.SaveConfiguration(EUAConfigPropertiesGroupId.Application);
+                parentInterface.OpcUASrv.SaveConfiguration(EUAConfigPropertiesGroupId.ApplicationSettings);
                 task.Result = Properties.Strings.ConfigurationSaved;
                 return true;
             }
@@ -614,11 +613,11 @@ namespace EvraBex
                 // The timer is stopped as soon as the blocking server call returns, so the bar
                 // freezes there until DoStep sets the final value.
                 TaskTimerEnable(false);
-                if (uaError.Status == EBaseStatusCode.Good)
+                if (uaError.Status == EBaseStatusCode.Successful)
                 {
                     task.Result = string.Format(Properties.Strings.CreatedSelfSignedCertificate, parentInterface.OpcUASrv.Certificate.SubjectName);
                     // After creating the certificate, the application group is saved again.
-                    parentInterface.OpcUASrv.SaveConfiguration(EUAConfigPropertiesGroupId.Application);
+                    parentInterface.OpcUASrv.SaveConfiguration(EUAConfigPropertiesGroupId.ApplicationSettings);
                 }
                 else
                 {
@@ -655,22 +654,22 @@ namespace EvraBex
                 // If we are connected, everything is fine
                 switch (uaError.Status)
                 {
-                    case EBaseStatusCode.Good:
+                    case EBaseStatusCode.Successful:
                         {
                             task.Result = string.Format(Properties.Strings.SelectingConfiguredGds, parentInterface.OpcUASrv.CertificateAuthority.EndpointUrl);
                             retVal = true;
                             break;
                         }
-                    case EBaseStatusCode.Bad:
+                    case EBaseStatusCode.Failed_LowerLayer:
                         {
                             // These three GDS statuses let the user choose another GDS. OK saves
                             // the CA group and the step succeeds. Cancel fails the step.
                             // m_knownGDSUrls is passed by ref, so the list the dialog builds is
                             // kept for the next opening.
-                            switch ((uaError[EErrorLayer.ServerLayer] as CServerError).ServerStatus)
+                            switch ((uaError[EErrorLayer.UAServer] as CServerError).ServerStatus)
                             {
                                 case EServerStatusCode.GdsApplicationUnknown:
-                                case EServerStatusCode.GdsConnectFailed:
+                                case EServerStatusCode.GDSConnectFailed:
                                 case EServerStatusCode.CertificateRequestDenied:
                                     {
                                         using (CSelectDirectoryForm selectGdsUri = new CSelectDirectoryForm(parentInterface, ldsPort))
@@ -680,7 +679,7 @@ namespace EvraBex
                                             {
                                                 task.Result = string.Format(Properties.Strings.SelectingConfiguredGds, parentInterface.OpcUASrv.CertificateAuthority.EndpointUrl);
                                                 // The newly chosen GDS is persisted in the CA group.
-                                                parentInterface.OpcUASrv.SaveConfiguration(EUAConfigPropertiesGroupId.CA);
+                                                parentInterface.OpcUASrv.SaveConfiguration(EUAConfigPropertiesGroupId.CertificateAuthoritySettings);
                                                 retVal = true;
                                             }
                                             else
@@ -727,14 +726,14 @@ namespace EvraBex
                 TaskTimerEnable(false);
                 switch (uaError.Status)
                 {
-                    case EBaseStatusCode.Good:
+                    case EBaseStatusCode.Successful:
                         uaError = parentInterface.OpcUASrv.Application.GetPropertyValues("Configuration");
-                        if (uaError.Status == EBaseStatusCode.Good)
+                        if (uaError.Status == EBaseStatusCode.Successful)
                         {
                             task.Result = string.Format(Properties.Strings.RegisteredApplicationWithGds, parentInterface.OpcUASrv.Application.ApplicationUriFromAppConfig);
                             // After a successful registration, the application configuration is
                             // read back and the CA group is saved.
-                            parentInterface.OpcUASrv.SaveConfiguration(EUAConfigPropertiesGroupId.CA);
+                            parentInterface.OpcUASrv.SaveConfiguration(EUAConfigPropertiesGroupId.CertificateAuthoritySettings);
                         }
                         else
                         {
@@ -742,16 +741,16 @@ namespace EvraBex
                             retVal = false;
                         }
                         break;
-                    case EBaseStatusCode.Bad:
+                    case EBaseStatusCode.Failed_LowerLayer:
                         // Known GDS failures only set a result text here; no directory dialog is
                         // offered in this step. Every Bad status fails the step.
-                        switch ((uaError[EErrorLayer.ServerLayer] as CServerError).ServerStatus)
+                        switch ((uaError[EErrorLayer.UAServer] as CServerError).ServerStatus)
                         {
-                            case EServerStatusCode.GdsConnectFailed:
+                            case EServerStatusCode.GDSConnectFailed:
                                 task.Result = string.Format(Properties.Strings.UAServer_GDSConnectFailed, parentInterface.OpcUASrv.CertificateAuthority.EndpointUrl);
                                 break;
                             case EServerStatusCode.GdsApplicationUnknown:
-                                task.Result = (uaError[EErrorLayer.ServerLayer] as CServerError).AdditionalInfos;
+                                task.Result = (uaError[EErrorLayer.UAServer] as CServerError).AdditionalInfos;
                                 break;
                             case EServerStatusCode.CertificateRequestDenied:
                                 task.Result = string.Format(Properties.Strings.UAServer_GDSIncompleteIdentity);
@@ -786,10 +785,10 @@ namespace EvraBex
                 // This only starts the request. Its result is collected by DoWaitForResponse.
                 CServiceError uaError = parentInterface.OpcUASrv.StartCertificateRequestAtGDS();
                 TaskTimerEnable(false);
-                if (uaError.Status == EBaseStatusCode.Good)
+                if (uaError.Status == EBaseStatusCode.Successful)
                 {
                     task.Result = Properties.Strings.SendCertificateRequest;
-                    parentInterface.OpcUASrv.SaveConfiguration(EUAConfigPropertiesGroupId.Application);
+                    parentInterface.OpcUASrv.SaveConfiguration(EUAConfigPropertiesGroupId.ApplicationSettings);
                 }
                 else
                 {
@@ -830,12 +829,12 @@ namespace EvraBex
                         // Only a Good answer ends polling with the new certificate saved. Any
                         // status other than Good or Uncertain goes to the error handler and ends
                         // polling.
-                        case EBaseStatusCode.Good:
+                        case EBaseStatusCode.Successful:
                             isFinished = true;
-                            parentInterface.OpcUASrv.SaveConfiguration(EUAConfigPropertiesGroupId.Application);
+                            parentInterface.OpcUASrv.SaveConfiguration(EUAConfigPropertiesGroupId.ApplicationSettings);
                             break;
                         case EBaseStatusCode.Uncertain:
-                            if ((uaError[EErrorLayer.ServerLayer] as CServerError).ServerStatus == EServerStatusCode.CertificateRequestQueueFull)
+                            if ((uaError[EErrorLayer.UAServer] as CServerError).ServerStatus == EServerStatusCode.CertificateRequestQueueFull)
                             {
                                 // Thread.Sleep blocks whatever thread runs the sequence. From the
                                 // button handlers that is the UI thread.
@@ -883,10 +882,10 @@ namespace EvraBex
 
                 CServiceError uaError = parentInterface.OpcUASrv.UpdateTrustListFromGDS(doBackup == DialogResult.Yes, tclBackUpDir);
                 TaskTimerEnable(false);
-                if (uaError.Status == EBaseStatusCode.Good)
+                if (uaError.Status == EBaseStatusCode.Successful)
                 {
                     task.Result = Properties.Strings.ReplaceTrustList;
-                    parentInterface.OpcUASrv.SaveConfiguration(EUAConfigPropertiesGroupId.Application);
+                    parentInterface.OpcUASrv.SaveConfiguration(EUAConfigPropertiesGroupId.ApplicationSettings);
                 }
                 else
                 {
@@ -923,16 +922,16 @@ namespace EvraBex
                     CServiceError uaError = parentInterface.OpcUASrv.UpdateTrustListAtLDS();
                     TaskTimerEnable(false);
 
-                    if (uaError.Status == EBaseStatusCode.Good)
+                    if (uaError.Status == EBaseStatusCode.Successful)
                     {
                         task.Result = EvraBex.Properties.Strings.UpdatedLdsTrustList;
-                        parentInterface.OpcUASrv.SaveConfiguration(EUAConfigPropertiesGroupId.Application);
+                        parentInterface.OpcUASrv.SaveConfiguration(EUAConfigPropertiesGroupId.ApplicationSettings);
                     }
                     else
                     {
                         CGuiUtils.HandleOPCUAError(uaError, parentInterface.OurParentForm);
                         // A missing discovery endpoint is reported as no LDS being installed.
-                        if ((uaError[EErrorLayer.ServerLayer] as CServerError).ServerStatus == EServerStatusCode.BadDiscoveryEndpointNotFound)
+                        if ((uaError[EErrorLayer.UAServer] as CServerError).ServerStatus == EServerStatusCode.BadDiscoveryEndpointNotFound)
                         {
                             task.Result = EvraBex.Properties.Strings.LdsNotInstalled;
                         }

@@ -1,6 +1,4 @@
-using ICSOPCUAClassLibrary;
 using OPCUAClassLibrary;
-using OPCUAClassLibrary.OCPUAConfigurationFile;
 using OPCUAClassLibrary.OPCUAErrors;
 using System;
 using System.Collections.Generic;
@@ -106,9 +104,9 @@ namespace EvraBex
 		#endregion
 
 		#region public functions
-		public override void Initialize()
+		public override void Initialize(bool areWeRunningElevated)
 		{
-			base.Initialize();
+			base.Initialize(areWeRunningElevated);
 			// Set around UpdateControls so that loading values does not count as user edits. It is
 			// cleared once the themes are applied.
 			inititalization = true;
@@ -299,11 +297,11 @@ namespace EvraBex
 			// Only property validation failures get a specific message. A validation state not
 			// listed here shows nothing. Any other service status goes to the general error
 			// handler and is reported to the parent.
-			if (error.ServiceStatus == EServiceStatusCode.eServiceStatusFailedProperetyValueValidation)
+			if (error.ServiceStatus == EServiceStatusCode.PropWithErrorsFound)
 			{
 				switch ((EProperetyValidationState)propertyError.Error)
 				{
-					case EProperetyValidationState.eProperetyReadyOnly:
+					case EProperetyValidationState.eAccessDenied:
 						{
 							RadMessageBox.Show(pnlBase,
 								string.Format(Properties.Strings.UAServer_ValueReadOnly, fieldLabel),
@@ -312,7 +310,7 @@ namespace EvraBex
 								RadMessageIcon.Error, MessageBoxDefaultButton.Button1);
 							break;
 						}
-					case EProperetyValidationState.eProperetyValueOutOfRange:
+					case EProperetyValidationState.eInvalidPropertyValue:
 						{
 							RadMessageBox.Show(pnlBase,
 								string.Format(Properties.Strings.UAServer_ValueOutOfRange, fieldValue),
@@ -321,7 +319,7 @@ namespace EvraBex
 								RadMessageIcon.Error, MessageBoxDefaultButton.Button1);
 							break;
 						}
-					case EProperetyValidationState.eProperetyInvalidValueFormat:
+					case EProperetyValidationState.eInvalidPropertyFormat:
 						{
 							RadMessageBox.Show(pnlBase,
 								string.Format(Properties.Strings.UAServer_ValueInvalidFormat, fieldValue),
@@ -355,8 +353,8 @@ namespace EvraBex
 
 			
 			CUAObjectBase.CUAPropertyError error = null;
-			var result = parentInterface.OpcUASrv.Application.ValidatePropertyValue(true, () => parentInterface.OpcUASrv.Application.Port, value, out error);
-			if (result.ServiceStatus == OPCUAErrors.EServiceStatusCode.eServiceStatusGood && result.Status == OPCUAErrors.EBaseStatusCode.eStatusGood)
+			var result = parentInterface.OpcUASrv.Application.ValidatePropertyValue(true, () => parentInterface.OpcUASrv.Application.Port, value, ref error);
+			if (result.ServiceStatus == OPCUAErrors.EServiceStatusCode.Successful && result.Status == OPCUAErrors.EBaseStatusCode.Successful)
 			{
 				SetDirty();
 			}
@@ -382,9 +380,9 @@ namespace EvraBex
 				return;
 
 			CUAObjectBase.CUAPropertyError error = null;
-			var result = parentInterface.OpcUASrv.Application.ValidatePropertyValue(true, () => parentInterface.OpcUASrv.Application.NetworkAddress, txt, out error);
+			var result = parentInterface.OpcUASrv.Application.ValidatePropertyValue(true, () => parentInterface.OpcUASrv.Application.NetworkAddress, txt, ref error);
 		
-			if (result.ServiceStatus == OPCUAErrors.EServiceStatusCode.eServiceStatusGood && result.Status == OPCUAErrors.EBaseStatusCode.eStatusGood)
+			if (result.ServiceStatus == OPCUAErrors.EServiceStatusCode.Successful && result.Status == OPCUAErrors.EBaseStatusCode.Successful)
 			{
 				SetDirty();
 			}
@@ -409,8 +407,8 @@ namespace EvraBex
 				return;
 
 			CUAObjectBase.CUAPropertyError error = null;
-			var result = parentInterface.OpcUASrv.Application.ValidatePropertyValue(true, ()=> parentInterface.OpcUASrv.Application.LogicalHostName, txt, out error);
-			if (result.ServiceStatus == OPCUAErrors.EServiceStatusCode.eServiceStatusGood && result.Status == OPCUAErrors.EBaseStatusCode.eStatusGood)
+			var result = parentInterface.OpcUASrv.Application.ValidatePropertyValue(true, ()=> parentInterface.OpcUASrv.Application.LogicalHostName, txt, ref error);
+			if (result.ServiceStatus == OPCUAErrors.EServiceStatusCode.Successful && result.Status == OPCUAErrors.EBaseStatusCode.Successful)
 			{
 				// After an accepted change every box is refreshed from the stored configuration,
 				// not only this one.
@@ -436,8 +434,8 @@ namespace EvraBex
 				return;
 
 			CUAObjectBase.CUAPropertyError error = null;
-			var result = parentInterface.OpcUASrv.Application.ValidatePropertyValue(true, () => parentInterface.OpcUASrv.Application.OrganizationName, txt, out error);
-			if (result.ServiceStatus == OPCUAErrors.EServiceStatusCode.eServiceStatusGood && result.Status == OPCUAErrors.EBaseStatusCode.eStatusGood)
+			var result = parentInterface.OpcUASrv.Application.ValidatePropertyValue(true, () => parentInterface.OpcUASrv.Application.OrganizationName, txt, ref error);
+			if (result.ServiceStatus == OPCUAErrors.EServiceStatusCode.Successful && result.Status == OPCUAErrors.EBaseStatusCode.Successful)
 			{
 				UpdateControls();
 				SetDirty();
@@ -462,8 +460,8 @@ namespace EvraBex
 				return;
 
 			CUAObjectBase.CUAPropertyError error = null;
-			var result = parentInterface.OpcUASrv.Application.ValidatePropertyValue(true, () => parentInterface.OpcUASrv.Application.InstanceName, txt, out error);
-			if (result.ServiceStatus == OPCUAErrors.EServiceStatusCode.eServiceStatusGood && result.Status == OPCUAErrors.EBaseStatusCode.eStatusGood)
+			var result = parentInterface.OpcUASrv.Application.ValidatePropertyValue(true, () => parentInterface.OpcUASrv.Application.InstanceName, txt, ref error);
+			if (result.ServiceStatus == OPCUAErrors.EServiceStatusCode.Successful && result.Status == OPCUAErrors.EBaseStatusCode.Successful)
 			{
 				UpdateControls();
 				SetDirty();
@@ -494,13 +492,13 @@ namespace EvraBex
 				return;
 
 			CUAObjectBase.CUAPropertyError error = null;
-			var result = parentInterface.OpcUASrv.SecurityProfile.ValidatePropertyValue(true, ()=> parentInterface.OpcUASrv.SecurityProfile.NoSecurityEnabled, newValue, out error);
+			var result = parentInterface.OpcUASrv.SecurityProfile.ValidatePropertyValue(true, ()=> parentInterface.OpcUASrv.SecurityProfile.NoSecurityEnabled, newValue, ref error);
 			// Two levels are checked. The service call itself must succeed, and then the value
 			// must pass. Either failure shows a message and cancels the toggle, leaving it
 			// unchanged.
-			if (result.ServiceStatus == OPCUAErrors.EServiceStatusCode.eServiceStatusGood)
+			if (result.ServiceStatus == OPCUAErrors.EServiceStatusCode.Successful)
 			{
-				if(result.Status == OPCUAErrors.EBaseStatusCode.eStatusGood)
+				if(result.Status == OPCUAErrors.EBaseStatusCode.Successful)
 				{
 					e.Cancel = false;
 				}
@@ -545,10 +543,10 @@ namespace EvraBex
 				return;
 
 			CUAObjectBase.CUAPropertyError error = null;
-			var result = parentInterface.OpcUASrv.SecurityProfile.ValidatePropertyValue(true, () => parentInterface.OpcUASrv.SecurityProfile.SignAndEncryptEnabled, newValue, out error);
-			if (result.ServiceStatus == OPCUAErrors.EServiceStatusCode.eServiceStatusGood)
+			var result = parentInterface.OpcUASrv.SecurityProfile.ValidatePropertyValue(true, () => parentInterface.OpcUASrv.SecurityProfile.SignAndEncryptEnabled, newValue, ref error);
+			if (result.ServiceStatus == OPCUAErrors.EServiceStatusCode.Successful)
 			{
-				if (result.Status == OPCUAErrors.EBaseStatusCode.eStatusGood)
+				if (result.Status == OPCUAErrors.EBaseStatusCode.Successful)
 				{
 					e.Cancel = false;
 				}
@@ -589,10 +587,10 @@ namespace EvraBex
 				return;
 
 			CUAObjectBase.CUAPropertyError error = null;
-			var result = parentInterface.OpcUASrv.SecurityProfile.ValidatePropertyValue(true, () => parentInterface.OpcUASrv.SecurityProfile.SignOnlyEnabled, newValue, out error);
-			if (result.ServiceStatus == OPCUAErrors.EServiceStatusCode.eServiceStatusGood)
+			var result = parentInterface.OpcUASrv.SecurityProfile.ValidatePropertyValue(true, () => parentInterface.OpcUASrv.SecurityProfile.SignOnlyEnabled, newValue, ref error);
+			if (result.ServiceStatus == OPCUAErrors.EServiceStatusCode.Successful)
 			{
-				if (result.Status == OPCUAErrors.EBaseStatusCode.eStatusGood)
+				if (result.Status == OPCUAErrors.EBaseStatusCode.Successful)
 				{
 					e.Cancel = false;
 				}
@@ -661,10 +659,10 @@ namespace EvraBex
 			var newValue = (bool)e.NewValue;
 			CUAObjectBase.CUAPropertyError error1 = null;
 
-			var result = parentInterface.OpcUASrv.SecurityProfile.ValidatePropertyValue(true, () => parentInterface.OpcUASrv.SecurityProfile.Basic256Sha256Enabled, newValue, out error1);
-			if (result.ServiceStatus == OPCUAErrors.EServiceStatusCode.eServiceStatusGood)
+			var result = parentInterface.OpcUASrv.SecurityProfile.ValidatePropertyValue(true, () => parentInterface.OpcUASrv.SecurityProfile.Basic256Sha256Enabled, newValue, ref error1);
+			if (result.ServiceStatus == OPCUAErrors.EServiceStatusCode.Successful)
 			{
-				if (result.Status == OPCUAErrors.EBaseStatusCode.eStatusGood)
+				if (result.Status == OPCUAErrors.EBaseStatusCode.Successful)
 				{
 					e.Cancel = false;
 				}
@@ -700,10 +698,10 @@ namespace EvraBex
 			var newValue = (bool)e.NewValue;
 			CUAObjectBase.CUAPropertyError error1 = null;
 
-			var result = parentInterface.OpcUASrv.SecurityProfile.ValidatePropertyValue(true, () => parentInterface.OpcUASrv.SecurityProfile.Aes128Sha256RsaOaepEnabled, newValue, out error1);
-			if (result.ServiceStatus == OPCUAErrors.EServiceStatusCode.eServiceStatusGood)
+			var result = parentInterface.OpcUASrv.SecurityProfile.ValidatePropertyValue(true, () => parentInterface.OpcUASrv.SecurityProfile.Aes128Sha256RsaOaepEnabled, newValue, ref error1);
+			if (result.ServiceStatus == OPCUAErrors.EServiceStatusCode.Successful)
 			{
-				if (result.Status == OPCUAErrors.EBaseStatusCode.eStatusGood)
+				if (result.Status == OPCUAErrors.EBaseStatusCode.Successful)
 				{
 					e.Cancel = false;
 				}
@@ -736,10 +734,10 @@ namespace EvraBex
 			var newValue = (bool)e.NewValue;
 			CUAObjectBase.CUAPropertyError error1 = null;
 
-			var result = parentInterface.OpcUASrv.SecurityProfile.ValidatePropertyValue(true, () => parentInterface.OpcUASrv.SecurityProfile.Aes256Sha256RsaPssEnabled, newValue, out error1);
-			if (result.ServiceStatus == OPCUAErrors.EServiceStatusCode.eServiceStatusGood)
+			var result = parentInterface.OpcUASrv.SecurityProfile.ValidatePropertyValue(true, () => parentInterface.OpcUASrv.SecurityProfile.Aes256Sha256RsaPssEnabled, newValue, ref error1);
+			if (result.ServiceStatus == OPCUAErrors.EServiceStatusCode.Successful)
 			{
-				if (result.Status == OPCUAErrors.EBaseStatusCode.eStatusGood)
+				if (result.Status == OPCUAErrors.EBaseStatusCode.Successful)
 				{
 					e.Cancel = false;
 				}
@@ -771,10 +769,10 @@ namespace EvraBex
 			var newValue = (bool) e.NewValue;
 			CUAObjectBase.CUAPropertyError error1 = null;
 
-			var result = parentInterface.OpcUASrv.SecurityProfile.ValidatePropertyValue(true, () => parentInterface.OpcUASrv.SecurityProfile.Basic256Enabled, newValue, out error1);
-			if (result.ServiceStatus == OPCUAErrors.EServiceStatusCode.eServiceStatusGood)
+			var result = parentInterface.OpcUASrv.SecurityProfile.ValidatePropertyValue(true, () => parentInterface.OpcUASrv.SecurityProfile.Basic256Enabled, newValue, ref error1);
+			if (result.ServiceStatus == OPCUAErrors.EServiceStatusCode.Successful)
 			{
-				if (result.Status == OPCUAErrors.EBaseStatusCode.eStatusGood)
+				if (result.Status == OPCUAErrors.EBaseStatusCode.Successful)
 				{
 					e.Cancel = false;
 				}
@@ -806,10 +804,10 @@ namespace EvraBex
 			var newValue = (bool) e.NewValue;
 			CUAObjectBase.CUAPropertyError error1 = null;
 
-			var result = parentInterface.OpcUASrv.SecurityProfile.ValidatePropertyValue(true, () => parentInterface.OpcUASrv.SecurityProfile.Basic128Rsa15Enabled, newValue, out error1);
-			if (result.ServiceStatus == OPCUAErrors.EServiceStatusCode.eServiceStatusGood)
+			var result = parentInterface.OpcUASrv.SecurityProfile.ValidatePropertyValue(true, () => parentInterface.OpcUASrv.SecurityProfile.Basic128Rsa15Enabled, newValue, ref error1);
+			if (result.ServiceStatus == OPCUAErrors.EServiceStatusCode.Successful)
 			{
-				if (result.Status == OPCUAErrors.EBaseStatusCode.eStatusGood)
+				if (result.Status == OPCUAErrors.EBaseStatusCode.Successful)
 				{
 					e.Cancel = false;
 				}
@@ -879,7 +877,7 @@ namespace EvraBex
 		{
 			// Both groups are saved even if the first fails, and each failure is reported on its
 			// own. The base save runs whatever the outcome.
-			var configurationSaveStatus = parentInterface.OpcUASrv.SaveConfiguration(EUAConfigPropertiesGroupId.CommonUAConfigPropertiesGroupId);
+			var configurationSaveStatus = parentInterface.OpcUASrv.SaveConfiguration(EUAConfigPropertiesGroupId.ApplicationSettings);
 
 			if (configurationSaveStatus.Status != 0)
 			{
@@ -888,7 +886,7 @@ namespace EvraBex
 				CGuiUtils.HandleOPCUAError(configurationSaveStatus, parentInterface.OurParentForm);
 			}
 
-			configurationSaveStatus = parentInterface.OpcUASrv.SaveConfiguration(EUAConfigPropertiesGroupId.SecurityConfigPropertiesGroupId);
+			configurationSaveStatus = parentInterface.OpcUASrv.SaveConfiguration(EUAConfigPropertiesGroupId.SecuritySettings);
 
 			if (configurationSaveStatus.Status != 0)
 			{

@@ -38,11 +38,11 @@ namespace EvraBex
 		// ==============================
 		public override RadButton BtnSave { get { return btnSave; } }
 		// ==============================
-		public override void Initialize()
+		public override void Initialize(bool areWeRunningElevated)
 		{
 			try
 			{
-				base.Initialize();
+				base.Initialize(areWeRunningElevated);
 				// While this flag is set, the language and window-size handlers neither write to
 				// sharedSettings nor mark the page dirty, so filling the controls is not taken as
 				// a user edit.
@@ -66,8 +66,8 @@ namespace EvraBex
 			}
 			catch (Exception ex)
 			{
-				LANTAVIAErrorLogger.CErrorLogger.LogException(ex, string.Empty);
-				Telerik.WinControls.RadMessageBox.Show(this, LANTAVIAErrorLogger.CErrorLogger.GetGenericError(true), "", MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error, MessageBoxDefaultButton.Button1);
+				ICSErrorLogger.CErrorLogger.LogException(ex, string.Empty);
+				Telerik.WinControls.RadMessageBox.Show(this, ICSErrorLogger.CErrorLogger.GetGenericError(true), "", MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error, MessageBoxDefaultButton.Button1);
 				// The flag is cleared here too, so a failed load does not leave the handlers
 				// muted.
 				inititalization = false;
@@ -171,8 +171,8 @@ namespace EvraBex
 			}
 			catch (Exception ex)
 			{
-				LANTAVIAErrorLogger.CErrorLogger.LogException(ex, string.Empty);
-				Telerik.WinControls.RadMessageBox.Show(this, LANTAVIAErrorLogger.CErrorLogger.GetGenericError(true), "", MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error, MessageBoxDefaultButton.Button1);
+				ICSErrorLogger.CErrorLogger.LogException(ex, string.Empty);
+				Telerik.WinControls.RadMessageBox.Show(this, ICSErrorLogger.CErrorLogger.GetGenericError(true), "", MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error, MessageBoxDefaultButton.Button1);
 			}
 
 		}
@@ -241,8 +241,8 @@ namespace EvraBex
 			}
 			catch (Exception ex)
 			{
-				LANTAVIAErrorLogger.CErrorLogger.LogException(ex, string.Empty);
-				Telerik.WinControls.RadMessageBox.Show(this, LANTAVIAErrorLogger.CErrorLogger.GetGenericError(true), "", MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error, MessageBoxDefaultButton.Button1);
+				ICSErrorLogger.CErrorLogger.LogException(ex, string.Empty);
+				Telerik.WinControls.RadMessageBox.Show(this, ICSErrorLogger.CErrorLogger.GetGenericError(true), "", MessageBoxButtons.OK, Telerik.WinControls.RadMessageIcon.Error, MessageBoxDefaultButton.Button1);
 			}
 		}
 		// ==============================

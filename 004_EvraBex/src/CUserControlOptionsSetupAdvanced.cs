@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using S7AClassLibrary;
-using ICSOPCUAClassLibrary;
 using Telerik.WinControls;
 using System.Linq.Expressions;
 
@@ -50,9 +49,9 @@ namespace EvraBex
         /// Reloads every control from the driver. It is safe to call again, and the restart path
         /// does so.
         /// </summary>
-        public override void Initialize()
+        public override void Initialize(bool areWeRunningElevated)
         {
-            base.Initialize();
+            base.Initialize(areWeRunningElevated);
             // While this flag is set, every ValueChanging and SelectedIndexChanging handler
             // returns at once. The control values loaded below therefore trigger no validation, no
             // SetDirty and no error prompt. It must be cleared again at the end, or later user
@@ -525,7 +524,7 @@ namespace EvraBex
                 // Only after a confirmed restart is the page reloaded from the driver, so it shows
                 // the values the restarted driver reports. On cancel the current edits stay on
                 // screen.
-                Initialize();
+                Initialize(false);
             }
         }
 

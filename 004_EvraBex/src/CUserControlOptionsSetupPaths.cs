@@ -101,7 +101,7 @@ namespace EvraBex
                     if (parentInterface.ICSDrv.Last_COM_HResult == 0)
                     {
                         //Load option in combo box from registry
-                        parentInterface.ICSDrv.GetOptionValues();
+                        parentInterface.ICSDrv.GetOptionValues(string.Empty);
                         //Load settings from registry into memory
                         parentInterface.ICSDrv.GetPropertyValues("Options");
 
@@ -188,7 +188,7 @@ namespace EvraBex
                 catch (Exception exception)
                 {
                     // A failure here goes to the log viewer only; no message box is shown.
-                    parentInterface.WriteToLogViewerFromEvraBex(LOG_ENTRY_TYPES.LOGLEVEL_ERROR, CErrorLogger.GetGenericError(true), exception, false, false);
+                    parentInterface.WriteToLogViewerFromEvraBex(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), exception, false, false);
                 }
             }
             frm.Close();
@@ -320,7 +320,7 @@ namespace EvraBex
         {
             // The option values are written first. The base save runs only when that write reports
             // HResult 0; otherwise an error box is shown.
-            parentInterface.ICSDrv.SetOptionValues();
+            parentInterface.ICSDrv.SetOptionValues(string.Empty);
 
             if (parentInterface.ICSDrv.Last_COM_HResult == 0)
             {

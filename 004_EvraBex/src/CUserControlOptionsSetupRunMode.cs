@@ -1,4 +1,3 @@
-using ICSClassLibrary;
 using BriraVan;
 using ICSErrorLogger;
 using System;

@@ -8,8 +8,7 @@ using System.Globalization;
 using System.IO;
 using System.Security.Cryptography.X509Certificates;
 using System.Windows.Forms;
-using LANTAVIAClassLibrary;
-using LANTAVIAErrorLogger;
+using ICSErrorLogger;
 using EvraBex.Properties;
 using OPCUAClassLibrary;
 using OPCUAClassLibrary.OPCUAErrors;
@@ -281,7 +280,7 @@ namespace EvraBex
                         }
                     }
 
-                    if (GetCertificatesFromStore(CCertificateStore.EStoreId.Root, ref certs))
+                    if (GetCertificatesFromStore(CCertificateStore.EStoreId.Intermediate, ref certs))
                     {
                         if (certs.Count > 0) // trusted certificate authority certificates
                         {
@@ -308,7 +307,7 @@ namespace EvraBex
             catch (Exception exc)
             {
                 // A failure here is logged, and the rows added before it stay in the table.
-                parentInterface.WriteToLogViewerFromEvraBex(LOG_ENTRY_TYPES.INFO, CErrorLogger.GetGenericError(true), exc, false, false);
+                parentInterface.WriteToLogViewerFromEvraBex(LOG_ENTRY_TYPES.INFORMATION, CErrorLogger.GetGenericError(true), exc, false, false);
             }
         }
 
@@ -418,7 +417,7 @@ namespace EvraBex
             {
                 // A certificate that fails to convert is logged and skipped, and the remaining
                 // certificates are still added.
-                parentInterface.WriteToLogViewerFromEvraBex(LOG_ENTRY_TYPES.INFO, CErrorLogger.GetGenericError(true), exc, false, false);
+                parentInterface.WriteToLogViewerFromEvraBex(LOG_ENTRY_TYPES.INFORMATION, CErrorLogger.GetGenericError(true), exc, false, false);
             }
         }
 
@@ -550,7 +549,7 @@ namespace EvraBex
                 CCertificateStore.EStoreId storeId = CCertificateStore.EStoreId.Trusted;
                 if (radioButtonTrustListIssuers.IsChecked)
                 {
-                    storeId = CCertificateStore.EStoreId.Root;
+                    storeId = CCertificateStore.EStoreId.Intermediate;
                 }
                 try
                 {
@@ -566,12 +565,12 @@ namespace EvraBex
                 }
                 catch (Exception exc)
                 {
-                    parentInterface.WriteToLogViewerFromEvraBex(LOG_ENTRY_TYPES.INFO, CErrorLogger.GetGenericError(true), exc, false, false);
+                    parentInterface.WriteToLogViewerFromEvraBex(LOG_ENTRY_TYPES.INFORMATION, CErrorLogger.GetGenericError(true), exc, false, false);
                 }
             }
             catch (Exception exc)
             {
-                parentInterface.WriteToLogViewerFromEvraBex(LOG_ENTRY_TYPES.INFO, CErrorLogger.GetGenericError(true), exc, false, false);
+                parentInterface.WriteToLogViewerFromEvraBex(LOG_ENTRY_TYPES.INFORMATION, CErrorLogger.GetGenericError(true), exc, false, false);
             }
         }
 
@@ -602,7 +601,7 @@ namespace EvraBex
                             storeId = CCertificateStore.EStoreId.Rejected;
                             break;
                         case EListType.Issuers:
-                            storeId = CCertificateStore.EStoreId.Root;
+                            storeId = CCertificateStore.EStoreId.Intermediate;
                             break;
                         case EListType.Trusted:
                             storeId = CCertificateStore.EStoreId.Trusted;
@@ -623,7 +622,7 @@ namespace EvraBex
             }
             catch (Exception exc)
             {
-                parentInterface.WriteToLogViewerFromEvraBex(LOG_ENTRY_TYPES.INFO, CErrorLogger.GetGenericError(true), exc, false, false);
+                parentInterface.WriteToLogViewerFromEvraBex(LOG_ENTRY_TYPES.INFORMATION, CErrorLogger.GetGenericError(true), exc, false, false);
             }
         }
 
@@ -652,7 +651,7 @@ namespace EvraBex
             }
             catch (Exception exc)
             {
-                parentInterface.WriteToLogViewerFromEvraBex(LOG_ENTRY_TYPES.INFO, CErrorLogger.GetGenericError(true), exc, false, false);
+                parentInterface.WriteToLogViewerFromEvraBex(LOG_ENTRY_TYPES.INFORMATION, CErrorLogger.GetGenericError(true), exc, false, false);
             }
 
             return certMoved;
@@ -673,7 +672,7 @@ namespace EvraBex
                 UInt32 statusCode = 0;
                 CServiceError error = parentInterface.OpcUASrv.ValidateCertificate(cert, true, false, ref validationResult, ref statusCode);
 
-                if (error.Status == EBaseStatusCode.Good)
+                if (error.Status == EBaseStatusCode.Successful)
                 {
                     List<string> invalidCertMessages = new List<string>();
                     StatusCode sc = new StatusCode(statusCode);
@@ -692,7 +691,7 @@ namespace EvraBex
                             try
                             {
                                 // if cert in "Reject"
-                                CCertificateStore.EStoreId storeIdFrom = (EListType)row[TCN_LIST_TYPE] == EListType.Rejected ? CCertificateStore.EStoreId.Rejected : CCertificateStore.EStoreId.Root;
+                                CCertificateStore.EStoreId storeIdFrom = (EListType)row[TCN_LIST_TYPE] == EListType.Rejected ? CCertificateStore.EStoreId.Rejected : CCertificateStore.EStoreId.Intermediate;
                                 CCertificateStore.EStoreId storeIdTo = CCertificateStore.EStoreId.Trusted;
 
                                 if (MoveCertificate(cert, storeIdFrom, storeIdTo))
@@ -730,7 +729,7 @@ namespace EvraBex
             }
             catch (Exception exc)
             {
-                parentInterface.WriteToLogViewerFromEvraBex(LOG_ENTRY_TYPES.INFO, CErrorLogger.GetGenericError(true), exc, false, false);
+                parentInterface.WriteToLogViewerFromEvraBex(LOG_ENTRY_TYPES.INFORMATION, CErrorLogger.GetGenericError(true), exc, false, false);
             }
         }
 
@@ -748,7 +747,7 @@ namespace EvraBex
                 // The action is disabled on Issuers rows, so the source is Rejected for rejected
                 // rows and Trusted otherwise.
                 CCertificateStore.EStoreId storeIdFrom = (EListType)row[TCN_LIST_TYPE] == EListType.Rejected ? CCertificateStore.EStoreId.Rejected : CCertificateStore.EStoreId.Trusted;
-                CCertificateStore.EStoreId storeIdTo = CCertificateStore.EStoreId.Root;
+                CCertificateStore.EStoreId storeIdTo = CCertificateStore.EStoreId.Intermediate;
 
                 if (MoveCertificate(cert, storeIdFrom, storeIdTo))
                 {
@@ -758,7 +757,7 @@ namespace EvraBex
             }
             catch (Exception exc)
             {
-                parentInterface.WriteToLogViewerFromEvraBex(LOG_ENTRY_TYPES.INFO, CErrorLogger.GetGenericError(true), exc, false, false);
+                parentInterface.WriteToLogViewerFromEvraBex(LOG_ENTRY_TYPES.INFORMATION, CErrorLogger.GetGenericError(true), exc, false, false);
             }
         }
 
@@ -775,7 +774,7 @@ namespace EvraBex
             {
                 // The action is disabled on Rejected rows, so the source is Trusted for trusted
                 // rows and Root (issuers) otherwise.
-                CCertificateStore.EStoreId storeIdFrom = (EListType)row[TCN_LIST_TYPE] == EListType.Trusted ? CCertificateStore.EStoreId.Trusted : CCertificateStore.EStoreId.Root;
+                CCertificateStore.EStoreId storeIdFrom = (EListType)row[TCN_LIST_TYPE] == EListType.Trusted ? CCertificateStore.EStoreId.Trusted : CCertificateStore.EStoreId.Intermediate;
                 CCertificateStore.EStoreId storeIdTo = CCertificateStore.EStoreId.Rejected;
 
                 if (MoveCertificate(cert, storeIdFrom, storeIdTo))
@@ -786,7 +785,7 @@ namespace EvraBex
             }
             catch (Exception exc)
             {
-                parentInterface.WriteToLogViewerFromEvraBex(LOG_ENTRY_TYPES.INFO, CErrorLogger.GetGenericError(true), exc, false, false);
+                parentInterface.WriteToLogViewerFromEvraBex(LOG_ENTRY_TYPES.INFORMATION, CErrorLogger.GetGenericError(true), exc, false, false);
             }
         }
 
@@ -808,7 +807,7 @@ namespace EvraBex
             }
             catch (Exception ex)
             {
-                parentInterface.WriteToLogViewerFromEvraBex(LOG_ENTRY_TYPES.INFO, CErrorLogger.GetGenericError(true), ex, false, false);
+                parentInterface.WriteToLogViewerFromEvraBex(LOG_ENTRY_TYPES.INFORMATION, CErrorLogger.GetGenericError(true), ex, false, false);
             }
         }
         #endregion

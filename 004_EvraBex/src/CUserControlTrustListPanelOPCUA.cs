@@ -45,7 +45,7 @@ namespace EvraBex
             {
                 // Read the Configuration property and make sure that Certificate Management is properly configured
                 OPCUAClassLibrary.OPCUAErrors.CServiceError retVal = parentInterface.OpcUASrv.CertificateStores.GetPropertyValues("Configuration");
-                if (retVal.Status == OPCUAClassLibrary.OPCUAErrors.EBaseStatusCode.eBaseStatusCodeGood)
+                if (retVal.Status == OPCUAClassLibrary.OPCUAErrors.EBaseStatusCode.Successful)
                 {
                     List<byte[]> certList = new List<byte[]>();
                     List<bool> hasCRLsList = new List<bool>();
@@ -56,7 +56,7 @@ namespace EvraBex
                     certificateItems.Clear();
 
                     retVal = parentInterface.OpcUASrv.GetCertsFromStore(storeId, ref certList, ref hasCRLsList, ref certStatusList);
-                    if (retVal.Status == OPCUAClassLibrary.OPCUAErrors.EBaseStatusCode.eBaseStatusCodeGood)
+                    if (retVal.Status == OPCUAClassLibrary.OPCUAErrors.EBaseStatusCode.Successful)
                     {
                         // A null certificate list counts as success and yields an empty list.
                         if (certList != null)
@@ -111,7 +111,7 @@ namespace EvraBex
                 // by thumbprint or subject. A null certificate throws here and is logged.
                 OPCUAClassLibrary.OPCUAErrors.CServiceError retVal = parentInterface.OpcUASrv.RemoveCertFrom(certToDelete.RawData, storeId);
 
-                if (retVal.Status == OPCUAClassLibrary.OPCUAErrors.EBaseStatusCode.eBaseStatusCodeGood)
+                if (retVal.Status == OPCUAClassLibrary.OPCUAErrors.EBaseStatusCode.Successful)
                 {
                     retStatus = true;
                 }
@@ -147,7 +147,7 @@ namespace EvraBex
                 // so on failure it never leaves a copy in both stores.
                 OPCUAClassLibrary.OPCUAErrors.CServiceError retVal = parentInterface.OpcUASrv.MoveCertFromTo(certToMove.RawData, storeIdFrom, storeIdTo);
 
-                if (retVal.Status == OPCUAClassLibrary.OPCUAErrors.EBaseStatusCode.eBaseStatusCodeGood)
+                if (retVal.Status == OPCUAClassLibrary.OPCUAErrors.EBaseStatusCode.Successful)
                 {
                     retStatus = true;
                 }
@@ -178,7 +178,7 @@ namespace EvraBex
             {
                 OPCUAClassLibrary.OPCUAErrors.CServiceError retVal = parentInterface.OpcUASrv.SaveCertInStore(certToSave.RawData, storeId);
 
-                if (retVal.Status == OPCUAClassLibrary.OPCUAErrors.EBaseStatusCode.eBaseStatusCodeGood)
+                if (retVal.Status == OPCUAClassLibrary.OPCUAErrors.EBaseStatusCode.Successful)
                 {
                     retStatus = true;
                 }

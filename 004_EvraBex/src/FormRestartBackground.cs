@@ -12,7 +12,6 @@ using Telerik.WinControls.UI;
 using Telerik.WinControls.Primitives;
 
 using ICSErrorLogger;
-using ICSClassLibrary;
 using BriraVan;
 using OPCUAClassLibrary.OPCUAErrors;
 using OPCUAClassLibrary;
@@ -916,12 +915,12 @@ namespace EvraBex
             {
                 // A short pause before the two save requests.
                 Thread.Sleep(500);
-                // The UASERVER group is saved only when the ICSSERVER save returned Good. The
+                // The ApplicationSettings group is saved only when the CertificateAuthoritySettings save returned Good. The
                 // first status that is not Good supplies the error text shown.
-                CServiceError serviceResult = parentInterface.OpcUASrv.SaveConfiguration(EUAConfigPropertiesGroupId.ICSSERVER);
-                if (serviceResult.Status == EBaseStatusCode.Good)
-                    serviceResult = parentInterface.OpcUASrv.SaveConfiguration(EUAConfigPropertiesGroupId.UASERVER);
-                if (serviceResult.Status == EBaseStatusCode.Good)
+                CServiceError serviceResult = parentInterface.OpcUASrv.SaveConfiguration(EUAConfigPropertiesGroupId.CertificateAuthoritySettings);
+                if (serviceResult.Status == EBaseStatusCode.Successful)
+                    serviceResult = parentInterface.OpcUASrv.SaveConfiguration(EUAConfigPropertiesGroupId.ApplicationSettings);
+                if (serviceResult.Status == EBaseStatusCode.Successful)
                 {
                     task.Result = string.Format(Properties.Strings.RestartTaskConfOPCUASaveConfiguration);
                     success = true;

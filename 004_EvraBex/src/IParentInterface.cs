@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using ICSClassLibrary;
 using BriraVan;
 using ICSErrorLogger;
 using OPCUAClassLibrary;
@@ -38,6 +37,8 @@ namespace EvraBex
   {
     Form OurParentForm { get; }
     CICSDrv ICSDrv { get; }
+    S7AClassLibrary.CS7ADrv S7ADrv { get; }
+    DlgDrvPropertyError DrvPropertyError { get; }
     COPCUASrv OpcUASrv { get; }
     void ShowPropertyErrorMessage(List<CICSDrvObjectBase.CICSDrvPropertyError> propertyErrors);
 

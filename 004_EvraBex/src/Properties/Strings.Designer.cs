@@ -916,5 +916,30 @@ namespace EvraBex.Properties {
                 return ResourceManager.GetString("WaitForResponseTask", resourceCulture);
             }
         }
+    
+        
+        internal static string ChangeLanguage {
+            get {
+                return ResourceManager.GetString("ChangeLanguage", resourceCulture);
+            }
+        }
+        
+        internal static string UAServer_ValueReadOnly {
+            get {
+                return ResourceManager.GetString("UAServer_ValueReadOnly", resourceCulture);
+            }
+        }
+        
+        internal static string UAServer_ValueOutOfRange {
+            get {
+                return ResourceManager.GetString("UAServer_ValueOutOfRange", resourceCulture);
+            }
+        }
+        
+        internal static string UAServer_ValueInvalidFormat {
+            get {
+                return ResourceManager.GetString("UAServer_ValueInvalidFormat", resourceCulture);
+            }
+        }
     }
 }
