@@ -46,7 +46,7 @@ namespace Telerik.WinControls.UI
         public AxisLabelFitMode LabelFitMode { get; set; }
         public double LabelRotationAngle { get; set; }
         public IFormatProvider LabelFormatProvider { get; set; }
-        public int TickLength { get; set; }
+        public double TickLength { get; set; }
         public float TickWidth { get; set; }
     }
     public class CartesianAxis : Axis { }
@@ -56,7 +56,7 @@ namespace Telerik.WinControls.UI
         public double Minimum { get; set; } = double.NegativeInfinity;
         public double MajorStep { get; set; }
         public int DesiredTickCount { get; set; }
-        public double TickOrigin { get; set; }
+        public double? TickOrigin { get; set; }
     }
     public class LinearAxis : NumericalAxis { }
     public class CategoricalAxis : CartesianAxis
@@ -121,7 +121,7 @@ namespace Telerik.WinControls.UI
         public CartesianGrid GetGrid<T>() { return Grid; }
     }
     public class PaletteEntry { public PaletteEntry(Color fill, Color stroke) { Fill = fill; Stroke = stroke; } public Color Fill { get; } public Color Stroke { get; } }
-    public class PaletteEntryCollection : List<PaletteEntry> { }
+    public class PaletteEntryCollection : List<PaletteEntry> { public void Add(Color fill, Color stroke) { Add(new PaletteEntry(fill, stroke)); } }
     public class ChartPalette { public PaletteEntryCollection GlobalEntries { get; } = new PaletteEntryCollection(); }
     public class ChartView { public ChartPalette Palette { get; set; } }
 

@@ -139,7 +139,7 @@ namespace Telerik.WinControls.UI
 
         public RadSpinEditor()
         {
-            spinElement = new RadSpinEditorElement { TextBoxControl = this };
+            spinElement = new RadSpinEditorElement { TextBoxControl = System.Linq.Enumerable.FirstOrDefault(System.Linq.Enumerable.OfType<TextBox>(Controls)) };
             CreateChildItems(RootElement);
         }
         public RootRadElement RootElement { get { return root ?? (root = Roots.Make(this)); } }
@@ -178,6 +178,17 @@ namespace Telerik.WinControls.UI
         protected virtual void OnValueChanging(ValueChangingEventArgs e) { ValueChanging?.Invoke(this, e); }
         protected override void OnValueChanged(EventArgs e) { if (!settingValue) base.OnValueChanged(e); }
 
+        // the shown text is the element's (a derived element may format it its own way)
+        protected override void UpdateEditText()
+        {
+            if (spinElement == null) { base.UpdateEditText(); return; }
+            spinElement.Hexadecimal = Hexadecimal; spinElement.DecimalPlaces = DecimalPlaces; spinElement.ThousandsSeparator = ThousandsSeparator;
+            ChangingText = true;
+            Text = spinElement.NumberText(base.Value);
+            ChangingText = false;
+            UserEdit = false;
+        }
+
         public override void UpButton() { SetValueCore(base.Value + Increment); }
         public override void DownButton() { SetValueCore(base.Value - Increment); }
 
@@ -192,7 +203,8 @@ namespace Telerik.WinControls.UI
         void ValidateTypedText()
         {
             decimal parsed;
-            string text = base.Text ?? "";
+            string text = (base.Text ?? "").Trim();
+            if (Hexadecimal && text.StartsWith("0x", StringComparison.OrdinalIgnoreCase)) text = text.Substring(2);
             UserEdit = false;
             bool ok = Hexadecimal
                 ? decimal.TryParse(long.TryParse(text, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out long l) ? l.ToString(CultureInfo.InvariantCulture) : "x", NumberStyles.Any, CultureInfo.InvariantCulture, out parsed)

@@ -173,6 +173,7 @@ namespace Telerik.WinControls
     public class RadItemOwnerCollection : RadItemCollection
     {
         internal Action<int, RadItem> Inserted;
+        public RadItem this[string name] { get { foreach (var i in this) if (i.Name == name) return i; return null; } }
         internal Action<RadItem> Removed;
         protected override void InsertItem(int index, RadItem item) { base.InsertItem(index, item); Inserted?.Invoke(index, item); }
         protected override void RemoveItem(int index) { var i = this[index]; base.RemoveItem(index); Removed?.Invoke(i); }

@@ -124,13 +124,16 @@ namespace Telerik.WinControls.UI
         public decimal MinValue { get; set; }
         public event ValueChangingEventHandler ValueChanging;
         public event EventHandler ValueChanged;
-        protected virtual string GetNumberText(decimal num) { return Hexadecimal ? ((long)num).ToString("X") : num.ToString("N" + DecimalPlaces); }
+        protected virtual string GetNumberText(decimal num) { return Hexadecimal ? ((long)num).ToString("X") : num.ToString((ThousandsSeparator ? "N" : "F") + DecimalPlaces); }
+        internal string NumberText(decimal num) { return GetNumberText(num); }
         internal bool RaiseValueChanging(ValueChangingEventArgs e) { ValueChanging?.Invoke(this, e); return !e.Cancel; }
         internal void RaiseValueChanged() { ValueChanged?.Invoke(this, EventArgs.Empty); }
     }
     public class RadSpinEditorElement : RadSpinElement
     {
-        public Control TextBoxControl { get; internal set; }
+        // the editor's text box (RadSpinEditor: the NumericUpDown's own; grid editor: holds MaxLength for the cell editor)
+        TextBox textBox;
+        public TextBox TextBoxControl { get { return textBox ?? (textBox = new TextBox()); } internal set { textBox = value; } }
     }
 
     public class RadCheckmarkElement : LightVisualElement { public CheckPrimitive CheckElement { get; } = new CheckPrimitive(); }

@@ -375,7 +375,23 @@ namespace Telerik.WinControls.UI
         public GridViewColumnCollection Columns { get; }
         public GridViewRowCollection Rows { get; }
         internal GridViewInfo MasterViewInfo { get; }
-        public GridViewChildRowCollection ChildRows { get { return new GridViewChildRowCollection(Rows.Where(r => r.IsVisible).ToList()); } }
+        public GridViewChildRowCollection ChildRows { get { return new GridViewChildRowCollection(Sorted(Rows.Where(r => r.IsVisible)).ToList()); } }
+
+        // a header click sorts: ChildRows and the shown rows follow it, Rows keep their order
+        internal GridViewColumn SortColumn;
+        internal bool SortDescending;
+        internal IEnumerable<GridViewRowInfo> Sorted(IEnumerable<GridViewRowInfo> rows)
+        {
+            if (SortColumn == null) return rows;
+            var c = SortColumn;
+            var cmp = Comparer<object>.Create((a, b) =>
+            {
+                if (a == null || b == null) return a == null ? (b == null ? 0 : -1) : 1;
+                try { return System.Collections.Comparer.Default.Compare(a, b); }
+                catch (ArgumentException) { return string.Compare(a.ToString(), b.ToString(), StringComparison.CurrentCulture); }
+            });
+            return SortDescending ? rows.OrderByDescending(r => r.GetCellValue(c), cmp) : rows.OrderBy(r => r.GetCellValue(c), cmp);
+        }
         public GridViewTemplateCollection Templates { get; } = new GridViewTemplateCollection();
         public FilterDescriptorCollection FilterDescriptors { get; } = new FilterDescriptorCollection();
         public IViewDefinition ViewDefinition { get; set; } = new TableViewDefinition();

@@ -16,8 +16,9 @@ namespace Telerik.WinControls.UI
         public RadGridView GridControl { get; internal set; }
     }
 
-    public class GridRowElement : GridVisualElement
+    public class GridRowElement : GridVisualElement, ISupportDrag
     {
+        public object GetDataContext() { return RowInfo; }
         public GridViewRowInfo RowInfo { get; internal set; }
         public bool IsCurrent { get { return RowInfo != null && RowInfo.IsCurrent; } }
         public override void Invalidate() { RowInfo?.InvalidateRow(); }
@@ -115,10 +116,11 @@ namespace Telerik.WinControls.UI
         public GridTableElement TableElement { get { return Grid?.TableElement; } }
         public T GetService<T>() where T : class
         {
-            if (typeof(T) == typeof(RadGridViewDragDropService)) return (dragDrop ?? (dragDrop = new RadGridViewDragDropService())) as T;
+            if (typeof(T).IsAssignableFrom(typeof(RadGridViewDragDropService))) return (dragDrop ?? (dragDrop = new RadGridViewDragDropService { Grid = Grid })) as T;
             return null;
         }
         RadGridViewDragDropService dragDrop;
+        internal RadGridViewDragDropService DragService { get { return dragDrop; } }
     }
 
     // ---------------- editors ----------------
@@ -168,6 +170,7 @@ namespace Telerik.WinControls.UI
         public RadGridView GridControl { get; internal set; }
         readonly Dictionary<Type, IGridBehavior> behaviors = new Dictionary<Type, IGridBehavior>();
         public void RegisterBehavior(Type rowType, IGridBehavior behavior) { behaviors[rowType] = behavior; }
+        internal IGridBehavior For(Type rowType) { IGridBehavior b; return behaviors.TryGetValue(rowType, out b) ? b : null; }
         public bool UnregisterBehavior(Type rowType) { return behaviors.Remove(rowType); }
         public virtual bool OnMouseWheel(MouseEventArgs e) { return false; }
     }
@@ -175,19 +178,31 @@ namespace Telerik.WinControls.UI
     {
         public RadGridView GridControl { get; internal set; }
         public RadGridViewElement GridViewElement { get { return GridControl?.GridViewElement; } }
-        protected GridRowElement GetRowAtPoint(Point p) { var r = GridControl?.RowAt(p); return r == null ? null : new GridDataRowElement { RowInfo = r, GridControl = GridControl }; }
+        protected GridRowElement GetRowAtPoint(Point p) { return GridControl?.RowElementAt(p); }
         public virtual bool OnMouseDown(MouseEventArgs e) { return false; }
     }
-    public class GridDataRowBehavior : GridRowBehavior { protected virtual bool OnMouseDownLeft(MouseEventArgs e) { return false; } }
+    public class GridDataRowBehavior : GridRowBehavior
+    {
+        protected virtual bool OnMouseDownLeft(MouseEventArgs e) { return false; }
+        internal bool MouseDownLeft(MouseEventArgs e) { return OnMouseDownLeft(e); }
+    }
 
     public class RadDragDropService
     {
         public event EventHandler<PreviewDragStartEventArgs> PreviewDragStart;
         public event EventHandler<RadDragOverEventArgs> PreviewDragOver;
         internal void RaiseDragOver(RadDragOverEventArgs e) { PreviewDragOver?.Invoke(this, e); }
+        internal void RaiseDrop(RadDropEventArgs e) { PreviewDragDrop?.Invoke(this, e); }
         public event EventHandler<RadDropEventArgs> PreviewDragDrop;
         public event EventHandler<PreviewDragHintEventArgs> PreviewDragHint;
-        public void Start(object context) { }
+        internal RadGridView Grid;
+        /// <summary>Raises PreviewDragStart; if a handler allows it, the grid drags the row once the mouse moves.</summary>
+        public void Start(object context)
+        {
+            var e = new PreviewDragStartEventArgs { DragInstance = context as ISupportDrag };
+            PreviewDragStart?.Invoke(this, e);
+            if (Grid != null && e.CanStart && !e.Cancel) Grid.PendingDrag = e.DragInstance;
+        }
     }
     public class RadGridViewDragDropService : RadDragDropService
     {
@@ -313,20 +328,22 @@ namespace Telerik.WinControls.UI
 
 namespace Telerik.WinControls
 {
-    public class PreviewDragStartEventArgs : CancelEventArgs { public object DragInstance { get; set; } public bool CanStart { get; set; } }
+    /// <summary>What a drag carries; the handlers ask it for its data (a grid row's GridViewRowInfo, a tree node).</summary>
+    public interface ISupportDrag { object GetDataContext(); }
+    public class PreviewDragStartEventArgs : CancelEventArgs { public ISupportDrag DragInstance { get; set; } public bool CanStart { get; set; } }
 }
 
 namespace Telerik.WinControls
 {
-    public class RadDragOverEventArgs : EventArgs { public object DragInstance { get; set; } public object HitTarget { get; set; } public bool CanDrop { get; set; } }
+    public class RadDragOverEventArgs : EventArgs { public ISupportDrag DragInstance { get; set; } public object HitTarget { get; set; } public bool CanDrop { get; set; } }
 }
 
 namespace Telerik.WinControls
 {
-    public class RadDropEventArgs : EventArgs { public object DragInstance { get; set; } public object HitTarget { get; set; } public Point DropLocation { get; set; } public bool Handled { get; set; } }
+    public class RadDropEventArgs : EventArgs { public ISupportDrag DragInstance { get; set; } public object HitTarget { get; set; } public Point DropLocation { get; set; } public bool Handled { get; set; } }
 }
 
 namespace Telerik.WinControls
 {
-    public class PreviewDragHintEventArgs : EventArgs { public object DragInstance { get; set; } }
+    public class PreviewDragHintEventArgs : EventArgs { public ISupportDrag DragInstance { get; set; } }
 }

@@ -32,7 +32,7 @@ namespace Telerik.WinControls.UI
         public RadGridView()
         {
             MasterTemplate = new MasterGridViewTemplate { Owner = this };
-            TableElement = new GridTableElement { Grid = this, GridControl = this };
+            TableElement = new GridTableElement { Grid = this, GridControl = this, ElementTree = new ComponentThemableElementTree(this) };
             GridViewElement = new RadGridViewElement { Grid = this };
             GridBehavior = new BaseGridBehavior { GridControl = this };
             Relations.Changed = () => ModelChanged(MasterTemplate, false);
@@ -50,6 +50,8 @@ namespace Telerik.WinControls.UI
             Inner.SelectionChanged += (s, e) => { selected.Clear(); foreach (DataGridViewRow r in Inner.SelectedRows) if (r.Index < visibleRows.Count) selected.Add(visibleRows[r.Index]); SelectionChanged?.Invoke(this, EventArgs.Empty); };
             Inner.CurrentCellDirtyStateChanged += (s, e) => { if (Inner.CurrentCell is DataGridViewCheckBoxCell && Inner.IsCurrentCellDirty) Inner.CommitEdit(DataGridViewDataErrorContexts.Commit); };
             Inner.CellBeginEdit += Inner_CellBeginEdit;
+            // the limit the code gives the spin editor's text box applies to the cell editor
+            Inner.EditingControlShowing += (s, e) => { if (ActiveEditor is GridSpinEditor sp && e.Control is TextBox tb) tb.MaxLength = sp.EditorElement.TextBoxControl.MaxLength; };
             Inner.CellEndEdit += (s, e) => { var r = RowAt(e.RowIndex); var c = ColumnAt(e.ColumnIndex); ActiveEditor = null; CellEndEdit?.Invoke(this, new GridViewCellEventArgs(r, c, null)); };
             Inner.CellValidating += Inner_CellValidating;
             Inner.CellValidated += (s, e) => CellValidated?.Invoke(this, new CellValidatedEventArgs(RowAt(e.RowIndex), ColumnAt(e.ColumnIndex)));
@@ -67,6 +69,20 @@ namespace Telerik.WinControls.UI
                 if (row != null && SelfReference != null && (row.HasChildRows() || row.IsExpanded)) row.IsExpanded = !row.IsExpanded;
                 CellDoubleClick?.Invoke(this, new GridViewCellEventArgs(row, ColumnAt(e.ColumnIndex), null));
             };
+            Inner.ColumnHeaderMouseClick += Inner_ColumnHeaderMouseClick;
+            // Ctrl+C raises Copying for the text format; cancel stops the grid's own copy
+            Inner.KeyDown += (s, e) =>
+            {
+                if (!e.Control || (e.KeyCode != Keys.C && e.KeyCode != Keys.Insert) || Inner.IsCurrentCellInEditMode) return;
+                var ce = new GridViewClipboardEventArgs(DataFormats.Text);
+                Copying?.Invoke(this, ce);
+                e.Handled = ce.Cancel;
+            };
+            Inner.AllowDrop = true;
+            Inner.MouseDown += Inner_MouseDown;
+            Inner.MouseMove += Inner_MouseMove;
+            Inner.DragOver += (s, e) => RowDrag(e, false);
+            Inner.DragDrop += (s, e) => RowDrag(e, true);
             Controls.Add(Inner);
         }
 
@@ -273,7 +289,7 @@ namespace Telerik.WinControls.UI
             var filters = FilterDescriptors.ToList();
             visibleRows.Clear();
             var rel = SelfReference;
-            foreach (var r in rel == null ? (IEnumerable<GridViewRowInfo>)Rows : HierarchyOrder(rel))
+            foreach (var r in rel == null ? MasterTemplate.Sorted(Rows) : HierarchyOrder(rel))
             {
                 if (!r.IsVisible) continue;
                 bool ok = true;
@@ -362,7 +378,10 @@ namespace Telerik.WinControls.UI
         {
             var r = RowAt(e.RowIndex); var c = ColumnAt(e.ColumnIndex);
             if (r == null || c == null) return;
-            object v = ConvertTo(c, e.Value);
+            object v = e.Value;
+            // a hexadecimal spin editor takes the typed digits as hex
+            if (ActiveEditor is GridSpinEditor sp && sp.EditorElement.Hexadecimal && v is string hex && long.TryParse(hex, System.Globalization.NumberStyles.HexNumber, null, out long n)) v = n;
+            v = ConvertTo(c, v);
             r.SetCellValue(c, v, ActiveEditor ?? MakeEditor(r, c));
             Inner.InvalidateCell(e.ColumnIndex, e.RowIndex);
         }
@@ -436,6 +455,12 @@ namespace Telerik.WinControls.UI
         {
             var r = RowAt(e.RowIndex); var c = ColumnAt(e.ColumnIndex);
             if (r == null || c == null) return;
+            if (c is GridViewDataColumn fc && !string.IsNullOrEmpty(fc.FormatString) && e.Value != null)
+            {
+                // "{0:X}"/"{0:D}" on a whole decimal value format its integer
+                try { e.Value = string.Format(fc.FormatString, e.Value is decimal m && m == decimal.Truncate(m) ? (object)(long)m : e.Value); e.FormattingApplied = true; }
+                catch (Exception ex) when (ex is FormatException || ex is OverflowException) { }
+            }
             if (SelfReference != null && Inner.Columns.Cast<DataGridViewColumn>().FirstOrDefault(x => x.Visible)?.Index == e.ColumnIndex)
             {
                 e.Value = new string(' ', 4 * r.Level) + (r.HasChildRows() ? (r.IsExpanded ? "- " : "+ ") : "  ") + Convert.ToString(e.Value);
@@ -455,6 +480,72 @@ namespace Telerik.WinControls.UI
             if (cell.GetValue(VisualElement.FontProperty) is Font f) e.CellStyle.Font = f;
             if (!string.IsNullOrEmpty(cell.Text) && !(c is GridViewCheckBoxColumn) && !(c is GridViewImageColumn)) { e.Value = cell.Text; e.FormattingApplied = true; }
             if (!string.IsNullOrEmpty(cell.ToolTipText)) Inner.Rows[e.RowIndex].Cells[e.ColumnIndex].ToolTipText = cell.ToolTipText;
+        }
+
+        // ------------- row drag: a row behaviour calls the drag-drop service's Start, a PreviewDragStart handler allows it -------------
+        Point dragFrom;
+        internal ISupportDrag PendingDrag;
+
+        internal GridDataRowElement RowElementAt(Point p) { int i = Inner.HitTest(p.X, p.Y).RowIndex; return i >= 0 && i < visibleRows.Count ? RowElement(i) : null; }
+
+        GridDataRowElement RowElement(int index)
+        {
+            return new GridDataRowElement { RowInfo = visibleRows[index], GridControl = this, ElementTree = TableElement.ElementTree, Size = Inner.GetRowDisplayRectangle(index, false).Size };
+        }
+
+        void Inner_MouseDown(object sender, MouseEventArgs e)
+        {
+            PendingDrag = null;
+            dragFrom = e.Location;
+            var row = RowAt(e.Location);
+            if (e.Button != MouseButtons.Left || row == null) return;
+            if ((GridBehavior as BaseGridBehavior)?.For(row.GetType()) is GridDataRowBehavior b) { b.GridControl = this; b.MouseDownLeft(e); }
+        }
+
+        void Inner_MouseMove(object sender, MouseEventArgs e)
+        {
+            if (PendingDrag == null || e.Button != MouseButtons.Left) { PendingDrag = null; return; }
+            if (Math.Abs(e.X - dragFrom.X) < SystemInformation.DragSize.Width && Math.Abs(e.Y - dragFrom.Y) < SystemInformation.DragSize.Height) return;
+            var instance = PendingDrag;
+            PendingDrag = null;
+            Inner.DoDragDrop(new DataObject(instance), DragDropEffects.Move);
+        }
+
+        /// <summary>Over a row the target is its row element (drop point relative to it), elsewhere the table element.</summary>
+        void RowDrag(DragEventArgs e, bool drop)
+        {
+            var service = GridViewElement.DragService;
+            var dragged = e.Data.GetData(typeof(GridDataRowElement)) as GridDataRowElement;
+            if (service == null || dragged == null) return;
+            Point p = Inner.PointToClient(new Point(e.X, e.Y));
+            int index = Inner.HitTest(p.X, p.Y).RowIndex;
+            object target = TableElement;
+            if (index >= 0 && index < visibleRows.Count)
+            {
+                target = RowElement(index);
+                var r = Inner.GetRowDisplayRectangle(index, false);
+                p = new Point(p.X - r.X, p.Y - r.Y);
+            }
+            if (drop) service.RaiseDrop(new RadDropEventArgs { DragInstance = dragged, HitTarget = target, DropLocation = p });
+            else
+            {
+                var a = new RadDragOverEventArgs { DragInstance = dragged, HitTarget = target };
+                service.RaiseDragOver(a);
+                e.Effect = a.CanDrop ? DragDropEffects.Move : DragDropEffects.None;
+            }
+        }
+
+        /// <summary>Left click on a header: ascending, descending, unsorted; then SortChanged.</summary>
+        void Inner_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            var c = ColumnAt(e.ColumnIndex);
+            if (e.Button != MouseButtons.Left || c == null || !c.AllowSort || !MasterTemplate.EnableSorting || SelfReference != null) return;
+            var t = MasterTemplate;
+            if (t.SortColumn != c) { t.SortColumn = c; t.SortDescending = false; }
+            else if (!t.SortDescending) t.SortDescending = true;
+            else t.SortColumn = null;
+            ModelChanged(t, false);
+            SortChanged?.Invoke(this, new GridViewCollectionChangedEventArgs(t, NotifyCollectionChangedAction.Reset, null));
         }
 
         void Inner_CellToolTipTextNeeded(object sender, DataGridViewCellToolTipTextNeededEventArgs e)

@@ -38,8 +38,9 @@ namespace Telerik.WinControls.UI
     public delegate void TreeNodeFormattingEventHandler(object sender, TreeNodeFormattingEventArgs e);
 
     public class TreeNodeContentElement : LightVisualElement { }
-    public class TreeNodeElement : LightVisualElement
+    public class TreeNodeElement : LightVisualElement, ISupportDrag
     {
+        public object GetDataContext() { return Data; }
         public RadTreeNode Data { get; internal set; }
         public TreeNodeContentElement ContentElement { get; } = new TreeNodeContentElement();
     }
@@ -191,7 +192,7 @@ namespace Telerik.WinControls.UI
         {
             base.OnDragOver(e);
             var target = GetNodeAt(PointToClient(new Point(e.X, e.Y)));
-            var a = new RadDragOverEventArgs { DragInstance = e.Data.GetData(typeof(RadTreeNode)), HitTarget = target == null ? null : Element(target), CanDrop = target != null };
+            var a = new RadDragOverEventArgs { DragInstance = e.Data.GetData(typeof(RadTreeNode)) is RadTreeNode dragged ? Element(dragged) : null, HitTarget = target == null ? null : Element(target), CanDrop = target != null };
             TreeViewElement.DragDropService.RaiseDragOver(a);
             e.Effect = a.CanDrop ? DragDropEffects.Move : DragDropEffects.None;
         }
