@@ -26,12 +26,6 @@ using S7AUserinterface.ChannelForms;
 namespace S7AUserinterface
 {
     /// <summary>
-    /// Signature of ConnectionTypeChanged, raised after the user picks a new connection type.
-    /// </summary>
-    public delegate void S7_Alarm_ConnectionTypeChangedEventHandler(object sender, CS7_Alarm_ConnectionTypeChangedEventArgs e);
-
-
-    /// <summary>
     /// Channel settings form for S7 TCP/IP alarm channels. It edits the channel's timeout,
     /// connection type, alarm ID format and project path, and lists each device's primary, backup
     /// and S7-400H settings in the device grid.

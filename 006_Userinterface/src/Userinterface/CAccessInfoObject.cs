@@ -23,14 +23,14 @@ namespace Userinterface
 		private int byteIndex;
 		private byte accessTime;
 		private ushort qualityWord;
-		private S7AClassLibrary.CS7ADataBlockPhys.EPoolMode_t pollMode;
+		private CS7ADataBlockPhys.EPoolMode_t pollMode;
 		bool isLabled;
 		private ELabelPos labelPos;
 
 		#endregion
 
 		#region Constructor
-		public CAccessInfoObject(int _byteIndex, byte _accessTime, S7AClassLibrary.CS7ADataBlockPhys.EPoolMode_t _pollMode, UInt16 _qualityWord)
+		public CAccessInfoObject(int _byteIndex, byte _accessTime, CS7ADataBlockPhys.EPoolMode_t _pollMode, UInt16 _qualityWord)
 		{
 			byteIndex = _byteIndex;
 			accessTime = _accessTime;
@@ -61,7 +61,7 @@ namespace Userinterface
 			}
 		}
 
-		public S7AClassLibrary.CS7ADataBlockPhys.EPoolMode_t PollMode
+		public CS7ADataBlockPhys.EPoolMode_t PollMode
 		{
 			get { return pollMode; }
 			set

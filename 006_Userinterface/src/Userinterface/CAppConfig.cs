@@ -463,7 +463,7 @@ namespace Userinterface
             {
                 // Logged to the viewer before LastException is set, so the log entry does not
                 // depend on the caller checking the return value.
-                CFormMain.Write2LogViewer(ICSErrorLogger.LOG_ENTRY_TYPES.LOG_TYPE_ERROR, ICSErrorLogger.CErrorLogger.GetGenericError(true));
+                CFormMain.Write2LogViewer(ICSErrorLogger.LOG_ENTRY_TYPES.ERROR, ICSErrorLogger.CErrorLogger.GetGenericError(true));
                 lastException = exc;
                 rval = false;
             }

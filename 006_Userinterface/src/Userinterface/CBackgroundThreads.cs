@@ -217,7 +217,7 @@ namespace Userinterface
                                 {
                                     CErrorLogger.LogException(eout);
 
-                                    CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LOG_ERROR, $"Online Thread: Exception! See Log File for detailed information");
+                                    CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, $"Online Thread: Exception! See Log File for detailed information");
 
                                     state = EOnlineThreadStates.OS_Fehler;
                                 }
@@ -274,7 +274,7 @@ namespace Userinterface
                                 {
                                     CErrorLogger.LogException(eout);
 
-                                    CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LOG_ERROR, $"Online Thread: Exception! See Log File for detailed information");
+                                    CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, $"Online Thread: Exception! See Log File for detailed information");
 
                                     state = EOnlineThreadStates.OS_Fehler;
                                 }
@@ -297,7 +297,7 @@ namespace Userinterface
                                 {
                                     CErrorLogger.LogException(eout);
 
-                                    CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LOG_ERROR, $"Online Thread: Exception! See Log File for detailed information");
+                                    CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, $"Online Thread: Exception! See Log File for detailed information");
 
                                     state = EOnlineThreadStates.OS_Fehler;
                                 }
@@ -320,7 +320,7 @@ namespace Userinterface
                                 {
                                     CErrorLogger.LogException(eout);
 
-                                    CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LOG_ERROR, $"Online Thread: Exception! See Log File for detailed information");
+                                    CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, $"Online Thread: Exception! See Log File for detailed information");
 
                                     state = EOnlineThreadStates.OS_Fehler;
                                 }
@@ -343,7 +343,7 @@ namespace Userinterface
                                 {
                                     CErrorLogger.LogException(eout);
 
-                                    CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LOG_ERROR, $"Online Thread: Exception! See Log File for detailed information");
+                                    CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, $"Online Thread: Exception! See Log File for detailed information");
 
                                     state = EOnlineThreadStates.OS_Fehler;
                                 }
@@ -374,7 +374,7 @@ namespace Userinterface
                                 {
                                     CErrorLogger.LogException(eout);
 
-                                    CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LOG_ERROR, $"Online Thread: Exception! See Log File for detailed information");
+                                    CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, $"Online Thread: Exception! See Log File for detailed information");
 
                                     state = EOnlineThreadStates.OS_Fehler;
                                 }
@@ -385,7 +385,7 @@ namespace Userinterface
                             // decides when the rest of the queue is read.
                             case EOnlineThreadStates.OS_Fehler:
                                 msg = string.Format($"Online Thread: Statistics request failed! See Log File for detailed information");
-                                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LOG_ERROR, msg);
+                                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, msg);
                                 state = EOnlineThreadStates.OS_WarteAufNaechstenRequest;
                                 break;
                         }
@@ -400,18 +400,18 @@ namespace Userinterface
                     }
                     catch (Exception eout1)
                     {
-                        CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LOG_ERROR, CErrorLogger.GetGenericError(true), eout1);
+                        CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), eout1);
                         state = EOnlineThreadStates.OS_WarteAufNaechstenRequest;
                     }
                 }
                 CErrorLogger.LogDebug1("S7ADrvThread_RequestClient_Fnc() State Loop ended");
                 // Confirms the end of the loop to Stop(), which is waiting on this event.
                 stoppedEvent_RequestClient.Set();
-                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LOG_INFORMATION, Properties.Strings.OnlineThreadTerminated);
+                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.INFORMATION, Properties.Strings.OnlineThreadTerminated);
             }
             catch (Exception eout2)
             {
-                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LOG_ERROR, CErrorLogger.GetGenericError(true), eout2);
+                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), eout2);
             }
             CErrorLogger.LogDebug1("S7ADrvThread_RequestClient_Fnc() Thread ended");
         }
@@ -477,7 +477,7 @@ namespace Userinterface
                                     {
                                         if (!string.IsNullOrEmpty(m.RawMessage))
                                         {
-                                            LOG_ENTRY_TYPES levelResult = LOG_ENTRY_TYPES.LOG_INFORMATION;
+                                            LOG_ENTRY_TYPES levelResult = LOG_ENTRY_TYPES.INFORMATION;
                                             string messageResult = "";
 
                                             string[] sepMsg = m.RawMessage.Split(';');
@@ -491,32 +491,32 @@ namespace Userinterface
                                                 switch (sepMsg[0])
                                                 {
                                                     case "0":
-                                                        levelResult = LOG_ENTRY_TYPES.LOG_INFORMATION;
+                                                        levelResult = LOG_ENTRY_TYPES.INFORMATION;
                                                         break;
                                                     case "1":
-                                                        levelResult = LOG_ENTRY_TYPES.LOG_SUCCESS;
+                                                        levelResult = LOG_ENTRY_TYPES.INFORMATION;
                                                         break;
                                                     case "2":
-                                                        levelResult = LOG_ENTRY_TYPES.LOG_ERROR;
+                                                        levelResult = LOG_ENTRY_TYPES.ERROR;
                                                         break;
                                                     case "3":
-                                                        levelResult = LOG_ENTRY_TYPES.LOG_WARNING;
+                                                        levelResult = LOG_ENTRY_TYPES.WARNING;
                                                         break;
                                                     case "4":
-                                                        levelResult = LOG_ENTRY_TYPES.LOG_DEBUG;
+                                                        levelResult = LOG_ENTRY_TYPES.DEBUG1;
                                                         break;
                                                     case "5":
-                                                        levelResult = LOG_ENTRY_TYPES.LOG_BLANK_ROW;
+                                                        levelResult = LOG_ENTRY_TYPES.INFORMATION;
                                                         break;
                                                     case "6":
-                                                        levelResult = LOG_ENTRY_TYPES.LOG_EMPTY_LINE;
+                                                        levelResult = LOG_ENTRY_TYPES.INFORMATION;
                                                         break;
                                                 }
                                                 messageResult = sepMsg[2];
                                             }
-                                            // messageSource marks the entry as coming from the
+                                            // msgWithTimestamp marks the entry as coming from the
                                             // driver rather than from this tool.
-                                            CFormMain.Write2LogViewer(levelResult, messageResult, messageSource: true);
+                                            CFormMain.Write2LogViewer(levelResult, messageResult, msgWithTimestamp: true);
                                         }
                                     }
 
@@ -542,7 +542,7 @@ namespace Userinterface
                             // step is added that does.
                             case EOLEServerMessageThreadStates.OSMTS_Error:
                                 msg = string.Format($"OLE Server Message Thread: Failed! See Log File for detailed information");
-                                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LOG_ERROR, msg);
+                                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, msg);
                                 state = EOLEServerMessageThreadStates.OSMTS_Wait;
                                 break;
                         }
@@ -556,18 +556,18 @@ namespace Userinterface
                     }
                     catch (Exception eout1)
                     {
-                        CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LOG_ERROR, CErrorLogger.GetGenericError(true), eout1);
+                        CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), eout1);
                         state = EOLEServerMessageThreadStates.OSMTS_Wait;
                     }
                 }
                 // If the loop is left through an exception, this is skipped and Stop() waits its
                 // full 6 s.
                 stoppedEvent_MessageServer.Set();
-                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LOG_INFORMATION, $"OLE Server Message Thread terminated");
+                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.INFORMATION, $"OLE Server Message Thread terminated");
             }
             catch (Exception eout2)
             {
-                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LOG_ERROR, CErrorLogger.GetGenericError(true), eout2);
+                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), eout2);
             }
         }
     }

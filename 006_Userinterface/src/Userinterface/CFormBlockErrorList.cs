@@ -6,6 +6,7 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
+using EvraBex;
 
 namespace Userinterface
 {
@@ -127,7 +128,7 @@ namespace Userinterface
 
             while (clientErrorLowerLayer != null)
             {
-                if (clientErrorLowerLayer.Status == EBaseStatusCode.Error)
+                if (clientErrorLowerLayer.Status == EBaseStatusCode.Failed_OwnLayer)
                 {
                     return clientErrorLowerLayer.UserErrorText;
                 }
@@ -425,7 +426,7 @@ namespace Userinterface
             var serverError = clientError.LowerLayer as CServerError;
 
             // The server layer is shown for any status other than NoError.
-            if (serverError != null && serverError.Status != EBaseStatusCode.NoError)
+            if (serverError != null && serverError.Status != EBaseStatusCode.OK)
             {
                 // Set server error header from control.
                 lblClientErrorHeader = new RadLabel();
@@ -449,7 +450,7 @@ namespace Userinterface
             // when there is no server layer.
             var edaError = serverError?.LowerLayer as CEdaError;
 
-            if (edaError != null && edaError.Status != EBaseStatusCode.NoError)
+            if (edaError != null && edaError.Status != EBaseStatusCode.OK)
             {
                 // Set eda error header from control.
                 lblClientErrorHeader = new RadLabel();

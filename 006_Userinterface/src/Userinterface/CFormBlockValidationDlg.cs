@@ -7,6 +7,7 @@ using Telerik.WinControls.Enumerations;
 using Telerik.WinControls.UI;
 using Telerik.WinControls.Data;
 using ICSErrorLogger;
+using EvraBex;
 
 namespace Userinterface
 {
@@ -32,7 +33,7 @@ namespace Userinterface
                 // The checks run in order and the first match wins: a missing block type outranks
                 // a renamed tag, which outranks a changed block type. A symbol with none of these
                 // still gets a row, with type None and an empty message.
-                if (symbol.BlockType == JalveRia.EBlockType.Undefined)
+                if (symbol.BlockType == JalveRia.EBlockType.None)
                     {
                         type = EValidationType.BlockTypeMissing;
                         message = Properties.Strings.ValidationBlockTypeMissing;
@@ -42,7 +43,7 @@ namespace Userinterface
                         type = EValidationType.TagNameChanged;
                         message = string.Format(Properties.Strings.ValidationTagNameChanged, symbol.TagName_old);
                     }
-                    else if (symbol.BlockType_old != JalveRia.EBlockType.Undefined)
+                    else if (symbol.BlockType_old != JalveRia.EBlockType.None)
                     {
                         type = EValidationType.BlockTypeChanged;
                         message = Properties.Strings.ValidationBlockTypeChanged;
@@ -112,7 +113,7 @@ namespace Userinterface
                         {
                             // Enum.Parse throws when the text is not an EBlockType name; the
                             // exception ends up in the catch below and is only logged.
-                            if ((JalveRia.EBlockType)Enum.Parse(typeof(JalveRia.EBlockType), e.CellElement.Text) == JalveRia.EBlockType.Undefined)
+                            if ((JalveRia.EBlockType)Enum.Parse(typeof(JalveRia.EBlockType), e.CellElement.Text) == JalveRia.EBlockType.None)
                                 e.CellElement.Text = null;
                         }
                     }
@@ -404,7 +405,7 @@ namespace Userinterface
 
 
                         // If BlockTypeMissing Error and valid blockType Selected --> Update error status to 'valid'
-                        if (newBlockType != JalveRia.EBlockType.Undefined && currentRow.ValidationType == EValidationType.BlockTypeMissing)
+                        if (newBlockType != JalveRia.EBlockType.None && currentRow.ValidationType == EValidationType.BlockTypeMissing)
                         {
                             currentRow.ValidationStatus = EValidationStatus.Valid;
                             currentRow.ValidationStatusIcon = IconsSymbolEditor.OK;

@@ -14,7 +14,7 @@ using Telerik.WinControls.UI;
 using Telerik.WinControls.UI.Data;
 using Telerik.WinControls.Enumerations;
 using Telerik.WinControls.Data;
-using CS7ADrvThreadMsgQueueRequests;
+using static Userinterface.CS7ADrvThreadMsgQueueRequests;
 
 namespace Userinterface
 {
@@ -25,7 +25,7 @@ namespace Userinterface
 	/// </summary>
 	public class CFormChanCfg_Common : CBaseCfgForm
 	{
-		protected S7AClassLibrary.CS7AChannel channel = null;
+		protected CS7AChannel channel = null;
 		protected ColumnGroupsViewDefinition columnGroupsView;
 		protected Object orgValue;
 		private const string CN_DEV_NUMBER = "DevNumber";
@@ -133,7 +133,7 @@ namespace Userinterface
 		/// instead of clearing it.
 		/// </summary>
 		protected Stack<Object> ourStack = new Stack<Object>();	// 'Save/Restore' the value of 'initialization' on a stack!
-		private S7AClassLibrary.CS7AChannel.ECommWay_t currentCommWay = default(S7AClassLibrary.CS7AChannel.ECommWay_t);
+		private CS7AChannel.ECommWay_t currentCommWay = default(CS7AChannel.ECommWay_t);
 
 		private int collapsedHeightGBDeviceList = 0;
 		private int expandedHeightGBDeviceList = 0;
@@ -158,7 +158,7 @@ namespace Userinterface
 			this.channelID = 0;
 			this.channelName = String.Empty;
 			this.ourStack = new Stack<Object>();
-			this.currentCommWay = default(S7AClassLibrary.CS7AChannel.ECommWay_t);
+			this.currentCommWay = default(CS7AChannel.ECommWay_t);
 			this.collapsedHeightGBDeviceList = 0;
 			this.expandedHeightGBDeviceList = 0;
 			this.collapsedHeightGBStatistics = 0;
@@ -177,7 +177,7 @@ namespace Userinterface
 			dropDownListCommWay.Items.Clear();
 			// Tag holds the enum as an int. The change handlers read it back and cast it to
 			// ECommWay_t.
-			foreach (KeyValuePair<String, S7AClassLibrary.CS7AChannel.ECommWay_t> commWayMapping in S7AClassLibrary.CS7AChannel.CommWayName2EnumDictionary)
+			foreach (KeyValuePair<String, CS7AChannel.ECommWay_t> commWayMapping in CS7AChannel.CommWayName2EnumDictionary)
 			{
 				RadListDataItem item = new RadListDataItem();
 				item.Text = commWayMapping.Key;
@@ -269,7 +269,7 @@ namespace Userinterface
 				}
 				else
 				{
-					if (channel.CommWay == S7AClassLibrary.CS7AChannel.ECommWay_t.Unknown)
+					if (channel.CommWay == CS7AChannel.ECommWay_t.NOT_YET_SPECIFIED)
 						dropDownListCommWay.SelectedText = Userinterface.Properties.Strings.NotYetSpecified;
 					else
 						dropDownListCommWay.SelectedText = Userinterface.Properties.Strings.NotSupported;
@@ -303,7 +303,7 @@ namespace Userinterface
 			}
 			catch (Exception ex)
 			{
-				CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERR, CErrorLogger.GetGenericError(true), ex, false);
+				CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex, false);
 			}
 			finally
 			{
@@ -330,24 +330,24 @@ namespace Userinterface
 				// Other request types are ignored. s7aObject must be a CS7AChannel; otherwise the
 				// as-cast yields null and the first access throws.
 				case COnlineRequest.EOnlineRequestType.ReadStatistics:
-					txtStatRequests.Text = (s7aObject as CS7AChannel).MsgTransmitCount.ToString();
-					txtStatResponses.Text = (s7aObject as CS7AChannel).MsgReceiveCount.ToString();
-					txtStatUnsolicited.Text = (s7aObject as CS7AChannel).UnsolCount.ToString();
-					txtStatTimeouts.Text = (s7aObject as CS7AChannel).MsgTimeoutCount.ToString();
-					txtStatRetries.Text = (s7aObject as CS7AChannel).MsgRetryCount.ToString();
-					txtStatErrors.Text = (s7aObject as CS7AChannel).MsgErrorCount.ToString();
-					txtStatOverruns.Text = (s7aObject as CS7AChannel).PollOverrunCount.ToString();
+					txtStatRequests.Text = ((s7aObject as CS7AChannel) as CICSDrvChannelPolled).MsgTransmitCount.ToString();
+					txtStatResponses.Text = ((s7aObject as CS7AChannel) as CICSDrvChannelPolled).MsgReceiveCount.ToString();
+					txtStatUnsolicited.Text = ((s7aObject as CS7AChannel) as CICSDrvChannelPolled).UnsolCount.ToString();
+					txtStatTimeouts.Text = ((s7aObject as CS7AChannel) as CICSDrvChannelPolled).MsgTimeoutCount.ToString();
+					txtStatRetries.Text = ((s7aObject as CS7AChannel) as CICSDrvChannelPolled).MsgRetryCount.ToString();
+					txtStatErrors.Text = ((s7aObject as CS7AChannel) as CICSDrvChannelPolled).MsgErrorCount.ToString();
+					txtStatOverruns.Text = ((s7aObject as CS7AChannel) as CICSDrvChannelPolled).PollOverrunCount.ToString();
 
 					txtStatNoOfDevices.Text = (s7aObject as CS7AChannel).DeviceCount.ToString();
 					txtStatNoOfBlocks.Text = (s7aObject as CS7AChannel).DataBlockCount.ToString();
-					txtStatNoOfBytes.Text = (s7aObject as CS7AChannel).DataBlockLength.ToString();
-					txtStatDemandedBytes.Text = (s7aObject as CS7AChannel).CurrReqBytes.ToString();
-					txtStatDemandedFragments.Text = (s7aObject as CS7AChannel).FragmentCount.ToString(); ;
+					txtStatNoOfBytes.Text = ((s7aObject as CS7AChannel) as CICSDrvChannelPhys).TotalDataBytes.ToString();
+					txtStatDemandedBytes.Text = ((s7aObject as CS7AChannel) as CICSDrvChannelPolled).CurrReqBytes.ToString();
+					txtStatDemandedFragments.Text = ((s7aObject as CS7AChannel) as CICSDrvChannelPhys).FragmentCount.ToString(); ;
 
-					txtStatTelesPerSec.Text = (s7aObject as CS7AChannel).TelesPerSecond.ToString();
-					txtStatBytesPerSec.Text = (s7aObject as CS7AChannel).BytesPerSecond.ToString();
-					txtStatPendWriteReqCur.Text = (s7aObject as CS7AChannel).PendingWritesCurr.ToString();
-					txtStatPendWriteReqMax.Text = (s7aObject as CS7AChannel).PendingWritesMax.ToString();
+					txtStatTelesPerSec.Text = ((s7aObject as CS7AChannel) as CICSDrvChannelPolled).TelesPerSecond.ToString();
+					txtStatBytesPerSec.Text = ((s7aObject as CS7AChannel) as CICSDrvChannelPolled).BytesPerSecond.ToString();
+					txtStatPendWriteReqCur.Text = ((s7aObject as CS7AChannel) as CICSDrvChannelPolled).PendingWritesCurr.ToString();
+					txtStatPendWriteReqMax.Text = ((s7aObject as CS7AChannel) as CICSDrvChannelPolled).PendingWritesMax.ToString();
 
 					txtStatConnEstablished.Text = (s7aObject as CS7AChannel).ConnEstablished.ToString();
 					break;
@@ -378,7 +378,7 @@ namespace Userinterface
 			}
 			catch (Exception ex)
 			{
-				CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERR, CErrorLogger.GetGenericError(true), ex, false);
+				CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex, false);
 			}
 		}
 
@@ -396,7 +396,7 @@ namespace Userinterface
 			}
 			catch (Exception ex)
 			{
-				CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERR, CErrorLogger.GetGenericError(true), ex, false);
+				CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex, false);
 			}
 		}
 
@@ -425,7 +425,7 @@ namespace Userinterface
 			}
 			catch (Exception ex)
 			{
-				CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERR, CErrorLogger.GetGenericError(true), ex, false);
+				CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex, false);
 			}
 
 			return deviceRow;
@@ -511,7 +511,7 @@ namespace Userinterface
 			}
 			catch (Exception ex)
 			{
-				CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERR, CErrorLogger.GetGenericError(true), ex, false);
+				CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex, false);
 			}
 		}
 
@@ -600,7 +600,7 @@ namespace Userinterface
 			}
 			catch (Exception ex)
 			{
-				CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERR, CErrorLogger.GetGenericError(true), ex, false);
+				CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex, false);
 			}
 		}
 
@@ -627,7 +627,7 @@ namespace Userinterface
 			}
 			catch (Exception ex)
 			{
-				CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERR, CErrorLogger.GetGenericError(true), ex, false);
+				CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex, false);
 			}
 		}
 
@@ -695,13 +695,13 @@ namespace Userinterface
 
 					affected = true;
 				}
-				else if (e.Property.Name == CS7AObjectBase.GetPropertyName<CS7AChannel.EIoAddrSyntaxNum_t>(() => channel.IOAddrSyntaxNum))
+				else if (e.Property.Name == CS7AObjectBase.GetPropertyName<CICSDrvChannelPhys.EIoAddrSyntaxNum_t>(() => (channel as CICSDrvChannelPhys).IOAddrSyntaxNum))
 				{
 					InitializeIOAddrSyntaxButtons();
 
 					affected = true;
 				}
-				else if (e.Property.Name == CS7AObjectBase.GetPropertyName<string>(() => channel.RegOffsetAsc))
+				else if (e.Property.Name == CS7AObjectBase.GetPropertyName<string>(() => (channel as CICSDrvChannelPhys).RegOffsetAsc))
 				{
 					InitializeRegOffsetButtons();
 
@@ -710,7 +710,7 @@ namespace Userinterface
 			}
 			catch (Exception ex)
 			{
-				CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERR, CErrorLogger.GetGenericError(true), ex, false);
+				CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex, false);
 			}
 			finally
 			{
@@ -856,7 +856,7 @@ namespace Userinterface
 			}
 			catch (Exception ex)
 			{
-				CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERR, CErrorLogger.GetGenericError(true), ex, false);
+				CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex, false);
 			}
 
 			// This pop sits after the catch, so it still runs when an exception was logged, and
@@ -932,7 +932,7 @@ namespace Userinterface
 			}
 			catch (Exception ex)
 			{
-				CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERR, CErrorLogger.GetGenericError(true), ex, false);
+				CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex, false);
 			}
 		}
 
@@ -1040,7 +1040,7 @@ namespace Userinterface
 			}
 			catch (Exception ex)
 			{
-				CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERR, CErrorLogger.GetGenericError(true), ex, false);
+				CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex, false);
 			}
 		}
 
@@ -1063,7 +1063,7 @@ namespace Userinterface
 
 			if (template != null)
 			{
-				CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.TRC, "Device List has to be re-sorted!", null, false);
+				CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.INFORMATION, "Device List has to be re-sorted!", null, false);
 
 				String[] sortedElements = new String[template.Rows.Count];
 
@@ -1258,13 +1258,13 @@ namespace Userinterface
 			if (gridViewDevices.SelectedRows != null && gridViewDevices.SelectedRows.Count > 0)
 			{
 				// Send message to form-switching process
-				parent.InsertDevice(CS7AObjectBase.EAdd_Positions.insertModelAbove, channelID,
+				parent.InsertDevice(CS7AObjectBase.EAdd_Positions.above, channelID,
 					(gridViewDevices.SelectedRows[0].Tag as CS7AObjectBase).DrvObjectID);
 			}
 			else
 			{
 				// Send message to form-switching process
-				parent.InsertDevice(CS7AObjectBase.EAdd_Positions.insertModelAbove, channelID, 0);
+				parent.InsertDevice(CS7AObjectBase.EAdd_Positions.above, channelID, 0);
 			}
 		}
 
@@ -1273,13 +1273,13 @@ namespace Userinterface
 			if (gridViewDevices.SelectedRows != null && gridViewDevices.SelectedRows.Count > 0)
 			{
 				// Send message to form-switching process
-				parent.InsertDevice(CS7AObjectBase.EAdd_Positions.insertModelBelow, channelID,
+				parent.InsertDevice(CS7AObjectBase.EAdd_Positions.below, channelID,
 					(gridViewDevices.SelectedRows[0].Tag as CS7AObjectBase).DrvObjectID);
 			}
 			else
 			{
 				// Send message to form-switching process
-				parent.InsertDevice(CS7AObjectBase.EAdd_Positions.insertModelBelow, channelID, 0);
+				parent.InsertDevice(CS7AObjectBase.EAdd_Positions.below, channelID, 0);
 			}
 		}
 
@@ -1342,15 +1342,15 @@ namespace Userinterface
 		private void InitializeIOAddrSyntaxButtons()
 		{
 			// An unlisted syntax value leaves the buttons as they are.
-			switch (channel.IOAddrSyntaxNum)
+			switch ((channel as CICSDrvChannelPhys).IOAddrSyntaxNum)
 			{
-				case CS7AChannel.EIoAddrSyntaxNum_t.IOAddrSyntaxNum_S7NotIEC:
+				case CICSDrvChannelPhys.EIoAddrSyntaxNum_t.S7_IEC:
 					radioButtonSyntaxS7NotIEC.CheckState = CheckState.Checked;
 					break;
-				case CS7AChannel.EIoAddrSyntaxNum_t.IOAddrSyntaxNum_S7NotGER:
+				case CICSDrvChannelPhys.EIoAddrSyntaxNum_t.S7_GER:
 					radioButtonSyntaxS7NotGer.CheckState = CheckState.Checked;
 					break;
-				case CS7AChannel.EIoAddrSyntaxNum_t.IOAddrSyntaxNum_S7M:
+				case CICSDrvChannelPhys.EIoAddrSyntaxNum_t.S7M_COMP:
 					radioButtonSyntaxS7M.CheckState = CheckState.Checked;
 					break;
 			}
@@ -1359,7 +1359,7 @@ namespace Userinterface
 		private void InitializeRegOffsetButtons()
 		{
 			// Any value other than "B" or "E" leaves both buttons unchanged.
-			switch (channel.RegOffsetAsc)
+			switch ((channel as CICSDrvChannelPhys).RegOffsetAsc)
 			{
 				case "B":
 					radioButtonOffsetByte.CheckState = CheckState.Checked;
@@ -1516,7 +1516,7 @@ namespace Userinterface
 			{
 				// The constructor stores the Tag as a boxed int. Unboxing it straight to
 				// ECommWay_t works only while the enum's underlying type is int.
-				CS7AChannel.ECommWay_t commWay = ((S7AClassLibrary.CS7AChannel.ECommWay_t)dropDownListCommWay.Items[e.Position].Tag);
+				CS7AChannel.ECommWay_t commWay = ((CS7AChannel.ECommWay_t)dropDownListCommWay.Items[e.Position].Tag);
 
 				if (!initialization)
 				{
@@ -1558,7 +1558,7 @@ namespace Userinterface
 			if (!initialization)
 			{
 				// Finally create an appropriate Channel-instance 'for current use' in S7ADrv's dictionary
-				channel.DrvObject.GetChannelByNameAndCreateCommWaySpecInstance(channel.Name, ref channel);
+				channel.DrvObject.GetChannelByNameAndCreateCommWaySpecInstance(channel.Name, out channel);
 
 				if (channel != null)
 				{
@@ -1585,10 +1585,10 @@ namespace Userinterface
 				// the same group does nothing, so each change is validated once.
 				if (newState == ToggleState.On)
 				{
-					if (channel.IOAddrSyntaxNum != CS7AChannel.EIoAddrSyntaxNum_t.IOAddrSyntaxNum_S7NotIEC)
+					if ((channel as CICSDrvChannelPhys).IOAddrSyntaxNum != CICSDrvChannelPhys.EIoAddrSyntaxNum_t.S7_IEC)
 					{
 						// ValidatePropertyValue(...) handles thrown exceptions. We get 'false' in case of error.
-						if (channel.ValidatePropertyValue<CS7AChannel.EIoAddrSyntaxNum_t>(true, () => channel.IOAddrSyntaxNum, CS7AChannel.EIoAddrSyntaxNum_t.IOAddrSyntaxNum_S7NotIEC))
+						if (channel.ValidatePropertyValue<CICSDrvChannelPhys.EIoAddrSyntaxNum_t>(true, () => (channel as CICSDrvChannelPhys).IOAddrSyntaxNum, CICSDrvChannelPhys.EIoAddrSyntaxNum_t.S7_IEC))
 						{
 							e.Cancel = false;
 						}
@@ -1629,10 +1629,10 @@ namespace Userinterface
 
 				if (newState == ToggleState.On)
 				{
-					if (channel.IOAddrSyntaxNum != CS7AChannel.EIoAddrSyntaxNum_t.IOAddrSyntaxNum_S7NotGER)
+					if ((channel as CICSDrvChannelPhys).IOAddrSyntaxNum != CICSDrvChannelPhys.EIoAddrSyntaxNum_t.S7_GER)
 					{
 						// ValidatePropertyValue(...) handles thrown exceptions. We get 'false' in case of error.
-						if (channel.ValidatePropertyValue<CS7AChannel.EIoAddrSyntaxNum_t>(true, () => channel.IOAddrSyntaxNum, CS7AChannel.EIoAddrSyntaxNum_t.IOAddrSyntaxNum_S7NotGER))
+						if (channel.ValidatePropertyValue<CICSDrvChannelPhys.EIoAddrSyntaxNum_t>(true, () => (channel as CICSDrvChannelPhys).IOAddrSyntaxNum, CICSDrvChannelPhys.EIoAddrSyntaxNum_t.S7_GER))
 						{
 							e.Cancel = false;
 						}
@@ -1666,10 +1666,10 @@ namespace Userinterface
 
 				if (newState == ToggleState.On)
 				{
-					if (channel.IOAddrSyntaxNum != CS7AChannel.EIoAddrSyntaxNum_t.IOAddrSyntaxNum_S7M)
+					if ((channel as CICSDrvChannelPhys).IOAddrSyntaxNum != CICSDrvChannelPhys.EIoAddrSyntaxNum_t.S7M_COMP)
 					{
 						// ValidatePropertyValue(...) handles thrown exceptions. We get 'false' in case of error.
-						if (channel.ValidatePropertyValue<CS7AChannel.EIoAddrSyntaxNum_t>(true, () => channel.IOAddrSyntaxNum, CS7AChannel.EIoAddrSyntaxNum_t.IOAddrSyntaxNum_S7M))
+						if (channel.ValidatePropertyValue<CICSDrvChannelPhys.EIoAddrSyntaxNum_t>(true, () => (channel as CICSDrvChannelPhys).IOAddrSyntaxNum, CICSDrvChannelPhys.EIoAddrSyntaxNum_t.S7M_COMP))
 						{
 							e.Cancel = false;
 						}
@@ -1704,10 +1704,10 @@ namespace Userinterface
 				String regOffsetAsc = (e.NewValue == ToggleState.On) ? "B" : "E";
 
 				// Validation runs only when the chosen unit differs from the channel's value.
-				if (channel.RegOffsetAsc != regOffsetAsc)
+				if ((channel as CICSDrvChannelPhys).RegOffsetAsc != regOffsetAsc)
 				{
 					// ValidatePropertyValue(...) handles thrown exceptions. We get 'false' in case of error.
-					if (channel.ValidatePropertyValue<String>(true, () => channel.RegOffsetAsc, regOffsetAsc))
+					if (channel.ValidatePropertyValue<String>(true, () => (channel as CICSDrvChannelPhys).RegOffsetAsc, regOffsetAsc))
 					{
 						e.Cancel = false;
 					}

@@ -7,8 +7,9 @@ namespace Userinterface
     using System.Linq;
     using System.Windows.Forms;
     using ICSErrorLogger;
-    using static S7AClassLibrary.CS7AChannel_MPI_PB_CIF50;
-    using static S7AClassLibrary.CS7AObjectBase;
+using Telerik.WinControls;
+    using static S7AClassLibrary.CS7AChannel_MPI_PB_CIF;
+    using static CS7AObjectBase;
     using static ICSErrorLogger.CErrorLogger;
     using static EvraBex.CHelpHandler;
     using static Userinterface.CFormMain;
@@ -156,7 +157,7 @@ namespace Userinterface
                 }
 
                 //Only if User manual profile is active you are allowed to change bus settings
-                if ((channel as CS7AChannel_MPI_PB_CIF50).ProfileMPICifNum == EProfileMPICifNum_t.C_PROFILE_MPI_CIF_USERDEF)
+                if ((channel as CS7AChannel_MPI_PB_CIF50).ProfileMPICifNum == EProfileMPICifNum_t.User)
                 {
                     // Bus timing fields can be edited only with the user-defined profile. With any
                     // other profile they show the stored values but cannot be changed.
@@ -212,7 +213,7 @@ namespace Userinterface
                 }
 
                 // Initialize DRVSym groupbox
-                userControlDrvSymbols.InitializeData(this.parent, this.channel.DrvObject, this.channel, null);
+                userControlDrvSymbols.InitializeData(this.parent, (this.channel.DrvObject as CS7ADrv), this.channel, null);
 
             }
             catch (Exception err)
@@ -745,7 +746,7 @@ namespace Userinterface
                     // Reads the profile from the channel, not from the list, so the fields follow
                     // the value the channel holds after the change. While initialization is set,
                     // Initialize sets the enable state itself.
-                    if ((this.channel as CS7AChannel_MPI_PB_CIF50).ProfileMPICifNum == EProfileMPICifNum_t.C_PROFILE_MPI_CIF_USERDEF)
+                    if ((this.channel as CS7AChannel_MPI_PB_CIF50).ProfileMPICifNum == EProfileMPICifNum_t.User)
                     {
                         SetEnableStateOfBusparameterFields(true);
                     }
@@ -1004,7 +1005,7 @@ namespace Userinterface
         {
             // The window title is the channel name followed by " Channel Symbols". The dialog
             // receives the table currently held by the embedded symbol control.
-            parent.ShowDrvSymbolDialog(channel.CommWayName + " Channel Symbols", this.channel.DrvObject, this.channel, this.userControlDrvSymbols.SymbolTable);
+            parent.ShowDrvSymbolDialog(channel.CommWayName + " Channel Symbols", (this.channel.DrvObject as CS7ADrv), this.channel, this.userControlDrvSymbols.SymbolTable);
         }
 
     } // End of class

@@ -167,7 +167,7 @@ namespace Userinterface
                 }
 
                 // symbols
-                this.userControlDrvSymbols.InitializeData(parent, channel.DrvObject, channel, null);
+                this.userControlDrvSymbols.InitializeData(parent, (channel.DrvObject as CS7ADrv), channel, null);
             }
             catch (Exception ex)
             {
@@ -719,7 +719,7 @@ namespace Userinterface
         /// </summary>
         private void btnSymbolDocWindow_Click(object sender, EventArgs e)
         {
-            parent.ShowDrvSymbolDialog(this.channel.CommWayName + " Channel Symbols", channel.DrvObject, channel, this.userControlDrvSymbols.SymbolTable);
+            parent.ShowDrvSymbolDialog(this.channel.CommWayName + " Channel Symbols", (channel.DrvObject as CS7ADrv), channel, this.userControlDrvSymbols.SymbolTable);
         }
 
         #endregion

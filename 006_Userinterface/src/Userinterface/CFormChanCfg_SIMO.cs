@@ -23,6 +23,8 @@ namespace Userinterface
   {
     #region Member
 
+    private const string _CAPTION_S7ADRV_REPORTS_FOLLOWING_ERROR = "S7ADRV reports the following error:";
+
     // **********************************
     // local definations for device grid
     // 
@@ -108,7 +110,7 @@ namespace Userinterface
       catch (Exception ex)
       {
         // A failure is only logged. The finally block still clears the initialization flag.
-        CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LOGENTRY_ERROR, CErrorLogger.GetGenericError(true), ex);
+        CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex);
       }
       finally
       {
@@ -152,12 +154,12 @@ namespace Userinterface
         // gives a null reference here, which the catch logs.
         deviceRow.Cells[CN_DEV_PRIM_IP_ADDR].Value = (device as CS7ADevice_SIMO).PrimaryIPAddr;
         deviceRow.Cells[CN_DEV_PRIM_SRC_IP_ADDR].Value = (device as CS7ADevice_SIMO).PrimarySrcIPAddr;
-        deviceRow.Cells[CN_DEV_PRIM_PORT].Value = (device as CS7ADevice_SIMO).PrimaryPort;
+        deviceRow.Cells[CN_DEV_PRIM_PORT].Value = (device as CS7ADevice_SIMO).PrimaryPortNum;
         
       }
       catch (Exception ex)
       {
-        CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LOGENTRY_ERROR, CErrorLogger.GetGenericError(true), ex);
+        CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex);
       }
     }
 
@@ -242,9 +244,9 @@ namespace Userinterface
           {
             row.Cells[CN_DEV_PRIM_SRC_IP_ADDR].Value = device.PrimarySrcIPAddr;
           }
-          else if (e.Property.Name == (CS7AObjectBase.GetPropertyName<String>(() => device.PrimaryPort)))
+          else if (e.Property.Name == (CS7AObjectBase.GetPropertyName<int>(() => device.PrimaryPortNum)))
           {
-            row.Cells[CN_DEV_PRIM_PORT].Value = device.PrimaryPort;
+            row.Cells[CN_DEV_PRIM_PORT].Value = device.PrimaryPortNum;
           }
         }
         // reset channel to last value and pop old flag from stack
@@ -269,7 +271,7 @@ namespace Userinterface
       }
       catch (Exception ex)
       {
-        CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LOGENTRY_ERROR, CErrorLogger.GetGenericError(true), ex);
+        CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex);
       }
     }
 
@@ -312,7 +314,7 @@ namespace Userinterface
       }
       catch (Exception ex)
       {
-        CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LOGENTRY_ERROR, CErrorLogger.GetGenericError(true), ex);
+        CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex);
       }
     }
 
@@ -369,12 +371,12 @@ namespace Userinterface
         }
         else
         {
-          CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LOGENTRY_ERROR, CErrorLogger.GetGenericError(false) + Strings.DeviceObjInvalid_Error, null);
+          CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(false) + Strings.DeviceObjInvalid_Error, null);
         }
       }
       catch (Exception ex)
       {
-        CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LOGENTRY_ERROR, CErrorLogger.GetGenericError(true), ex);
+        CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex);
       }
     }
 
@@ -440,7 +442,7 @@ namespace Userinterface
               case CN_DEV_PRIM_PORT:
                 // The port is validated as a string. A null NewValue becomes an empty string
                 // through Convert.ToString.
-                if (!device.ValidatePropertyValue(true, () => device.PrimaryPort, Convert.ToString(e.NewValue)))
+                if (!device.ValidatePropertyValue(true, () => device.PrimaryPortNum, Convert.ToString(e.NewValue)))
                 {
                   s7adrvErrorMsg = parent.GetS7ADrvErrorMessage(device.PropertiesWithErrors[0]);
                   RadMessageBox.Show(this, s7adrvErrorMsg, _CAPTION_S7ADRV_REPORTS_FOLLOWING_ERROR, MessageBoxButtons.OK, RadMessageIcon.Error, MessageBoxDefaultButton.Button1);
@@ -453,13 +455,13 @@ namespace Userinterface
           }
           else
           {
-            CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LOGENTRY_ERROR, CErrorLogger.GetGenericError(false) + Strings.DeviceObjInvalid_Error, null);
+            CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(false) + Strings.DeviceObjInvalid_Error, null);
           }
         } // eo init
       }
       catch (Exception ex)
       {
-        CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LOGENTRY_ERROR, CErrorLogger.GetGenericError(true), ex);
+        CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex);
       }
     }
 
@@ -541,7 +543,7 @@ namespace Userinterface
       }
       catch (Exception e)
       {
-        CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LOGENTRY_ERROR, CErrorLogger.GetGenericError(true), e);
+        CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), e);
       }
 
       #endregion

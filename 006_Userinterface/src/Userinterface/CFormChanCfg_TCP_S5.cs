@@ -8,6 +8,7 @@ using ICSErrorLogger;
 using EvraBex;
 using System.Linq.Expressions;
 using Telerik.WinControls.UI;
+using Telerik.WinControls;
 
 namespace Userinterface
 {
@@ -112,13 +113,13 @@ namespace Userinterface
 
                 // Initialize of the symbol control specific to the driver
                 userControlDrvSymbols.InitializeData(
-                        parent, channel.DrvObject, channel, null);
+                        parent, (channel.DrvObject as CS7ADrv), channel, null);
             } // try
             catch (Exception ex)
             {
                 // The error is logged and not rethrown, so the form stays open with whatever was
                 // filled before the failure.
-                CFormMain.Write2LogViewer(ICSErrorLogger.LOG_ENTRY_TYPES.Red,
+                CFormMain.Write2LogViewer(ICSErrorLogger.LOG_ENTRY_TYPES.ERROR,
                     CErrorLogger.GetGenericError(true),
                     ex);
             } // catch (Exception ex)
@@ -177,7 +178,7 @@ namespace Userinterface
             } // try
             catch (Exception ex)
             {
-                CFormMain.Write2LogViewer(ICSErrorLogger.LOG_ENTRY_TYPES.Red,
+                CFormMain.Write2LogViewer(ICSErrorLogger.LOG_ENTRY_TYPES.ERROR,
                     CErrorLogger.GetGenericError(true),
                     ex);
             } // catch (Exception ex)
@@ -391,7 +392,7 @@ namespace Userinterface
             } // try
             catch (Exception ex)
             {
-                CFormMain.Write2LogViewer(ICSErrorLogger.LOG_ENTRY_TYPES.Red,
+                CFormMain.Write2LogViewer(ICSErrorLogger.LOG_ENTRY_TYPES.ERROR,
                     CErrorLogger.GetGenericError(true),
                     ex);
             } // catch (Exception ex)
@@ -598,14 +599,14 @@ namespace Userinterface
                 else
                 {
                     // Add entry to logfile
-                    CFormMain.Write2LogViewer(ICSErrorLogger.LOG_ENTRY_TYPES.Red,
+                    CFormMain.Write2LogViewer(ICSErrorLogger.LOG_ENTRY_TYPES.ERROR,
                          CErrorLogger.GetGenericError(false) + Strings.DeviceObjInvalid_Error);
                 } // else
             } // try
             catch (Exception ex)
             {
                 // Any exception from validation or assignment is logged and not rethrown.
-                CFormMain.Write2LogViewer(ICSErrorLogger.LOG_ENTRY_TYPES.Red,
+                CFormMain.Write2LogViewer(ICSErrorLogger.LOG_ENTRY_TYPES.ERROR,
                     CErrorLogger.GetGenericError(true),
                     ex);
             } // catch (Exception ex)
@@ -668,7 +669,7 @@ namespace Userinterface
             catch (Exception)
             {
                 // Add entry to logfile
-                CFormMain.Write2LogViewer(ICSErrorLogger.LOG_ENTRY_TYPES.Red,
+                CFormMain.Write2LogViewer(ICSErrorLogger.LOG_ENTRY_TYPES.ERROR,
                      CErrorLogger.GetGenericError(false) + Strings.DeviceObjInvalid_Error);
             } // catch (Exception ex)
         } // gridViewDevices_ValueChanging
@@ -843,7 +844,7 @@ namespace Userinterface
             } // try
             catch (Exception ex)
             {
-                CFormMain.Write2LogViewer(ICSErrorLogger.LOG_ENTRY_TYPES.Red,
+                CFormMain.Write2LogViewer(ICSErrorLogger.LOG_ENTRY_TYPES.ERROR,
                     CErrorLogger.GetGenericError(true),
                     ex);
             } // catch (Exception ex)
@@ -910,7 +911,7 @@ namespace Userinterface
         private void btnSymbolDocWindow_Click(object sender, EventArgs e)
         {
             parent.ShowDrvSymbolDialog(channel.CommWayName + " Channel Symbols",
-                channel.DrvObject, channel, userControlDrvSymbols.SymbolTable);
+                (channel.DrvObject as CS7ADrv), channel, userControlDrvSymbols.SymbolTable);
         }
         #endregion EventHandler for changing values in Controls except GridView
 

@@ -1,5 +1,5 @@
 #region using Directives
-using CS7ADrvThreadMsgQueueRequests;
+using static Userinterface.CS7ADrvThreadMsgQueueRequests;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -15,7 +15,6 @@ using Userinterface.Properties;
 using S7AClassLibrary;
 using ICSErrorLogger;
 using EvraBex;
-using UnifiedAutomation.UaServer;
 
 using System.ComponentModel;
 #endregion
@@ -245,7 +244,7 @@ namespace Userinterface
             }
             catch (Exception ex)
             {
-                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LET_ERROR, CErrorLogger.GetGenericError(true), ex, false);
+                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex, false);
             }
             finally
             {
@@ -296,7 +295,7 @@ namespace Userinterface
             {
                 deviceRow.Cells[CN_DEV_PRIM_IP_ADDR].Value = ((CS7ADevice_TIA)device).PrimaryIPAddr;
                 deviceRow.Cells[CN_DEV_PRIM_SRC_IP_ADDR].Value = ((CS7ADevice_TIA)device).PrimarySrcIPAddr;
-                deviceRow.Cells[CN_DEV_PRIM_PORT].Value = ((CS7ADevice_TIA)device).PrimaryPort;
+                deviceRow.Cells[CN_DEV_PRIM_PORT].Value = ((CS7ADevice_TIA)device).PrimaryPortNum;
                 if (S7AClassLibrary.CS7ADevice_TIA.PlcType_Name2FlagDictionary.TryGetKey(((CS7ADevice_TIA)device).TCPTIAPLCTypeFlag, out string plcTypeKey))
                 {
                     deviceRow.Cells[CN_DEV_PRIM_PLC_TYPE].Value = plcTypeKey;
@@ -305,12 +304,12 @@ namespace Userinterface
 
                 deviceRow.Cells[CN_DEV_BACK_IP_ADDR].Value = ((CS7ADevice_TIA)device).BackupIPAddr;
                 deviceRow.Cells[CN_DEV_BACK_SRC_IP_ADDR].Value = ((CS7ADevice_TIA)device).BackupSrcIPAddr;
-                deviceRow.Cells[CN_DEV_BACK_PORT].Value = ((CS7ADevice_TIA)device).BackupPort;
+                deviceRow.Cells[CN_DEV_BACK_PORT].Value = ((CS7ADevice_TIA)device).BackupPortNum;
                 deviceRow.Cells[CN_DEV_BACK_ASB2PRIM].Value = ((CS7ADevice_TIA)device).AutoSwitchBack;
             }
             catch (Exception ex)
             {
-                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LET_ERROR, CErrorLogger.GetGenericError(true), ex, false);
+                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex, false);
             }
         }
 
@@ -340,7 +339,7 @@ namespace Userinterface
                     // not validate the value coming back from the channel.
                     this.spinEditorTimeout.Value = Convert.ToDecimal(((CS7AChannel_TIA)this.channel).TCPTIATmo);
                 }
-                if (e.Property.Name == CS7AObjectBase.GetPropertyName<S7AClassLibrary.CS7AChannel_TIA.EConnTypeTCPNum_t>(() => ((CS7AChannel_TIA)this.channel).TCPTIAConnTypeNum))
+                if (e.Property.Name == CS7AObjectBase.GetPropertyName<S7AClassLibrary.EConnTypeTCPNum_t>(() => ((CS7AChannel_TIA)this.channel).TCPTIAConnTypeNum))
                 {
                     if (S7AClassLibrary.CS7AChannel_TIA.ConnTypeName2EnumDictionary.TryGetKey(((CS7AChannel_TIA)this.channel).TCPTIAConnTypeNum, out string connTypeKey))
                     {
@@ -353,7 +352,7 @@ namespace Userinterface
             }
             catch (Exception ex)
             {
-                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LET_ERROR, CErrorLogger.GetGenericError(true), ex, false);
+                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex, false);
                 // The catch pops as well, keeping ourStack balanced after a logged error.
                 initialization = (bool)ourStack.Pop();
             }
@@ -393,7 +392,7 @@ namespace Userinterface
             }
             catch (Exception ex)
             {
-                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LET_ERROR, CErrorLogger.GetGenericError(true), ex, false);
+                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex, false);
             }
         }
 
@@ -454,7 +453,7 @@ namespace Userinterface
             }
             catch (Exception ex)
             {
-                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LET_ERROR, CErrorLogger.GetGenericError(true), ex, false);
+                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex, false);
             }
         }
 
@@ -540,13 +539,13 @@ namespace Userinterface
                 }
                 else
                 {
-                    CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LET_ERROR, CErrorLogger.GetGenericError(false) + Strings.DeviceObjInvalid_Error, null, false);
+                    CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(false) + Strings.DeviceObjInvalid_Error, null, false);
                 }
 
             }
             catch (Exception ex)
             {
-                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LET_ERROR, CErrorLogger.GetGenericError(true), ex, false);
+                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex, false);
             }
 
         }
@@ -611,7 +610,7 @@ namespace Userinterface
                             case CN_DEV_PRIM_PORT:
                                 // Ports are validated as strings. Convert.ToString turns a null
                                 // NewValue into an empty string, so a cleared cell is checked too.
-                                if (device.ValidatePropertyValue<string>(true, () => device.PrimaryPort, Convert.ToString(e.NewValue)))
+                                if (device.ValidatePropertyValue<int>(true, () => device.PrimaryPortNum, Convert.ToString(e.NewValue)))
                                 {
                                     // OK --> Do nothing
                                 }
@@ -625,7 +624,7 @@ namespace Userinterface
                                 }
                                 break;
                             case CN_DEV_BACK_PORT:
-                                if (device.ValidatePropertyValue<string>(true, () => device.BackupPort, Convert.ToString(e.NewValue)))
+                                if (device.ValidatePropertyValue<int>(true, () => device.BackupPortNum, Convert.ToString(e.NewValue)))
                                 {
                                     // OK --> Do nothing
                                 }
@@ -659,14 +658,14 @@ namespace Userinterface
                     }
                     else
                     {
-                        CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LET_ERROR, CErrorLogger.GetGenericError(false) + Strings.DeviceObjInvalid_Error, null, false);
+                        CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(false) + Strings.DeviceObjInvalid_Error, null, false);
                     }
 
                 }
             }
             catch (Exception ex)
             {
-                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LET_ERROR, CErrorLogger.GetGenericError(true), ex, false);
+                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex, false);
             }
         }
 
@@ -707,7 +706,7 @@ namespace Userinterface
                 // so the image always matches whether the button can be used.
                 switch (((CS7AChannel_TIA)this.channel).TCPTIASymbolSourceNum)
                 {
-                    case CS7AChannel_TIA.ESymbolSourceTCPNum_t.S7NETPLUS:
+                    case CS7AChannel_TIA.ESymbolSourceTCPNum_t.PLC_Online:
                         this.txtTIAProjectPath.Enabled = true;
                         this.btnBrowseTiaProject.Enabled = true;
                         this.btnReloadSymbolInfoFromTIAFile.Enabled = true;
@@ -715,7 +714,7 @@ namespace Userinterface
                         this.btnTransferSymbolInformationIntoS7AConfig.Enabled = false;
                         this.btnTransferSymbolInformationIntoS7AConfig.Image = IconsFormChanCfg_TCP_TIA.TIAtoS7A_32x32_greyed_out;
                         break;
-                    case CS7AChannel_TIA.ESymbolSourceTCPNum_t.INTERNAL:
+                    case CS7AChannel_TIA.ESymbolSourceTCPNum_t.S7A_ConfigFile:
                         this.txtTIAProjectPath.Enabled = true;
                         this.btnBrowseTiaProject.Enabled = true;
                         this.btnReloadSymbolInfoFromTIAFile.Enabled = false;
@@ -723,7 +722,7 @@ namespace Userinterface
                         this.btnTransferSymbolInformationIntoS7AConfig.Enabled = true;
                         this.btnTransferSymbolInformationIntoS7AConfig.Image = IconsFormChanCfg_TCP_TIA.TIAtoS7A_32x32;
                         break;
-                    case CS7AChannel_TIA.ESymbolSourceTCPNum_t.USERDEFINED:
+                    case CS7AChannel_TIA.ESymbolSourceTCPNum_t.TIA_ProjectFile:
                         this.txtTIAProjectPath.Enabled = false;
                         this.btnBrowseTiaProject.Enabled = false;
                         this.btnReloadSymbolInfoFromTIAFile.Enabled = false;
@@ -750,7 +749,7 @@ namespace Userinterface
 
             // The difference indicator appears only for the INTERNAL symbol source. For other
             // sources it stays hidden even when the timestamps differ.
-            if (((CS7AChannel_TIA)this.channel).TCPTIASymbolSourceNum == CS7AChannel_TIA.ESymbolSourceTCPNum_t.INTERNAL)
+            if (((CS7AChannel_TIA)this.channel).TCPTIASymbolSourceNum == CS7AChannel_TIA.ESymbolSourceTCPNum_t.S7A_ConfigFile)
             {
                 // This is a plain string comparison, so any difference in the text, including
                 // format, shows the indicator.
@@ -873,7 +872,7 @@ namespace Userinterface
             }
             catch (Exception ex)
             {
-                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LET_ERROR, CErrorLogger.GetGenericError(true), ex, false);
+                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex, false);
             }
 
         }
@@ -922,9 +921,9 @@ namespace Userinterface
                     {
                         row.Cells[CN_DEV_PRIM_SRC_IP_ADDR].Value = device.PrimarySrcIPAddr;
                     }
-                    else if (e.Property.Name == CS7ADevice_TIA.GetPropertyName<string>(() => device.PrimaryPort))
+                    else if (e.Property.Name == CS7ADevice_TIA.GetPropertyName<int>(() => device.PrimaryPortNum))
                     {
-                        row.Cells[CN_DEV_PRIM_PORT].Value = device.PrimaryPort;
+                        row.Cells[CN_DEV_PRIM_PORT].Value = device.PrimaryPortNum;
                     }
                     else if (e.Property.Name == CS7ADevice_TIA.GetPropertyName<S7AClassLibrary.CS7ADevice_TIA.EPrimaryPLCTypeNum_t>(() => device.TCPTIAPLCTypeNum))
                     {
@@ -943,9 +942,9 @@ namespace Userinterface
                     {
                         row.Cells[CN_DEV_BACK_SRC_IP_ADDR].Value = device.BackupSrcIPAddr;
                     }
-                    else if (e.Property.Name == CS7ADevice_TIA.GetPropertyName<string>(() => device.BackupPort))
+                    else if (e.Property.Name == CS7ADevice_TIA.GetPropertyName<int>(() => device.BackupPortNum))
                     {
-                        row.Cells[CN_DEV_BACK_PORT].Value = device.BackupPort;
+                        row.Cells[CN_DEV_BACK_PORT].Value = device.BackupPortNum;
                     }
                     else if (e.Property.Name == CS7ADevice_TIA.GetPropertyName<short>(() => device.AutoSwitchBack))
                     {
@@ -958,7 +957,7 @@ namespace Userinterface
             }
             catch (Exception ex)
             {
-                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LET_ERROR, CErrorLogger.GetGenericError(true), ex, false);
+                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex, false);
                 initialization = (bool)ourStack.Pop();// restore the "outer function"'s initialization value
             }
 
@@ -997,7 +996,7 @@ namespace Userinterface
             }
             catch (Exception ex)
             {
-                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LET_ERROR, CErrorLogger.GetGenericError(true), ex, false);
+                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex, false);
             }
         }
         #endregion
@@ -1022,10 +1021,10 @@ namespace Userinterface
                     if (e.Position >= 0)
                     {
                         // get the currently selected item as key (aka text string literal)
-                        if (S7AClassLibrary.CS7AChannel_TIA.ConnTypeName2EnumDictionary.TryGetValue (this.dropDownListConnType.Items[e.Position].Text, out S7AClassLibrary.CS7AChannel_TIA.EConnTypeTCPNum_t connTypeNum))
+                        if (S7AClassLibrary.CS7AChannel_TIA.ConnTypeName2EnumDictionary.TryGetValue (this.dropDownListConnType.Items[e.Position].Text, out S7AClassLibrary.EConnTypeTCPNum_t connTypeNum))
                         {
                             // check if the parameters are valid for the channel
-                            if (((CS7AChannel_TIA)this.channel).ValidatePropertyValue<S7AClassLibrary.CS7AChannel_TIA.EConnTypeTCPNum_t>(true, () => ((CS7AChannel_TIA)this.channel).TCPTIAConnTypeNum, connTypeNum))
+                            if (((CS7AChannel_TIA)this.channel).ValidatePropertyValue<S7AClassLibrary.EConnTypeTCPNum_t>(true, () => ((CS7AChannel_TIA)this.channel).TCPTIAConnTypeNum, connTypeNum))
                             {
                                 // OK --> Do nothing
                             }
@@ -1041,7 +1040,7 @@ namespace Userinterface
             }
             catch (Exception ex)
             {
-                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LET_ERROR, CErrorLogger.GetGenericError(true), ex, false);
+                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex, false);
             }
 
         }
@@ -1071,8 +1070,8 @@ namespace Userinterface
                                 InitializeSymbolSourceRelatedControls();
 
                                 // When switching from INTERNAL to S7NETPLUS ask permission to delete symbol information
-                                if ((prevSrcNum == CS7AChannel_TIA.ESymbolSourceTCPNum_t.INTERNAL) &&
-                                    (symSrcTypeNum == CS7AChannel_TIA.ESymbolSourceTCPNum_t.S7NETPLUS))
+                                if ((prevSrcNum == CS7AChannel_TIA.ESymbolSourceTCPNum_t.S7A_ConfigFile) &&
+                                    (symSrcTypeNum == CS7AChannel_TIA.ESymbolSourceTCPNum_t.PLC_Online))
                                 {                                
                                     DialogResult dr = RadMessageBox.Show(this, "Do you want to delete the symbol information in the S7A config file?",
                                         "", MessageBoxButtons.YesNo, RadMessageIcon.Question, MessageBoxDefaultButton.Button1);
@@ -1098,7 +1097,7 @@ namespace Userinterface
             }
             catch (Exception ex)
             {
-                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LET_ERROR, CErrorLogger.GetGenericError(true), ex, false);
+                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex, false);
             }
 
         }
@@ -1127,7 +1126,7 @@ namespace Userinterface
             }
             catch (Exception ex)
             {
-                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LET_ERROR, CErrorLogger.GetGenericError(true), ex, false);
+                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex, false);
             }
         }
 
@@ -1230,7 +1229,7 @@ namespace Userinterface
             }
             catch (Exception ex)
             {
-                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LET_ERROR, CErrorLogger.GetGenericError(true), ex, false);
+                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex, false);
             }
         }
 
@@ -1277,7 +1276,7 @@ namespace Userinterface
             }
             catch (Exception ex)
             {
-                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LET_ERROR, CErrorLogger.GetGenericError(true), ex, false);
+                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex, false);
             }
         }
 
@@ -1436,7 +1435,7 @@ namespace Userinterface
             }
             catch (Exception ex)
             {
-                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LET_ERROR, CErrorLogger.GetGenericError(true), ex, false);
+                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex, false);
                 // Leave the edit mode of the grid
                 this.gridViewDevices.CancelEdit();
             }
@@ -1469,14 +1468,14 @@ namespace Userinterface
                     }
                     else
                     {
-                        CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LET_ERROR, CErrorLogger.GetGenericError(false) + Strings.DeviceObjInvalid_Error, null, false);
+                        CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(false) + Strings.DeviceObjInvalid_Error, null, false);
                     }
 
                 }
             }
             catch (Exception ex)
             {
-                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LET_ERROR, CErrorLogger.GetGenericError(true), ex, false);
+                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex, false);
                 this.gridViewDevices.CancelEdit();
             }
         }

@@ -141,12 +141,12 @@ namespace Userinterface
                 }
                 else
                 {
-                    CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LOG_ERROR, CErrorLogger.GetGenericError(false) + Strings.DataBlockObjInvalid_Error);
+                    CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(false) + Strings.DataBlockObjInvalid_Error);
                 }
             }
             catch (Exception ex)
             {
-                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LOG_ERROR, CErrorLogger.GetGenericError(true), ex);
+                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex);
             }
             finally
             {
@@ -439,7 +439,7 @@ namespace Userinterface
                             // Alarm ID format 1 on the channel shows IDs in hexadecimal. Any other
                             // value shows decimal. The same rule is applied to the end ID text in
                             // DisplayAlarmEndID.
-                            if ((this.dataBlock.Device.Channel as CS7AChannel_Alarm).TCPAlarmIDFormatNum == 1)
+                            if ((this.dataBlock.Device.Channel as CS7AChannel_Alarm).TCPS7AlarmIDFormatNum == 1)
                             {
                                 spinEditorStartId.Hexadecimal = true;
                             }
@@ -463,7 +463,7 @@ namespace Userinterface
                 {
                     if (this.dataBlock.Device.Channel is CS7AChannel_Alarm)
                     {
-                        if ((this.dataBlock.Device.Channel as CS7AChannel_Alarm).TCPAlarmIDFormatNum == 1)
+                        if ((this.dataBlock.Device.Channel as CS7AChannel_Alarm).TCPS7AlarmIDFormatNum == 1)
                         {
                             // The hex format has no prefix, so an end ID of 255 shows as "FF".
                             txtEndId.Text = String.Format("{0:X}", dataBlock.EndAddressNum);
@@ -540,7 +540,7 @@ namespace Userinterface
             }
             catch (Exception ex)
             {
-                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LOG_ERROR, CErrorLogger.GetGenericError(true), ex);
+                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex);
             }
         }
 
@@ -581,7 +581,7 @@ namespace Userinterface
             }
             catch (Exception ex)
             {
-                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LOG_ERROR, CErrorLogger.GetGenericError(true), ex);
+                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex);
             }
         }
 
@@ -622,7 +622,7 @@ namespace Userinterface
             }
             catch (Exception ex)
             {
-                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LOG_ERROR, CErrorLogger.GetGenericError(true), ex);
+                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex);
             }
         }
         #endregion

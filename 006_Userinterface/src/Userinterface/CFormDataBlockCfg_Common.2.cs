@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
+using Telerik.WinControls;
 
 namespace Userinterface
 {
@@ -16,17 +17,17 @@ namespace Userinterface
             try
             {
                 // Get old flags and modify them for validation:
-                S7AClassLibrary.CS7ADataBlock.ELog2FileNum_t flags = dataBlock.Log2FileNum;
+                CS7ADataBlock.ELog2FileNum_t flags = dataBlock.Log2FileNum;
 
                 // The enum is a value type, so editing flags leaves dataBlock.Log2FileNum
                 // unchanged until validation passes.
                 if (args.NewValue == CheckState.Checked)
                 {
-                    flags |= S7AClassLibrary.CS7ADataBlock.ELog2FileNum_t.ContentWrittenToPLC;                               
+                    flags |= CS7ADataBlock.ELog2FileNum_t.LOG_WRITES;                               
                 }
                 else
                 {
-                    flags &= ~S7AClassLibrary.CS7ADataBlock.ELog2FileNum_t.ContentWrittenToPLC;
+                    flags &= ~CS7ADataBlock.ELog2FileNum_t.LOG_WRITES;
                 }
                     
                 // Validation uses the property expression and the proposed flags; this handler
@@ -45,7 +46,7 @@ namespace Userinterface
             {
                 // Exceptions are only logged; the change is not cancelled, so the checkbox takes
                 // the new state.
-                CFormMain.Write2LogViewer(ICSErrorLogger.LOG_ENTRY_TYPES.LOG_ERROR, ICSErrorLogger.CErrorLogger.GetGenericError(true), exc, false);
+                CFormMain.Write2LogViewer(ICSErrorLogger.LOG_ENTRY_TYPES.ERROR, ICSErrorLogger.CErrorLogger.GetGenericError(true), exc, false);
             }    
         }
 

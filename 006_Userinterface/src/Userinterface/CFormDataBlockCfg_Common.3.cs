@@ -1,5 +1,3 @@
-using ICS;
-using S7ADIGR;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Telerik.WinControls;

@@ -27,8 +27,8 @@ namespace Userinterface
         protected String dataBlockName = String.Empty;
         protected UInt32 dataBlockID = 0;
         protected CS7AChannel.ECommWayFlags_t commWayFlag = (CS7AChannel.ECommWayFlags_t)0;
-        protected CS7ADevice_S7_TCP_IP.EPrimaryPLCTypeFlags_t plcType = CS7ADevice_S7_TCP_IP.EPrimaryPLCTypeFlags_t.PLC_UNKNOWN;
-        protected CS7AChannel.EIoAddrSyntaxFlags_t ioAddrsSyntaxFlag = (CS7AChannel.EIoAddrSyntaxFlags_t)0;
+        protected CS7ADeviceSettings_TCP_S7.EPrimaryPLCTypeFlags_t plcType = CS7ADeviceSettings_TCP_S7.EPrimaryPLCTypeFlags_t.NONE;
+        protected CICSDrvChannelPhys.EIoAddrSyntaxFlags_t ioAddrsSyntaxFlag = (CICSDrvChannelPhys.EIoAddrSyntaxFlags_t)0;
         protected CS7ADataBlock dataBlock;
 
         protected int collapsedHeightOfStatisticsGroupBox = 0;
@@ -266,7 +266,7 @@ namespace Userinterface
             }
             catch (Exception Exp)
             {
-                CFormMain.Write2LogViewer(ICSErrorLogger.LOG_ENTRY_TYPES.LOG_ENTRY_TYPE_ERROR, CErrorLogger.GetGenericError(true), Exp, false);
+                CFormMain.Write2LogViewer(ICSErrorLogger.LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), Exp, false);
             }
             finally
             {
@@ -535,7 +535,7 @@ namespace Userinterface
             }
             catch (Exception Exp)
             {
-                CFormMain.Write2LogViewer(ICSErrorLogger.LOG_ENTRY_TYPES.LOG_ENTRY_TYPE_ERROR, CErrorLogger.GetGenericError(true), Exp, false);
+                CFormMain.Write2LogViewer(ICSErrorLogger.LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), Exp, false);
             }
         }
 

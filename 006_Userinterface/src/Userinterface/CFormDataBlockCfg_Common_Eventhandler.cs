@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Timers;
 using System.Windows;
 using System.Windows.Forms;
-using JalveRia.Common;
 using ICSErrorLogger;
 using Telerik.WinControls;
 using Telerik.WinControls.Data;
@@ -13,10 +12,6 @@ using Telerik.WinControls.UI;
 using Telerik.WinControls.UI.Data;
 using Telerik.WinControls.UI.Docking;
 using S7AClassLibrary;
-using S7AClassLibrary.Common;
-using S7AClassLibrary.OPCUA;
-using S7AClassLibrary.EDA.UaNodeSet;
-using UnifiedAutomation.UaServer;
 using Browser = System.Windows.Forms.WebBrowser;
 using CheckBox = Telerik.WinControls.UI.RadCheckBox;
 using DropDownList = Telerik.WinControls.UI.RadDropDownList;
@@ -597,13 +592,13 @@ namespace Userinterface
                     CS7ADataBlock.ELog2FileNum_t flags = dataBlock.Log2FileNum;
                     if (args.NewValue == CheckState.Checked)
                     {
-                        flags |= CS7ADataBlock.ELog2FileNum_t.LOG2FILE_READ;
+                        flags |= CS7ADataBlock.ELog2FileNum_t.LOG_READS;
                     }
                     else
                     {
                         // Clearing the bit by masking with its complement leaves every other bit
                         // unchanged.
-                        flags &= ~CS7ADataBlock.ELog2FileNum_t.LOG2FILE_READ;
+                        flags &= ~CS7ADataBlock.ELog2FileNum_t.LOG_READS;
                     }
                     if (!dataBlock.ValidatePropertyValue(true, () => dataBlock.Log2FileNum, flags))
                     {

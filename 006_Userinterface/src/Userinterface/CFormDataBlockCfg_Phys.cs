@@ -6,7 +6,7 @@ using System.Drawing.Drawing2D;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Windows.Forms;
-using LANTAVIAErrorLogger;
+using ICSErrorLogger;
 using EvraBex;
 using S7AClassLibrary;
 using Telerik.WinControls;
@@ -215,7 +215,7 @@ namespace Userinterface
           {
             this.txtStatUnsolicited.Text = (s7aObject as CS7ADataBlock_S7_TCP_IP).UnsolCount.ToString();
           }
-          this.txtStatLastUnsolTime.Text = (s7aObject as CS7ADataBlockPhys).UnsolTime;
+          this.txtStatLastUnsolTime.Text = ((s7aObject as CS7ADataBlockPhys) as CS7ADataBlock_PhysS7_TCP_IP).UnsolTime;
         }
         else 
           if (requestType == CS7ADrvThreadMsgQueueRequests.COnlineRequest.EOnlineRequestType.ReadAccessBitmap)
@@ -260,14 +260,14 @@ namespace Userinterface
               xValue = i;
               // Primary polled: a full primary bar plus the byte's timer value as the access bar.
               // Secondary polled: only a full secondary bar. Any other mode shows nothing.
-              if (pollMode == CS7ADataBlockPhys.EPoolMode_t.Primary)
+              if (pollMode == CS7ADataBlockPhys.EPoolMode_t.PM_Primary)
               {
                 priAccessTime = configPriAccessTime;
                 secAccessTime = 0;
                 accessedByte = val;
               }
               else
-                if (pollMode == CS7ADataBlockPhys.EPoolMode_t.Secondary)
+                if (pollMode == CS7ADataBlockPhys.EPoolMode_t.PM_Secondary)
               {
                 priAccessTime = 0;
                 secAccessTime = configPriAccessTime;
@@ -325,14 +325,14 @@ namespace Userinterface
               if (i < noOfBytesAccessedInDataBlockHalf)
               {
                 xValue = i;
-                if (pollMode == CS7ADataBlockPhys.EPoolMode_t.Primary)
+                if (pollMode == CS7ADataBlockPhys.EPoolMode_t.PM_Primary)
                 {
                   priAccessTime = configPriAccessTime;
                   secAccessTime = 0;
                   accessedByte = val;
                 }
                 else
-                  if (pollMode == CS7ADataBlockPhys.EPoolMode_t.Secondary)
+                  if (pollMode == CS7ADataBlockPhys.EPoolMode_t.PM_Secondary)
                 {
                   priAccessTime = 0;
                   secAccessTime = configPriAccessTime;
@@ -354,14 +354,14 @@ namespace Userinterface
                 // Chart 2 continues the byte numbering. With 300 bytes, i stops at 150, so chart
                 // 2's x values run from 150 to 299.
                 xValue = i + j;
-                if (pollMode == CS7ADataBlockPhys.EPoolMode_t.Primary)
+                if (pollMode == CS7ADataBlockPhys.EPoolMode_t.PM_Primary)
                 {
                   priAccessTime = configPriAccessTime;
                   secAccessTime = 0;
                   accessedByte = val;
                 }
                 else
-                  if (pollMode == CS7ADataBlockPhys.EPoolMode_t.Secondary)
+                  if (pollMode == CS7ADataBlockPhys.EPoolMode_t.PM_Secondary)
                 {
                   priAccessTime = 0;
                   secAccessTime = configPriAccessTime;
@@ -434,13 +434,13 @@ namespace Userinterface
     {
       if (seriesDataSource.Count <= pointIndex)
       {
-        seriesDataSource.Add(new CAccessInfoObject(xValue, yValue, CS7ADataBlockPhys.EPoolMode_t._NONE, 0));
+        seriesDataSource.Add(new CAccessInfoObject(xValue, yValue, CS7ADataBlockPhys.EPoolMode_t.PM_Off, 0));
       }
       else
       {
         seriesDataSource[pointIndex].AccessTime = yValue;
         seriesDataSource[pointIndex].QualityWord = 0;
-        seriesDataSource[pointIndex].PollMode = CS7ADataBlockPhys.EPoolMode_t._NONE;
+        seriesDataSource[pointIndex].PollMode = CS7ADataBlockPhys.EPoolMode_t.PM_Off;
       }
     }
 
@@ -567,7 +567,7 @@ namespace Userinterface
 
         switch (db.MemArea)
         {
-          case CS7ADataBlockPhys.EMemArea_t.DB:
+          case CS7ADataBlockPhys.EMemArea_t.MA_DB:
             this.lblDBorOB.Text = "DB:";
             // An unset number shows as 0.
             decVal = db.DB_or_OB_Number!=null?(Decimal)db.DB_or_OB_Number:Decimal.Zero;
@@ -583,15 +583,15 @@ namespace Userinterface
             if (!string.IsNullOrEmpty(lblStatLastUnsolTimeSave))
               this.lblStatLastUnsolTime.Text = lblStatLastUnsolTimeSave;
             break;
-          case CS7ADataBlockPhys.EMemArea_t.FMS:
+          case CS7ADataBlockPhys.EMemArea_t.MA_UNDEF:
             this.lblDBorOB.Text = "Object:";
             decVal = db.DB_or_OB_Number != null ? (Decimal)db.DB_or_OB_Number : Decimal.Zero;
             this.lblByteOrder.Visible = true;
             this.radioButton_LB_HB.Visible = true;
             this.radioButton_HB_LB.Visible = true;
-            // FMS blocks are expected to be CS7ADataBlock_FMS_CIF_50; the cast result is used
+            // FMS blocks are expected to be CICSDrvDataBlockPhys; the cast result is used
             // without a check.
-            if ((db as CS7ADataBlock_FMS_CIF_50).ByteOrderNum == CS7ADataBlock_FMS_CIF_50.EByteOrderNum_t.HB_LB)
+            if ((db as CICSDrvDataBlockPhys).ByteOrderNum == CICSDrvDataBlockPhys.EByteOrderNum_t.HB_LB)
             {
               this.radioButton_HB_LB.CheckState = CheckState.Checked;
             }
@@ -607,7 +607,7 @@ namespace Userinterface
               this.lblStatLastUnsolTime.Text = lblStatLastUnsolTimeSave;
 
             break;
-          case CS7ADataBlockPhys.EMemArea_t.DeviceSignaling:
+          case CS7ADataBlockPhys.EMemArea_t.MA_ALARM:
             this.lblDBorOB.Text = "Transfer DB:";
             // DeviceSignaling blocks are expected to be CS7ADataBlock_S7_TCP_IP and show
             // TransferDB instead of the DB number.
@@ -860,8 +860,8 @@ namespace Userinterface
       try
       {
         this.dropDownListMemoryArea.Items.Clear();
-        this.commWayFlag = CS7AChannel.ECommWayFlags_t._NONE;
-        this.plcType = CS7ADevice_S7_TCP_IP.EPrimaryPLCTypeFlags_t.All;
+        this.commWayFlag = CS7AChannel.ECommWayFlags_t.NOT_YET_SPECIFIED;
+        this.plcType = CS7ADeviceSettings_TCP_S7.EPrimaryPLCTypeFlags_t.ALL;
         if ((this.dataBlock.Device != null) && (this.dataBlock.Device.Channel != null))
         {
           this.commWayFlag = this.dataBlock.Device.Channel.CommWayFlag;
@@ -869,19 +869,18 @@ namespace Userinterface
           // cMPI ways are fixed to S7.
           switch (commWayFlag)
           {
-            case CS7AChannel.ECommWayFlags_t.S7_TCPIP:
+            case CS7AChannel.ECommWayFlags_t.TCP_S7:
               this.plcType = (this.dataBlock.Device as CS7ADevice_S7_TCP_IP).PrimaryPLCTypeFlag;
               break;
-            case CS7AChannel.ECommWayFlags_t.S7_232:
-            case CS7AChannel.ECommWayFlags_t.S7_DP:
-            case CS7AChannel.ECommWayFlags_t.S7_cMPI:
-              this.plcType = CS7ADevice_S7_TCP_IP.EPrimaryPLCTypeFlags_t.S7;
+            case CS7AChannel.ECommWayFlags_t.MPI_PB_CIF_50:
+            case CS7AChannel.ECommWayFlags_t.DP_CIFX_CIF50:
+              this.plcType = CS7ADeviceSettings_TCP_S7.EPrimaryPLCTypeFlags_t.ALL_BUT_LOGO;
               break;
-            case CS7AChannel.ECommWayFlags_t.S7_DeviceInt:
-              this.plcType = CS7ADevice_S7_TCP_IP.EPrimaryPLCTypeFlags_t.All;
+            case CS7AChannel.ECommWayFlags_t.PG_PC_INTERFACE:
+              this.plcType = CS7ADeviceSettings_TCP_S7.EPrimaryPLCTypeFlags_t.ALL;
               break;
-            case CS7AChannel.ECommWayFlags_t.DeviceComm:
-              this.plcType = CS7ADevice_S7_TCP_IP.EPrimaryPLCTypeFlags_t._NONE;
+            case CS7AChannel.ECommWayFlags_t.HFB_ALL:
+              this.plcType = CS7ADeviceSettings_TCP_S7.EPrimaryPLCTypeFlags_t.NONE;
               break;
           }
 
@@ -948,16 +947,16 @@ namespace Userinterface
     {
       CS7ADataBlockPhys dataBlock = (CS7ADataBlockPhys)this.dataBlock;
 
-      if ((dataBlock.MemArea == CS7ADataBlockPhys.EMemArea_t.DB) ||
-          (dataBlock.MemArea == CS7ADataBlockPhys.EMemArea_t.FMS) ||
-          (dataBlock.MemArea == CS7ADataBlockPhys.EMemArea_t.DeviceSignaling))
+      if ((dataBlock.MemArea == CS7ADataBlockPhys.EMemArea_t.MA_DB) ||
+          (dataBlock.MemArea == CS7ADataBlockPhys.EMemArea_t.MA_UNDEF) ||
+          (dataBlock.MemArea == CS7ADataBlockPhys.EMemArea_t.MA_ALARM))
       {
         this.EnableDisable_DB_OB_DS_Field(true);
-        if ((dataBlock.MemArea == CS7ADataBlockPhys.EMemArea_t.DB) ||
-            (dataBlock.MemArea == CS7ADataBlockPhys.EMemArea_t.FMS))
+        if ((dataBlock.MemArea == CS7ADataBlockPhys.EMemArea_t.MA_DB) ||
+            (dataBlock.MemArea == CS7ADataBlockPhys.EMemArea_t.MA_UNDEF))
         {
           this.spinEditorDBorOB.Value = (dataBlock.DB_or_OB_Number!= null)?Convert.ToDecimal(dataBlock.DB_or_OB_Number):Decimal.Zero;
-          if (dataBlock.MemArea == CS7ADataBlockPhys.EMemArea_t.FMS)
+          if (dataBlock.MemArea == CS7ADataBlockPhys.EMemArea_t.MA_UNDEF)
           {
             (this.dataBlock as CS7ADataBlockPhys).StartIndex = 1;
             this.spinEditorStartIdx.Enabled = false;
@@ -986,7 +985,7 @@ namespace Userinterface
         this.dropDownListDataTypes.Items.Clear();
         if ((this.dataBlock.Device != null) && (this.dataBlock.Device.Channel != null))
         {
-          this.ioAddrsSyntaxFlag = this.dataBlock.Device.Channel.IOAddrSyntaxFlag;
+          this.ioAddrsSyntaxFlag = (this.dataBlock.Device.Channel as CICSDrvChannelPhys).IOAddrSyntaxFlag;
 
           foreach (KeyValuePair<string, CS7ADataBlockPhys.CMap_DataType_CommWay_IOAddrSyntax>cList in 
             CS7ADataBlockPhys.DataType_Name2EnumDictionary)
@@ -1006,11 +1005,11 @@ namespace Userinterface
         // && binds tighter than ||. S7_DeviceInt always allows the data type to be edited. TCP/IP,
         // DP and 232 allow it only with syntax Version_200_10. Every other comm way gets a
         // read-only list.
-        if ((commWayFlag == CS7AChannel.ECommWayFlags_t.S7_DeviceInt) || 
-            ((commWayFlag == CS7AChannel.ECommWayFlags_t.S7_TCPIP) ||
-             (commWayFlag == CS7AChannel.ECommWayFlags_t.S7_DP) ||
-             (commWayFlag == CS7AChannel.ECommWayFlags_t.S7_232)) &&
-            (this.dataBlock.Device.Channel.IOAddrSyntaxNum == CS7AChannel.EIoAddrSyntaxNum_t.Version_200_10))
+        if ((commWayFlag == CS7AChannel.ECommWayFlags_t.PG_PC_INTERFACE) || 
+            ((commWayFlag == CS7AChannel.ECommWayFlags_t.TCP_S7) ||
+             (commWayFlag == CS7AChannel.ECommWayFlags_t.DP_CIFX_CIF50) ||
+             (commWayFlag == CS7AChannel.ECommWayFlags_t.MPI_PB_CIF_50)) &&
+            ((this.dataBlock.Device.Channel as CICSDrvChannelPhys).IOAddrSyntaxNum == CICSDrvChannelPhys.EIoAddrSyntaxNum_t.S7M_COMP))
         {
           EnableDisableDataTypeDropDownList(true);
         }
@@ -1066,14 +1065,14 @@ namespace Userinterface
         if ((dataBlock.Device.Channel
           is CS7AChannel_TCP_S7) &&
             ((dataBlock.Device.Channel as CS7AChannel_TCP_S7).ConnTypeTCPNum
-              == CS7AChannel_TCP_S7.EConnTypeTCPNum_t.Unsol_ISO_on_TCP) &&
+              == EConnTypeTCPNum_t.OT) &&
           ((dataBlock.Device
             as CS7ADevice_S7_TCP_IP).ReadUnsolicitedNum==1))
         {
           this.cbUnsol1.Checked = (dataBlock as CS7ADataBlock_S7_TCP_IP).UnsolNum;
           this.cbUnsol1.Enabled = true;
           // The bit with value 4 in Log2FileNum drives cbLogUnsol1.
-          this.cbLogUnsol1.CheckState = ((this.dataBlock.Log2FileNum & 4) == 4) ?
+          this.cbLogUnsol1.CheckState = (((int)this.dataBlock.Log2FileNum & 4) == 4) ?
             CheckState.Checked : CheckState.Unchecked;
           this.cbLogUnsol1.Enabled = true;
         }
@@ -1103,12 +1102,12 @@ namespace Userinterface
       this.ourStack.Push(initialization);   // avoid processing of event handlers in this function
       this.initialization = true;
 
-      if (e.Property.Name == CS7AObjectBase.GetPropertyName<CS7AChannel.EIoAddrSyntaxNum_t>(() => channel.IOAddrSyntaxNum))
+      if (e.Property.Name == CS7AObjectBase.GetPropertyName<CICSDrvChannelPhys.EIoAddrSyntaxNum_t>(() => (channel as CICSDrvChannelPhys).IOAddrSyntaxNum))
       {
         this.dataBlock.GetPropertyValue<CS7ADataBlockPhys.EDataTypeNum_t>(
         () => (this.dataBlock as CS7ADataBlockPhys).DataTypeNum);
 
-        if (channel.IOAddrSyntaxNum == CS7AChannel.EIoAddrSyntaxNum_t.Version_200_10)
+        if ((channel as CICSDrvChannelPhys).IOAddrSyntaxNum == CICSDrvChannelPhys.EIoAddrSyntaxNum_t.S7M_COMP)
         {
           EnableDisableDataTypeDropDownList(true);
           SetCurrentDataTypeInComboBox();
@@ -1265,8 +1264,8 @@ namespace Userinterface
 
           this.GetCurrentObject();
 
-          if ((dataBlock.MemArea == CS7ADataBlockPhys.EMemArea_t.DB) ||
-            (dataBlock.MemArea == CS7ADataBlockPhys.EMemArea_t.FMS))
+          if ((dataBlock.MemArea == CS7ADataBlockPhys.EMemArea_t.MA_DB) ||
+            (dataBlock.MemArea == CS7ADataBlockPhys.EMemArea_t.MA_UNDEF))
           {
             newAddress = String.Format(
               "{0}.{1}",
@@ -1304,7 +1303,7 @@ namespace Userinterface
             }
           } 
           else 
-            if (dataBlock.MemArea == CS7ADataBlockPhys.EMemArea_t.DeviceSignaling)
+            if (dataBlock.MemArea == CS7ADataBlockPhys.EMemArea_t.MA_ALARM)
           {
             // TransferDB is a UInt16; the spin maximum of 65535 keeps Convert.ToUInt16 in range.
             if (this.dataBlock.ValidatePropertyValue<UInt16>(true,
@@ -1343,8 +1342,8 @@ namespace Userinterface
 
           this.GetCurrentObject();
 
-          if ((dataBlock.MemArea == CS7ADataBlockPhys.EMemArea_t.DB) ||
-            (dataBlock.MemArea == CS7ADataBlockPhys.EMemArea_t.FMS))
+          if ((dataBlock.MemArea == CS7ADataBlockPhys.EMemArea_t.MA_DB) ||
+            (dataBlock.MemArea == CS7ADataBlockPhys.EMemArea_t.MA_UNDEF))
           {
             newAddress = String.Format(
               "{0}.{1}",
@@ -1553,8 +1552,8 @@ namespace Userinterface
         
         if ((dataBlock as CS7ADataBlockPhys).ByteOrderNum != setVal)
         {
-          if (dataBlock.ValidatePropertyValue<CS7ADataBlock_FMS_CIF_50.EByteOrderNum_t>(
-            true, () => (dataBlock as CS7ADataBlock_FMS_CIF_50).ByteOrderNum, setVal))
+          if (dataBlock.ValidatePropertyValue<CICSDrvDataBlockPhys.EByteOrderNum_t>(
+            true, () => (dataBlock as CICSDrvDataBlockPhys).ByteOrderNum, setVal))
           {
             // no problem can be accepted
             args.Cancel = false;

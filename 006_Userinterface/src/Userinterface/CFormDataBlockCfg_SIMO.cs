@@ -14,10 +14,9 @@ using Telerik.WinControls.Enumerations;
 using ICSErrorLogger;
 using JalveRia;
 
-using ICSOPCUAClassLibrary;
 using S7AClassLibrary;
-using UnifiedAutomation.UaServer;
 using Userinterface.Properties;
+using EvraBex;
 
 namespace Userinterface
 {
@@ -101,7 +100,7 @@ namespace Userinterface
             string[] symbolNames = null;
             byte[] branchesOrLeafs = null;
             string[] symbolTypes = null;
-            int[] symbolAddresses = null;
+            uint[] symbolAddresses = null;
             int[] symbolFlags = null;
             int[] symbolDBNos = null;
 
@@ -133,7 +132,7 @@ namespace Userinterface
                         datablockSimo.Device.GetPropertyValues("Configuration");
 
                         // Fill in the grid view
-                        numberOfSymbols = GetSimoSymbols(CS7ADevice_SIMO.ESymbolFilter_t.None, "", ref symbolNames, ref branchesOrLeafs, ref symbolTypes, ref symbolAddresses, ref symbolFlags, ref symbolDBNos);
+                        numberOfSymbols = GetSimoSymbols(CS7ADevice_SIMO.ESymbolFilter_t.NONE, "", ref symbolNames, ref branchesOrLeafs, ref symbolTypes, ref symbolAddresses, ref symbolFlags, ref symbolDBNos);
                         // With no symbols from the driver, the rows from an earlier call are kept.
                         if (numberOfSymbols > 0)
                         {
@@ -142,10 +141,10 @@ namespace Userinterface
 
                             for (int symbolNo = 0; symbolNo < numberOfSymbols; symbolNo++)
                             {
-                                parentNodeIndex = symbolAddresses[symbolNo];
+                                parentNodeIndex = (int)symbolAddresses[symbolNo];
                                 parentNodeNumber = parentNodeIndex + 1;
 
-                                CSymbolGridItemTia newSymbol = new CSymbolGridItemTia(dataBlock.Device.Channel.DrvObject, this.parent, parentNodeIndex, 0, symbolNames[symbolNo], symbolTypes[symbolNo], symbolDBNos[symbolNo]);
+                                CSymbolGridItemTia newSymbol = new CSymbolGridItemTia((dataBlock.Device.Channel.DrvObject as CS7ADrv), this.parent, parentNodeIndex, 0, symbolNames[symbolNo], symbolTypes[symbolNo], symbolDBNos[symbolNo]);
                                 collectionOfSymbols.Add(newSymbol);
                                 // Bit 0 of the branch/leaf byte marks a branch; all other bits are
                                 // ignored here.
@@ -157,7 +156,7 @@ namespace Userinterface
                                     // ChildViewExpanding looks for a "Dummy" row under the
                                     // branch's ID and replaces it with the real children when the
                                     // branch is first opened.
-                                    collectionOfSymbols.Add(new CSymbolGridItemTia(dataBlock.Device.Channel.DrvObject, this.parent, parentNodeNumber, parentNodeIndex, "Dummy", "Dummy", 0));
+                                    collectionOfSymbols.Add(new CSymbolGridItemTia((dataBlock.Device.Channel.DrvObject as CS7ADrv), this.parent, parentNodeNumber, parentNodeIndex, "Dummy", "Dummy", 0));
                                 }
                                 else
                                 {
@@ -331,7 +330,7 @@ namespace Userinterface
             string[] symbolNames = null;
             byte[] branchesOrLeafs = null;
             string[] symbolTypes = null;
-            int[] symbolAddresses = null;
+            uint[] symbolAddresses = null;
             int[] symbolFlags = null;
             int[] symbolDBNos = null;
 
@@ -374,7 +373,7 @@ namespace Userinterface
                     }
                     if (foundDummy)
                     {
-                        numberOfSymbols = GetSimoSymbols(CS7ADevice_SIMO.ESymbolFilter_t.None, fullBranchName, ref symbolNames, ref branchesOrLeafs, ref symbolTypes, ref symbolAddresses, ref symbolFlags, ref symbolDBNos);
+                        numberOfSymbols = GetSimoSymbols(CS7ADevice_SIMO.ESymbolFilter_t.NONE, fullBranchName, ref symbolNames, ref branchesOrLeafs, ref symbolTypes, ref symbolAddresses, ref symbolFlags, ref symbolDBNos);
 
                         if (numberOfSymbols > 0)
                         {
@@ -397,11 +396,11 @@ namespace Userinterface
 
                             for (int symbolNo = 0; symbolNo < numberOfSymbols; symbolNo++)
                             {
-                                parentNodeIndex = symbolAddresses[symbolNo];
+                                parentNodeIndex = (int)symbolAddresses[symbolNo];
                                 parentNodeNumber = parentNodeIndex + 1;
                                 // Children take the expanded row's ID as ParentID, which places
                                 // them under it through the ID/ParentID self reference.
-                                CSymbolGridItemTia newSimoSymbol = new CSymbolGridItemTia(dataBlock.Device.Channel.DrvObject, this.parent, parentNodeIndex, parentIndexNumber, symbolNames[symbolNo], symbolTypes[symbolNo], symbolDBNos[symbolNo]);
+                                CSymbolGridItemTia newSimoSymbol = new CSymbolGridItemTia((dataBlock.Device.Channel.DrvObject as CS7ADrv), this.parent, parentNodeIndex, parentIndexNumber, symbolNames[symbolNo], symbolTypes[symbolNo], symbolDBNos[symbolNo]);
                                 collectionOfSymbols.Add(newSimoSymbol);
 
                                 //  the access flags are initialized from the symbol flags
@@ -412,7 +411,7 @@ namespace Userinterface
                                 {
                                     //  selection of a branch symbol leads to adding a further leaf with text "Dummy"
                                     newSimoSymbol.IsLeaf = false;
-                                    collectionOfSymbols.Add(new CSymbolGridItemTia(dataBlock.Device.Channel.DrvObject, this.parent, parentNodeNumber, parentNodeIndex, "Dummy", "Dummy", 0));
+                                    collectionOfSymbols.Add(new CSymbolGridItemTia((dataBlock.Device.Channel.DrvObject as CS7ADrv), this.parent, parentNodeNumber, parentNodeIndex, "Dummy", "Dummy", 0));
                                 }
                                 else
                                 {
@@ -748,7 +747,7 @@ namespace Userinterface
         // ---------------------------------------------------------------------
         #region PsiWin interface methods
 
-        private int GetSimoSymbols(CS7ADevice_SIMO.ESymbolFilter_t filter, string parentNode, ref string[] symbolNames, ref byte[] branchesOrLeafs, ref string[] symbolTypes, ref int[] symbolAddresses, ref int[] symbolFlags, ref int[] symbolDBNos)
+        private int GetSimoSymbols(CS7ADevice_SIMO.ESymbolFilter_t filter, string parentNode, ref string[] symbolNames, ref byte[] branchesOrLeafs, ref string[] symbolTypes, ref uint[] symbolAddresses, ref int[] symbolFlags, ref int[] symbolDBNos)
         {
             // Stays 0 when the device is not a SIMO device, the driver call fails or an exception
             // is thrown; callers then load nothing.

@@ -1,12 +1,5 @@
 using JalveRia;
 using EvraBex;
-using S7A;
-using S7ACommon;
-using S7AGenELLAD;
-using S7AGenMYT;
-using S7AGenOPL;
-using S7AGenPID;
-using S7AGenPL7;
 using System;
 using System.ComponentModel;
 using System.Drawing;

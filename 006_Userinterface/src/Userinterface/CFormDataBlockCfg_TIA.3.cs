@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.ComponentModel;
 using S7AClassLibrary;
-using S7AClassLibrary.S7log;
 using System.Xml.Serialization;
 using System.Linq;
 using System.Resources;
@@ -11,6 +10,7 @@ using Telerik.WinControls.UI.Docking;
 using Telerik.WinControls;
 using Telerik.WinControls.Primitives;
 using System.Drawing;
+using EvraBex;
 
 namespace Userinterface
 {
@@ -51,9 +51,9 @@ namespace Userinterface
 				if (parent.EDA != null)
 				{
 					var error = parent.EDA.StopGrpcServer();
-					if (error.Status != JalveRia.EReturnCode.rcSucceeded)
+					if (error.Status != JalveRia.EBaseStatusCode.OK)
 					{
-						CFormMain.Write2LogViewer(ICSErrorLogger.LOG_ENTRY_TYPES.EVENT_LOG_ERROR, "Error while stopping the gRPC Server!", error.Exc, true);
+						CFormMain.Write2LogViewer(ICSErrorLogger.LOG_ENTRY_TYPES.ERROR, "Error while stopping the gRPC Server!", error.Exc, true);
 					}
 				}
 			}
@@ -61,21 +61,21 @@ namespace Userinterface
 
 		private S7AClassLibrary.CS7ADevice_TIA.ESymbolFilter_t GetFilterSettings()
 		{
-			CS7ADevice_TIA.ESymbolFilter_t filterSettings = CS7ADevice_TIA.ESymbolFilter_t.ESYM_NONE;
+			CS7ADevice_TIA.ESymbolFilter_t filterSettings = CS7ADevice_TIA.ESymbolFilter_t.NONE;
 
 			if (cbFilterHMIvisible.CheckState == CheckState.Checked)
 			{
-				filterSettings |= CS7ADevice_TIA.ESymbolFilter_t.ESYM_HMI_VISIBLE;
+				filterSettings |= CS7ADevice_TIA.ESymbolFilter_t.HMI_VISIBLE;
 			}
 
 			if (cbFilterBlocks.CheckState == CheckState.Checked)
 			{
-				filterSettings |= CS7ADevice_TIA.ESymbolFilter_t.ESYM_BLOCKS;
+				filterSettings |= CS7ADevice_TIA.ESymbolFilter_t.BLOCKS;
 			}
 
 			if (cbFilterTags.CheckState == CheckState.Checked)
 			{
-				filterSettings |= CS7ADevice_TIA.ESymbolFilter_t.ESYM_TAGS;
+				filterSettings |= CS7ADevice_TIA.ESymbolFilter_t.TAGS;
 			}
 
 			return filterSettings;
@@ -86,7 +86,7 @@ namespace Userinterface
 			string[] symbolNames = null;
 			byte[] branchesOrLeafs = null;
 			string[] symbolTypes = null;
-			int[] symbolAddresses = null;
+			uint[] symbolAddresses = null;
 			int[] symbolFlags = null;
 			int[] symbolDBNos = null;
 			string[] iFIXTagNames = null;
@@ -101,7 +101,7 @@ namespace Userinterface
 
 				for (int s = 0; s < noOfRootSymbols; s++)
 				{
-					AddSymbolToCollection(symbolAddresses[s], 0, symbolNames[s], symbolTypes[s], symbolDBNos[s], symbolFlags[s], branchesOrLeafs[s], iFIXTagNames[s]);
+					AddSymbolToCollection((int)symbolAddresses[s], 0, symbolNames[s], symbolTypes[s], symbolDBNos[s], symbolFlags[s], branchesOrLeafs[s], iFIXTagNames[s]);
 				}
 
 				UpdateSelectStateOfSymbolAndItsChildren("");
@@ -124,7 +124,7 @@ namespace Userinterface
 			}
 
 
-			CSymbolGridItemTia newTiaSymbol = new CSymbolGridItemTia(dataBlock.Device.Channel.DrvObject, parent, ownId, parentId, symbolName, symbolType, symbolDBNo);
+			CSymbolGridItemTia newTiaSymbol = new CSymbolGridItemTia((dataBlock.Device.Channel.DrvObject as CS7ADrv), parent, ownId, parentId, symbolName, symbolType, symbolDBNo);
 			newTiaSymbol.SymbolComment = comment;
 
 			// A stored tag name is applied only when block generation is enabled. Such a symbol is
@@ -144,7 +144,7 @@ namespace Userinterface
 			if ((branchOrLeaf & 0x1) == 0x1)
 			{
 				newTiaSymbol.IsLeaf = false;
-				collectionOfSymbols.Add(new CSymbolGridItemTia(dataBlock.Device.Channel.DrvObject, parent, ownId + 1, ownId, symbolName + "_Dummy", "Dummy", 0));
+				collectionOfSymbols.Add(new CSymbolGridItemTia((dataBlock.Device.Channel.DrvObject as CS7ADrv), parent, ownId + 1, ownId, symbolName + "_Dummy", "Dummy", 0));
 			}
 			else
 			{
@@ -322,7 +322,7 @@ namespace Userinterface
 		}
 
 
-		private int GetTiaSymbols(CS7ADevice_TIA.ESymbolFilter_t filter, string parentNode, ref string[] symbolNames, ref byte[] branchesOrLeafs, ref string[] symbolTypes, ref int[] symbolAddresses, ref int[] symbolFlags, ref int[] symbolDBNos, ref string[] iFIXTagNames)
+		private int GetTiaSymbols(CS7ADevice_TIA.ESymbolFilter_t filter, string parentNode, ref string[] symbolNames, ref byte[] branchesOrLeafs, ref string[] symbolTypes, ref uint[] symbolAddresses, ref int[] symbolFlags, ref int[] symbolDBNos, ref string[] iFIXTagNames)
 		{
 			int noOfSymbols = 0;
 
@@ -373,7 +373,7 @@ namespace Userinterface
 			}
 			catch (Exception ex)
 			{
-				CFormMain.Write2LogViewer(ICSErrorLogger.LOG_ENTRY_TYPES.EVENT_LOG_ERROR, ICSErrorLogger.CErrorLogger.GetGenericError(true), ex, false);
+				CFormMain.Write2LogViewer(ICSErrorLogger.LOG_ENTRY_TYPES.ERROR, ICSErrorLogger.CErrorLogger.GetGenericError(true), ex, false);
 			}
 			finally
 			{
@@ -401,7 +401,7 @@ namespace Userinterface
 					{
 						if (!initialization)
 						{
-							if (e.PropertyName == CS7AObjectBase.GetPropertyName<string>(() => (dataBlock as CS7ADataBlock_TIA).SymbolsSelected))
+							if (e.PropertyName == CS7AObjectBase.GetPropertyName<int>(() => (dataBlock as CS7ADataBlock_TIA).SymbolsSelected))
 							{
 								//Reinitialize the list
 								if (string.IsNullOrEmpty(e.PropertyValue))

@@ -14,6 +14,7 @@ using Telerik.WinControls.Enumerations;
 using Telerik.WinControls.UI;
 
 using Userinterface.Properties;
+using EvraBex;
 
 namespace Userinterface
 {
@@ -209,7 +210,7 @@ namespace Userinterface
             }
             catch (Exception ex)
             {
-                CFormMain.Write2LogViewer(LANTAVIAErrorLogger.LOG_ENTRY_TYPES.ERROR, LANTAVIAErrorLogger.CErrorLogger.GetGenericError(true), ex, false);
+                CFormMain.Write2LogViewer(ICSErrorLogger.LOG_ENTRY_TYPES.ERROR, ICSErrorLogger.CErrorLogger.GetGenericError(true), ex, false);
             }
             finally
             {
@@ -271,9 +272,9 @@ namespace Userinterface
 
                     lastEdaGrpcClientError = parent.EDA.ReadBlock(fixBlock);
 
-                    if (lastEdaGrpcClientError.Status == EBaseStatusCode.Good)
+                    if (lastEdaGrpcClientError.Status == EBaseStatusCode.OK)
                     {
-                        MapBlockToSymbol(symbol, fixBlock, valuesAsDefinedInIFix: true);
+                        MapBlockToSymbol(symbol, fixBlock, fillValues: true);
                         CheckBlockErrors();
                     }
                     else
@@ -287,7 +288,7 @@ namespace Userinterface
             }
             catch (Exception ex)
             {
-                CFormMain.Write2LogViewer(LANTAVIAErrorLogger.LOG_ENTRY_TYPES.ERROR, LANTAVIAErrorLogger.CErrorLogger.GetGenericError(true), ex, false);
+                CFormMain.Write2LogViewer(ICSErrorLogger.LOG_ENTRY_TYPES.ERROR, ICSErrorLogger.CErrorLogger.GetGenericError(true), ex, false);
             }
         }
 
@@ -389,7 +390,7 @@ namespace Userinterface
             }
             catch (Exception ex)
             {
-                CFormMain.Write2LogViewer(LANTAVIAErrorLogger.LOG_ENTRY_TYPES.ERROR, LANTAVIAErrorLogger.CErrorLogger.GetGenericError(true), ex, false);
+                CFormMain.Write2LogViewer(ICSErrorLogger.LOG_ENTRY_TYPES.ERROR, ICSErrorLogger.CErrorLogger.GetGenericError(true), ex, false);
             }
         }
 
@@ -480,7 +481,7 @@ namespace Userinterface
             }
             catch (Exception ex)
             {
-                CFormMain.Write2LogViewer(LANTAVIAErrorLogger.LOG_ENTRY_TYPES.ERROR, LANTAVIAErrorLogger.CErrorLogger.GetGenericError(true), ex, false);
+                CFormMain.Write2LogViewer(ICSErrorLogger.LOG_ENTRY_TYPES.ERROR, ICSErrorLogger.CErrorLogger.GetGenericError(true), ex, false);
             }
         }
 
@@ -502,7 +503,7 @@ namespace Userinterface
             }
             catch (Exception ex)
             {
-                CFormMain.Write2LogViewer(LANTAVIAErrorLogger.LOG_ENTRY_TYPES.ERROR, LANTAVIAErrorLogger.CErrorLogger.GetGenericError(true), ex, false);
+                CFormMain.Write2LogViewer(ICSErrorLogger.LOG_ENTRY_TYPES.ERROR, ICSErrorLogger.CErrorLogger.GetGenericError(true), ex, false);
             }
         }
 
@@ -525,7 +526,7 @@ namespace Userinterface
             }
             catch (Exception ex)
             {
-                CFormMain.Write2LogViewer(LANTAVIAErrorLogger.LOG_ENTRY_TYPES.ERROR, LANTAVIAErrorLogger.CErrorLogger.GetGenericError(true), ex, false);
+                CFormMain.Write2LogViewer(ICSErrorLogger.LOG_ENTRY_TYPES.ERROR, ICSErrorLogger.CErrorLogger.GetGenericError(true), ex, false);
             }
         }
 
@@ -568,7 +569,7 @@ namespace Userinterface
             }
             catch (Exception ex)
             {
-                CFormMain.Write2LogViewer(LANTAVIAErrorLogger.LOG_ENTRY_TYPES.ERROR, LANTAVIAErrorLogger.CErrorLogger.GetGenericError(true), ex, false);
+                CFormMain.Write2LogViewer(ICSErrorLogger.LOG_ENTRY_TYPES.ERROR, ICSErrorLogger.CErrorLogger.GetGenericError(true), ex, false);
             }
         }
 
@@ -580,7 +581,7 @@ namespace Userinterface
             }
             catch (Exception ex)
             {
-                CFormMain.Write2LogViewer(LANTAVIAErrorLogger.LOG_ENTRY_TYPES.ERROR, LANTAVIAErrorLogger.CErrorLogger.GetGenericError(true), ex, false);
+                CFormMain.Write2LogViewer(ICSErrorLogger.LOG_ENTRY_TYPES.ERROR, ICSErrorLogger.CErrorLogger.GetGenericError(true), ex, false);
             }
         }
 
@@ -597,7 +598,7 @@ namespace Userinterface
             }
             catch (Exception ex)
             {
-                CFormMain.Write2LogViewer(LANTAVIAErrorLogger.LOG_ENTRY_TYPES.ERROR, LANTAVIAErrorLogger.CErrorLogger.GetGenericError(true), ex, false);
+                CFormMain.Write2LogViewer(ICSErrorLogger.LOG_ENTRY_TYPES.ERROR, ICSErrorLogger.CErrorLogger.GetGenericError(true), ex, false);
             }
         }
 
@@ -656,7 +657,7 @@ namespace Userinterface
             }
             catch (Exception ex)
             {
-                CFormMain.Write2LogViewer(LANTAVIAErrorLogger.LOG_ENTRY_TYPES.ERROR, LANTAVIAErrorLogger.CErrorLogger.GetGenericError(true), ex, false);
+                CFormMain.Write2LogViewer(ICSErrorLogger.LOG_ENTRY_TYPES.ERROR, ICSErrorLogger.CErrorLogger.GetGenericError(true), ex, false);
             }
         }
 
@@ -696,7 +697,7 @@ namespace Userinterface
             }
             catch (Exception ex)
             {
-                CFormMain.Write2LogViewer(LANTAVIAErrorLogger.LOG_ENTRY_TYPES.ERROR, LANTAVIAErrorLogger.CErrorLogger.GetGenericError(true), ex, false);
+                CFormMain.Write2LogViewer(ICSErrorLogger.LOG_ENTRY_TYPES.ERROR, ICSErrorLogger.CErrorLogger.GetGenericError(true), ex, false);
             }
         }
 

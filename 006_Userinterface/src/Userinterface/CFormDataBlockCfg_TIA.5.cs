@@ -8,34 +8,21 @@ using S7AClassLibrary;
 using System.Reflection;
 using static S7AClassLibrary.CS7ADrv;
 using JalveRia;
-using static JalveRia.CField;
 using System.Drawing;
 using System.ComponentModel;
 using Telerik.WinControls.Enumerations;
-using static S7AClassLibrary.CAlarms;
 using ICSErrorLogger;
 using EvraBex;
-using ICSOPCUAClassLibrary;
 using System.Resources;
 using System.Globalization;
 using static Userinterface.CFormMain;
 using System.Linq.Expressions;
-using static Userinterface.CFormPropertyMask;
+using static BriraVan.CICSDrv;
 
 namespace Userinterface
 {
     public partial class CFormDataBlockCfg_TIA : CFormDataBlockCfg_Common
     {
-        private CFormPopUpEditors popUpEditors;
-        private List<CSigCondEntry> signalCondList;
-        private bool iFIXBlockGenEnabled = false;
-        private CFormBlockErrorList blockErrorListForm;
-        private RadGridView gridView;
-        private RadButton btnShowBlockErrors;
-        private BindingList<CSymbolGridItemTia> collectionOfSymbols;
-        private CClientError lastEdaGrpcClientError;
-        private string lastEdaGrpcClientError_Message;
-        private CFormLargeTiaSymbolTreeList largeGridForm;
 
         /// <summary>
         /// Walks the symbol's path components one level per call, expanding each matching row so
@@ -212,7 +199,7 @@ namespace Userinterface
                         // Symbol states are updated only when the whole call succeeds; on a
                         // general failure the fatal error path runs and the symbols keep their
                         // previous state.
-                        if (lastEdaGrpcClientError.Status == EBaseStatusCode.ECONoError)
+                        if (lastEdaGrpcClientError.Status == EBaseStatusCode.OK)
                         {
                             // Check symbol generation states
                             for (int i = 0; i < blocks.Count; i++)
@@ -265,7 +252,7 @@ namespace Userinterface
             {
                 // Reads two levels down the error chain; the cast yields null and this throws if
                 // the lower layer is not an EDA error.
-                if (fillValues == true && (block.BlockClient_Error.LowerLayer.LowerLayer as CEdaError).EdaStatus == EDAStatusCode.GEN_NO_BLOCKGENERATOR_EXISTING) // Special case: If error says that no block generator exists, it means that a generator must first created
+                if (fillValues == true && (block.BlockClient_Error.LowerLayer.LowerLayer as CEdaError).EdaStatus == EEdaStatusCode.TagNotFound) // Special case: If error says that no block generator exists, it means that a generator must first created
                 {
                     symbol.BlockStatus = CSymbolGridItemTia.EBlockStatus.Warning;
                     symbol.BlockStatusIcon = IconsSymbolEditor.Warning;
@@ -280,7 +267,7 @@ namespace Userinterface
                     symbol.BlockStatus = CSymbolGridItemTia.EBlockStatus.Error;
                     symbol.BlockStatusIcon = IconsSymbolEditor.Error;
                     symbol.StatusToolTipText = Userinterface.Properties.Strings.Generic_Error;
-                    if (block.BlockClient_Error.Status != EClientErrorCodes.ECCNone) // General Error
+                    if (block.BlockClient_Error.Status != EBaseStatusCode.OK) // General Error
                     {
                         symbol.GeneralClientError = block.BlockClient_Error;
                     }
@@ -316,27 +303,27 @@ namespace Userinterface
 
             // Errors of single fields: Show as red border
             symbol.ClientErrors = new List<CClientError>();
-            if (block.IODevice_Error.Status != EClientErrorCodes.ECCNone) symbol.ClientErrors.Add(block.IODevice_Error);
-            if (block.IOAddress_Error.Status != EClientErrorCodes.ECCNone) symbol.ClientErrors.Add(block.IOAddress_Error);
-            if (block.EnableOutput_Error.Status != EClientErrorCodes.ECCNone) symbol.ClientErrors.Add(block.EnableOutput_Error); else if (fillValues == true) symbol.EnableOutput = block.EnableOutput;
-            if (block.OnScan_Error.Status != EClientErrorCodes.ECCNone) symbol.ClientErrors.Add(block.OnScan_Error); else if (fillValues == true) symbol.OnScan = block.OnScan;
+            if (block.IODevice_Error.Status != EBaseStatusCode.OK) symbol.ClientErrors.Add(block.IODevice_Error);
+            if (block.IOAddress_Error.Status != EBaseStatusCode.OK) symbol.ClientErrors.Add(block.IOAddress_Error);
+            if (block.EnableOutput_Error.Status != EBaseStatusCode.OK) symbol.ClientErrors.Add(block.EnableOutput_Error); else if (fillValues == true) symbol.EnableOutput = block.EnableOutput;
+            if (block.OnScan_Error.Status != EBaseStatusCode.OK) symbol.ClientErrors.Add(block.OnScan_Error); else if (fillValues == true) symbol.OnScan = block.OnScan;
             // The single & evaluates both sides, but the result is the same as a logical and here.
             // With fillValues true a scan time error also resets the value to half the primary
             // rate.
-            if (block.ScanTime_Error.Status != EClientErrorCodes.ECCNone & fillValues == true)
+            if (block.ScanTime_Error.Status != EBaseStatusCode.OK & fillValues == true)
             {
                 // Special Case: Scan Time was not configured before, and an error says that you should configure it, but in the last GEN2 block generations It worked
                 symbol.ClientErrors.Add(block.ScanTime_Error);
                 symbol.ScanTime = (spinEditorPrimRate.Value / 2).ToString("N2", CultureInfo.InstalledUICulture);
             }
-            else if (block.ScanTime_Error.Status != EClientErrorCodes.ECCNone)
+            else if (block.ScanTime_Error.Status != EBaseStatusCode.OK)
             {
                 symbol.ClientErrors.Add(block.ScanTime_Error);
             }
             else if (fillValues == true)
                 symbol.ScanTime = block.ScanTime;
-            if (block.StringLength_Error.Status != EClientErrorCodes.ECCNone) symbol.ClientErrors.Add(block.StringLength_Error); else if (fillValues == true) symbol.StringLength = block.StringLength;
-            if (block.Description_Error.Status != EClientErrorCodes.ECCNone) symbol.ClientErrors.Add(block.Description_Error); else if (fillValues == true) symbol.Description = block.Description;
+            if (block.StringLength_Error.Status != EBaseStatusCode.OK) symbol.ClientErrors.Add(block.StringLength_Error); else if (fillValues == true) symbol.StringLength = block.StringLength;
+            if (block.Description_Error.Status != EBaseStatusCode.OK) symbol.ClientErrors.Add(block.Description_Error); else if (fillValues == true) symbol.Description = block.Description;
 
             // Add non-standard (addidtional field) errors to list too
             symbol.ClientErrors.AddRange(block.AdditionalFieldErrors);
@@ -359,7 +346,7 @@ namespace Userinterface
                     // Generic errors of symbols in grid
                     if (symbol.GeneralClientError != null)
                     {
-                        if (symbol.GeneralClientError.ClientStatus == EClientErrorCodes.ECCGeneralException)
+                        if (symbol.GeneralClientError.ClientStatus == EClientStatusCode.UnhandledException)
                         {
                             CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, symbol.GeneralClientError.ErrorText, symbol.GeneralClientError.Exc);
                         }

@@ -18,9 +18,9 @@ using Telerik.WinControls.Data;
 using Telerik.WinControls.Export;
 using Telerik.WinControls.Primitives;
 using JalveRia;
-using LANTAVIAErrorLogger;
-using ICSOPCUAClassLibrary;
+using ICSErrorLogger;
 using S7AClassLibrary;
+using EvraBex;
 
 namespace Userinterface
 {
@@ -292,7 +292,7 @@ namespace Userinterface
         {
             // our last block config command (from fw/hw device) was not successful -> show eda client error popup
             if (lastEdaGrpcClientError != null
-                && lastEdaGrpcClientError.Status != EBaseStatusCode.DONE)
+                && lastEdaGrpcClientError.Status != EBaseStatusCode.OK)
             {
                 CFormBlockGeneralErrorDlg errorForm = new CFormBlockGeneralErrorDlg(lastEdaGrpcClientError_Message, lastEdaGrpcClientError);
                 errorForm.StartPosition = FormStartPosition.CenterParent;
@@ -460,7 +460,7 @@ namespace Userinterface
                         // is saved once in BlockType_old. A later edit back to that saved type
                         // resets BlockType_old to NONE. Example: existing DB with type A, user
                         // picks B (old = A), then picks A again (old = NONE).
-                        if (curSymbolGridItem.BlockExists && curSymbolGridItem.BlockType_old == EBlockType.NONE)
+                        if (curSymbolGridItem.BlockExists && curSymbolGridItem.BlockType_old == EBlockType.None)
                         {
                             curSymbolGridItem.BlockType_old = (EBlockType)gridView.CurrentCell.Value;
                         }
@@ -468,7 +468,7 @@ namespace Userinterface
                         {
                             if(curSymbolGridItem.BlockType_old == newValue)
                             {
-                                curSymbolGridItem.BlockType_old = EBlockType.NONE;
+                                curSymbolGridItem.BlockType_old = EBlockType.None;
                             }
                         }
 
@@ -598,7 +598,7 @@ namespace Userinterface
 
                     switch(curSymbolGridItem.SignalCond.ParamSetId)
                     {
-                        case CSigCondEntry.EParamSetId.LIST_OF_STRINGS:
+                        case CSigCondEntry.EParamSetId.none:
                             {
                                 InitSignalCondContainer(sender, popUpEditors.popupContainerSignalCondId_EguOnly);
 
@@ -607,7 +607,7 @@ namespace Userinterface
                                 popUpEditors.spinEditorId_EguOnly_EguMax.Value = (decimal)curSymbolGridItem.EGUMax;
                                 break;
                             }
-                        case CSigCondEntry.EParamSetId.LINEAR_RANGE32IEEE753:
+                        case CSigCondEntry.EParamSetId.egu:
                             {
                                 InitSignalCondContainer(sender, popUpEditors.popupContainerSignalCondId_RawAndEgu);
 
@@ -619,7 +619,7 @@ namespace Userinterface
                                 popUpEditors.spinEditorId_RawAndEgu_RawMax.Value = (decimal)curSymbolGridItem.HwoParam2;
                                 break;
                             }
-                        case CSigCondEntry.EParamSetId.SHIFT_AND_MASK:
+                        case CSigCondEntry.EParamSetId.sm:
                             {
                                 InitSignalCondContainer(sender, popUpEditors.popupContainerSignalCondSm);
 
@@ -645,7 +645,7 @@ namespace Userinterface
 
                                 break;
                             }
-                        case CSigCondEntry.EParamSetId.DEADBAND:
+                        case CSigCondEntry.EParamSetId.deadband:
                             {
                                 InitSignalCondContainer(sender, popUpEditors.popupContainerSignalCondDeadband);
 

@@ -8,9 +8,7 @@ namespace Userinterface
 	using Telerik.WinControls.UI;
 	using Telerik.WinControls.ChartView;
 	using Telerik.WinControls.SpellChecker;
-	using S7AClassLibrary.EventArgs;
 	using S7AClassLibrary;
-	using S7AClassLibrary.Resources;
 
 	using EvraBex;
 	using ICSErrorLogger;
@@ -39,7 +37,7 @@ namespace Userinterface
 			}
 
 			// Symbols whose parameter set is NoCondig get no picker.
-			if (symbolEntry != null && symbolEntry.SignalCond.ParamSetId != CSigCondEntry.EParamSetId.NoCondig && !this.gridView.CurrentCell.Children.Contains(editorElement))
+			if (symbolEntry != null && symbolEntry.SignalCond.ParamSetId != CSigCondEntry.EParamSetId.none && !this.gridView.CurrentCell.Children.Contains(editorElement))
 			{
 				this.popUpEditors.PopupEditor.PopupEditorElement.PopupOpening += popupEditorSignalCond_PopupOpening;
 				this.popUpEditors.PopupEditor.PopupEditorElement.PopupClosing += this.popupEditorSignalCond_PopupClosing;
@@ -82,7 +80,7 @@ namespace Userinterface
 			catch (Exception ex)
 			{
 				blnRetValue = false;
-				CFormMain.Write2LogViewer(CErrorLogger.LOG_ENTRY_TYPES.Error, CErrorLogger.GetGenericError(true), ex, false);
+				CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex, false);
 			}
 
 
@@ -170,7 +168,7 @@ namespace Userinterface
 			}
 			catch (Exception ex)
 			{
-				CFormMain.Write2LogViewer(CErrorLogger.LOG_ENTRY_TYPES.Error, CErrorLogger.GetGenericError(true), ex, false);
+				CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex, false);
 			}
 		}
 

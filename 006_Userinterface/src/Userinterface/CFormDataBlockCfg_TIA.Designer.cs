@@ -6,11 +6,8 @@ using System.Drawing;
 using System.Threading;
 using System;
 using JalveRia;
-using ICSOPCUAClassLibrary;
-using UnifiedAutomation.UaBase;
 using Telerik.WinControls.Data;
 using Telerik.WinControls;
-using UnifiedAutomation.UaServer;
 using Telerik.WinControls.UI.Data;
 
 namespace Userinterface

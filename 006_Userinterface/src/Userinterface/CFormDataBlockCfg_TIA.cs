@@ -1,3 +1,4 @@
+using EvraBex;
 #pragma warning disable 1591
 
 namespace Userinterface
@@ -7,7 +8,7 @@ namespace Userinterface
         #region Fields
 
         private CFormPopUpEditors popUpEditors;
-        private System.Collections.Generic.List<S7AClassLibrary.CSigCondEntry> signalCondList;
+        private System.Collections.Generic.List<CSigCondEntry> signalCondList;
         private Telerik.WinControls.UI.RadContextMenu symbolContextMenu;
         private string symbolContextMenu_ColumnClicked;
         private bool iFIXBlockGenEnabled;
@@ -124,14 +125,14 @@ namespace Userinterface
             {
                 base.Initialize(dataBlockID, objectTreeViewNode);
                 System.Collections.Generic.List<System.String> newSignalCondEntries = new System.Collections.Generic.List<System.String>();
-                signalCondList = new System.Collections.Generic.List<S7AClassLibrary.CSigCondEntry>();
+                signalCondList = new System.Collections.Generic.List<CSigCondEntry>();
                 // Each string from the driver becomes one CSigCondEntry. The resulting list is
                 // shared through a static property, so every grid item sees the list of the block
                 // initialized last.
                 dataBlock.Device.Channel.DrvObject.GetSigCondList(ref newSignalCondEntries);
                 foreach (string s in newSignalCondEntries)
                 {
-                    signalCondList.Add(new S7AClassLibrary.CSigCondEntry(s));
+                    signalCondList.Add(new CSigCondEntry(s));
                 }
                 CSymbolGridItemBase.SignalCondList = signalCondList;
                 S7AClassLibrary.CS7ADataBlock_TIA dataBlockTiaTemp = dataBlock as S7AClassLibrary.CS7ADataBlock_TIA;
@@ -142,7 +143,7 @@ namespace Userinterface
                     // Device IDs are the block ID rounded down to a multiple of 10000. For
                     // example, block ID 1230045 gives 1230000. The device found there replaces the
                     // block's device before anything reads its configuration.
-                    dataBlockTiaTemp.Device = CFormMain.GetObjectByIDStatic((this.dataBlockID / 10000) * 10000) as S7AClassLibrary.CS7ADevice;
+                    dataBlockTiaTemp.Device = CFormMain.GetObjectByIDStatic((this.dataBlockID / 10000) * 10000) as CS7ADevice;
                     if (dataBlockTiaTemp.Device != null)
                     {
                         // While this flag is set, grid and editor change handlers can tell that
@@ -163,7 +164,7 @@ namespace Userinterface
                                 if (parent.EDA != null)
                                 {
                                     JalveRia.CClientError error = parent.EDA.StartGrpcServer();
-                                    if (error.Status == JalveRia.EBaseStatusCode.NoError)
+                                    if (error.Status == JalveRia.EBaseStatusCode.OK)
                                         gRPCServerStarted = true;
                                     else
                                     {
@@ -228,7 +229,7 @@ namespace Userinterface
         /// </summary>
         /// <param name="s7aObject">Must be a DataBlock in this case</param>
         /// <param name="requestType"></param>
-        public override void ProcessStatisticsObject(S7AClassLibrary.CS7AObjectBase s7aObject, CS7ADrvThreadMsgQueueRequests.COnlineRequest.EOnlineRequestType requestType)
+        public override void ProcessStatisticsObject(CS7AObjectBase s7aObject, CS7ADrvThreadMsgQueueRequests.COnlineRequest.EOnlineRequestType requestType)
         {
             if (requestType == CS7ADrvThreadMsgQueueRequests.COnlineRequest.EOnlineRequestType.ReadStatistics)
             {
@@ -380,7 +381,7 @@ namespace Userinterface
                             string[] names = null;
                             byte[] PLCDataTypes = null;
                             string[] dataTypes = null;
-                            int[] arrIndicesLo = null;
+                            uint[] arrIndicesLo = null;
                             int[] arrIndicesHi = null;
                             int[] dbNumbers = null;
                             string[] startDBDB = null;
@@ -419,7 +420,7 @@ namespace Userinterface
                                     // parallel. Entry i of each array belongs to the same symbol,
                                     // and every new symbol gets the expanded row's ID as its
                                     // parent.
-                                    AddSymbolToCollection(arrIndicesLo[i], group_id, names[i], dataTypes[i], dbNumbers[i], arrIndicesHi[i], PLCDataTypes[i], startDBDB[i]);
+                                    AddSymbolToCollection((int)arrIndicesLo[i], group_id, names[i], dataTypes[i], dbNumbers[i], arrIndicesHi[i], PLCDataTypes[i], startDBDB[i]);
                                 }
 
                                 System.Diagnostics.Trace.WriteLine(System.String.Format("{0:ss.FFF}: ChildViewExpanding.SymbolAddedToCollection", System.DateTime.Now));
@@ -622,11 +623,11 @@ namespace Userinterface
                         // block, whatever name the grid shows.
                         if (tia.Generate == false)
                         {
-                            db.SetSymbolFIXTagName(tia.FullSymbolName, "");
+                            db.SetSymbolFixTagName(tia.FullSymbolName, "");
                         }
                         else
                         {
-                            db.SetSymbolFIXTagName(tia.FullSymbolName, tia.TagName);
+                            db.SetSymbolFixTagName(tia.FullSymbolName, tia.TagName);
                         }
                     }
                 }

@@ -18,7 +18,7 @@ namespace Userinterface
         /// <param name="sender"></param>
         /// <param name="e"></param>
         /// <returns></returns>
-        protected virtual bool Device_PropertyValueChanged(object sender, S7AClassLibrary.CPropertyValueChangedEventArgs e)
+        protected virtual bool Device_PropertyValueChanged(object sender, CPropertyValueChangedEventArgs e)
         {
             // Stays false when the property is not one shown on this tab, so the caller can pass
             // the notification on.
@@ -98,7 +98,7 @@ namespace Userinterface
         /// <summary>
         /// Handles a data block rename by updating the name cell in the grid.
         /// </summary>
-        protected bool DataBlock_NameChanged(object sender, S7AClassLibrary.CObjectsNameChangedEventArgs e)
+        protected bool DataBlock_NameChanged(object sender, CObjectsNameChangedEventArgs e)
         {
             // Same guard as in the device handler, so writing the grid cell does not read back as
             // a user edit.
@@ -127,7 +127,7 @@ namespace Userinterface
         /// Pushes one changed data block property into its grid row. Returns false only for a
         /// property this grid does not show; a block with no row still counts as handled.
         /// </summary>
-        protected bool DataBlock_PropertyValueChanged(object sender, S7AClassLibrary.CPropertyValueChangedEventArgs e)
+        protected bool DataBlock_PropertyValueChanged(object sender, CPropertyValueChangedEventArgs e)
         {
             bool handled = true;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 
 using S7AClassLibrary;
-using S7AClassLibrary.Helper;
 
 using ICSErrorLogger;
 using Telerik.WinControls;

@@ -72,7 +72,7 @@ namespace Userinterface
             catch (Exception ex)
             {
                 // Errors in formatting are logged, not rethrown, so painting the grid carries on.
-                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LogTypeERROR, CErrorLogger.GetGenericError(true), ex);
+                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex);
             }
         }
 
@@ -338,7 +338,7 @@ namespace Userinterface
                         }
                         else
                         {
-                            CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LogTypeERROR,
+                            CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR,
                                 CErrorLogger.GetGenericError(false) + Strings.DataBlockObjInvalid_Error, null);
                         }
                     }
@@ -346,7 +346,7 @@ namespace Userinterface
             }
             catch (Exception ex)
             {
-                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LogTypeERROR, CErrorLogger.GetGenericError(true), ex);
+                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex);
             }
         }
 
@@ -355,7 +355,7 @@ namespace Userinterface
             GridViewTemplate template = e.GridViewTemplate;
             if (template != null)
             {
-                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LogTypeAPP, Userinterface.Properties.Strings.ResortDataBlockList);
+                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.INFORMATION, Userinterface.Properties.Strings.ResortDataBlockList);
 
                 string[] dataBlockNames = new string[template.Rows.Count];
                 int index = 0;
@@ -458,12 +458,12 @@ namespace Userinterface
             if ((gridViewDataBlocks.SelectedRows != null) && (gridViewDataBlocks.SelectedRows.Count > 0))
             {
                 CS7ADataBlock block = gridViewDataBlocks.SelectedRows[0].Tag as CS7ADataBlock;
-                parent.InsertDataBlock(CS7AObjectBase.EAdd_Positions.eAdd_Position_Before, deviceID, block.DrvObjectID);
+                parent.InsertDataBlock(CS7AObjectBase.EAdd_Positions.above, deviceID, block.DrvObjectID);
             }
             else
             {
                 // With no selection, 0 is passed as the reference block.
-                parent.InsertDataBlock(CS7AObjectBase.EAdd_Positions.eAdd_Position_Before, deviceID, 0);
+                parent.InsertDataBlock(CS7AObjectBase.EAdd_Positions.above, deviceID, 0);
             }
         }
 
@@ -472,11 +472,11 @@ namespace Userinterface
             if ((gridViewDataBlocks.SelectedRows != null) && (gridViewDataBlocks.SelectedRows.Count > 0))
             {
                 CS7ADataBlock block = gridViewDataBlocks.SelectedRows[0].Tag as CS7ADataBlock;
-                parent.InsertDataBlock(CS7AObjectBase.EAdd_Positions.eAdd_Position_After, deviceID, block.DrvObjectID);
+                parent.InsertDataBlock(CS7AObjectBase.EAdd_Positions.below, deviceID, block.DrvObjectID);
             }
             else
             {
-                parent.InsertDataBlock(CS7AObjectBase.EAdd_Positions.eAdd_Position_After, deviceID, 0);
+                parent.InsertDataBlock(CS7AObjectBase.EAdd_Positions.below, deviceID, 0);
             }
         }
 

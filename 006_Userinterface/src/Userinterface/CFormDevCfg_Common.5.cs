@@ -172,14 +172,14 @@ namespace Userinterface
                     }
                     else
                     {
-                        CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LE_ERROR, CErrorLogger.GetGenericError(false) + Properties.Strings.ChannelObjInvalid_Error, null);
+                        CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(false) + Properties.Strings.ChannelObjInvalid_Error, null);
                     }
                 }
             }
             catch (Exception excp)
             {
                 // Exceptions are logged and not rethrown, so the selection change goes ahead.
-                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LE_ERROR, CErrorLogger.GetGenericError(true), excp);
+                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), excp);
             }
         }
 

@@ -4,19 +4,14 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 
-using ICS_extensions;
 using ICSErrorLogger;
 using EvraBex;
-using ICSOPCUAClassLibrary;
 using S7AClassLibrary;
-using UnifiedAutomation.UaBase;
-using UnifiedAutomation.UaServer;
 
 using Telerik.WinControls;
 using Telerik.WinControls.Data;
 using Telerik.WinControls.UI;
 
-using Userinterface.UserControls.StringGrid;
 
 
 namespace Userinterface
@@ -437,22 +432,22 @@ namespace Userinterface
         {
             if (requestType == CS7ADrvThreadMsgQueueRequests.COnlineRequest.EOnlineRequestType.ReadStatistics)
             {
-                this.txtStatRequests.Text = (s7aObject as CS7ADevice).MsgTransmitCount.ToString();
-                this.txtStatResponses.Text = (s7aObject as CS7ADevice).MsgReceiveCount.ToString();
-                this.txtStatUnsolicited.Text = (s7aObject as CS7ADevice).UnsolCount.ToString();
-                this.txtStatTimeouts.Text = (s7aObject as CS7ADevice).MsgTimeoutCount.ToString();
-                this.txtStatRetries.Text = (s7aObject as CS7ADevice).MsgRetryCount.ToString();
-                this.txtStatErrors.Text = (s7aObject as CS7ADevice).MsgErrorCount.ToString();
-                this.txtStatOverruns.Text = (s7aObject as CS7ADevice).PollOverrunCount.ToString();
+                this.txtStatRequests.Text = ((s7aObject as CS7ADevice) as CICSDrvDevicePolled).MsgTransmitCount.ToString();
+                this.txtStatResponses.Text = ((s7aObject as CS7ADevice) as CICSDrvDevicePolled).MsgReceiveCount.ToString();
+                this.txtStatUnsolicited.Text = ((s7aObject as CS7ADevice) as CS7ADevice_TCP_S7).UnsolCount.ToString();
+                this.txtStatTimeouts.Text = ((s7aObject as CS7ADevice) as CICSDrvDevicePolled).MsgTimeoutCount.ToString();
+                this.txtStatRetries.Text = ((s7aObject as CS7ADevice) as CICSDrvDevicePolled).MsgRetryCount.ToString();
+                this.txtStatErrors.Text = ((s7aObject as CS7ADevice) as CICSDrvDevicePolled).MsgErrorCount.ToString();
+                this.txtStatOverruns.Text = ((s7aObject as CS7ADevice) as CICSDrvDevicePolled).PollOverrunCount.ToString();
                 this.txtStatNoOfBlocks.Text = (s7aObject as CS7ADevice).DataBlockCount.ToString();
-                this.txtStatNoOfBytes.Text = (s7aObject as CS7ADevice).DataBlockLength.ToString();
+                this.txtStatNoOfBytes.Text = ((s7aObject as CS7ADevice) as CICSDrvDevicePhys).TotalDataBytes.ToString();
                 this.txtStatDeviceInUse.Text = (s7aObject as CS7ADevice).DeviceInUseStr;
                 // Only 1 shows as checked, as with the configuration flags.
                 this.cbStatSwitchedDueToCommError.CheckState = (s7aObject as CS7ADevice).SwitchedDueToCommError == 1 ? CheckState.Checked : CheckState.Unchecked;
-                this.txtStatDemandedBytes.Text = (s7aObject as CS7ADevice).ReqBytesCurr.ToString();
-                this.txtStatDemandedFragments.Text = (s7aObject as CS7ADevice).FragmentCount.ToString();
-                this.txtStatTelesPerSec.Text = (s7aObject as CS7ADevice).TelesPerSecond.ToString();
-                this.txtStatBytesPerSec.Text = (s7aObject as CS7ADevice).BytesPerSecond.ToString();
+                this.txtStatDemandedBytes.Text = ((s7aObject as CS7ADevice) as CICSDrvDevicePolled).ReqBytesCurr.ToString();
+                this.txtStatDemandedFragments.Text = ((s7aObject as CS7ADevice) as CICSDrvDevicePhys).FragmentCount.ToString();
+                this.txtStatTelesPerSec.Text = ((s7aObject as CS7ADevice) as CICSDrvDevicePolled).TelesPerSecond.ToString();
+                this.txtStatBytesPerSec.Text = ((s7aObject as CS7ADevice) as CICSDrvDevicePolled).BytesPerSecond.ToString();
                 this.txtStatPendWriteReqCur.Text = (s7aObject as CS7ADevice).PendingWritesCurr.ToString();
                 this.txtStatPendWriteReqMax.Text = (s7aObject as CS7ADevice).PendingWritesMax.ToString();
                 this.txtStatConnStateText.Text = (s7aObject as CS7ADevice).ConnStateText;
@@ -623,7 +618,7 @@ namespace Userinterface
         protected void InitializeBlockWriteModeCell(GridViewCellInfo bwModeCell, CS7ADataBlock dataBlock)
         {
             string bwModeStr = string.Empty;
-            if (S7AClassLibrary.CS7ADataBlock.BlockWriteMode_Name2FlagDictionary.TryGetKey(dataBlock.BlockWriteModeFlag, out bwModeStr))
+            if (CS7ADataBlock.BlockWriteMode_Name2FlagDictionary.TryGetKey(dataBlock.BlockWriteModeFlag, out bwModeStr))
             {
                 bwModeCell.Value = bwModeStr;
             }

@@ -132,14 +132,14 @@ namespace Userinterface
                 // DrvObject and Handle. This must happen before InitializeData below, which reads
                 // Channel.DrvObject.
                 if((this.device.Channel as CS7AChannel_MPI_PB_CIF50) == null)
-                    this.device.Channel = new CS7AChannel_MPI_PB_CIF50(this.device.Channel.DrvObject, this.device.Channel.Handle);
+                    this.device.Channel = new CS7AChannel_MPI_PB_CIF50((this.device.Channel.DrvObject as CS7ADrv), this.device.Channel.Handle);
 
                 this.spinEditorBackMPI_PB_Address.Value = Convert.ToDecimal((this.device as CS7ADevice_MPI_PB_CIF50).BackupStation);
                 this.spinEditorBackRack.Value = Convert.ToDecimal((this.device as CS7ADevice_MPI_PB_CIF50).BackupRack);
                 this.spinEditorBackSlot.Value = Convert.ToDecimal((this.device as CS7ADevice_MPI_PB_CIF50).BackupSlot);
                 // Must run after the channel replacement above so the symbol control receives the
                 // CIF50 channel's DrvObject.
-                this.userControlDrvSymbols.InitializeData(parent, this.device.Channel.DrvObject, this.device, null);
+                this.userControlDrvSymbols.InitializeData(parent, (this.device.Channel.DrvObject as CS7ADrv), this.device, null);
             }
             catch (Exception exc)
             {
@@ -377,7 +377,7 @@ namespace Userinterface
         {
             // The dialog title is the device name followed by the DeviceSymbols string. The symbol
             // table already held by the embedded control is passed on.
-            parent.ShowDrvSymbolDialog(device.Name + Userinterface.Properties.Strings.DeviceSymbols, device.Channel.DrvObject, device, this.userControlDrvSymbols.SymbolTable);
+            parent.ShowDrvSymbolDialog(device.Name + Userinterface.Properties.Strings.DeviceSymbols, (device.Channel.DrvObject as CS7ADrv), device, this.userControlDrvSymbols.SymbolTable);
         }
         
         /// <summary>

@@ -285,7 +285,7 @@ namespace Userinterface
                     // same DrvObject and Handle. The symbol control initialized below then sees a
                     // channel of this type. This runs after the primary values are read and before
                     // the backup values are read.
-                    this.device.Channel = new CS7AChannel_PG_PC_Interface(this.device.Channel.DrvObject, this.device.Channel.Handle);
+                    this.device.Channel = new CS7AChannel_PG_PC_Interface((this.device.Channel.DrvObject as CS7ADrv), this.device.Channel.Handle);
                 }
 
                 this.spinEditorBackMPI_PB_Address.Value = Convert.ToDecimal((this.device as CS7ADevice_PG_PC).BackupStation);
@@ -293,13 +293,13 @@ namespace Userinterface
                 this.spinEditorBackSlot.Value = Convert.ToDecimal((this.device as CS7ADevice_PG_PC).BackupSlot);
 
                 // Initialize user control dialog that handles device specific symbols
-                this.userControlDrvSymbols.InitializeData(this.parent, this.device.Channel.DrvObject, this.device, null);
+                this.userControlDrvSymbols.InitializeData(this.parent, (this.device.Channel.DrvObject as CS7ADrv), this.device, null);
             }
             catch (Exception exc)
             {
                 // The error is logged and not rethrown. The form stays open with whatever values
                 // were loaded before the failure.
-                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LOG_ENTRY_TYPE_ERROR, CErrorLogger.GetGenericError(true), exc, false);
+                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), exc, false);
             }
             finally
             {
@@ -645,7 +645,7 @@ namespace Userinterface
             // so the dialog is the only place the symbols are shown. The title is the device name
             // followed by the localized suffix.
             this.parent.ShowDrvSymbolDialog(((CS7AObjectBase)this.device).Name + Strings.DeviceSymbols,
-                                            this.device.Channel.DrvObject, this.device, this.userControlDrvSymbols.SymbolTable);
+                                            (this.device.Channel.DrvObject as CS7ADrv), this.device, this.userControlDrvSymbols.SymbolTable);
         }
 
         #endregion

@@ -293,14 +293,14 @@ namespace Userinterface
                                     // set, so such channels list only areas valid for all five
                                     // types. A commWayFlag of 0 makes the first HasFlag check
                                     // always true.
-                                    CS7ADevice_S7_TCP_IP.EPrimaryPLCTypeFlags_t types_PLCTypeFlag = CS7ADevice_S7_TCP_IP.EPrimaryPLCTypeFlags_t.S7300 | CS7ADevice_S7_TCP_IP.EPrimaryPLCTypeFlags_t.S7400 | CS7ADevice_S7_TCP_IP.EPrimaryPLCTypeFlags_t.S7A1200 | CS7ADevice_S7_TCP_IP.EPrimaryPLCTypeFlags_t.S7A1500 | CS7ADevice_S7_TCP_IP.EPrimaryPLCTypeFlags_t.SWinAC;
+                                    CS7ADeviceSettings_TCP_S7.EPrimaryPLCTypeFlags_t types_PLCTypeFlag = CS7ADeviceSettings_TCP_S7.EPrimaryPLCTypeFlags_t.S7_300_400 | CS7ADeviceSettings_TCP_S7.EPrimaryPLCTypeFlags_t.S7_300_400 | CS7ADeviceSettings_TCP_S7.EPrimaryPLCTypeFlags_t.S7_1200 | CS7ADeviceSettings_TCP_S7.EPrimaryPLCTypeFlags_t.S7_1500 | CS7ADeviceSettings_TCP_S7.EPrimaryPLCTypeFlags_t.S7_300_400;
 
                                     string selValue = string.Empty;
 
                                     if (dataBlock.Device != null && dataBlock.Device.Channel != null)
                                     {
                                         commWayFlag = dataBlock.Device.Channel.CommWayFlag;
-                                        if (commWayFlag == CS7AChannel.ECommWayFlags_t.TCPIP)
+                                        if (commWayFlag == CS7AChannel.ECommWayFlags_t.TCP_S7)
                                         {
                                             // On a TCP/IP channel the device is assumed to be a
                                             // CS7ADevice_S7_TCP_IP. If it is not, the cast yields
@@ -340,14 +340,14 @@ namespace Userinterface
                             case CN_DB_DATA_TYPE:
                                 {
                                     CS7AChannel.ECommWayFlags_t commWayFlag = 0;
-                                    CS7AChannel.EIoAddrSyntaxFlags_t ioAddrSyntaxFlag = 0;
+                                    CICSDrvChannelPhys.EIoAddrSyntaxFlags_t ioAddrSyntaxFlag = 0;
 
                                     string selValue = string.Empty;
 
                                     if (dataBlock.Device != null && dataBlock.Device.Channel != null)
                                     {
                                         commWayFlag = dataBlock.Device.Channel.CommWayFlag;
-                                        ioAddrSyntaxFlag = dataBlock.Device.Channel.IOAddrSyntaxFlag;
+                                        ioAddrSyntaxFlag = (dataBlock.Device.Channel as CICSDrvChannelPhys).IOAddrSyntaxFlag;
 
                                         foreach (var item in CS7ADataBlockPhys.DataType_Name2EnumDictionary)
                                         {
@@ -585,7 +585,7 @@ namespace Userinterface
 
                                 string address = string.Empty;
 
-                                if(dataBlock.MemArea == CS7ADataBlockPhys.EMemArea_t.DB || dataBlock.MemArea == CS7ADataBlockPhys.EMemArea_t.OB)
+                                if(dataBlock.MemArea == CS7ADataBlockPhys.EMemArea_t.MA_DB || dataBlock.MemArea == CS7ADataBlockPhys.EMemArea_t.MA_OB)
                                 {
                                     // Only the full start address can be validated, so the new
                                     // number is combined with the current start index. Example:
@@ -603,7 +603,7 @@ namespace Userinterface
                                         dataBlock.SetPropertyValue<int?>( () => dataBlock.DB_or_OB_Number, dataBlock.DB_or_OB_Number);
                                     }
                                 }
-                                else if(dataBlock.MemArea == CS7ADataBlockPhys.EMemArea_t.DS)
+                                else if(dataBlock.MemArea == CS7ADataBlockPhys.EMemArea_t.MA_DS)
                                 {
                                     // data std object is still valid
                                     if (!dataBlock.ValidatePropertyValue<UInt16>(true, () => (dataBlock as CS7ADataBlock_S7_TCP_IP).TransferDB, Convert.ToUInt16(e.NewValue)))
@@ -619,7 +619,7 @@ namespace Userinterface
                             case CN_DB_START_INDEX:
 
                                 // bit level -> replace of address: db.bytenum/0x: "dbNum." + "ByteNum" + Bit Delemeter (deactivated: Index + "." + Bit Num */
-                                if(dataBlock.MemArea == CS7ADataBlockPhys.EMemArea_t.DB || dataBlock.MemArea == CS7ADataBlockPhys.EMemArea_t.OB)
+                                if(dataBlock.MemArea == CS7ADataBlockPhys.EMemArea_t.MA_DB || dataBlock.MemArea == CS7ADataBlockPhys.EMemArea_t.MA_OB)
                                 {
                                     // DB and OB addresses carry the block number as a prefix;
                                     // other areas use the bare index. Example: DB 5 with new index
@@ -745,12 +745,12 @@ namespace Userinterface
 
             // set visibility depending on the data block memory area
             CS7AChannel.ECommWayFlags_t commWayFlag = 0;
-            CS7ADevice_S7_TCP_IP.EPrimaryPLCTypeFlags_t types_PLCTypeFlag = CS7ADevice_S7_TCP_IP.EPrimaryPLCTypeFlags_t.S7300 | CS7ADevice_S7_TCP_IP.EPrimaryPLCTypeFlags_t.S7400 | CS7ADevice_S7_TCP_IP.EPrimaryPLCTypeFlags_t.S7A1200 | CS7ADevice_S7_TCP_IP.EPrimaryPLCTypeFlags_t.S7A1500 | CS7ADevice_S7_TCP_IP.EPrimaryPLCTypeFlags_t.SWinAC;
+            CS7ADeviceSettings_TCP_S7.EPrimaryPLCTypeFlags_t types_PLCTypeFlag = CS7ADeviceSettings_TCP_S7.EPrimaryPLCTypeFlags_t.S7_300_400 | CS7ADeviceSettings_TCP_S7.EPrimaryPLCTypeFlags_t.S7_300_400 | CS7ADeviceSettings_TCP_S7.EPrimaryPLCTypeFlags_t.S7_1200 | CS7ADeviceSettings_TCP_S7.EPrimaryPLCTypeFlags_t.S7_1500 | CS7ADeviceSettings_TCP_S7.EPrimaryPLCTypeFlags_t.S7_300_400;
 
             // device and device.Channel must already be set, which is why this runs after
             // base.Initialize.
             commWayFlag = device.Channel.CommWayFlag;
-            if (commWayFlag == CS7AChannel.ECommWayFlags_t.TCPIP)
+            if (commWayFlag == CS7AChannel.ECommWayFlags_t.TCP_S7)
             {
                 types_PLCTypeFlag = (device as CS7ADevice_S7_TCP_IP).PrimaryPLCTypeFlag;
             }
@@ -759,7 +759,7 @@ namespace Userinterface
             // The number column is shown with the DB header if a DB area exists for this comm way
             // and PLC type. Otherwise it gets the Object header if an OB area exists. If neither
             // exists it stays hidden.
-            CS7ADataBlockPhys.CMap_MemArae_CommWay_PLCType map_MemArae_CommWay_PLCType = new CS7ADataBlockPhys.CMap_MemArae_CommWay_PLCType(CS7ADataBlockPhys.EMemArea_t.DB, commWayFlag, types_PLCTypeFlag);
+            CS7ADataBlockPhys.CMap_MemArae_CommWay_PLCType map_MemArae_CommWay_PLCType = new CS7ADataBlockPhys.CMap_MemArae_CommWay_PLCType(CS7ADataBlockPhys.EMemArea_t.MA_DB, commWayFlag, types_PLCTypeFlag);
 
             if (CS7ADataBlockPhys.MemArea_Name2EnumDictionary.TryGetKey(map_MemArae_CommWay_PLCType, out tmp))
             {
@@ -768,7 +768,7 @@ namespace Userinterface
             }
             else
             {
-                map_MemArae_CommWay_PLCType = new CS7ADataBlockPhys.CMap_MemArae_CommWay_PLCType(CS7ADataBlockPhys.EMemArea_t.OB, commWayFlag, types_PLCTypeFlag);
+                map_MemArae_CommWay_PLCType = new CS7ADataBlockPhys.CMap_MemArae_CommWay_PLCType(CS7ADataBlockPhys.EMemArea_t.MA_OB, commWayFlag, types_PLCTypeFlag);
 
                 if (CS7ADataBlockPhys.MemArea_Name2EnumDictionary.TryGetKey(map_MemArae_CommWay_PLCType, out tmp))
                 {
@@ -792,7 +792,7 @@ namespace Userinterface
                 gridViewDecimalColumnStartIndex.DecimalPlaces = 0;
 
                 // Start index cannot be edited on DDE channels.
-                if (commWayFlag == CS7AChannel.ECommWayFlags_t.DDE)
+                if (commWayFlag == CS7AChannel.ECommWayFlags_t.NOT_YET_SPECIFIED)
                 {
                     gridViewDecimalColumnStartIndex.ReadOnly = true;
                 }
@@ -847,7 +847,7 @@ namespace Userinterface
 
                 // Data type is fixed for hex and ibaNet hybrid address syntax, except on DDE
                 // channels.
-                if ((device.Channel.IOAddrSyntaxFlag == CS7AChannel.EIoAddrSyntaxFlags_t.HexAddress || device.Channel.IOAddrSyntaxFlag == CS7AChannel.EIoAddrSyntaxFlags_t.IbaNetHybridAddr) && commWayFlag != CS7AChannel.ECommWayFlags_t.DDE)
+                if (((device.Channel as CICSDrvChannelPhys).IOAddrSyntaxFlag == CICSDrvChannelPhys.EIoAddrSyntaxFlags_t.S7M_COMP || (device.Channel as CICSDrvChannelPhys).IOAddrSyntaxFlag == CICSDrvChannelPhys.EIoAddrSyntaxFlags_t.UNKNOWN) && commWayFlag != CS7AChannel.ECommWayFlags_t.NOT_YET_SPECIFIED)
                 {
                     gridViewComboBoxColumnDataType.ReadOnly = true;
                 }
@@ -865,7 +865,7 @@ namespace Userinterface
                 gridViewComboBoxColumnByteOrder.Name = CN_DB_BYTE_ORDER;
                 gridViewComboBoxColumnByteOrder.Width = 60;
 
-                if (commWayFlag == CS7AChannel.ECommWayFlags_t.DDE)
+                if (commWayFlag == CS7AChannel.ECommWayFlags_t.NOT_YET_SPECIFIED)
                 {
                     gridViewComboBoxColumnByteOrder.IsVisible = true;
                 }
@@ -935,7 +935,7 @@ namespace Userinterface
                 CS7AChannel.ECommWayFlags_t commWayFlag = device.Channel.CommWayFlag;
                 // The lookup key uses PLC type None, unlike the column setup and dropdown
                 // filtering. If no name matches, the cell keeps its previous value.
-                CS7ADataBlockPhys.CMap_MemArae_CommWay_PLCType map_MemArae_CommWay_PLCType = new CS7ADataBlockPhys.CMap_MemArae_CommWay_PLCType(dataBlock.MemArea, commWayFlag, S7AClassLibrary.CS7ADevice_S7_TCP_IP.EPrimaryPLCTypeFlags_t.None);
+                CS7ADataBlockPhys.CMap_MemArae_CommWay_PLCType map_MemArae_CommWay_PLCType = new CS7ADataBlockPhys.CMap_MemArae_CommWay_PLCType(dataBlock.MemArea, commWayFlag, CS7ADeviceSettings_TCP_S7.EPrimaryPLCTypeFlags_t.NONE);
 
                 if (CS7ADataBlockPhys.MemArea_Name2EnumDictionary.TryGetKey(map_MemArae_CommWay_PLCType, out selstr))
                 {
@@ -963,11 +963,11 @@ namespace Userinterface
                 ourStack.Push(initialization);
                 initialization = true;
 
-                if (dataBlock.MemArea == CS7ADataBlockPhys.EMemArea_t.DB || dataBlock.MemArea == CS7ADataBlockPhys.EMemArea_t.OB || dataBlock.MemArea == CS7ADataBlockPhys.EMemArea_t.DS)
+                if (dataBlock.MemArea == CS7ADataBlockPhys.EMemArea_t.MA_DB || dataBlock.MemArea == CS7ADataBlockPhys.EMemArea_t.MA_OB || dataBlock.MemArea == CS7ADataBlockPhys.EMemArea_t.MA_DS)
                 {
                     cell.ReadOnly = false;
 
-                    if (dataBlock.MemArea == CS7ADataBlockPhys.EMemArea_t.DB || dataBlock.MemArea == CS7ADataBlockPhys.EMemArea_t.OB)
+                    if (dataBlock.MemArea == CS7ADataBlockPhys.EMemArea_t.MA_DB || dataBlock.MemArea == CS7ADataBlockPhys.EMemArea_t.MA_OB)
                     {
                         cell.Value = dataBlock.DB_or_OB_Number;
                     }
@@ -1000,7 +1000,7 @@ namespace Userinterface
 
                 string selstr = string.Empty;
                 CS7AChannel.ECommWayFlags_t commWayFlag = device.Channel.CommWayFlag;
-                CS7AChannel.EIoAddrSyntaxFlags_t ioAddrSyntaxFlag = device.Channel.IOAddrSyntaxFlag;
+                CICSDrvChannelPhys.EIoAddrSyntaxFlags_t ioAddrSyntaxFlag = (device.Channel as CICSDrvChannelPhys).IOAddrSyntaxFlag;
                 CS7ADataBlockPhys.CMap_DataType_CommWay_IOAddrSyntax map_DataType_CommWay_IOAddrSyntax = new CS7ADataBlockPhys.CMap_DataType_CommWay_IOAddrSyntax(dataBlock.DataTypeNum, commWayFlag, ioAddrSyntaxFlag);
 
                 if (CS7ADataBlockPhys.DataType_Name2EnumDictionary.TryGetKey(map_DataType_CommWay_IOAddrSyntax, out selstr))
@@ -1010,7 +1010,7 @@ namespace Userinterface
 
                 // At cell level the data type is editable only on DDE channels, whatever the
                 // column setting is.
-                if (commWayFlag == CS7AChannel.ECommWayFlags_t.DDE)
+                if (commWayFlag == CS7AChannel.ECommWayFlags_t.NOT_YET_SPECIFIED)
                 {
                     cell.ReadOnly = false;
                 }

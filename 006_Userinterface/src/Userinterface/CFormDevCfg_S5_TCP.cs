@@ -7,6 +7,7 @@ using Telerik.WinControls.UI;
 using System.Windows.Forms;
 using S7AClassLibrary;
 using Userinterface.Properties;
+using Telerik.WinControls;
 
 namespace Userinterface {
     public partial class CFormDevCfg_S5_TCP : CFormDevCfg_Phys {
@@ -117,13 +118,13 @@ namespace Userinterface {
                     this.txtBackTimeout.Text = device.BackupReplyTimeout;
                     // Gives the symbol control the driver object and the device whose symbols it
                     // should list.
-                    this.userControlDrvSymbols.InitializeData ( parent, this.device.Channel.DrvObject, this.device, null );
+                    this.userControlDrvSymbols.InitializeData ( parent, (this.device.Channel.DrvObject as CS7ADrv), this.device, null );
                 }
 
             } catch ( Exception ex ) {
                 // Any exception while loading values, including a failed cast of device, is only
                 // logged. Controls filled before the failure keep their values.
-                CFormMain.Write2LogViewer ( LANTAVIAErrorLogger.LOG_ENTRY_TYPES.ERROR, LANTAVIAErrorLogger.CErrorLogger.GetGenericError(), ex );
+                CFormMain.Write2LogViewer ( ICSErrorLogger.LOG_ENTRY_TYPES.ERROR, ICSErrorLogger.CErrorLogger.GetGenericError(), ex );
             } finally {
                 // Runs even when filling the controls throws, so the Validating handlers do not
                 // stay muted for the lifetime of the form.
@@ -442,7 +443,7 @@ namespace Userinterface {
         private void btnSymbolDocWindow_Click ( object sender, EventArgs e ) {
             // The dialog title is the device name followed by a localized suffix. The dialog works
             // on the same symbol table as the embedded symbol control.
-            this.parent.ShowDrvSymbolDialog ( this.device.Name + Userinterface.Properties.Strings.DeviceSymbols, this.device.Channel.DrvObject, this.device, userControlDrvSymbols.SymbolTable );
+            this.parent.ShowDrvSymbolDialog ( this.device.Name + Userinterface.Properties.Strings.DeviceSymbols, (this.device.Channel.DrvObject as CS7ADrv), this.device, userControlDrvSymbols.SymbolTable );
         }
         #endregion
     }

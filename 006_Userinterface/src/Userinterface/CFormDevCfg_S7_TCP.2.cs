@@ -95,7 +95,7 @@ namespace Userinterface
 			// The list is filled from the dictionary, so its order follows the dictionary's
 			// enumeration order; each item's Tag holds the type flags as an int.
 			this.dropDownListPlcType.Items.Clear();
-			foreach ( KeyValuePair<string,CS7ADevice_S7_TCP_IP.EPrimaryPLCTypeFlags_t> plcTypeAndFlags in CS7ADevice_S7_TCP_IP.PlcType_Name2FlagDictionary )
+			foreach ( KeyValuePair<string,CS7ADeviceSettings_TCP_S7.EPrimaryPLCTypeFlags_t> plcTypeAndFlags in CS7ADevice_S7_TCP_IP.PLCType_Name2FlagDictionary )
 			{
 				RadListDataItem item = new RadListDataItem();
 				item.Text = plcTypeAndFlags.Key;
@@ -179,7 +179,7 @@ namespace Userinterface
 				if ( this.device.Channel as CS7AChannel_TCP_S7 == null )
 				{
 					// channel was created before the CS7AChannel_TCP_S7 existed, update channel class here
-					this.device.Channel = new CS7AChannel_TCP_S7( this.device.Channel.DrvObject, this.device.Channel.Handle);
+					this.device.Channel = new CS7AChannel_TCP_S7( (this.device.Channel.DrvObject as CS7ADrv), this.device.Channel.Handle);
 				}				
 
 				// Must come after the channel has been replaced by a CS7AChannel_TCP_S7, since the
@@ -215,13 +215,13 @@ namespace Userinterface
 				}
 				// This call does not check for a null channel; a null channel throws here and ends
 				// up in the catch block.
-				this.userControlDrvSymbols.InitializeData( this.parent, this.device.Channel.DrvObject, this.device, null);
+				this.userControlDrvSymbols.InitializeData( this.parent, (this.device.Channel.DrvObject as CS7ADrv), this.device, null);
 			}
 			catch (Exception exc)
 			{
 				// Any failure while loading is only logged, so the form stays open with the
 				// controls filled up to the step that failed.
-				CFormMain.Write2LogViewer(ICSErrorLogger.LOG_ENTRY_TYPES.LET_ERROR, ICSErrorLogger.CErrorLogger.GetGenericError(true), exc, false);
+				CFormMain.Write2LogViewer(ICSErrorLogger.LOG_ENTRY_TYPES.ERROR, ICSErrorLogger.CErrorLogger.GetGenericError(true), exc, false);
 			}
 			finally
 			{

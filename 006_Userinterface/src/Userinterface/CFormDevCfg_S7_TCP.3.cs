@@ -126,7 +126,7 @@ namespace Userinterface
         {
             string strPlcType;
             // A type flag with no entry in the dictionary leaves the drop-down selection as it is.
-            if ( CS7ADevice_S7_TCP_IP.PlcType_Name2FlagDictionary.TryGetKey((device as CS7ADevice_S7_TCP_IP).PrimaryPLCTypeFlag, out strPlcType) )
+            if ( CS7ADevice_S7_TCP_IP.PLCType_Name2FlagDictionary.TryGetKey((device as CS7ADevice_S7_TCP_IP).PrimaryPLCTypeFlag, out strPlcType) )
             {
                 // Setting the selected value can raise the drop-down's change handler, which may
                 // in turn update rack and slot enabling.
@@ -145,7 +145,7 @@ namespace Userinterface
             {
                 // These controller types are addressed by both rack and slot, so both fields are
                 // enabled for the primary and the backup connection.
-                case CS7ADevice_S7_TCP_IP.EPrimaryPLCTypeFlags_t.S7_300_LOGO_WINAC_Flag: lblPrimRack.Enabled = true;
+                case CS7ADeviceSettings_TCP_S7.EPrimaryPLCTypeFlags_t.S7_300_400: lblPrimRack.Enabled = true;
                     lblBackRack.Enabled = true;
                     lblPrimSlot.Enabled = true;
                     lblBackSlot.Enabled = true;
@@ -157,9 +157,7 @@ namespace Userinterface
 
                 // These connection modes take neither rack nor slot, so all of those fields are
                 // disabled.
-                case CS7ADevice_S7_TCP_IP.EPrimaryPLCTypeFlags_t.S7_TCP_CPOFF_Flag:
-                case CS7ADevice_S7_TCP_IP.EPrimaryPLCTypeFlags_t.S7_TCP_ISO_on_TCP_Flag:
-                case CS7ADevice_S7_TCP_IP.EPrimaryPLCTypeFlags_t.S7_TCP_CPON_Flag: 
+                case CS7ADeviceSettings_TCP_S7.EPrimaryPLCTypeFlags_t.ALL:
                     lblPrimRack.Enabled = false;
                     lblBackRack.Enabled = false;
                     lblPrimSlot.Enabled = false;
@@ -171,7 +169,6 @@ namespace Userinterface
                     break;
 
                 // For this type only the slot is entered; the rack stays disabled.
-                case CS7ADevice_S7_TCP_IP.EPrimaryPLCTypeFlags_t.S7_400_Flag:
                     lblPrimRack.Enabled = false;
                     lblBackRack.Enabled = false;
                     lblPrimSlot.Enabled = true;
@@ -183,7 +180,7 @@ namespace Userinterface
                     break;
 
                 // This type uses neither rack nor slot.
-                case CS7ADevice_S7_TCP_IP.EPrimaryPLCTypeFlags_t.S7_200_Flag:
+                case CS7ADeviceSettings_TCP_S7.EPrimaryPLCTypeFlags_t.S7_200:
                     lblPrimRack.Enabled = false;
                     lblBackRack.Enabled = false;
                     lblPrimSlot.Enabled = false;
@@ -195,7 +192,7 @@ namespace Userinterface
                     break;
 
                 // As with S7_400, only the slot can be edited here.
-                case CS7ADevice_S7_TCP_IP.EPrimaryPLCTypeFlags_t.S7_1200_Flag:
+                case CS7ADeviceSettings_TCP_S7.EPrimaryPLCTypeFlags_t.S7_1200:
                     lblPrimRack.Enabled = false;
                     lblBackRack.Enabled = false;
                     lblPrimSlot.Enabled = true;
@@ -217,7 +214,7 @@ namespace Userinterface
             {
                 // The null test comes first because the cast below yields null for a missing
                 // channel or one of another type.
-                if (device.Channel != null && (device.Channel as CS7AChannel_TCP_S7).ConnTypeTCPNum == CS7AChannel_TCP_S7.EConnTypeTCPNum_t.TCPIP_S7_CPOFF )
+                if (device.Channel != null && (device.Channel as CS7AChannel_TCP_S7).ConnTypeTCPNum == EConnTypeTCPNum_t.OP )
                 {
                     // Switching to this connection type changes the layout enough that the whole
                     // dock window is rebuilt instead of updating single fields.

@@ -1,9 +1,9 @@
-using JalveRiaContract;
 using System;
 using System.Windows.Forms;
 using S7AClassLibrary;
 using Telerik.WinControls.UI;
-using T = S7AClassLibrary.CS7ADevice_S7_TCP_IP;
+using Telerik.WinControls;
+using T = S7AClassLibrary.CS7ADevice_TCP_S7;
 
 namespace Userinterface
 {
@@ -26,7 +26,7 @@ namespace Userinterface
 				// Only the Type3_Open connection type uses connection resource IDs and unsolicited
 				// receive. For every other type these controls are disabled and reset to neutral
 				// values, so stale IDs from an earlier type are not shown.
-				if ((device.Channel as CS7AChannel_TCP_S7).ConnTypeTCPNum == CS7AChannel_TCP_S7.EConnTypeTCPNum_t.Type3_Open)
+				if ((device.Channel as CS7AChannel_TCP_S7).ConnTypeTCPNum == EConnTypeTCPNum_t.OT)
 				{
 					lblPrimConnResource.Enabled = true;
 					lblBackConnResource.Enabled = true;
@@ -223,8 +223,8 @@ namespace Userinterface
 						// The item's Tag holds the PLC type flag value, and the device stores the
 						// matching number. The flag is mapped back to the number through a reverse
 						// lookup in PLCType_Num2FlagDictionary.
-						T.EPrimaryPLCTypeFlags_t primaryPLCTypeFlag = (T.EPrimaryPLCTypeFlags_t)Convert.ToInt32(dropDownListPlcType.Items[e.Position].Tag);
-						T.EPrimaryPLCTypeNum_t primaryPLCTypeNum;
+						CS7ADeviceSettings_TCP_S7.EPrimaryPLCTypeFlags_t primaryPLCTypeFlag = (CS7ADeviceSettings_TCP_S7.EPrimaryPLCTypeFlags_t)Convert.ToInt32(dropDownListPlcType.Items[e.Position].Tag);
+						CS7ADeviceSettings_TCP_S7.EPrimaryPLCTypeNum_t primaryPLCTypeNum;
 						// The result of TryGetKey is not checked, so the value validated below is
 						// whatever the lookup leaves in primaryPLCTypeNum.
 						T.PLCType_Num2FlagDictionary.TryGetKey(primaryPLCTypeFlag, out primaryPLCTypeNum);

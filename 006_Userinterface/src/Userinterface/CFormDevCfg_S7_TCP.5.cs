@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using EvraBex;
 using JalveRia;
 using ICSErrorLogger;
-using S7ADIDW;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using Userinterface.Properties;
@@ -240,7 +239,7 @@ namespace Userinterface
         {
             // The window title is the device name followed by the localized symbol suffix, and the
             // dialog works on this control's symbol table.
-            parent.ShowDrvSymbolDialog( String.Format( "{0}{1}" , device.Name, Strings.DeviceSymbols), device.Channel.DrvObject, device, userControlDrvSymbols.SymbolTable);
+            parent.ShowDrvSymbolDialog( String.Format( "{0}{1}" , device.Name, Strings.DeviceSymbols), (device.Channel.DrvObject as CS7ADrv), device, userControlDrvSymbols.SymbolTable);
         }
         #endregion
 

@@ -74,7 +74,7 @@ namespace Userinterface
                 spinEditorPrimTCPPort.Value = Convert.ToDecimal((device as CS7ADevice_Alarm).PrimaryPort);
             }
             // ... PLC type
-            else if (e.Property.Name  ==  CS7AObjectBase.GetPropertyName<CS7ADevice_Alarm.EPrimaryPLCTypeNum_t>(() => (device as CS7ADevice_Alarm).PrimaryPLCTypeNum))
+            else if (e.Property.Name  ==  CS7AObjectBase.GetPropertyName<CS7ADeviceSettings_TCP_S7.EPrimaryPLCTypeNum_t>(() => (device as CS7ADevice_Alarm).PrimaryPLCTypeNum))
             {
                 // The PLC type is shown by name, so the control is refreshed from the flag through
                 // the lookup in InitializePlcType rather than from the enum value directly.
@@ -268,7 +268,7 @@ namespace Userinterface
             {
                 // Any failure while finding the column or validating is only logged; the edit is
                 // then not cancelled.
-                CFormMain.Write2LogViewer(ICSErrorLogger.LOG_ENTRY_TYPES.LOG_ENTRY_TYPE_ERROR, ICSErrorLogger.CErrorLogger.GetGenericError(true), error, false);
+                CFormMain.Write2LogViewer(ICSErrorLogger.LOG_ENTRY_TYPES.ERROR, ICSErrorLogger.CErrorLogger.GetGenericError(true), error, false);
             }
 
         }
@@ -333,7 +333,7 @@ namespace Userinterface
 
             // When the flag has no name in the dictionary, the drop-down keeps its previous
             // selection instead of being cleared.
-            if (CS7ADevice_Alarm.PlcType_Name2FlagDictionary.TryGetKey((device as CS7ADevice_Alarm).PrimaryPLCTypeFlag,  out String_PlcType))
+            if (CS7ADevice_Alarm.PLCType_Name2FlagDictionary.TryGetKey((device as CS7ADevice_Alarm).PrimaryPLCTypeFlag,  out String_PlcType))
             {
                 dropDownListPrimPlcType.SelectedValue = String_PlcType;
             }

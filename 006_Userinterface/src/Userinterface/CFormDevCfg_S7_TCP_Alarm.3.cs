@@ -73,7 +73,7 @@ namespace Userinterface
             // The format depends on the channel's TCPAlarmIDFormatNum, where 1 means hexadecimal
             // and anything else, or a missing channel, means decimal. Channel_PropertyValueChanged
             // applies the same rule when the format changes later.
-            if(this.device.Channel != null && ((CS7AChannel_Alarm)this.device.Channel).TCPAlarmIDFormatNum == 1)
+            if(this.device.Channel != null && ((CS7AChannel_Alarm)this.device.Channel).TCPS7AlarmIDFormatNum == 1)
             {
                 this.gridViewDecimalColumnAlmIDUpperWord.FormatString = "{0:X}";
             }
@@ -97,7 +97,7 @@ namespace Userinterface
             this.gridViewDecimalColumnAlmIDStartIndex.Width = 120;
             this.gridViewDecimalColumnAlmIDStartIndex.TextAlignment = ContentAlignment.MiddleRight;
 
-            if(this.device.Channel != null && ((CS7AChannel_Alarm)this.device.Channel).TCPAlarmIDFormatNum == 1)
+            if(this.device.Channel != null && ((CS7AChannel_Alarm)this.device.Channel).TCPS7AlarmIDFormatNum == 1)
             {
                 this.gridViewDecimalColumnAlmIDStartIndex.FormatString = "{0:X}";
             }
@@ -119,7 +119,7 @@ namespace Userinterface
             this.gridViewDecimalColumnAlmIDEndIndex.Width = 120;
             this.gridViewDecimalColumnAlmIDEndIndex.TextAlignment = ContentAlignment.MiddleRight;
 
-            if (this.device.Channel != null && ((CS7AChannel_Alarm)this.device.Channel).TCPAlarmIDFormatNum == 1)
+            if (this.device.Channel != null && ((CS7AChannel_Alarm)this.device.Channel).TCPS7AlarmIDFormatNum == 1)
             {
                 this.gridViewDecimalColumnAlmIDEndIndex.FormatString = "{0:X}";
             }
@@ -257,7 +257,7 @@ namespace Userinterface
             if (e.Property.Name == CS7AObjectBase.GetPropertyName(() => (this.device.Channel as CS7AChannel_Alarm).ConnTypeTCPNum))
             {
                 // Verbindungstyp hat sich geändert
-                if (this.device.Channel != null && ((CS7AChannel_Alarm)this.device.Channel).ConnTypeTCPNum == CS7AChannel_Alarm.EConnTypeTCPNum_t.cnCParam)
+                if (this.device.Channel != null && ((CS7AChannel_Alarm)this.device.Channel).ConnTypeTCPNum == EConnTypeTCPNum_t.OP)
                 {
                     // dann muss gesamter Dockingframe neu initialisiert werden
                     this.OnReloadDockWindow(this.device.DrvObjectID);
@@ -268,12 +268,12 @@ namespace Userinterface
                 }
             }
 
-            if (e.Property.Name == CS7AObjectBase.GetPropertyName(() => (this.device.Channel as CS7AChannel_Alarm).TCPAlarmIDFormatNum))
+            if (e.Property.Name == CS7AObjectBase.GetPropertyName(() => (this.device.Channel as CS7AChannel_Alarm).TCPS7AlarmIDFormatNum))
             {
                 // Only the three ID columns change format; the length column keeps its default. A
                 // format number of 1 shows IDs in hexadecimal, any other value or a missing
                 // channel shows them in decimal, so 255 appears as "FF" or "255".
-                if(this.device.Channel != null && ((CS7AChannel_Alarm)this.device.Channel).TCPAlarmIDFormatNum == 1)
+                if(this.device.Channel != null && ((CS7AChannel_Alarm)this.device.Channel).TCPS7AlarmIDFormatNum == 1)
                 {
                     this.gridViewDecimalColumnAlmIDUpperWord.FormatString = "{0:X}";
                     this.gridViewDecimalColumnAlmIDStartIndex.FormatString = "{0:X}";
@@ -304,7 +304,7 @@ namespace Userinterface
                 // Only the extended TSAP connection type uses the primary connection resource. For
                 // any other type the field is disabled and shown as 0, so a stale value from an
                 // earlier type stays hidden.
-                if ((this.device.Channel as CS7AChannel_Alarm).ConnTypeTCPNum == CS7AChannel_Alarm.EConnTypeTCPNum_t.cnTSAPExt)
+                if ((this.device.Channel as CS7AChannel_Alarm).ConnTypeTCPNum == EConnTypeTCPNum_t.OT)
                 {
                     this.lblPrimConnResource.Enabled = true;
                     this.spinEditorConnResource.Enabled = true;
@@ -312,7 +312,7 @@ namespace Userinterface
                     // Casting through CS7ADevice_S7_TCP_IP assumes the alarm device derives from
                     // it; if it does not, the cast throws and the catch below only logs the error,
                     // leaving the fields as they were.
-                    this.spinEditorConnResource.Value = Convert.ToDecimal(((CS7ADevice_S7_TCP_IP)(this.device as CS7ADevice_Alarm)).PrimaryResID);
+                    this.spinEditorConnResource.Value = Convert.ToDecimal((this.device as CS7ADevice_Alarm).PrimaryResID);
                 }
                 else
                 {
@@ -340,7 +340,7 @@ namespace Userinterface
                 // Validation runs only when the text differs from the stored address, so leaving
                 // the box unchanged, even with an invalid or empty value, never brings up a
                 // message.
-                if (this.device != null && ((CS7ADevice_S7_TCP_IP)(this.device as CS7ADevice_Alarm)).PrimaryIPAddr != txtPrimDestIPAddress.Text)
+                if (this.device != null && (this.device as CS7ADevice_Alarm).PrimaryIPAddr != txtPrimDestIPAddress.Text)
                 {
                     
                     /* Um TextBoxen auch validieren zu können, z.B. im Fall eines leeren Strings, wird der Code
@@ -382,7 +382,7 @@ namespace Userinterface
                 this.GetCurrentObject();
 
                 // Same rule as for the destination address: only a changed source IP is validated.
-                if (this.device != null && ((CS7ADevice_S7_TCP_IP)(this.device as CS7ADevice_Alarm)).PrimarySrcIPAddr != txtPrimSrcIPAddress.Text)
+                if (this.device != null && (this.device as CS7ADevice_Alarm).PrimarySrcIPAddr != txtPrimSrcIPAddress.Text)
                 {
                     
                     /* Um TextBoxen auch validieren zu können, z.B. im Fall eines leeren Strings, wird der Code
@@ -467,8 +467,8 @@ namespace Userinterface
                     {
                         // Each item Tag holds the PLC type as a flag value; it is converted to the
                         // enum number because the device validates PrimaryPLCTypeNum.
-                        CS7ADevice_Alarm.EPrimaryPLCTypeFlags_t eType = (CS7ADevice_Alarm.EPrimaryPLCTypeFlags_t)Convert.ToInt32(this.dropDownListPrimPlcType.Items[e.Position].Tag);
-                        CS7ADevice_Alarm.EPrimaryPLCTypeNum_t eTypeNum; 
+                        CS7ADeviceSettings_TCP_S7.EPrimaryPLCTypeFlags_t eType = (CS7ADeviceSettings_TCP_S7.EPrimaryPLCTypeFlags_t)Convert.ToInt32(this.dropDownListPrimPlcType.Items[e.Position].Tag);
+                        CS7ADeviceSettings_TCP_S7.EPrimaryPLCTypeNum_t eTypeNum; 
                         // The TryGetKey result is ignored; if the flag has no entry, eTypeNum
                         // keeps the default set by the out parameter and that value is validated.
                         CS7ADevice_Alarm.PLCType_Num2FlagDictionary.TryGetKey(eType, out eTypeNum);

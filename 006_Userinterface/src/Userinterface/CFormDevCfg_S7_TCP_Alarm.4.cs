@@ -8,8 +8,7 @@ using Telerik.WinControls.UI.Data;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using static S7AClassLibrary.CS7ADevice_S7_TCP_IP;
-using static S7AClassLibrary.CS7ADevice_S7_TCP_IP_Mon;
+using static S7AClassLibrary.CS7ADevice_TCP_S7;
 
 
 namespace Userinterface
@@ -44,7 +43,7 @@ namespace Userinterface
                         // Validates the text of the item about to become selected, before the
                         // selection actually moves. The device property is what the validator
                         // checks against.
-                        if (device.ValidatePropertyValue<string>(() => 
+                        if (device.ValidatePropertyValue<string>(true, () => 
                             ((CS7ADevice_Alarm)device).TCPS7AlarmStep7Prog, dropDownListStep7PlcProgName.Items[e.Position].Text))
                         {
                             e.Cancel = false;
@@ -94,7 +93,7 @@ namespace Userinterface
                 {
                     // Rack, slot and resource are numeric spins but are validated as strings, so
                     // the validator receives the ToString text of the new value, not a number.
-                    if (device.ValidatePropertyValue<string>(() =>
+                    if (device.ValidatePropertyValue<string>(true, () =>
                         ((CS7ADevice_S7_TCP_IP)device).PrimaryRack, e.NewValue.ToString()))
                     {
                         e.Cancel = false;
@@ -130,7 +129,7 @@ namespace Userinterface
 
                 if (device != null)     // Nur ausfÃ¼hren, wenn Daten korrekt im Formular angezeigt werden
                 {
-                    if (device.ValidatePropertyValue<string>(() =>
+                    if (device.ValidatePropertyValue<string>(true, () =>
                         ((CS7ADevice_S7_TCP_IP)device).PrimarySlot, e.NewValue.ToString()))
                     {
                         e.Cancel = false;
@@ -166,7 +165,7 @@ namespace Userinterface
 
                 if (device != null)     // Nur ausfÃ¼hren, wenn Daten korrekt im Formular angezeigt werden
                 {
-                    if (device.ValidatePropertyValue<string>(() =>
+                    if (device.ValidatePropertyValue<string>(true, () =>
                         ((CS7ADevice_S7_TCP_IP)device).PrimaryResID, e.NewValue.ToString()))
                     {
                         e.Cancel = false;
@@ -208,7 +207,7 @@ namespace Userinterface
                     // validator only ever sees 0 or 1.
                     if (args.NewValue == CheckState.Checked) hlpShort = 1;
                     else hlpShort = 0;
-                    if (device.ValidatePropertyValue<short>(() =>
+                    if (device.ValidatePropertyValue<short>(true, () =>
                         ((CS7ADevice_S7_TCP_IP)device).TimeSyncNum, hlpShort))
                     {
                         args.Cancel = false;
@@ -256,7 +255,7 @@ namespace Userinterface
                     // 23:59, gives 1439, which fits easily in a short.
                     minTime = Convert.ToInt16(dtValue.Minute + 60 * dtValue.Hour);
 
-                    if (device.ValidatePropertyValue<short>(() =>
+                    if (device.ValidatePropertyValue<short>(true, () =>
                         ((CS7ADevice_S7_TCP_IP)device).TimeSyncStartNum, minTime))
                     {
                         e.Cancel = false;
@@ -300,7 +299,7 @@ namespace Userinterface
                     // -32768..32767, so the spin editor's range must stay within short.
                     short hlpValue = Convert.ToInt16(e.NewValue);
 
-                    if (device.ValidatePropertyValue<short>(() =>
+                    if (device.ValidatePropertyValue<short>(true, () =>
                         ((CS7ADevice_S7_TCP_IP)device).TimeSyncInterval, hlpValue))
                     {
                         e.Cancel = false;
@@ -342,9 +341,9 @@ namespace Userinterface
                     // and every other position, including any item added later, becomes
                     // PLC_ALARMTIMESTAMP. Reordering the items in the designer changes what gets
                     // validated.
-                    if (device.ValidatePropertyValue<CS7ADevice_Alarm.ETimestampSourceNum_t>(() =>
+                    if (device.ValidatePropertyValue<CS7ADevice_Alarm.ETimestampSourceNum_t>(true, () =>
                         ((CS7ADevice_Alarm)device).TCPS7AlarmTimestampSrcNum, 
-                        (e.Position == 0 ? CS7ADevice_Alarm.ETimestampSourceNum_t.LOCALTIME : CS7ADevice_Alarm.ETimestampSourceNum_t.PLC_ALARMTIMESTAMP)))
+                        (e.Position == 0 ? CS7ADevice_Alarm.ETimestampSourceNum_t.PC : CS7ADevice_Alarm.ETimestampSourceNum_t.PLC)))
                     {
                         e.Cancel = false;
                     }
@@ -381,7 +380,7 @@ namespace Userinterface
                 {
                     // Convert.ToInt32 rounds a fractional value the same way, ties to even. A
                     // value outside the int range throws instead of reaching the validator.
-                    if (device.ValidatePropertyValue<int>(() =>
+                    if (device.ValidatePropertyValue<int>(true, () =>
                         ((CS7ADevice_Alarm)device).TCPS7AlarmTimestampOffset, Convert.ToInt32(e.NewValue)))
                     {
                         e.Cancel = false;
@@ -423,7 +422,7 @@ namespace Userinterface
                     // including Indeterminate, gives 0.
                     if (args.NewValue == CheckState.Checked) hlpShort = 1;
                     else hlpShort = 0;
-                    if (device.ValidatePropertyValue<short>(() =>
+                    if (device.ValidatePropertyValue<short>(true, () =>
                         ((CS7ADevice_Alarm)device).TCPS7AlarmLog, hlpShort))
                     {
                         args.Cancel = false;
@@ -464,7 +463,7 @@ namespace Userinterface
                 {
                     // The full current text is passed as it stands. An empty box is validated like
                     // any other value.
-                    if (device.ValidatePropertyValue<string>(() =>
+                    if (device.ValidatePropertyValue<string>(true, () =>
                         ((CS7ADevice_S7_TCP_IP)device).BackupIPAddr, txtBackDestIPAddress.Text))
                     {
                         e.Cancel = false;
@@ -505,7 +504,7 @@ namespace Userinterface
 
                 if (device != null)     // Nur ausfÃ¼hren, wenn Daten korrekt im Formular angezeigt werden
                 {
-                    if (device.ValidatePropertyValue<string>(() =>
+                    if (device.ValidatePropertyValue<string>(true, () =>
                         ((CS7ADevice_S7_TCP_IP)device).BackupSrcIPAddr, txtBackSrcIPAddress.Text))
                     {
                         e.Cancel = false;

@@ -167,7 +167,7 @@ namespace Userinterface
             // left it instead of calling GetCurrentObject again.
             if (!initialization)
             {
-                ((CS7ADevice_S7_TCP_IP)(device as CS7ADevice_Alarm)).H_Series = (cbBack_H_AutoConnToMaster.CheckState == CheckState.Checked) ? ((Int16)1) : ((Int16)0);
+                (device as CS7ADevice_Alarm).H_Series = (cbBack_H_AutoConnToMaster.CheckState == CheckState.Checked) ? ((Int16)1) : ((Int16)0);
             }
         }
 
@@ -217,7 +217,7 @@ namespace Userinterface
             // handler accepted the new state.
             if (!initialization)
             {
-                ((CS7ADevice_S7_TCP_IP)(device as CS7ADevice_Alarm)).H_SeriesASB = (cbBack_H_AutoBackToMaster.CheckState == CheckState.Checked) ? ((Int16)1) : ((Int16)0);
+                (device as CS7ADevice_Alarm).H_SeriesASB = (cbBack_H_AutoBackToMaster.CheckState == CheckState.Checked) ? ((Int16)1) : ((Int16)0);
             }
         }
 
@@ -285,7 +285,7 @@ namespace Userinterface
                 RadSpinEditorElement spinEdit = (RadSpinEditorElement)editor.EditorElement;
                 // Alarm IDs show in hexadecimal only when the channel's TCPAlarmIDFormatNum is 1;
                 // with no channel, or any other value, they show in decimal.
-                if ((device.Channel != null) && ((device.Channel as CS7AChannel_Alarm).TCPAlarmIDFormatNum == 1))
+                if ((device.Channel != null) && ((device.Channel as CS7AChannel_Alarm).TCPS7AlarmIDFormatNum == 1))
                 {
                     spinEdit.Hexadecimal = true;
                 }

@@ -2,8 +2,6 @@ using System.Windows.Forms;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using Telerik.WinControls.UI.Data;
-using CsLogger;
-using ICSOPCUAClassLibrary.ICSOPCUAAlarms;
 
 namespace Userinterface
 {

@@ -18,65 +18,8 @@ namespace Userinterface
         GridViewDecimalColumn gridViewDecimalColumnAlmIDStartIndex;
         GridViewDecimalColumn gridViewDecimalColumnAlmIDEndIndex;
         GridViewDecimalColumn gridViewDecimalColumnLength;
-        RadCollapsiblePanel collapsiblePanelBackupDevice;
-        RadSpinEditor spinEditorBackRetries;
-        RadLabel lblBackDelay;
-        RadLabel lblBackTimeout;
-        RadLabel lblBackRetries;
-        RadSeparator separator3;
-        RadTextBox txtPrimDestIPAddress;
-        RadTextBox txtPrimSrcIPAddress;
-        RadLabel lblPrimSrcIPAddr;
-        RadLabel lblPrimTCPPort;
-        RadSpinEditor spinEditorPrimTCPPort;
-        RadLabel lblPrimPLCType;
-        RadDropDownList dropDownListPrimPlcType;
-        RadLabel lblPrimRack;
-        RadSpinEditor spinEditorPrimRack;
-        RadSpinEditor spinEditorPrimSlot;
-        RadLabel lblPrimSlot;
-        RadSpinEditor spinEditorConnResource;
-        RadLabel lblPrimConnResource;
-        RadSpinEditor spinEditorBackSlot;
-        RadSpinEditor spinEditorBackRack;
-        RadSpinEditor spinEditorBackTCPPort;
-        RadTextBox txtBackSrcIPAddress;
-        RadTextBox txtBackDestIPAddress;
-        RadLabel lblBackDestIPAddr;
-        RadCheckBox cbBack_AutoBackToPrimary;
-        RadCheckBox cbBack_H_AutoBackToMaster;
-        RadCheckBox cbBack_H_AutoConnToMaster;
-        RadTextBox txtBackDelay;
-        RadTextBox txtBackTimeout;
-        RadGroupBox gbS7_400H;
-        RadLabel lblBackRack;
-        RadLabel lblBackSlot;
-        RadLabel lblBackSrcIPAddr;
-        RadLabel lblBackTCPPort;
-        RadLabel lblPrimDestIPAddr;
-        RadDropDownList dropDownListStep7PlcProgName;
-        RadLabel lblPrimStep7PlcProgName;
-        RadLabel lblClientTimestamp;
-        RadLabel lblForward;
-        RadDropDownList dropDownListTimestampSource;
-        RadLabel lblTSOffset;
-        RadSpinEditor spinEditorTimestampOffset;
-        RadCheckBox cbPrimLogAlarms;
-        RadCheckBox cbPrimTimeSyncJN;
-        RadSpinEditor spinEditorTimeSyncInterval;
-        RadLabel lblInterval;
-        RadLabel lblStart;
-        RadTimePicker timePickerSyncTimeStart;
-        HelpProvider helpProvider;
-        RadGroupBox groupBoxAlarmSettings;
         bool connectionTypeChangedEventWired = false;
         IContainer components = null;
-
-        public CFormDevCfg_S7_TCP_Alarm()
-        {
-            InitializeComponent();
-        }
-
 
         public CFormDevCfg_S7_TCP_Alarm(CFormMain parent) : base(parent)
         {
@@ -93,7 +36,7 @@ namespace Userinterface
             collapsiblePanelBackupDevice.IsExpanded = false;
 
             dropDownListPrimPlcType.Items.Clear();
-            foreach (KeyValuePair<string, CS7ADevice_Alarm.EPrimaryPLCTypeFlags_t> kvp in CS7ADevice_Alarm.PlcType_Name2FlagDictionary)
+            foreach (KeyValuePair<string, CS7ADeviceSettings_TCP_S7.EPrimaryPLCTypeFlags_t> kvp in CS7ADevice_Alarm.PLCType_Name2FlagDictionary)
             {
                 RadListDataItem item = new RadListDataItem();
                 item.Text = kvp.Key;
@@ -156,7 +99,7 @@ namespace Userinterface
                 {
                     // Replace a channel of another type with an alarm channel that keeps the same
                     // driver object and handle, so the alarm-specific data read later works.
-                    device.Channel = new CS7AChannel_Alarm(device.Channel.DrvObject, device.Channel.Handle);
+                    device.Channel = new CS7AChannel_Alarm((device.Channel.DrvObject as CS7ADrv), device.Channel.Handle);
                 }
 
                 InitializeConnectionTypeSpecificFields();
@@ -226,7 +169,7 @@ namespace Userinterface
             {
                 // Errors are only logged. The form stays open, possibly with fields only partly
                 // filled.
-                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LOG_MAJOR_ERROR_ENTRY, CErrorLogger.GetGenericError(true), ex, false);
+                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex, false);
             }
             finally
             {
@@ -249,11 +192,11 @@ namespace Userinterface
                 
                 // Cells are looked up by the CN_ constants, so these names must match the names
                 // given to the alarm columns when they are added.
-                dataBlockRow.Cells[CN_ALM_UPPER_ID].Value = (dataBlock as S7AClassLibrary.CS7ADataBlock_Alarm).EventIdUpperWordNum;
-                dataBlockRow.Cells[CN_ALM_START_ID].Value = (dataBlock as S7AClassLibrary.CS7ADataBlock_Alarm).StartAddressNum;
-                dataBlockRow.Cells[CN_ALM_END_ID].Value = (dataBlock as S7AClassLibrary.CS7ADataBlock_Alarm).EndAddressNum;
+                dataBlockRow.Cells[CN_ALM_UPPER_ID].Value = (dataBlock as CS7ADataBlock_Alarm).EventIdUpperWordNum;
+                dataBlockRow.Cells[CN_ALM_START_ID].Value = (dataBlock as CS7ADataBlock_Alarm).StartAddressNum;
+                dataBlockRow.Cells[CN_ALM_END_ID].Value = (dataBlock as CS7ADataBlock_Alarm).EndAddressNum;
 
-                dataBlockRow.Cells[CN_DB_LENGTH].Value = (dataBlock as S7AClassLibrary.CS7ADataBlock_Alarm).Length;
+                dataBlockRow.Cells[CN_DB_LENGTH].Value = (dataBlock as CS7ADataBlock_Alarm).Length;
 
                 
                 CS7ADataBlock foundDb = (CS7ADataBlock)CFormMain.GetObjectByIDStatic(dataBlock.DrvObjectID);
@@ -274,7 +217,7 @@ namespace Userinterface
             }
             catch (Exception ex)
             {
-                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LOG_MAJOR_ERROR_ENTRY, CErrorLogger.GetGenericError(true), ex, false);
+                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex, false);
                 // Pop here as well, otherwise the stack would grow by one entry each time an
                 // exception occurs.
                 initialization = (bool)ourStack.Pop();

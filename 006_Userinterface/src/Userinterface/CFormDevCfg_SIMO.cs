@@ -82,7 +82,7 @@ namespace Userinterface
                 txtPrimSrcIPAddress.Text = (device as CS7ADevice_SIMO).PrimarySrcIPAddr;
                 // A port string that cannot be converted throws here. The catch then ends
                 // Initialize before the channel below is set up.
-                spinEditorPrimTCPPort.Value = Convert.ToDecimal((device as CS7ADevice_SIMO).PrimaryPort);
+                spinEditorPrimTCPPort.Value = Convert.ToDecimal((device as CS7ADevice_SIMO).PrimaryPortNum);
 
                 txtPrimSTIProjectPath.Text = (device as CS7ADevice_SIMO).SIMOProjectFilePath;
 
@@ -90,7 +90,7 @@ namespace Userinterface
                 {
                     // Replaces the channel with the SIMO type and keeps the same driver object and
                     // handle.
-                    device.Channel = new CS7AChannel_SIMO(device.Channel.DrvObject, device.Channel.Handle);
+                    device.Channel = new CS7AChannel_SIMO((device.Channel.DrvObject as CS7ADrv), device.Channel.Handle);
                 }
 
                 if (device.Channel != null)
@@ -105,7 +105,7 @@ namespace Userinterface
             {
                 // The form is left with whatever fields were filled before the exception, and the
                 // error is only logged.
-                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LET_EXCEPT, CErrorLogger.GetGenericError(), x);
+                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(), x);
             }
             finally
             {
@@ -154,9 +154,9 @@ namespace Userinterface
             {
                 txtPrimSrcIPAddress.Text = (device as CS7ADevice_SIMO).PrimarySrcIPAddr;
             }
-            else if (e.Property.Name == CS7ADevice_SIMO.GetPropertyName<string>(() => (device as CS7ADevice_SIMO).PrimaryPort))
+            else if (e.Property.Name == CS7ADevice_SIMO.GetPropertyName<int>(() => (device as CS7ADevice_SIMO).PrimaryPortNum))
             {
-                spinEditorPrimTCPPort.Value = Convert.ToDecimal((device as CS7ADevice_SIMO).PrimaryPort);
+                spinEditorPrimTCPPort.Value = Convert.ToDecimal((device as CS7ADevice_SIMO).PrimaryPortNum);
             }
 
             //restore the previous lockvalue
@@ -277,14 +277,14 @@ namespace Userinterface
             GetCurrentObject();
 
             //check whether the new value is legal, based on the DataDictionary file and if the device exists. If the value didn't change, don't validate.
-            if (device == null || (device as CS7ADevice_SIMO).PrimaryPort == e.NewValue.ToString())
+            if (device == null || (device as CS7ADevice_SIMO).PrimaryPortNum.ToString() == e.NewValue.ToString())
             {
                 // The spin editor's decimal is compared as text with the stored string. For
                 // example, 502 becomes "502".
                 return;
             }
 
-            if (device.ValidatePropertyValue<string>(true, () => (device as CS7ADevice_SIMO).PrimaryPort, e.NewValue.ToString()))
+            if (device.ValidatePropertyValue<int>(true, () => (device as CS7ADevice_SIMO).PrimaryPortNum, e.NewValue.ToString()))
             {
                 e.Cancel = false;
             }
@@ -336,7 +336,7 @@ namespace Userinterface
             {
                 // An exception here only gets logged, and e.Cancel keeps whatever value it had
                 // when the exception was raised.
-                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LET_EXCEPT, CErrorLogger.GetGenericError(), x);
+                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(), x);
             }
         }
 
@@ -394,7 +394,7 @@ namespace Userinterface
             {
                 // The helper form is not closed when an exception skips the lines above. The error
                 // is only logged.
-                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LET_EXCEPT, CErrorLogger.GetGenericError(), exc);
+                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(), exc);
             }
         }
 
@@ -409,7 +409,7 @@ namespace Userinterface
             }
             catch (Exception x)
             {
-                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LET_EXCEPT, CErrorLogger.GetGenericError(), x);
+                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(), x);
             }
         }
         #endregion

@@ -175,8 +175,8 @@ namespace Userinterface
     protected override void gridViewDataBlocks_CellBeginEdit(object sender, GridViewCellCancelEventArgs e)
     {
       CS7AChannel.ECommWayFlags_t selectedCommWayEnum;
-      CS7AChannel.EIoAddrSyntaxFlags_t selectedIoAddrSyntaxEnum;
-      CS7ADevice_S7_TCP_IP.EPrimaryPLCTypeFlags_t selectedPlcTypeEnum;
+      CICSDrvChannelPhys.EIoAddrSyntaxFlags_t selectedIoAddrSyntaxEnum;
+      CS7ADeviceSettings_TCP_S7.EPrimaryPLCTypeFlags_t selectedPlcTypeEnum;
 
       try
       {

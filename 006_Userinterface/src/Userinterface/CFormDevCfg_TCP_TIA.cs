@@ -1,6 +1,5 @@
 using ICSErrorLogger;
 using EvraBex;
-using ICSOPCUAClassLibrary;
 using S7AClassLibrary;
 using System;
 using System.Collections.Concurrent;
@@ -16,8 +15,6 @@ using Telerik.WinControls.Primitives;
 using Telerik.WinControls.UI;
 using Telerik.WinControls.UI.Data;
 using Telerik.WinControls.UI.Docking;
-using UnifiedAutomation.UaBase;
-using UnifiedAutomation.UaServer;
 using Userinterface;
 using Userinterface.Properties;
 
@@ -83,7 +80,7 @@ namespace Userinterface
 				// The port is held as a string, for example "102" becomes 102m. A non-numeric
 				// value throws, is logged by the catch below, and leaves the remaining fields
 				// unset.
-				this.spinEditorPrimTCPPort.Value = Convert.ToDecimal((base.device as CS7ADevice_TIA).PrimaryPort);
+				this.spinEditorPrimTCPPort.Value = Convert.ToDecimal((base.device as CS7ADevice_TIA).PrimaryPortNum);
 				this.txtPrimSymFilterExpression.Text = (base.device as CS7ADevice_TIA).TCPTIASymbolFilterExpr;
 				if ((base.device as CS7ADevice_TIA).TCPTIASymbolFilterExprVal)
 				{
@@ -100,12 +97,12 @@ namespace Userinterface
 				// Channel_PropertyValueChanged cast the channel to that type.
 				if ((base.device.Channel as CS7AChannel_TIA) == null)
 				{
-					base.device.Channel = new CS7AChannel_TIA(base.device.Channel.DrvObject, base.device.Channel.Handle);
+					base.device.Channel = new CS7AChannel_TIA((base.device.Channel.DrvObject as CS7ADrv), base.device.Channel.Handle);
 				}
 				this.InitializeConnectionTypeSpecificFields();
 				this.txtBackDestIPAddress.Text = (base.device as CS7ADevice_TIA).BackupIPAddr;
 				this.txtBackSrcIPAddress.Text = (base.device as CS7ADevice_TIA).BackupSrcIPAddr;
-				this.spinEditorBackTCPPort.Value = Convert.ToDecimal((base.device as CS7ADevice_TIA).BackupPort);
+				this.spinEditorBackTCPPort.Value = Convert.ToDecimal((base.device as CS7ADevice_TIA).BackupPortNum);
 				this.cbPrimAutoBackToPrimary.CheckState = (((base.device as CS7ADevice_TIA).AutoSwitchBack == 1) ? System.Windows.Forms.CheckState.Checked : System.Windows.Forms.CheckState.Unchecked);
 				// Relabels a field inherited from the base form for this device type.
 				this.lblStatDemandedFragments.Text = "Symbols:";
@@ -135,8 +132,8 @@ namespace Userinterface
 			{
 				base.ProcessStatisticsObject(s7aObject, requestType);
 				this.txtStatSymbolLoadTime.Text = (s7aObject as CS7ADevice_TIA).TCPTIASymbolLoadTime.ToString();
-				this.txtStatSymbolsLoaded.Text = (s7aObject as CS7ADevice_TIA).TCPTIASymbolsLoaded.ToString();
-				this.txtStatDemandedFragments.Text = (s7aObject as CS7ADevice_TIA).DemandedSymbols.ToString();
+				this.txtStatSymbolsLoaded.Text = (s7aObject as CS7ADevice_TIA).SymbolsLoaded.ToString();
+				this.txtStatDemandedFragments.Text = (s7aObject as CS7ADevice_TIA).SymbolsDemanded.ToString();
 			}
 		}
 
@@ -176,9 +173,9 @@ namespace Userinterface
 			{
 				this.txtPrimSrcIPAddress.Text = (this.device as CS7ADevice_TIA).PrimarySrcIPAddr;
 			}
-			else if (e.Property.Name == CS7AObjectBase.GetPropertyName<string>(() => (this.device as CS7ADevice_TIA).PrimaryPort))
+			else if (e.Property.Name == CS7AObjectBase.GetPropertyName<int>(() => (this.device as CS7ADevice_TIA).PrimaryPortNum))
 			{
-				this.spinEditorPrimTCPPort.Value = Convert.ToDecimal((this.device as CS7ADevice_TIA).PrimaryPort);
+				this.spinEditorPrimTCPPort.Value = Convert.ToDecimal((this.device as CS7ADevice_TIA).PrimaryPortNum);
 			}
 			else if (e.Property.Name == CS7AObjectBase.GetPropertyName<CS7ADevice_TIA.EPrimaryPLCTypeNum_t>(() => (this.device as CS7ADevice_TIA).TCPTIAPLCTypeNum))
 			{
@@ -192,9 +189,9 @@ namespace Userinterface
 			{
 				this.txtBackSrcIPAddress.Text = (this.device as CS7ADevice_TIA).BackupSrcIPAddr;
 			}
-			else if (e.Property.Name == CS7AObjectBase.GetPropertyName<string>(() => (this.device as CS7ADevice_TIA).BackupPort))
+			else if (e.Property.Name == CS7AObjectBase.GetPropertyName<int>(() => (this.device as CS7ADevice_TIA).BackupPortNum))
 			{
-				this.spinEditorBackTCPPort.Value = Convert.ToDecimal((this.device as CS7ADevice_TIA).BackupPort);
+				this.spinEditorBackTCPPort.Value = Convert.ToDecimal((this.device as CS7ADevice_TIA).BackupPortNum);
 			}
 			else if (e.Property.Name == CS7AObjectBase.GetPropertyName<short>(() => (this.device as CS7ADevice_TIA).AutoSwitchBack))
 			{
@@ -244,7 +241,7 @@ namespace Userinterface
 			// With an online symbol source, the list holds only the online name, is read-only, and
 			// upload is enabled. Otherwise it lists the offline names, is editable, and upload is
 			// disabled.
-			if ((base.device.Channel as CS7AChannel_TIA).TCPTIASymbolSourceNum == CS7AChannel_TIA.ESymbolSourceTCPNum_t.Online)
+			if ((base.device.Channel as CS7AChannel_TIA).TCPTIASymbolSourceNum == CS7AChannel_TIA.ESymbolSourceTCPNum_t.PLC_Online)
 			{
 				this.dropDownListTIAPlcName.Items.Clear();
 				this.dropDownListTIAPlcName.Items.Add((base.device as CS7ADevice_TIA).TCPTIAPLCNameOnline);
@@ -312,7 +309,7 @@ namespace Userinterface
 
 		private bool Channel_PropertyValueChanged(object sender, CPropertyValueChangedEventArgs e)
 		{
-			if (e.Property.Name == CS7AObjectBase.GetPropertyName<CS7AChannel_TIA.EConnTypeTCPNum_t>(() => (this.device.Channel as CS7AChannel_TIA).TCPTIAConnTypeNum))
+			if (e.Property.Name == CS7AObjectBase.GetPropertyName<EConnTypeTCPNum_t>(() => (this.device.Channel as CS7AChannel_TIA).TCPTIAConnTypeNum))
 			{
 				this.InitializeConnectionTypeSpecificFields();
 			}
@@ -331,7 +328,7 @@ namespace Userinterface
 		{
 			try
 			{
-				this.device.Channel.GetPropertyValue<CS7AChannel_TIA.EConnTypeTCPNum_t>(() => (this.device.Channel as CS7AChannel_TIA).TCPTIAConnTypeNum);
+				this.device.Channel.GetPropertyValue<EConnTypeTCPNum_t>(() => (this.device.Channel as CS7AChannel_TIA).TCPTIAConnTypeNum);
 			}
 			catch (Exception e)
 			{
@@ -386,7 +383,7 @@ namespace Userinterface
 				{
 					// PrimaryPort is a string, so the new spin value is validated in text form,
 					// for example 102m becomes "102". The designer limits the editor to 1..65535.
-					if (this.device.ValidatePropertyValue<string>(true, () => (this.device as CS7ADevice_TIA).PrimaryPort, e.NewValue.ToString()))
+					if (this.device.ValidatePropertyValue<int>(true, () => (this.device as CS7ADevice_TIA).PrimaryPortNum, e.NewValue.ToString()))
 					{
 						e.Cancel = false;
 						return;
@@ -476,7 +473,7 @@ namespace Userinterface
 		{
 			// Changes are ignored while the symbol source is online, because the list is read-only
 			// then.
-			if (!this.initialization && (this.device.Channel as CS7AChannel_TIA).TCPTIASymbolSourceNum != CS7AChannel_TIA.ESymbolSourceTCPNum_t.Online)
+			if (!this.initialization && (this.device.Channel as CS7AChannel_TIA).TCPTIASymbolSourceNum != CS7AChannel_TIA.ESymbolSourceTCPNum_t.PLC_Online)
 			{
 				base.GetCurrentObject();
 				if (this.device != null && e.Position >= 0)
@@ -516,7 +513,7 @@ namespace Userinterface
 			{
 				// Upload is only triggered for an online symbol source. Otherwise the click does
 				// nothing.
-				if ((this.device.Channel as CS7AChannel_TIA).TCPTIASymbolSourceNum == CS7AChannel_TIA.ESymbolSourceTCPNum_t.Online)
+				if ((this.device.Channel as CS7AChannel_TIA).TCPTIASymbolSourceNum == CS7AChannel_TIA.ESymbolSourceTCPNum_t.PLC_Online)
 				{
 					base.GetCurrentObject();
 					if (this.device != null)
@@ -578,7 +575,7 @@ namespace Userinterface
 				base.GetCurrentObject();
 				if (this.device != null)
 				{
-					if (this.device.ValidatePropertyValue<string>(true, () => (this.device as CS7ADevice_TIA).BackupPort, e.NewValue.ToString()))
+					if (this.device.ValidatePropertyValue<int>(true, () => (this.device as CS7ADevice_TIA).BackupPortNum, e.NewValue.ToString()))
 					{
 						e.Cancel = false;
 						return;
@@ -719,7 +716,7 @@ namespace Userinterface
 			this.lblPrimSymFilterExpression.BeginInit();
 			this.txtPrimSymFilterExpression.BeginInit();
 			this.btnSymbolFilterApply.BeginInit();
-			this.pictureBoxFilterExprValid.BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.pictureBoxFilterExprValid)).BeginInit();
 			base.BeginInit();
 			base.SuspendLayout();
 			this.gbPrimDevSettings.Controls.Add(this.btnSymbolFilterApply);
@@ -1105,7 +1102,7 @@ namespace Userinterface
 			this.lblPrimSymFilterExpression.EndInit();
 			this.txtPrimSymFilterExpression.EndInit();
 			this.btnSymbolFilterApply.EndInit();
-			this.pictureBoxFilterExprValid.EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.pictureBoxFilterExprValid)).EndInit();
 			base.EndInit();
 			base.ResumeLayout(false);
 		}

@@ -138,14 +138,14 @@ namespace Userinterface
             {
                 // Tags are dropped before the rows are cleared, so no row still refers to a
                 // channel object afterwards.
-                case CObjectListChangedEventArgs.EAction.Clear:
+                case CObjectListChangedEventArgs.EListChangedAction.Clear:
                     foreach (GridViewRowInfo row in gridViewChannels.Rows)
                     {
                         row.Tag = null;
                     }
                     gridViewChannels.Rows.Clear();
                     break;
-                case CObjectListChangedEventArgs.EAction.Remove:
+                case CObjectListChangedEventArgs.EListChangedAction.Remove:
                     rowFound = null;
                     foreach (GridViewRowInfo row in gridViewChannels.Rows)
                     {
@@ -162,7 +162,7 @@ namespace Userinterface
                         gridViewChannels.Rows.Remove(rowFound);
                     }
                     break;
-                case CObjectListChangedEventArgs.EAction.Add:
+                case CObjectListChangedEventArgs.EListChangedAction.Add:
                     channel = CFormMain.GetObjectByIDStatic(e.ObjectID) as CS7AChannel;
                     if(channel != null)
                     {
@@ -214,8 +214,8 @@ namespace Userinterface
                         RowInfo.Cells[CN_CHAN_DESC].Value = channel.Description;
                         RowInfo.Cells[CN_CHAN_ENABLED].Value = channel.EnabledNum;
                         RowInfo.Cells[CN_CHAN_COMM_WAY].Value = channel.CommWayName;
-                        RowInfo.Cells[CN_CHAN_ADDR_SYNTAX].Value = channel.IOAddrSyntaxName;
-                        RowInfo.Cells[CN_CHAN_REG_OFFSET_TYPE].Value = channel.RegOffsetName;
+                        RowInfo.Cells[CN_CHAN_ADDR_SYNTAX].Value = (channel as CICSDrvChannelPhys).IOAddrSyntaxName;
+                        RowInfo.Cells[CN_CHAN_REG_OFFSET_TYPE].Value = (channel as CICSDrvChannelPhys).RegOffsetName;
                         if(!appendEnd)
                             gridViewChannels.Rows.Insert(index, RowInfo);
                         else
@@ -233,7 +233,7 @@ namespace Userinterface
                         RowInfo.Tag = channel;
                     }
                     break;
-                case CObjectListChangedEventArgs.EAction.Reorder:
+                case CObjectListChangedEventArgs.EListChangedAction.Resort:
                     // Reorder rebuilds every row from driverObject.ChannelList, so the grid order
                     // matches the list order exactly.
                     gridViewChannels.Rows.Clear();
@@ -246,8 +246,8 @@ namespace Userinterface
                         info.Cells[CN_CHAN_DESC].Value = chan.Description;
                         info.Cells[CN_CHAN_ENABLED].Value = chan.EnabledNum;
                         info.Cells[CN_CHAN_COMM_WAY].Value = chan.CommWayName;
-                        info.Cells[CN_CHAN_ADDR_SYNTAX].Value = chan.IOAddrSyntaxName;
-                        info.Cells[CN_CHAN_REG_OFFSET_TYPE].Value = chan.RegOffsetName;
+                        info.Cells[CN_CHAN_ADDR_SYNTAX].Value = (chan as CICSDrvChannelPhys).IOAddrSyntaxName;
+                        info.Cells[CN_CHAN_REG_OFFSET_TYPE].Value = (chan as CICSDrvChannelPhys).RegOffsetName;
                         info.Tag = chan;
                     }
                     break;
@@ -318,13 +318,13 @@ namespace Userinterface
                     // CellFormatting reads the current CommWaySupported state.
                     rowFound.Tag = channel;
                 }
-                else if(e.Property.Name == CS7AObjectBase.GetPropertyName(() => channel.IOAddrSyntaxNum))
+                else if(e.Property.Name == CS7AObjectBase.GetPropertyName(() => (channel as CICSDrvChannelPhys).IOAddrSyntaxNum))
                 {
-                    rowFound.Cells[CN_CHAN_ADDR_SYNTAX].Value = channel.IOAddrSyntaxName;
+                    rowFound.Cells[CN_CHAN_ADDR_SYNTAX].Value = (channel as CICSDrvChannelPhys).IOAddrSyntaxName;
                 }
-                else if(e.Property.Name == CS7AObjectBase.GetPropertyName(() => channel.RegOffsetAsc))
+                else if(e.Property.Name == CS7AObjectBase.GetPropertyName(() => (channel as CICSDrvChannelPhys).RegOffsetAsc))
                 {
-                    rowFound.Cells[CN_CHAN_REG_OFFSET_TYPE].Value = channel.RegOffsetName;
+                    rowFound.Cells[CN_CHAN_REG_OFFSET_TYPE].Value = (channel as CICSDrvChannelPhys).RegOffsetName;
                 }
             }
             initialization = (bool)ourStack.Pop();
@@ -427,7 +427,7 @@ namespace Userinterface
                                     element.SelectedValue = commWayText;
                                     break;
                                 case CN_CHAN_ADDR_SYNTAX:
-                                    foreach (KeyValuePair<string, CS7AChannel.EIoAddrSyntaxNum_t> pair in CS7AChannel.IoAddrSyntaxName2EnumDictionary)
+                                    foreach (KeyValuePair<string, CICSDrvChannelPhys.EIoAddrSyntaxNum_t> pair in CICSDrvChannelPhys.IoAddrSyntaxName2EnumDictionary)
                                     {
                                         RadListDataItem item = new RadListDataItem();
                                         item.Text = pair.Key;
@@ -436,11 +436,11 @@ namespace Userinterface
                                     }
                            
                                     string ioAddrSyntaxText;
-                                    CS7AChannel.IoAddrSyntaxEnum2NameDictionary.TryGetValue(chan.IOAddrSyntaxNum, out ioAddrSyntaxText);
+                                    CICSDrvChannelPhys.IoAddrSyntaxEnum2NameDictionary.TryGetValue((chan as CICSDrvChannelPhys).IOAddrSyntaxNum, out ioAddrSyntaxText);
                                     element.SelectedValue = ioAddrSyntaxText;
                                     break;
                                 case CN_CHAN_REG_OFFSET_TYPE:
-                                    foreach (KeyValuePair<string, string> pair in CS7AChannel.RegOffsetName2AscDictionary)
+                                    foreach (KeyValuePair<string, string> pair in CICSDrvChannelPhys.RegOffsetName2AscDictionary)
                                     {
                                         RadListDataItem item = new RadListDataItem();
                                         item.Text = pair.Key;
@@ -449,7 +449,7 @@ namespace Userinterface
                                     }
 
                                     string offsetText;
-                                    CS7AChannel.RegOffsetAsc2NameDictionary.TryGetValue(chan.RegOffsetAsc, out offsetText);
+                                    CICSDrvChannelPhys.RegOffsetAsc2NameDictionary.TryGetValue((chan as CICSDrvChannelPhys).RegOffsetAsc, out offsetText);
                                     element.SelectedValue = offsetText;
                                     break;
                             }

@@ -76,14 +76,14 @@ namespace Userinterface {
                                         break;
                                 }
                             } else {
-                                CFormMain.Write2LogViewer(ICSErrorLogger.LOG_ENTRY_TYPES.ERROR_MSG, ICSErrorLogger.CErrorLogger.GetGenericError(false) + Properties.Strings.ChannelObjInvalid_Error, null, false);
+                                CFormMain.Write2LogViewer(ICSErrorLogger.LOG_ENTRY_TYPES.ERROR, ICSErrorLogger.CErrorLogger.GetGenericError(false) + Properties.Strings.ChannelObjInvalid_Error, null, false);
                             }
                         }
                     }
                 }
             }
             catch (Exception e1) {
-                CFormMain.Write2LogViewer(ICSErrorLogger.LOG_ENTRY_TYPES.ERROR_MSG, ICSErrorLogger.CErrorLogger.GetGenericError(true), e1, false);
+                CFormMain.Write2LogViewer(ICSErrorLogger.LOG_ENTRY_TYPES.ERROR, ICSErrorLogger.CErrorLogger.GetGenericError(true), e1, false);
             }
         }
 
@@ -131,11 +131,11 @@ namespace Userinterface {
                                     // Unlike the communication way, this change and the register
                                     // offset change do not reload the properties section.
                                     case CN_CHAN_ADDR_SYNTAX:
-                                        CS7AChannel.EIoAddrSyntaxNum_t NewIoAddrSyntaxNum;
-                                        if (CS7AChannel.IoAddrSyntaxName2EnumDictionary.TryGetValue(((RadDropDownListEditorElement)sender as RadDropDownListEditorElement).Items[e.Position].Text, out NewIoAddrSyntaxNum)) {
-                                            if (!channel.ValidatePropertyValue(true, () => channel.IOAddrSyntaxNum, NewIoAddrSyntaxNum)) {
+                                        CICSDrvChannelPhys.EIoAddrSyntaxNum_t NewIoAddrSyntaxNum;
+                                        if (CICSDrvChannelPhys.IoAddrSyntaxName2EnumDictionary.TryGetValue(((RadDropDownListEditorElement)sender as RadDropDownListEditorElement).Items[e.Position].Text, out NewIoAddrSyntaxNum)) {
+                                            if (!channel.ValidatePropertyValue(true, () => (channel as CICSDrvChannelPhys).IOAddrSyntaxNum, NewIoAddrSyntaxNum)) {
                                                 RadMessageBox.Show(this, Properties.Strings.IOAddrSyntaxInvalid_Error, "", MessageBoxButtons.OK, RadMessageIcon.Error, MessageBoxDefaultButton.Button1);
-                                                gridViewChannels.CurrentCell.Value = channel.IOAddrSyntaxName;
+                                                gridViewChannels.CurrentCell.Value = (channel as CICSDrvChannelPhys).IOAddrSyntaxName;
                                                 e.Cancel = true;
                                             }
                                         }
@@ -143,10 +143,10 @@ namespace Userinterface {
 
                                     case CN_CHAN_REG_OFFSET_TYPE:
                                         String NewRegOffsetAsc;
-                                        if (CS7AChannel.RegOffsetName2AscDictionary.TryGetValue(((RadDropDownListEditorElement)sender as RadDropDownListEditorElement).Items[e.Position].Text, out NewRegOffsetAsc)) {
-                                            if (!channel.ValidatePropertyValue(true, () => channel.RegOffsetAsc, NewRegOffsetAsc)) {
+                                        if (CICSDrvChannelPhys.RegOffsetName2AscDictionary.TryGetValue(((RadDropDownListEditorElement)sender as RadDropDownListEditorElement).Items[e.Position].Text, out NewRegOffsetAsc)) {
+                                            if (!channel.ValidatePropertyValue(true, () => (channel as CICSDrvChannelPhys).RegOffsetAsc, NewRegOffsetAsc)) {
                                                 RadMessageBox.Show(this, Properties.Strings.RegOffsetTypeInvalid_Error, "", MessageBoxButtons.OK, RadMessageIcon.Error, MessageBoxDefaultButton.Button1);
-                                                gridViewChannels.CurrentCell.Value = channel.RegOffsetAsc;
+                                                gridViewChannels.CurrentCell.Value = (channel as CICSDrvChannelPhys).RegOffsetAsc;
                                                 e.Cancel = true;
                                             }
                                         }
@@ -154,13 +154,13 @@ namespace Userinterface {
                                 }
                             }
                         } else {
-                            CFormMain.Write2LogViewer(ICSErrorLogger.LOG_ENTRY_TYPES.ERROR_MSG, ICSErrorLogger.CErrorLogger.GetGenericError(false) + Properties.Strings.ChannelObjInvalid_Error, null, false);
+                            CFormMain.Write2LogViewer(ICSErrorLogger.LOG_ENTRY_TYPES.ERROR, ICSErrorLogger.CErrorLogger.GetGenericError(false) + Properties.Strings.ChannelObjInvalid_Error, null, false);
                         }
                     }
                 }
             }
             catch (Exception e1) {
-                CFormMain.Write2LogViewer(ICSErrorLogger.LOG_ENTRY_TYPES.ERROR_MSG, ICSErrorLogger.CErrorLogger.GetGenericError(true), e1, false);
+                CFormMain.Write2LogViewer(ICSErrorLogger.LOG_ENTRY_TYPES.ERROR, ICSErrorLogger.CErrorLogger.GetGenericError(true), e1, false);
             }
         }
 
@@ -170,7 +170,7 @@ namespace Userinterface {
         private void gridViewChannels_SortChanged(object sender, GridViewCollectionChangedEventArgs e) {
             GridViewTemplate gridViewTemplate = e.GridViewTemplate;
             if (gridViewTemplate != null) {
-                CFormMain.Write2LogViewer(ICSErrorLogger.LOG_ENTRY_TYPES.INFO_MSG, Properties.Strings.ChannelListResorted, null, false);
+                CFormMain.Write2LogViewer(ICSErrorLogger.LOG_ENTRY_TYPES.INFORMATION, Properties.Strings.ChannelListResorted, null, false);
                 // The array is sized by Rows and filled from ChildRows, which is why both counts
                 // must match.
                 String[] SortedNames = new String[gridViewTemplate.Rows.Count];

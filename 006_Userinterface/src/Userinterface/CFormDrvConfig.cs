@@ -33,6 +33,7 @@ namespace Userinterface
         private int collapsedHeight = 0;
         private int distBetweenDeviceGridAndStatisticsPanel = 20;
         private Stack<object> ourStack = new Stack<object>(); 
+        private CS7ADrv driverObject;
         private System.ComponentModel.IContainer components = null;
         private Telerik.WinControls.UI.RadGroupBox gbGlobalInfo;
         private Telerik.WinControls.UI.RadLabel lblLicense;
@@ -316,7 +317,7 @@ namespace Userinterface
                 txtStatNoOfChannels.Text = (s7aObject as S7AClassLibrary.CS7ADrv).ChannelCount.ToString();
                 txtStatNoOfDevices.Text = (s7aObject as S7AClassLibrary.CS7ADrv).DeviceCount.ToString();
                 txtStatNoOfBlocks.Text = (s7aObject as S7AClassLibrary.CS7ADrv).DataBlockCount.ToString();
-                txtStatNoOfBytes.Text = (s7aObject as S7AClassLibrary.CS7ADrv).DataBlockLength.ToString();
+                txtStatNoOfBytes.Text = (s7aObject as S7AClassLibrary.CS7ADrv).TotalDataBytes.ToString();
                 txtStatDemandedBytes.Text = (s7aObject as S7AClassLibrary.CS7ADrv).CurrReqBytes.ToString();
                 txtStatDemandedFragments.Text = (s7aObject as S7AClassLibrary.CS7ADrv).FragmentCount.ToString();
                 txtStatTelesPerSec.Text = (s7aObject as S7AClassLibrary.CS7ADrv).TelesPerSecond.ToString();
@@ -401,8 +402,8 @@ namespace Userinterface
                     row.Cells[CN_CHAN_DESC].Value = item.Description;
                     row.Cells[CN_CHAN_ENABLED].Value = item.EnabledNum;
                     row.Cells[CN_CHAN_COMM_WAY].Value = item.CommWayName;
-                    row.Cells[CN_CHAN_ADDR_SYNTAX].Value = item.IOAddrSyntaxName;
-                    row.Cells[CN_CHAN_REG_OFFSET_TYPE].Value = item.RegOffsetName;
+                    row.Cells[CN_CHAN_ADDR_SYNTAX].Value = (item as CICSDrvChannelPhys).IOAddrSyntaxName;
+                    row.Cells[CN_CHAN_REG_OFFSET_TYPE].Value = (item as CICSDrvChannelPhys).RegOffsetName;
 
                     // Events are hooked on the object the main form returns for this ID, not on
                     // the list item itself. When the lookup does not return a CS7AChannel, the row
@@ -431,7 +432,7 @@ namespace Userinterface
             {
                 // Errors are logged and not rethrown. The form then stays open with whatever was
                 // filled before the failure.
-                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERR, CErrorLogger.GetGenericError(true), ex, false);
+                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex, false);
             }
             finally
             {
@@ -514,12 +515,12 @@ namespace Userinterface
             if (gridViewChannels.SelectedRows != null)
             {
                 //Call insert
-                parent.InsertChannel(CS7AObjectBase.EAdd_Positions.Above, ((gridViewChannels.SelectedRows[0]).Tag as CS7AObjectBase).DrvObjectID);
+                parent.InsertChannel(CS7AObjectBase.EAdd_Positions.above, ((gridViewChannels.SelectedRows[0]).Tag as CS7AObjectBase).DrvObjectID);
             }
             else
             {
                 //Append an entry by calling the insert object function. 0 ==> Append
-                parent.InsertChannel(CS7AObjectBase.EAdd_Positions.Above, 0);
+                parent.InsertChannel(CS7AObjectBase.EAdd_Positions.above, 0);
             }
         }
         /// Insert an entity to our config
@@ -529,12 +530,12 @@ namespace Userinterface
             if (gridViewChannels.SelectedRows != null)
             {
                 //Call insert
-                parent.InsertChannel(CS7AObjectBase.EAdd_Positions.Below, ((gridViewChannels.SelectedRows[0]).Tag as CS7AObjectBase).DrvObjectID);
+                parent.InsertChannel(CS7AObjectBase.EAdd_Positions.below, ((gridViewChannels.SelectedRows[0]).Tag as CS7AObjectBase).DrvObjectID);
             }
             else
             {
                 //Append an entry by calling the insert object function. 0 ==> Append
-                parent.InsertChannel(CS7AObjectBase.EAdd_Positions.Below, 0);
+                parent.InsertChannel(CS7AObjectBase.EAdd_Positions.below, 0);
             }
         }
         /// Delete entity from config by its ID

@@ -10,7 +10,6 @@ using Telerik.WinControls.UI;
 using Userinterface.Properties;
 
 using OPCUAClassLibrary;
-using UnifiedAutomation.UaServer;
 using ICSErrorLogger;
 
 using EvraBex;
@@ -22,7 +21,7 @@ namespace Userinterface
 	public partial class CFormMain : EvraBex.IParentInterface, OPCUAClassLibrary.IParentInterface, IFormUpdate
 	{
 
-		private delegate void Write2LogViewerHelper(LOG_ENTRY_TYPES type, string txt, Exception exception = null, bool supressDialog = false);
+		private delegate void Write2LogViewerHelper(LOG_ENTRY_TYPES type, string txt, Exception exception = null, bool supressDialog = false, bool msgWithTimestamp = false);
 
 		/// <summary>
 		/// Receives callbacks from the driver's COM server. Log text goes into the background
@@ -30,6 +29,12 @@ namespace Userinterface
 		/// </summary>
 		public class CLogViewerServer : S7AClassLibrary.CS7AOLEWrapper.CLogViewerSink
 		{
+			/// <summary>
+			/// The wait states the driver's wait and confirm messages map to; DisplayWaitMessageBox
+			/// shows (1), shows a confirmation on top (2) or closes (3) the wait box.
+			/// </summary>
+			public enum EServerWaitStates { WAIT_STATE_ON = 1, CONFIRM_STATE_SHOW = 2, WAIT_STATE_OFF = 3 }
+
 			CFormMain parentForm;
 			int cookie = -1;
 
@@ -123,6 +128,15 @@ namespace Userinterface
 					CErrorLogger.LogException(exc);
 				}
 			}
+		}
+
+		/// <summary>
+		/// The wait states the main form itself shows the wait box with (see EServerWaitStates).
+		/// </summary>
+		private static class MSG_STATE
+		{
+			public const int STATE_START = (int)CLogViewerServer.EServerWaitStates.WAIT_STATE_ON;
+			public const int STATE_END = (int)CLogViewerServer.EServerWaitStates.WAIT_STATE_OFF;
 		}
 
 		#region Classes

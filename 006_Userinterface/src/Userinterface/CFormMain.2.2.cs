@@ -81,9 +81,9 @@ namespace Userinterface
             }
             catch (Exception ex)
             {
-                this.Write2LogViewer(LOG_ENTRY_TYPES.Error, CErrorLogger.GetGenericError(true), ex, false);
+                Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex, false);
             }
-            finally { this.Cursor = ourStack.Pop(); }
+            finally { this.Cursor = (Cursor)ourStack.Pop(); }
         }
         private void buttonElementQuickAccessToolbarNew_Click(object sender, EventArgs e)
         {
@@ -116,12 +116,12 @@ namespace Userinterface
                     // Set page to Connect.
                     ribbonTab1.IsSelected = true;
 
-                    this.Cursor = ourStack.Pop();
+                    this.Cursor = (Cursor)ourStack.Pop();
                 }
             }
             catch (Exception ex)
             {
-                this.Write2LogViewer(LOG_ENTRY_TYPES.Error, CErrorLogger.GetGenericError(true), ex, false);
+                Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex, false);
             }
         }
 
@@ -199,9 +199,9 @@ namespace Userinterface
                         }
                         catch (Exception ex)
                         {
-                            this.Write2LogViewer(LOG_ENTRY_TYPES.Error, CErrorLogger.GetGenericError(true), ex, false);
+                            Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex, false);
                         }
-                        finally { this.Cursor = ourStack.Pop(); }
+                        finally { this.Cursor = (Cursor)ourStack.Pop(); }
                     }
 
                     formMain.Close();
@@ -212,7 +212,7 @@ namespace Userinterface
             }
             catch (Exception ex)
             {
-                this.Write2LogViewer(LOG_ENTRY_TYPES.Error, CErrorLogger.GetGenericError(true), ex, false);
+                Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex, false);
             }
         }
 
@@ -265,7 +265,7 @@ namespace Userinterface
             }
             catch (Exception ex)
             {
-                this.Write2LogViewer(LOG_ENTRY_TYPES.Error, CErrorLogger.GetGenericError(true), ex, false);
+                Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex, false);
             }
         }
 
@@ -319,7 +319,7 @@ namespace Userinterface
             }
             catch (Exception ex)
             {
-                this.Write2LogViewer(LOG_ENTRY_TYPES.Error, CErrorLogger.GetGenericError(true), ex, false);
+                Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex, false);
             }
         }
 
@@ -349,9 +349,9 @@ namespace Userinterface
             }
             catch (Exception ex)
             {
-                this.Write2LogViewer(LOG_ENTRY_TYPES.Error, CErrorLogger.GetGenericError(true), ex, false);
+                Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex, false);
             }
-            finally { this.Cursor = ourStack.Pop(); }
+            finally { this.Cursor = (Cursor)ourStack.Pop(); }
         }
 
         private void buttonElementQuickAccessToolbarSaveAs_Click(object sender, EventArgs e)
@@ -369,7 +369,7 @@ namespace Userinterface
             }
             catch (Exception ex)
             {
-                this.Write2LogViewer(LOG_ENTRY_TYPES.Error, CErrorLogger.GetGenericError(true), ex, false);
+                Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex, false);
             }
         }
         private void backstageButtonItemExit_Click(object sender, EventArgs e)

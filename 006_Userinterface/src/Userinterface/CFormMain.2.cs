@@ -55,6 +55,7 @@ namespace Userinterface
 
         private CS7ADrv s7aDrv = null;
         public CS7ADrv S7ADrv { get => s7aDrv; }
+        public BriraVan.CICSDrv ICSDrv { get => s7aDrv; }
 
         private COPCUASrv opcUASrv = null;
         public COPCUASrv OpcUASrv { get => opcUASrv; }
@@ -82,7 +83,7 @@ namespace Userinterface
         public DlgDriverRegister DriverRegisterExt { get => new DlgDriverRegister(DriverRegister); }
         public DlgOPCUAServiceStop OPCUAServiceStopExt { get => new DlgOPCUAServiceStop(OPCUAServiceStop); }
         public DlgOPCUAServiceStart OPCUAServiceStartExt { get => new DlgOPCUAServiceStart(OPCUAServiceStart); }
-        public DlgOPCUAServiceRestart OPCUAServiceRestartExt { get => new DlgOPCUAServiceRestart(OPCUAServiceRestart); }
+        public DlgOPCUAServerReload OPCUAServerReloadExt { get => new DlgOPCUAServerReload(OPCUAServiceRestart); }
 
         public CAppConfig AppConfig { get => appConfig; }
 
@@ -91,7 +92,6 @@ namespace Userinterface
 
         public HelpProvider HelpProv { get => helpProvider; }
 
-        private CLogViewerServer s7aDrvErrors = null;
         private CLogViewerServer s7aDrvMessageServer = null;
         private uint s7aDrvMessageServerCookie = 0x80000000;
         public CLogViewerServer LogViewerServer { get => s7aDrvMessageServer; }
@@ -403,7 +403,7 @@ namespace Userinterface
         /// Static so code without a form reference can log. Before the form is constructed,
         /// messages are dropped.
         /// </summary>
-        public static void Write2LogViewer(LOG_ENTRY_TYPES type, string logText, Exception exception = null, bool supressDialog = false)
+        public static void Write2LogViewer(LOG_ENTRY_TYPES type, string logText, Exception exception = null, bool supressDialog = false, bool msgWithTimestamp = false)
         {
             if (myInstance != null)
                 myInstance.Write2LogViewerInt(type, logText, exception, supressDialog);

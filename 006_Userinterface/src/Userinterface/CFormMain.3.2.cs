@@ -139,7 +139,7 @@ namespace Userinterface
                             this.buttonElementRibbonActionDataBlockAdd.Visibility = Telerik.WinControls.ElementVisibility.Collapsed;
                 }
             }
-            catch (Exception ex) { this.Write2LogViewer(ICSErrorLogger.LOG_ENTRY_TYPES.Error, ICSErrorLogger.CErrorLogger.GetGenericError(true), ex, false); }
+            catch (Exception ex) { Write2LogViewer(ICSErrorLogger.LOG_ENTRY_TYPES.ERROR, ICSErrorLogger.CErrorLogger.GetGenericError(true), ex, false); }
         }
         #endregion
     }

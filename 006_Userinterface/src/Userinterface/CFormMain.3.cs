@@ -3,32 +3,26 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using UnifiedAutomation.UaServer;
-using UnifiedAutomation.UaBase;
 
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using Telerik.WinControls.Themes;
 using Telerik.WinControls.UI.Docking;
 
-using LANTAVIAErrorLogger;
+using ICSErrorLogger;
 using EvraBex;
 using OPCUAClassLibrary;
 using S7AClassLibrary;
 
 using Userinterface.Properties;
 
-using static Common.ExceptionHelper;
-using static Userinterface.CImageListUtility;
-using static OPCUAClassLibrary.CExcelImportExport;
-using static OPCUAClassLibrary.CUaServerUtilities;
 using S7AClassLibrary;
 
 namespace Userinterface
 {
     public partial class CFormMain : RadForm, IFormUpdate, EvraBex.IParentInterface, OPCUAClassLibrary.IParentInterface
     {
-        public string GetS7ADrvErrorMessage(CS7AObjectBase.CS7APropertyError error)
+        public string GetS7ADrvErrorMessage(CS7AObjectBase.CICSDrvPropertyError error)
         {
             string errorMessage = "";
 
@@ -82,14 +76,14 @@ namespace Userinterface
                     {
                         switch (objectEntry.OwnType)
                         {
-                            case CS7ADrv.EObjectTypes_t.OBJ_TYPE_CHANNEL:
+                            case CS7ADrv.EObjectTypes_t.channel:
                                 requestedChannel = s7aDrv.ChannelList.Find(delegate (CS7AChannel x) { return x.Name == name; });
                                 if (requestedChannel != null)
                                 {
                                     requestedObject = requestedChannel;
                                 }
                                 break;
-                            case CS7ADrv.EObjectTypes_t.OBJ_TYPE_DEVICE:
+                            case CS7ADrv.EObjectTypes_t.device:
                                 requestedChannel = s7aDrv.ChannelList.Find(delegate (CS7AChannel x) { return x.Name == objectEntry.ParentName; });
                                 if (requestedChannel != null)
                                 {
@@ -101,7 +95,7 @@ namespace Userinterface
 
                                 }
                                 break;
-                            case CS7ADrv.EObjectTypes_t.OBJ_TYPE_DATABLOCK:
+                            case CS7ADrv.EObjectTypes_t.datablock:
                                 // For a data block the entry's ParentName is the device name, and
                                 // the device's own entry holds the channel name, so two dictionary
                                 // lookups are needed before the lists can be walked.
@@ -116,7 +110,7 @@ namespace Userinterface
                                         requestedDevice = requestedChannel.DeviceList.Find(delegate (CS7ADevice x) { return x.Name == objectEntry.ParentName; });
                                         if (requestedDevice != null)
                                         {
-                                            requestedDataBlock = requestedDevice.DataBlockList.Find(delegate (CS7ADataBlock x) { return x.Name == name; });
+                                            requestedDataBlock = requestedDevice.DataBlockList.Find(delegate (CICSDrvDataBlock x) { return x.Name == name; }) as CS7ADataBlock;
                                             if (requestedDataBlock != null)
                                             {
                                                 requestedObject = requestedDataBlock;
@@ -143,7 +137,7 @@ namespace Userinterface
             {
                 // Errors are logged and null is returned, so callers cannot tell a failure from a
                 // name that was not found.
-                Write2LogViewer(LOG_ENTRY_TYPES.LET_ERROR, CErrorLogger.GetGenericError(true), ex);
+                Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex);
             }
 
             return requestedObject;
@@ -158,7 +152,7 @@ namespace Userinterface
             }
             catch (Exception ex)
             {
-                Write2LogViewer(LOG_ENTRY_TYPES.LET_ERROR, CErrorLogger.GetGenericError(true), ex);
+                Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex);
             }
         }
 
@@ -174,7 +168,7 @@ namespace Userinterface
             }
             catch (Exception ex)
             {
-                Write2LogViewer(LOG_ENTRY_TYPES.LET_ERROR, CErrorLogger.GetGenericError(true), ex);
+                Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex);
             }
 
             return channelObject;
@@ -184,7 +178,7 @@ namespace Userinterface
         {
             // Keeps the name dictionary in step with a rename. Name-based lookups such as
             // GetObjectByName_obsolete rely on it.
-            s7aDrv.UpdateObjectNameInDictionary(CS7ADrv.EObjectTypes_t.OBJ_TYPE_CHANNEL, nameOld, nameNew);
+            s7aDrv.UpdateObjectNameInDictionary(CS7ADrv.EObjectTypes_t.channel, nameOld, nameNew);
         }
 
         public void ReloadDeviceList(uint channelID)
@@ -203,7 +197,7 @@ namespace Userinterface
             }
             catch (Exception ex)
             {
-                Write2LogViewer(LOG_ENTRY_TYPES.LET_ERROR, CErrorLogger.GetGenericError(true), ex);
+                Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex);
             }
         }
 
@@ -223,7 +217,7 @@ namespace Userinterface
             }
             catch (Exception ex)
             {
-                Write2LogViewer(LOG_ENTRY_TYPES.LET_ERROR, CErrorLogger.GetGenericError(true), ex);
+                Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex);
             }
 
             return deviceObject;
@@ -246,7 +240,7 @@ namespace Userinterface
             }
             catch (Exception ex)
             {
-                Write2LogViewer(LOG_ENTRY_TYPES.LET_ERROR, CErrorLogger.GetGenericError(true), ex);
+                Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex);
             }
 
             return deviceObject;
@@ -254,7 +248,7 @@ namespace Userinterface
 
         public void UpdateDeviceNameInDictionary(string nameOld, string nameNew)
         {
-            s7aDrv.UpdateObjectNameInDictionary(CS7ADrv.EObjectTypes_t.OBJ_TYPE_DEVICE, nameOld, nameNew);
+            s7aDrv.UpdateObjectNameInDictionary(CS7ADrv.EObjectTypes_t.device, nameOld, nameNew);
         }
 
         public CS7ADataBlock GetDataBlock(string channelName, string deviceName, string dataBlockName)
@@ -272,14 +266,14 @@ namespace Userinterface
 
                     if (deviceObject != null)
                     {
-                        dataBlockObject = deviceObject.DataBlockList.Find(delegate (CS7ADataBlock x) { return x.Name == dataBlockName; });
+                        dataBlockObject = deviceObject.DataBlockList.Find(delegate (CICSDrvDataBlock x) { return x.Name == dataBlockName; }) as CS7ADataBlock;
                     }
                 }
 
             }
             catch (Exception ex)
             {
-                Write2LogViewer(LOG_ENTRY_TYPES.LET_ERROR, CErrorLogger.GetGenericError(true), ex);
+                Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex);
             }
 
             return dataBlockObject;
@@ -287,7 +281,7 @@ namespace Userinterface
 
         public void UpdateDataBlockNameInDictionary(string nameOld, string nameNew)
         {
-            s7aDrv.UpdateObjectNameInDictionary(CS7ADrv.EObjectTypes_t.OBJ_TYPE_DATABLOCK, nameOld, nameNew);
+            s7aDrv.UpdateObjectNameInDictionary(CS7ADrv.EObjectTypes_t.datablock, nameOld, nameNew);
         }
 
         public Int32 SymbolInformationFromTIAProject(int channelHandle, int operation)
@@ -370,13 +364,13 @@ namespace Userinterface
                     {
                         treeViewObjects.SelectedNode = treeChannelNode;
                         // Opens the editor directly, with no confirmation dialog.
-                        TreeViewNode_EditSelected(treeViewObjects.SelectedNode, showDialogBeforeEdit: false);
+                        TreeViewNode_EditSelected(treeViewObjects.SelectedNode, preview: false);
                     }
                 }
             }
             catch (Exception ex)
             {
-                Write2LogViewer(LOG_ENTRY_TYPES.LET_ERROR, CErrorLogger.GetGenericError(true), ex);
+                Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex);
                 retVal = false;
             }
             // True also when the object or its node is not found; false only after an exception.
@@ -409,7 +403,7 @@ namespace Userinterface
                             // Child entries leave both dictionaries before the driver is asked to
                             // remove the channel.
                             s7aDrv.ObjectNameDictionary.Remove(dataBlockObject.Name);
-                            s7aDrv.RemoveObjectFromIdDictionary(dataBlockObject.DrvObjectID, CS7ADrv.EObjectTypes_t.OBJ_TYPE_DATABLOCK);
+                            s7aDrv.RemoveObjectFromIdDictionary(dataBlockObject.DrvObjectID, CS7ADrv.EObjectTypes_t.datablock);
                         }
                         // Cleared only after the loop, since removing items inside the foreach
                         // would break the enumeration. Only the local references are dropped here.
@@ -422,12 +416,12 @@ namespace Userinterface
                         }
 
                         s7aDrv.ObjectNameDictionary.Remove(deviceObject.Name);
-                        s7aDrv.RemoveObjectFromIdDictionary(deviceObject.DrvObjectID, CS7ADrv.EObjectTypes_t.OBJ_TYPE_DEVICE);
+                        s7aDrv.RemoveObjectFromIdDictionary(deviceObject.DrvObjectID, CS7ADrv.EObjectTypes_t.device);
                     }
                     channelObject.DeviceList.Clear();// Device objects are directly removed in DLL
 
                     // Raised while the channel still exists in the driver and in ChannelList.
-                    channelObject.OnObjectListChanged(CObjectListChangedEventArgs.EAction.REMOVE, channelObject.DrvObjectID, 0, 0);
+                    channelObject.OnObjectListChanged(CObjectListChangedEventArgs.EListChangedAction.Remove, channelObject.DrvObjectID, 0, 0);
 
                     RadTreeNode commChannelNode = treeViewObjects.Nodes[0];
                     if (commChannelNode != null)
@@ -448,14 +442,14 @@ namespace Userinterface
                 }
                 else
                 {
-                    Write2LogViewer(LOG_ENTRY_TYPES.LET_ERROR, CErrorLogger.GetGenericError(false) + Strings.ChannelObjInvalid_Error);
+                    Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(false) + Strings.ChannelObjInvalid_Error);
                     retVal = false;
                 }
 
             }
             catch (Exception ex)
             {
-                Write2LogViewer(LOG_ENTRY_TYPES.LET_ERROR, CErrorLogger.GetGenericError(true), ex);
+                Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex);
                 retVal = false;
             }
 
@@ -472,7 +466,7 @@ namespace Userinterface
             if (s7aDrv.RemoveChannel(channelObject))
             {
                 s7aDrv.ObjectNameDictionary.Remove(channelObject.Name);
-                s7aDrv.RemoveObjectFromIdDictionary(channelObject.DrvObjectID, CS7ADrv.EObjectTypes_t.OBJ_TYPE_CHANNEL);
+                s7aDrv.RemoveObjectFromIdDictionary(channelObject.DrvObjectID, CS7ADrv.EObjectTypes_t.channel);
                 s7aDrv.ChannelList.Remove(channelObject);
             }
             else
@@ -502,16 +496,16 @@ namespace Userinterface
                     // way. Any other position object, or none, passes the cast -1 value instead.
                     if (insertPosObject is CS7AChannel)
                     {
-                        addChannelResult = s7aDrv.AddChannel((insertPosObject as CS7AChannel).CommWay, CS7AObjectBase.EAdd_Positions.ADD_POSITION_SIBLING_BELOW, 0);
+                        addChannelResult = s7aDrv.AddChannel((insertPosObject as CS7AChannel).CommWay, CS7AObjectBase.EAdd_Positions.below, 0);
                     }
                     else
                     {
-                        addChannelResult = s7aDrv.AddChannel((CS7AChannel.ECommWay_t)(-1), CS7AObjectBase.EAdd_Positions.ADD_POSITION_SIBLING_BELOW, 0);
+                        addChannelResult = s7aDrv.AddChannel((CS7AChannel.ECommWay_t)(-1), CS7AObjectBase.EAdd_Positions.below, 0);
                     }
                 }
                 else
                 {
-                    addChannelResult = s7aDrv.AddChannel((CS7AChannel.ECommWay_t)(-1), CS7AObjectBase.EAdd_Positions.ADD_POSITION_SIBLING_BELOW, 0);
+                    addChannelResult = s7aDrv.AddChannel((CS7AChannel.ECommWay_t)(-1), CS7AObjectBase.EAdd_Positions.below, 0);
                 }
 
                 if (addChannelResult)
@@ -564,7 +558,7 @@ namespace Userinterface
                                 }
 
                                 treeViewObjects.SelectedNode = channelNode;
-                                TreeViewNode_EditSelected(treeViewObjects.SelectedNode, showDialogBeforeEdit: false);
+                                TreeViewNode_EditSelected(treeViewObjects.SelectedNode, preview: false);
 
                                 // An empty placeholder child tagged -1 gives the new channel node
                                 // an expander. Real nodes carry a DrvObjectID as their Tag.
@@ -591,7 +585,7 @@ namespace Userinterface
             }
             catch (Exception ex)
             {
-                Write2LogViewer(LOG_ENTRY_TYPES.LET_ERROR, CErrorLogger.GetGenericError(true), ex);
+                Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex);
                 retVal = false;
             }
 
@@ -637,7 +631,7 @@ namespace Userinterface
                                 // list also comes first in the tree.
                                 relativeIndexNodeList.Insert(relativeIndex + 1, channelNode);
                                 treeViewObjects.SelectedNode = channelNode;
-                                TreeViewNode_EditSelected(treeViewObjects.SelectedNode, showDialogBeforeEdit: false);
+                                TreeViewNode_EditSelected(treeViewObjects.SelectedNode, preview: false);
                             }
                             else
                             {
@@ -659,7 +653,7 @@ namespace Userinterface
             }
             catch (Exception ex)
             {
-                Write2LogViewer(LOG_ENTRY_TYPES.LET_ERROR, CErrorLogger.GetGenericError(true), ex);
+                Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex);
                 retVal = false;
             }
 
@@ -713,7 +707,7 @@ namespace Userinterface
                                 }
 
                                 treeViewObjects.SelectedNode = channelNode;
-                                TreeViewNode_EditSelected(treeViewObjects.SelectedNode, showDialogBeforeEdit: false);
+                                TreeViewNode_EditSelected(treeViewObjects.SelectedNode, preview: false);
                             }
                             else
                             {
@@ -730,13 +724,13 @@ namespace Userinterface
                 }
                 else
                 {
-                    Write2LogViewer(LOG_ENTRY_TYPES.LET_ERROR, CErrorLogger.GetGenericError(false) + Strings.ChannelObjInvalid_Error);
+                    Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(false) + Strings.ChannelObjInvalid_Error);
                     retVal = false;
                 }
             }
             catch (Exception ex)
             {
-                Write2LogViewer(LOG_ENTRY_TYPES.LET_ERROR, CErrorLogger.GetGenericError(true), ex);
+                Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex);
                 retVal = false;
             }
             return retVal;

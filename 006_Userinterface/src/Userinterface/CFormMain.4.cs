@@ -89,7 +89,7 @@ namespace Userinterface
                                     docWindow.Close();
                                 }
                                 s7aDrv.ObjectNameDictionary.Remove(dataBlockObject.Name);
-                                s7aDrv.RemoveObjectFromIdDictionary(dataBlockObject.DrvObjectID, CS7ADrv.EObjectTypes_t.objDataBlock);
+                                s7aDrv.RemoveObjectFromIdDictionary(dataBlockObject.DrvObjectID, CS7ADrv.EObjectTypes_t.datablock);
                             }
 
                             // The entries are not removed inside the foreach, because changing
@@ -113,11 +113,11 @@ namespace Userinterface
                                 // Listeners learn of the deletion before the name and ID
                                 // dictionaries and DeviceList drop the device. Its DrvObjectID can
                                 // still be resolved while they handle the event.
-                                channelObject.OnObjectListChanged(CObjectListChangedEventArgs.EAction.Delete, deviceObject.DrvObjectID, 0, 0);
+                                channelObject.OnObjectListChanged(CObjectListChangedEventArgs.EListChangedAction.Remove, deviceObject.DrvObjectID, 0, 0);
 
 
                                 s7aDrv.ObjectNameDictionary.Remove(deviceObject.Name);
-                                s7aDrv.RemoveObjectFromIdDictionary(deviceObject.DrvObjectID, CS7ADrv.EObjectTypes_t.objDevice);
+                                s7aDrv.RemoveObjectFromIdDictionary(deviceObject.DrvObjectID, CS7ADrv.EObjectTypes_t.device);
 
                                 // The local list changes only after channelObject.RemoveDevice
                                 // succeeded. On a driver failure DeviceList still holds the device
@@ -178,7 +178,7 @@ namespace Userinterface
                 CS7AChannel deviceObjectList = (CS7AChannel)GetObjectByID(channelID);
                 if (deviceObjectList != null)
                 {
-                    if (deviceObjectList.AddDevice(CS7AObjectBase.EAdd_Positions.pos_Last, 0))
+                    if (deviceObjectList.AddDevice(CS7AObjectBase.EAdd_Positions.end, 0))
                     {
                         // Tree levels: 1 is a channel node, 2 is a device node. With a device
                         // selected, the new device joins that device's siblings. With nothing
@@ -662,7 +662,7 @@ namespace Userinterface
                     {
                         int dataBlockInt = -1;
                         // pos_Last with handle 0 appends, so no reference block is needed.
-                        if ((deviceObjectBase as CS7ADevice).AddDataBlock(CS7AObjectBase.EAdd_Positions.pos_Last, 0, ref dataBlockInt))
+                        if ((deviceObjectBase as CS7ADevice).AddDataBlock(CS7AObjectBase.EAdd_Positions.end, 0, ref dataBlockInt))
                         {
                             // Tree levels: 2 is a device node, 3 is a data block node. With a data
                             // block selected, the new block joins its siblings under the parent

@@ -26,14 +26,13 @@ namespace Userinterface {
 
       #region Embedded form declarations/definitions/handling
       private Telerik.WinControls.UI.Docking.DocumentWindow DockWindowDrvConfig;
-      private CFormDrvConfig formDrvConfig;
       #endregion
 
       #region Context menu declarations
-      private RadContextMenu ctMenuRoot;
-      private RadContextMenu ctMenuChannel;
-      private RadContextMenu ctMenuDevice;
-      private RadContextMenu ctMenuDataBlock;
+      private RadContextMenu ctMenuRoot = new RadContextMenu();
+      private RadContextMenu ctMenuChannel = new RadContextMenu();
+      private RadContextMenu ctMenuDevice = new RadContextMenu();
+      private RadContextMenu ctMenuDataBlock = new RadContextMenu();
       #endregion
       #region Drag and drop support for the tree view control
       /// <summary>
@@ -42,7 +41,6 @@ namespace Userinterface {
       private RadTreeNode treeViewDragNode = null;
       #endregion
 
-      public global::Telerik.WinControls.UI.Docking.RadDock dock;
       private global::Telerik.WinControls.UI.RadTreeView treeViewObjects;
       private global::Telerik.WinControls.UI.RadProgressBar progressBar;
 
@@ -186,7 +184,7 @@ namespace Userinterface {
          } catch (Exception ex) {
             // Exceptions are only logged and never rethrown, so a failed edit leaves the tree and
             // the dialogs as they were.
-            Write2LogViewer(LOG_ENTRY_TYPES.ERR, 
+            Write2LogViewer(LOG_ENTRY_TYPES.ERROR, 
                 CErrorLogger.GetGenericError(true), ex, false);
          }
 
@@ -224,7 +222,7 @@ namespace Userinterface {
                }
             }
          } catch (Exception ex) {
-            Write2LogViewer(LOG_ENTRY_TYPES.ERR, 
+            Write2LogViewer(LOG_ENTRY_TYPES.ERROR, 
                 CErrorLogger.GetGenericError(true), ex, false);
          }
       }
@@ -295,7 +293,7 @@ namespace Userinterface {
                }
             }
          } catch (Exception ex) {
-            Write2LogViewer(LOG_ENTRY_TYPES.ERR, 
+            Write2LogViewer(LOG_ENTRY_TYPES.ERROR, 
                 CErrorLogger.GetGenericError(true), ex, false);
          }
       }
@@ -315,7 +313,7 @@ namespace Userinterface {
                }
             }
          } catch (Exception ex) {
-            Write2LogViewer(LOG_ENTRY_TYPES.ERR, 
+            Write2LogViewer(LOG_ENTRY_TYPES.ERROR, 
                 CErrorLogger.GetGenericError(true), ex, false);
          }
       }
@@ -337,7 +335,7 @@ namespace Userinterface {
 
             // Channel level?
             if ((droppedOnNode.Level == 1) && (this.treeViewDragNode.Level == 1)) {
-               Write2LogViewer(LOG_ENTRY_TYPES.INF, Properties.Strings.ChannelListResorted, null, false);
+               Write2LogViewer(LOG_ENTRY_TYPES.INFORMATION, Properties.Strings.ChannelListResorted, null, false);
 
                // Request to resort channels
                string[] nodes = new string[droppedOnNode.Parent.Nodes.Count];
@@ -348,7 +346,7 @@ namespace Userinterface {
                // If rejected, inform user...
                if (!s7aDrv.SortChannels(nodes)) {
                   string strMsg = Properties.Strings.SortReqRejected_Error;
-                  Write2LogViewer(LOG_ENTRY_TYPES.ERR, strMsg, null, false);
+                  Write2LogViewer(LOG_ENTRY_TYPES.ERROR, strMsg, null, false);
                   eRetVal = RadMessageBox.Show(this, strMsg, "", MessageBoxButtons.OK,
                       RadMessageIcon.Exclamation, MessageBoxDefaultButton.Button1);
                }
@@ -359,7 +357,7 @@ namespace Userinterface {
                   // object of another type makes this cast throw, and the catch below logs it.
                   CS7AChannel parentOfDragNode = (CS7AChannel)GetObjectByID(Convert.ToUInt32(droppedOnNode.Parent.Tag));
                   if (parentOfDragNode != null) {
-                     Write2LogViewer(LOG_ENTRY_TYPES.INF, Properties.Strings.ResortDeviceList, null, false);
+                     Write2LogViewer(LOG_ENTRY_TYPES.INFORMATION, Properties.Strings.ResortDeviceList, null, false);
 
                      // Request to resort devices
                      string[] nodes = new string[droppedOnNode.Parent.Nodes.Count];
@@ -370,13 +368,13 @@ namespace Userinterface {
                      // If rejected, inform user...
                      if (!parentOfDragNode.SortDevices(nodes)) {
                         string strMsg = Properties.Strings.SortReqRejected_Error;
-                        Write2LogViewer(LOG_ENTRY_TYPES.ERR, strMsg, null, false);
+                        Write2LogViewer(LOG_ENTRY_TYPES.ERROR, strMsg, null, false);
                         eRetVal = RadMessageBox.Show(this, strMsg, "", MessageBoxButtons.OK,
                             RadMessageIcon.Exclamation, MessageBoxDefaultButton.Button1);
                      }
                   } else {
                      string strMsg = Properties.Strings.ParChannelNotFound;
-                     Write2LogViewer(LOG_ENTRY_TYPES.ERR, strMsg, null, false);
+                     Write2LogViewer(LOG_ENTRY_TYPES.ERROR, strMsg, null, false);
                      eRetVal = RadMessageBox.Show(this, strMsg, "", MessageBoxButtons.OK,
                          RadMessageIcon.Exclamation, MessageBoxDefaultButton.Button1);
                   }
@@ -385,7 +383,7 @@ namespace Userinterface {
                   if ((droppedOnNode.Level == 3) && (this.treeViewDragNode.Level == 3)) {
                      CS7ADevice parentOfDragNode = (CS7ADevice)GetObjectByID(Convert.ToUInt32(droppedOnNode.Parent.Tag));
                      if (parentOfDragNode != null) {
-                        Write2LogViewer(LOG_ENTRY_TYPES.INF, Properties.Strings.ResortDataBlockList, null, false);
+                        Write2LogViewer(LOG_ENTRY_TYPES.INFORMATION, Properties.Strings.ResortDataBlockList, null, false);
 
                         // Request to resort data blocks
                         string[] nodes = new string[droppedOnNode.Parent.Nodes.Count];
@@ -396,13 +394,13 @@ namespace Userinterface {
                         // If rejected, inform user...
                         if (!parentOfDragNode.SortDataBlocks(nodes)) {
                            string strMsg = Properties.Strings.SortReqRejected_Error;
-                           Write2LogViewer(LOG_ENTRY_TYPES.ERR, strMsg, null, false);
+                           Write2LogViewer(LOG_ENTRY_TYPES.ERROR, strMsg, null, false);
                            eRetVal = RadMessageBox.Show(this, strMsg, "", MessageBoxButtons.OK,
                                RadMessageIcon.Exclamation, MessageBoxDefaultButton.Button1);
                         }
                      } else {
                         string strMsg = "Parent Device not found!";
-                        Write2LogViewer(LOG_ENTRY_TYPES.ERR, strMsg, null, false);
+                        Write2LogViewer(LOG_ENTRY_TYPES.ERROR, strMsg, null, false);
                         eRetVal = RadMessageBox.Show(this, strMsg, "", MessageBoxButtons.OK,
                             RadMessageIcon.Exclamation, MessageBoxDefaultButton.Button1);
                      }
@@ -415,7 +413,7 @@ namespace Userinterface {
                }
             }
          } catch (Exception ex) {
-            Write2LogViewer(LOG_ENTRY_TYPES.ERR, 
+            Write2LogViewer(LOG_ENTRY_TYPES.ERROR, 
                 CErrorLogger.GetGenericError(true), ex, false);
          }
       }
@@ -463,7 +461,7 @@ namespace Userinterface {
                 DockWindowDrvConfig.Show();
                 this.DockWindowDrvConfig.BringToFront();
          } catch (Exception ex) {
-            Write2LogViewer(LOG_ENTRY_TYPES.ERR, 
+            Write2LogViewer(LOG_ENTRY_TYPES.ERROR, 
                 CErrorLogger.GetGenericError(true), ex, false);
          }
       }
@@ -483,7 +481,7 @@ namespace Userinterface {
             rootNode.Tag = 0;
             rootNode.Image = IconsFormMain.DriverYellow_16x16;
          } catch (Exception ex) {
-            Write2LogViewer(LOG_ENTRY_TYPES.ERR, 
+            Write2LogViewer(LOG_ENTRY_TYPES.ERROR, 
                 CErrorLogger.GetGenericError(true), ex, false);
          }
       }
@@ -523,7 +521,7 @@ namespace Userinterface {
                }
             }
          } catch (Exception ex) {
-            Write2LogViewer(LOG_ENTRY_TYPES.ERR, 
+            Write2LogViewer(LOG_ENTRY_TYPES.ERROR, 
                CErrorLogger.GetGenericError(true), ex, false);
          }
       }
@@ -570,7 +568,7 @@ namespace Userinterface {
                nOK = false;
             }
          } catch (Exception ex) {
-            Write2LogViewer(LOG_ENTRY_TYPES.ERR, 
+            Write2LogViewer(LOG_ENTRY_TYPES.ERROR, 
                CErrorLogger.GetGenericError(true), ex, false);
          }
          return nOK;
@@ -608,7 +606,7 @@ namespace Userinterface {
                nOK = false;
             }
          } catch (Exception ex) {
-            Write2LogViewer(LOG_ENTRY_TYPES.ERR, 
+            Write2LogViewer(LOG_ENTRY_TYPES.ERROR, 
                 CErrorLogger.GetGenericError(true), ex, false);
          }
          return nOK;

@@ -12,8 +12,6 @@ using System.Windows.Forms;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using Telerik.WinControls.UI.Docking;
-using UnifiedAutomation.UaBase;
-using UnifiedAutomation.UaServer;
 using Userinterface.Properties;
 
 namespace Userinterface
@@ -161,7 +159,7 @@ namespace Userinterface
         dock.EndUpdate();
       }
       catch (Exception Ex) {
-        Write2LogViewer(LOG_ENTRY_TYPES.MSGBOX_LOG_ERROR, CErrorLogger.GetGenericError(true), Ex, false);
+        Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), Ex, false);
       }
     }
 
@@ -177,7 +175,7 @@ namespace Userinterface
         }
       }
       catch (Exception Ex) {
-        Write2LogViewer(LOG_ENTRY_TYPES.MSGBOX_LOG_ERROR, CErrorLogger.GetGenericError(true), Ex, false);
+        Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), Ex, false);
       }
     }
 
@@ -191,7 +189,7 @@ namespace Userinterface
         }
       }
       catch (Exception Ex) {
-        Write2LogViewer(LOG_ENTRY_TYPES.MSGBOX_LOG_ERROR, CErrorLogger.GetGenericError(true), Ex, false);
+        Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), Ex, false);
       }
     }
 
@@ -261,7 +259,7 @@ namespace Userinterface
         }
       }
       catch (Exception Ex) {
-        Write2LogViewer(LOG_ENTRY_TYPES.MSGBOX_LOG_ERROR, CErrorLogger.GetGenericError(true), Ex, false);
+        Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), Ex, false);
       }
     }
 
@@ -301,7 +299,7 @@ namespace Userinterface
         }
       }
       catch (Exception Ex) {
-        Write2LogViewer(LOG_ENTRY_TYPES.MSGBOX_LOG_ERROR, CErrorLogger.GetGenericError(true), Ex, false);
+        Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), Ex, false);
       }
     }
 
@@ -325,7 +323,7 @@ namespace Userinterface
         }
       }
       catch (Exception Ex) {
-        Write2LogViewer(LOG_ENTRY_TYPES.MSGBOX_LOG_ERROR, CErrorLogger.GetGenericError(true), Ex, false);
+        Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), Ex, false);
       }
     }
 
@@ -333,43 +331,41 @@ namespace Userinterface
 
     #region     Private methods
 
-    private void BuildNewChannelForm(S7AClassLibrary.CS7AChannel.ECommWay_t commWay, out CBaseCfgForm newChannelCfgForm)
+    private void BuildNewChannelForm(CS7AChannel.ECommWay_t commWay, out CBaseCfgForm newChannelCfgForm)
     {
       newChannelCfgForm = null;
       try {
         // Comm ways without a channel form (ISO, ISO over TCP, PROFIBUS DP, IEEE, and any not
         // listed) leave the result null, and callers report them as not supported.
         switch (commWay) {
-          case S7AClassLibrary.CS7AChannel.ECommWay_t.ECW_MPI:
+          case CS7AChannel.ECommWay_t.NOT_YET_SPECIFIED:
             newChannelCfgForm = new CFormChanCfg_Common(this);
             break;
-          case S7AClassLibrary.CS7AChannel.ECommWay_t.ECW_ISO:
+          case CS7AChannel.ECommWay_t.NOT_SUPPORTED5:
             break;
-          case S7AClassLibrary.CS7AChannel.ECommWay_t.ECW_ISO_OVER_TCP:
+          case CS7AChannel.ECommWay_t.NOT_SUPPORTED9:
             break;
-          case S7AClassLibrary.CS7AChannel.ECommWay_t.ECW_PROFIBUS_DP:
+          case CS7AChannel.ECommWay_t.DP_CIFX_CIF50:
             break;
-          case S7AClassLibrary.CS7AChannel.ECommWay_t.ECW_PROFIBUS_DP_MPI:
+          case CS7AChannel.ECommWay_t.MPI_PB_CIF_50:
             newChannelCfgForm = new CFormChanCfg_MPI_PB_CIF(this);
             break;
-          case S7AClassLibrary.CS7AChannel.ECommWay_t.ECW_TCP_S7:
+          case CS7AChannel.ECommWay_t.TCP_S7:
             newChannelCfgForm = new CFormChanCfg_TCP_S7(this);
             break;
-          case S7AClassLibrary.CS7AChannel.ECommWay_t.ECW_IEEE:
-            break;
-          case S7AClassLibrary.CS7AChannel.ECommWay_t.ECW_PGPC:
+          case CS7AChannel.ECommWay_t.PG_PC_INTERFACE:
             newChannelCfgForm = new CFormChanCfg_PG_PC(this);
             break;
-          case S7AClassLibrary.CS7AChannel.ECommWay_t.ECW_S5_TCP:
+          case CS7AChannel.ECommWay_t.TCP_S5:
             newChannelCfgForm = new CFormChanCfg_TCP_S5(this);
             break;
-          case S7AClassLibrary.CS7AChannel.ECommWay_t.ECW_TIA_TCP:
+          case CS7AChannel.ECommWay_t.TCP_TIA:
             newChannelCfgForm = new CFormChanCfg_TCP_TIA(this);
             break;
-          case S7AClassLibrary.CS7AChannel.ECommWay_t.ECW_TCP_S7_ALARM:
+          case CS7AChannel.ECommWay_t.TCP_ALARM:
             newChannelCfgForm = new CFormChanCfg_TCP_S7_Alarm(this);
             break;
-          case S7AClassLibrary.CS7AChannel.ECommWay_t.ECW_SIMO:
+          case CS7AChannel.ECommWay_t.SIMOTION:
             newChannelCfgForm = new CFormChanCfg_SIMO(this);
             break;
         }
@@ -383,51 +379,49 @@ namespace Userinterface
         }
       }
       catch (Exception Ex) {
-        Write2LogViewer(LOG_ENTRY_TYPES.MSGBOX_LOG_ERROR, CErrorLogger.GetGenericError(true), Ex, false);
+        Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), Ex, false);
       }
     }
 
-    private void BuildNewDeviceForm(S7AClassLibrary.CS7AChannel.ECommWay_t commWay, CS7AChannel_TCP_S7.EConnTypeTCPNum_t connectionType, 
+    private void BuildNewDeviceForm(CS7AChannel.ECommWay_t commWay, EConnTypeTCPNum_t connectionType, 
                                     out CBaseCfgForm newDeviceCfgForm)
     {
       newDeviceCfgForm = null;
       try {
         // MPI has a channel form but no device form, so MPI devices are reported as not supported.
         switch (commWay) {
-          case S7AClassLibrary.CS7AChannel.ECommWay_t.ECW_MPI:
+          case CS7AChannel.ECommWay_t.NOT_YET_SPECIFIED:
             break;
-          case S7AClassLibrary.CS7AChannel.ECommWay_t.ECW_ISO:
+          case CS7AChannel.ECommWay_t.NOT_SUPPORTED5:
             break;
-          case S7AClassLibrary.CS7AChannel.ECommWay_t.ECW_ISO_OVER_TCP:
+          case CS7AChannel.ECommWay_t.NOT_SUPPORTED9:
             break;
-          case S7AClassLibrary.CS7AChannel.ECommWay_t.ECW_PROFIBUS_DP:
+          case CS7AChannel.ECommWay_t.DP_CIFX_CIF50:
             break;
-          case S7AClassLibrary.CS7AChannel.ECommWay_t.ECW_PROFIBUS_DP_MPI:
+          case CS7AChannel.ECommWay_t.MPI_PB_CIF_50:
             newDeviceCfgForm = new CFormDevCfg_MPI_PB_CIF(this);
             break;
-          case S7AClassLibrary.CS7AChannel.ECommWay_t.ECW_TCP_S7:
+          case CS7AChannel.ECommWay_t.TCP_S7:
             // For TCP S7 the device form depends on the connection type: OP gives the routed form,
             // and every other value gives the plain one.
-            if (connectionType == CS7AChannel_TCP_S7.EConnTypeTCPNum_t.OP)
+            if (connectionType == EConnTypeTCPNum_t.OP)
               newDeviceCfgForm = new CFormDevCfg_S7_TCP_Routed(this);
             else
               newDeviceCfgForm = new CFormDevCfg_S7_TCP(this);
             break;
-          case S7AClassLibrary.CS7AChannel.ECommWay_t.ECW_IEEE:
-            break;
-          case S7AClassLibrary.CS7AChannel.ECommWay_t.ECW_TCP_S7_ALARM:
+          case CS7AChannel.ECommWay_t.TCP_ALARM:
             newDeviceCfgForm = new CFormDevCfg_S7_TCP_Alarm(this);
             break;
-          case S7AClassLibrary.CS7AChannel.ECommWay_t.ECW_TIA_TCP:
+          case CS7AChannel.ECommWay_t.TCP_TIA:
             newDeviceCfgForm = new CFormDevCfg_TCP_TIA(this);
             break;
-          case S7AClassLibrary.CS7AChannel.ECommWay_t.ECW_S5_TCP:
+          case CS7AChannel.ECommWay_t.TCP_S5:
             newDeviceCfgForm = new CFormDevCfg_S5_TCP(this);
             break;
-          case S7AClassLibrary.CS7AChannel.ECommWay_t.ECW_PGPC:
+          case CS7AChannel.ECommWay_t.PG_PC_INTERFACE:
             newDeviceCfgForm = new CFormDevCfg_PG_PC(this);
             break;
-          case S7AClassLibrary.CS7AChannel.ECommWay_t.ECW_SIMO:
+          case CS7AChannel.ECommWay_t.SIMOTION:
             newDeviceCfgForm = new CFormDevCfg_SIMO(this);
             break;
         }
@@ -438,7 +432,7 @@ namespace Userinterface
         }
       }
       catch (Exception Ex) {
-        Write2LogViewer(LOG_ENTRY_TYPES.MSGBOX_LOG_ERROR, CErrorLogger.GetGenericError(true), Ex, false);
+        Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), Ex, false);
       }
     }
 
@@ -460,7 +454,7 @@ namespace Userinterface
           CBaseCfgForm newDockForm = null;
           // The connection type is read only for TCP S7, where the channel is taken as
           // CS7AChannel_TCP_S7. Other comm ways pass None.
-          var connType = (device.Channel.CommWay == S7AClassLibrary.CS7AChannel.ECommWay_t.ECW_TCP_S7) ? (device.Channel as S7AClassLibrary.CS7AChannel_TCP_S7).ConnTypeTCPNum : CS7AChannel_TCP_S7.EConnTypeTCPNum_t.None;
+          var connType = (device.Channel.CommWay == CS7AChannel.ECommWay_t.TCP_S7) ? (device.Channel as S7AClassLibrary.CS7AChannel_TCP_S7).ConnTypeTCPNum : default(EConnTypeTCPNum_t);
           BuildNewDeviceForm(device.Channel.CommWay, connType, out newDockForm);
           if (null != newDockForm) {
             bool reuse = CheckIfPreviewFormCanBeReused(preview, newDocumentWindow, previewWindow, ref newDockForm, previewForm);
@@ -482,7 +476,7 @@ namespace Userinterface
         dock.EndUpdate();
       }
       catch (Exception Ex) {
-        Write2LogViewer(LOG_ENTRY_TYPES.MSGBOX_LOG_ERROR, CErrorLogger.GetGenericError(true), Ex, false);
+        Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), Ex, false);
       }
     }
 
@@ -513,7 +507,7 @@ namespace Userinterface
           node = treeViewObjects.GetNodeByName(dev.Name);
 
           var commWay = dev.Channel.CommWay;
-          var connType = (commWay == S7AClassLibrary.CS7AChannel.ECommWay_t.ECW_TCP_S7) ? (dev.Channel as S7AClassLibrary.CS7AChannel_TCP_S7).ConnTypeTCPNum : CS7AChannel_TCP_S7.EConnTypeTCPNum_t.None;
+          var connType = (commWay == CS7AChannel.ECommWay_t.TCP_S7) ? (dev.Channel as S7AClassLibrary.CS7AChannel_TCP_S7).ConnTypeTCPNum : default(EConnTypeTCPNum_t);
           CBaseCfgForm outForm = null;
           BuildNewDeviceForm(commWay, connType, out outForm);
           cfg_form = outForm as CFormDevCfg_Common;
@@ -527,32 +521,32 @@ namespace Userinterface
         }
       }
       catch (Exception Ex) {
-        Write2LogViewer(LOG_ENTRY_TYPES.MSGBOX_LOG_ERROR, CErrorLogger.GetGenericError(true), Ex, false);
+        Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), Ex, false);
       }
     }
 
-    private void BuildNewDataBlockForm(S7AClassLibrary.CS7AChannel.ECommWay_t commWay, out CBaseCfgForm newDataBlockCfgForm)
+    private void BuildNewDataBlockForm(CS7AChannel.ECommWay_t commWay, out CBaseCfgForm newDataBlockCfgForm)
     {
       newDataBlockCfgForm = null;
       try {
         switch (commWay) {
           // PROFIBUS DP/MPI, TCP S7, S5 TCP and PG/PC share the physical data block form, and only
           // TIA takes symbolGenEnabled. MPI and comm ways not listed return null.
-          case S7AClassLibrary.CS7AChannel.ECommWay_t.ECW_PROFIBUS_DP_MPI:
+          case CS7AChannel.ECommWay_t.MPI_PB_CIF_50:
             newDataBlockCfgForm = new CFormDataBlockCfg_Phys(this);
             break;
-          case S7AClassLibrary.CS7AChannel.ECommWay_t.ECW_TCP_S7:
-          case S7AClassLibrary.CS7AChannel.ECommWay_t.ECW_S5_TCP:
-          case S7AClassLibrary.CS7AChannel.ECommWay_t.ECW_PGPC:
+          case CS7AChannel.ECommWay_t.TCP_S7:
+          case CS7AChannel.ECommWay_t.TCP_S5:
+          case CS7AChannel.ECommWay_t.PG_PC_INTERFACE:
             newDataBlockCfgForm = new CFormDataBlockCfg_Phys(this);
             break;
-          case S7AClassLibrary.CS7AChannel.ECommWay_t.ECW_TIA_TCP:
+          case CS7AChannel.ECommWay_t.TCP_TIA:
             newDataBlockCfgForm = new CFormDataBlockCfg_TIA(this, symbolGenEnabled);
             break;
-          case S7AClassLibrary.CS7AChannel.ECommWay_t.ECW_TCP_S7_ALARM:
+          case CS7AChannel.ECommWay_t.TCP_ALARM:
             newDataBlockCfgForm = new CFormDataBlockCfg_Alarm(this);
             break;
-          case S7AClassLibrary.CS7AChannel.ECommWay_t.ECW_SIMO:
+          case CS7AChannel.ECommWay_t.SIMOTION:
             newDataBlockCfgForm = new CFormDataBlockCfg_SIMO(this);
             break;
         }
@@ -563,7 +557,7 @@ namespace Userinterface
         }
       }
       catch (Exception Ex) {
-        Write2LogViewer(LOG_ENTRY_TYPES.MSGBOX_LOG_ERROR, CErrorLogger.GetGenericError(true), Ex, false);
+        Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), Ex, false);
       }
     }
     #endregion  Private methods

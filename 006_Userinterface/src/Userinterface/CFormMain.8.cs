@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 
-using Soft;
 using S7AClassLibrary;
 using ICSErrorLogger;
 using EvraBex;
@@ -10,8 +9,8 @@ using EvraBex;
 using Telerik.WinControls.UI;
 using Telerik.WinControls.UI.Docking;
 using Telerik.WinControls.UI.Data;
+using Telerik.WinControls;
 
-using Userinterface.UserControls;
 
 namespace Userinterface
 {
@@ -448,16 +447,16 @@ namespace Userinterface
                             RadMessageBox.Show("Function not yet implemented!");
                             break;
                         case (int)CS7ATreeView.ETreeLevel.Channel:
-                            InsertChannel(S7AClassLibrary.CS7AObjectBase.EAdd_Positions.Above, Convert.ToUInt32(treeViewObjects.SelectedNode.Tag));
+                            InsertChannel(CS7AObjectBase.EAdd_Positions.above, Convert.ToUInt32(treeViewObjects.SelectedNode.Tag));
                             break;
                         case (int)CS7ATreeView.ETreeLevel.Dev:
                             // Insert passes the parent's ID as the container and the selected
                             // node's ID as the position reference. Above and Below differ only in
                             // the enum value.
-                            InsertDevice(S7AClassLibrary.CS7AObjectBase.EAdd_Positions.Above, Convert.ToUInt32(treeViewObjects.SelectedNode.Parent.Tag), Convert.ToUInt32(treeViewObjects.SelectedNode.Tag));
+                            InsertDevice(CS7AObjectBase.EAdd_Positions.above, Convert.ToUInt32(treeViewObjects.SelectedNode.Parent.Tag), Convert.ToUInt32(treeViewObjects.SelectedNode.Tag));
                             break;
                         case (int)CS7ATreeView.ETreeLevel.DataBlock:
-                            InsertDataBlock(S7AClassLibrary.CS7AObjectBase.EAdd_Positions.Above, Convert.ToUInt32(treeViewObjects.SelectedNode.Parent.Tag), Convert.ToUInt32(treeViewObjects.SelectedNode.Tag));
+                            InsertDataBlock(CS7AObjectBase.EAdd_Positions.above, Convert.ToUInt32(treeViewObjects.SelectedNode.Parent.Tag), Convert.ToUInt32(treeViewObjects.SelectedNode.Tag));
                             break;
                         default: break;
                     }
@@ -481,13 +480,13 @@ namespace Userinterface
                             RadMessageBox.Show("Function not yet implemented!");
                             break;
                         case (int)CS7ATreeView.ETreeLevel.Channel:
-                            InsertChannel(S7AClassLibrary.CS7AObjectBase.EAdd_Positions.Below, Convert.ToUInt32(treeViewObjects.SelectedNode.Tag));
+                            InsertChannel(CS7AObjectBase.EAdd_Positions.below, Convert.ToUInt32(treeViewObjects.SelectedNode.Tag));
                             break;
                         case (int)CS7ATreeView.ETreeLevel.Dev:
-                            InsertDevice(S7AClassLibrary.CS7AObjectBase.EAdd_Positions.Below, Convert.ToUInt32(treeViewObjects.SelectedNode.Parent.Tag), Convert.ToUInt32(treeViewObjects.SelectedNode.Tag));
+                            InsertDevice(CS7AObjectBase.EAdd_Positions.below, Convert.ToUInt32(treeViewObjects.SelectedNode.Parent.Tag), Convert.ToUInt32(treeViewObjects.SelectedNode.Tag));
                             break;
                         case (int)CS7ATreeView.ETreeLevel.DataBlock:
-                            InsertDataBlock(S7AClassLibrary.CS7AObjectBase.EAdd_Positions.Below, Convert.ToUInt32(treeViewObjects.SelectedNode.Parent.Tag), Convert.ToUInt32(treeViewObjects.SelectedNode.Tag));
+                            InsertDataBlock(CS7AObjectBase.EAdd_Positions.below, Convert.ToUInt32(treeViewObjects.SelectedNode.Parent.Tag), Convert.ToUInt32(treeViewObjects.SelectedNode.Tag));
                             break;
                         default: break;
                     }
@@ -648,7 +647,7 @@ namespace Userinterface
         #region OPC UA
         private void buttonElementRibbonActionOPCUARestart_Click_1(object sender, EventArgs e)
         {
-            FormRestartBackground restartForm = new FormRestartBackground(this, FormRestartBackground.ERestartType.OPCUA);
+            FormRestartBackground restartForm = new FormRestartBackground(this, FormRestartBackground.ERestartType.OPCUAServerRestart);
             if (restartForm.ShowDialog() == DialogResult.OK)
             {
                 // handled by background worker callback event
@@ -707,7 +706,7 @@ namespace Userinterface
                 // Only the control's pnlBase is placed in the panel. Initialize runs after it is
                 // added.
                 this.splitPanelOptionsRight.Controls.Add(ulc.pnlBase);
-                ulc.Initialize();
+                ulc.Initialize(AreWeRunningElevated);
             }
             catch (Exception exc)
             {
@@ -724,9 +723,9 @@ namespace Userinterface
             {
                 ToggleButtonOptionsClearSelection();
                 CheckOptionsDirtyStateAndClearUserControl();
-                CUserControlOptionsSetupRunMode ulc = new CUserControlOptionsSetupRunMode(this, HelpProv);
+                CUserControlOptionsSetupRunMode ulc = new CUserControlOptionsSetupRunMode(this);
                 this.splitPanelOptionsRight.Controls.Add(ulc.pnlBase);
-                ulc.Initialize();
+                ulc.Initialize(AreWeRunningElevated);
             }
             catch (Exception exc)
             {
@@ -741,9 +740,9 @@ namespace Userinterface
             {
                 ToggleButtonOptionsClearSelection();
                 CheckOptionsDirtyStateAndClearUserControl();
-                CUserControlOptionsSetupPaths ulc = new CUserControlOptionsSetupPaths(this, HelpProv);
+                CUserControlOptionsSetupPaths ulc = new CUserControlOptionsSetupPaths(this);
                 this.splitPanelOptionsRight.Controls.Add(ulc.pnlBase);
-                ulc.Initialize();
+                ulc.Initialize(AreWeRunningElevated);
             }
             catch (Exception exc)
             {
@@ -758,7 +757,7 @@ namespace Userinterface
             CheckOptionsDirtyStateAndClearUserControl();
             CUserControlOptionsSetupAdvanced ulc = new CUserControlOptionsSetupAdvanced(this, HelpProv);
             this.splitPanelOptionsRight.Controls.Add(ulc.pnlBase);
-            ulc.Initialize();
+            ulc.Initialize(AreWeRunningElevated);
         }
 
         private void toggleButtonOptionsSetupLogging_Click(object sender, EventArgs e)
@@ -767,7 +766,7 @@ namespace Userinterface
             CheckOptionsDirtyStateAndClearUserControl();
             CUserControlOptionsSetupLogging ulc = new CUserControlOptionsSetupLogging(this);
             this.splitPanelOptionsRight.Controls.Add(ulc.pnlBase);
-            ulc.Initialize();
+            ulc.Initialize(AreWeRunningElevated);
         }
         #endregion
     }

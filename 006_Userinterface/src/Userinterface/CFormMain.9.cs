@@ -9,8 +9,6 @@ using OPCUAClassLibrary;
 using Telerik.WinControls.Primitives;
 using Telerik.WinControls.UI;
 using Telerik.WinControls.UI.Docking;
-using UnifiedAutomation.UaBase;
-using UnifiedAutomation.UaServer;
 
 namespace Userinterface
 {
@@ -58,7 +56,7 @@ namespace Userinterface
 			this.CheckOptionsDirtyStateAndClearUserControl();
 			CUserControlOPCUASettingsPanel cuserControlOPCUASettingsPanel = new CUserControlOPCUASettingsPanel(this, this.AppConfig);
 			this.splitPanelOptionsRight.Controls.Add((Control)cuserControlOPCUASettingsPanel.pnlBase);
-			cuserControlOPCUASettingsPanel.Initialize();
+			cuserControlOPCUASettingsPanel.Initialize(AreWeRunningElevated);
 		}
 
 		private void toggleButtonOptionsCertificate_Click(object sender, EventArgs e)
@@ -68,7 +66,7 @@ namespace Userinterface
 			base.TopMost = false;
 			CUserControlCertificateTasksPanel cuserControlCertificateTasksPanel = new CUserControlCertificateTasksPanel(this, this.appConfig.LDS_Port);
 			this.splitPanelOptionsRight.Controls.Add((Control)cuserControlCertificateTasksPanel.pnlBase);
-			cuserControlCertificateTasksPanel.Initialize();
+			cuserControlCertificateTasksPanel.Initialize(AreWeRunningElevated);
 		}
 
 		private void toggleButtonOptionsTrustList_Click(object sender, EventArgs e)
@@ -77,7 +75,7 @@ namespace Userinterface
 			this.CheckOptionsDirtyStateAndClearUserControl();
 			CUserControlTrustListPanel cuserControlTrustListPanel = new CUserControlTrustListPanel(this);
 			this.splitPanelOptionsRight.Controls.Add((Control)cuserControlTrustListPanel.pnlBase);
-			cuserControlTrustListPanel.Initialize();
+			cuserControlTrustListPanel.Initialize(AreWeRunningElevated);
 		}
 
 		private void ribbonBtnHelpAbout_Click(object sender, EventArgs e)
@@ -118,7 +116,7 @@ namespace Userinterface
 			}
 			catch (Exception ex)
 			{
-				this.Write2LogViewer(LOG_ENTRY_TYPES.LOG_TYPE__ERROR, CErrorLogger.GetGenericError(true), ex, false);
+				Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex, false);
 			}
 		}
 
@@ -130,7 +128,7 @@ namespace Userinterface
 			}
 			catch (Exception ex)
 			{
-				this.Write2LogViewer(LOG_ENTRY_TYPES.LOG_TYPE__ERROR, CErrorLogger.GetGenericError(true), ex, false);
+				Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex, false);
 			}
 		}
 
@@ -142,7 +140,7 @@ namespace Userinterface
 			}
 			catch (Exception ex)
 			{
-				this.Write2LogViewer(LOG_ENTRY_TYPES.LOG_TYPE__ERROR, CErrorLogger.GetGenericError(true), ex, false);
+				Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex, false);
 			}
 		}
 
@@ -154,7 +152,7 @@ namespace Userinterface
 			}
 			catch (Exception ex)
 			{
-				this.Write2LogViewer(LOG_ENTRY_TYPES.LOG_TYPE__ERROR, CErrorLogger.GetGenericError(true), ex, false);
+				Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex, false);
 			}
 		}
 
@@ -166,7 +164,7 @@ namespace Userinterface
 			}
 			catch (Exception ex)
 			{
-				this.Write2LogViewer(LOG_ENTRY_TYPES.LOG_TYPE__ERROR, CErrorLogger.GetGenericError(true), ex, false);
+				Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex, false);
 			}
 		}
 
@@ -187,7 +185,7 @@ namespace Userinterface
 			// opcUASrv.IsConnected as they were.
 			switch (state)
 			{
-			case COPCUAClientThread.EUAConnectionState.DISCONNECTED:
+			case COPCUAClientThread.EUAConnectionState.Disconnected:
 				this.buttonElementOPCUAConnected.Text = Userinterface.Properties.Strings.Disconnected;
 				this.buttonElementOPCUAConnected.ForeColor = Color.Crimson;
 				// The three option buttons are enabled only while the OPC UA connection is up.
@@ -196,7 +194,7 @@ namespace Userinterface
 				this.toggleButtonOptionsTrustList.Enabled = false;
 				this.opcUASrv.IsConnected = false;
 				return;
-			case COPCUAClientThread.EUAConnectionState.CONNECTED:
+			case COPCUAClientThread.EUAConnectionState.Connected:
 				this.buttonElementOPCUAConnected.Text = Userinterface.Properties.Strings.Connected;
 				this.buttonElementOPCUAConnected.ForeColor = Color.SeaGreen;
 				this.toggleButtonOptionsDriver.Enabled = true;
@@ -215,7 +213,7 @@ namespace Userinterface
 			}
 			catch (Exception ex)
 			{
-				this.Write2LogViewer(LOG_ENTRY_TYPES.LOG_TYPE__ERROR, CErrorLogger.GetGenericError(true), ex, false);
+				Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex, false);
 			}
 		}
 
@@ -238,7 +236,7 @@ namespace Userinterface
 		private void OnIFixConnectionStateChanged(object sender, EIFixConnectionState state)
 		{
 			// Any state other than IFIXCONNSTATE__CONNECTED is shown as disconnected.
-			if (state == EIFixConnectionState.IFIXCONNSTATE__CONNECTED)
+			if (state == EIFixConnectionState.Connected)
 			{
 				this.buttonElementIFixConn.Text = Userinterface.Properties.Strings.Connected;
 				this.buttonElementIFixConn.ForeColor = Color.PaleGreen;

@@ -432,9 +432,9 @@ namespace Userinterface
             this.commandBarStripElementObjectTree.OverflowButton.TextWrap = ((bool)(resources.GetObject("resource.TextWrap1")));
             this.commandBarStripElementObjectTree.OverflowButton.Visibility = Telerik.WinControls.ElementVisibility.Hidden;
             ((Telerik.WinControls.UI.LightVisualElement)(this.commandBarStripElementObjectTree.GetChildAt(0))).TextWrap = ((bool)(resources.GetObject("resource.TextWrap2")));
-            ((Telerik.WinControls.UI.RadItem)(this.commandBarStripElementObjectTree.GetChildAt(0))).TextOrientation = ((System.Windows.Forms.Orientation)(resources.GetObject("resource.TextOrientation2")));
-            ((Telerik.WinControls.UI.RadItem)(this.commandBarStripElementObjectTree.GetChildAt(0))).FlipText = ((bool)(resources.GetObject("resource.FlipText2")));
-            ((Telerik.WinControls.UI.RadItem)(this.commandBarStripElementObjectTree.GetChildAt(0))).Text = resources.GetString("resource.Text2");
+            ((Telerik.WinControls.RadItem)(this.commandBarStripElementObjectTree.GetChildAt(0))).TextOrientation = ((System.Windows.Forms.Orientation)(resources.GetObject("resource.TextOrientation2")));
+            ((Telerik.WinControls.RadItem)(this.commandBarStripElementObjectTree.GetChildAt(0))).FlipText = ((bool)(resources.GetObject("resource.FlipText2")));
+            ((Telerik.WinControls.RadItem)(this.commandBarStripElementObjectTree.GetChildAt(0))).Text = resources.GetString("resource.Text2");
             ((Telerik.WinControls.RadElement)(this.commandBarStripElementObjectTree.GetChildAt(0))).Padding = ((System.Windows.Forms.Padding)(resources.GetObject("resource.Padding2")));
             ((Telerik.WinControls.RadElement)(this.commandBarStripElementObjectTree.GetChildAt(0))).Margin = ((System.Windows.Forms.Padding)(resources.GetObject("resource.Margin2")));
             ((Telerik.WinControls.RadElement)(this.commandBarStripElementObjectTree.GetChildAt(0))).Alignment = ((System.Drawing.ContentAlignment)(resources.GetObject("resource.Alignment2")));
@@ -442,9 +442,9 @@ namespace Userinterface
             ((Telerik.WinControls.RadElement)(this.commandBarStripElementObjectTree.GetChildAt(0))).RightToLeft = ((bool)(resources.GetObject("resource.RightToLeft2")));
             ((Telerik.WinControls.RadElement)(this.commandBarStripElementObjectTree.GetChildAt(0))).AngleTransform = ((float)(resources.GetObject("resource.AngleTransform2")));
             ((Telerik.WinControls.UI.LightVisualElement)(this.commandBarStripElementObjectTree.GetChildAt(2))).TextWrap = ((bool)(resources.GetObject("resource.TextWrap3")));
-            ((Telerik.WinControls.UI.RadItem)(this.commandBarStripElementObjectTree.GetChildAt(2))).TextOrientation = ((System.Windows.Forms.Orientation)(resources.GetObject("resource.TextOrientation3")));
-            ((Telerik.WinControls.UI.RadItem)(this.commandBarStripElementObjectTree.GetChildAt(2))).FlipText = ((bool)(resources.GetObject("resource.FlipText3")));
-            ((Telerik.WinControls.UI.RadItem)(this.commandBarStripElementObjectTree.GetChildAt(2))).Text = resources.GetString("resource.Text3");
+            ((Telerik.WinControls.RadItem)(this.commandBarStripElementObjectTree.GetChildAt(2))).TextOrientation = ((System.Windows.Forms.Orientation)(resources.GetObject("resource.TextOrientation3")));
+            ((Telerik.WinControls.RadItem)(this.commandBarStripElementObjectTree.GetChildAt(2))).FlipText = ((bool)(resources.GetObject("resource.FlipText3")));
+            ((Telerik.WinControls.RadItem)(this.commandBarStripElementObjectTree.GetChildAt(2))).Text = resources.GetString("resource.Text3");
             ((Telerik.WinControls.RadElement)(this.commandBarStripElementObjectTree.GetChildAt(2))).Padding = ((System.Windows.Forms.Padding)(resources.GetObject("resource.Padding3")));
             ((Telerik.WinControls.RadElement)(this.commandBarStripElementObjectTree.GetChildAt(2))).Margin = ((System.Windows.Forms.Padding)(resources.GetObject("resource.Margin3")));
             ((Telerik.WinControls.RadElement)(this.commandBarStripElementObjectTree.GetChildAt(2))).Alignment = ((System.Drawing.ContentAlignment)(resources.GetObject("resource.Alignment3")));

@@ -23,7 +23,7 @@ namespace Userinterface
 			}
 			catch (Exception ex)
 			{
-				Write2LogViewer(LOG_ENTRY_TYPES.Error, CErrorLogger.GetGenericError(true), ex, false);
+				Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex, false);
 			}
 		}
 
@@ -276,7 +276,7 @@ namespace Userinterface
 			}
 			catch (Exception ex)
 			{
-				Write2LogViewer(LOG_ENTRY_TYPES.Error, CErrorLogger.GetGenericError(true), ex, false);
+				Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex, false);
 			}
 			timerStatusUpdate.Start();
 		}
@@ -430,11 +430,11 @@ namespace Userinterface
 						int result = 0;
 						// The flag is set before registering with the log viewer.
 						logViewerActive = true;
-						if ((result = s7aDrv.ConnectToLogViewer(s7aDrvMessageServer, ref s7aDrvMessageServerCookie)) != 0)
+						if ((result = s7aDrv.ConnectToLogViewer(s7aDrvMessageServer, out s7aDrvMessageServerCookie)) != 0)
 						{
 							message = string.Format("Failed to connect to S7ADrv log viewer interface! Error = {0:X}", result);
 							CErrorLogger.LogError(message);
-							Write2LogViewer(LOG_ENTRY_TYPES.Error, message, null, false);
+							Write2LogViewer(LOG_ENTRY_TYPES.ERROR, message, null, false);
 						}
 						else
 						{
@@ -447,7 +447,7 @@ namespace Userinterface
 					{
 						message = string.Format("Failed to connect to S7ADrv! Last COM error = {0:X}", s7aDrv.Last_COM_HResult);
 						CErrorLogger.LogError(message);
-						Write2LogViewer(LOG_ENTRY_TYPES.Error, message, null, false);
+						Write2LogViewer(LOG_ENTRY_TYPES.ERROR, message, null, false);
 					}
 				}
 				else
@@ -458,7 +458,7 @@ namespace Userinterface
 			catch (Exception ex)
 			{
 				CErrorLogger.LogException(ex, string.Empty);
-				Write2LogViewer(LOG_ENTRY_TYPES.Error, " Exception in FormMain:ConnectToDriverBackground!\nSee Log File for detailed information", null, false);
+				Write2LogViewer(LOG_ENTRY_TYPES.ERROR, " Exception in FormMain:ConnectToDriverBackground!\nSee Log File for detailed information", null, false);
 			}
 			return connected;
 		}
@@ -482,13 +482,14 @@ namespace Userinterface
 			catch (Exception ex)
 			{
 				CErrorLogger.LogException(ex, string.Empty);
-				Write2LogViewer(LOG_ENTRY_TYPES.Error, " Exception in FormMain:DisconnectFromDriverBackground!\nSee Log File for detailed information", null, false);
+				Write2LogViewer(LOG_ENTRY_TYPES.ERROR, " Exception in FormMain:DisconnectFromDriverBackground!\nSee Log File for detailed information", null, false);
 			}
 		}
 
-		public bool DriverProcessKill(int processId)
+		public bool DriverProcessKill(int processId, out int lastWin32Error)
 		{
 			bool success = false;
+			lastWin32Error = 0;
 			try
 			{
 				Process driverProcess = null;
@@ -517,14 +518,15 @@ namespace Userinterface
 			catch (Exception ex)
 			{
 				CErrorLogger.LogException(ex, string.Empty);
-				Write2LogViewer(LOG_ENTRY_TYPES.Error, " Exception in FormMain:DriverProcessKill!\nSee Log File for detailed information", null, false);
+				Write2LogViewer(LOG_ENTRY_TYPES.ERROR, " Exception in FormMain:DriverProcessKill!\nSee Log File for detailed information", null, false);
 			}
 			return success;
 		}
 
-		public bool DriverServiceStop(int processId)
+		public bool DriverServiceStop(int processId, out int lastWin32Error)
 		{
 			bool success = false;
+			lastWin32Error = 0;
 			try
 			{
 				Process driverProcess = null;
@@ -560,7 +562,7 @@ namespace Userinterface
 			catch (Exception ex)
 			{
 				CErrorLogger.LogException(ex, string.Empty);
-				Write2LogViewer(LOG_ENTRY_TYPES.Error, " Exception in FormMain:DriverServiceStop!\nSee Log File for detailed information", null, false);
+				Write2LogViewer(LOG_ENTRY_TYPES.ERROR, " Exception in FormMain:DriverServiceStop!\nSee Log File for detailed information", null, false);
 			}
 			return success;
 		}
@@ -579,7 +581,7 @@ namespace Userinterface
 			catch (Exception ex)
 			{
 				CErrorLogger.LogException(ex, string.Empty);
-				Write2LogViewer(LOG_ENTRY_TYPES.Error, " Exception in FormMain:DriverServiceStart!\nSee Log File for detailed information", null, false);
+				Write2LogViewer(LOG_ENTRY_TYPES.ERROR, " Exception in FormMain:DriverServiceStart!\nSee Log File for detailed information", null, false);
 			}
 			return success;
 		}
@@ -599,9 +601,10 @@ namespace Userinterface
 			return true;
 		}
 
-		public bool OPCUAServiceStop()
+		public bool OPCUAServiceStop(out int lastWin32Error)
 		{
 			bool success = false;
+			lastWin32Error = 0;
 			try
 			{
 				string errorText = "";
@@ -613,14 +616,15 @@ namespace Userinterface
 			catch (Exception ex)
 			{
 				CErrorLogger.LogException(ex, string.Empty);
-				Write2LogViewer(LOG_ENTRY_TYPES.Error, " Exception in FormMain:OPCUAServiceStop!\nSee Log File for detailed information", null, false);
+				Write2LogViewer(LOG_ENTRY_TYPES.ERROR, " Exception in FormMain:OPCUAServiceStop!\nSee Log File for detailed information", null, false);
 			}
 			return success;
 		}
 
-		public bool OPCUAServiceStart()
+		public bool OPCUAServiceStart(out int lastWin32Error)
 		{
 			bool success = false;
+			lastWin32Error = 0;
 			try
 			{
 				string errorText = "";
@@ -632,7 +636,7 @@ namespace Userinterface
 			catch (Exception ex)
 			{
 				CErrorLogger.LogException(ex, string.Empty);
-				Write2LogViewer(LOG_ENTRY_TYPES.Error, " Exception in FormMain:OPCUAServiceStart!\nSee Log File for detailed information", null, false);
+				Write2LogViewer(LOG_ENTRY_TYPES.ERROR, " Exception in FormMain:OPCUAServiceStart!\nSee Log File for detailed information", null, false);
 			}
 			return success;
 		}
@@ -651,7 +655,7 @@ namespace Userinterface
 			catch (Exception ex)
 			{
 				CErrorLogger.LogException(ex, string.Empty);
-				Write2LogViewer(LOG_ENTRY_TYPES.Error, " Exception in FormMain:OPCUAServiceRestart!\nSee Log File for detailed information", null, false);
+				Write2LogViewer(LOG_ENTRY_TYPES.ERROR, " Exception in FormMain:OPCUAServiceRestart!\nSee Log File for detailed information", null, false);
 			}
 			return success;
 		}
@@ -662,7 +666,7 @@ namespace Userinterface
 			if (opcUASrv == null)
 			{
 				opcUASrv = new OPCUAClassLibrary.COPCUASrv();
-				opcUASrv.Initialize((OPCUAClassLibrary.IParentInterface)this, appConfig.OPCUASrv_Port);
+				opcUASrv.Initialize((OPCUAClassLibrary.IParentInterface)this, CS7ADrv.DrvAcronym, appConfig.OPCUASrv_Port);
 			}
 		}
 
@@ -682,7 +686,7 @@ namespace Userinterface
 			}
 			catch (Exception ex)
 			{
-				Write2LogViewer(LOG_ENTRY_TYPES.Error, CErrorLogger.GetGenericError(true), ex, false);
+				Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex, false);
 				// On failure this stays null, and callers check for null before use.
 				backgroundThreads = null;
 			}

@@ -15,9 +15,7 @@ using Telerik.WinControls.RenderingHelpers;
 using Telerik.WinControls.UI;
 using Telerik.WinControls.UI.Docking;
 using Telerik.WinControls.UI.Localization;
-using UnifiedAutomation.UaBase;
 using FileAttributes = System.IO.FileAttributes;
-using UAServerAPI = UnifiedAutomation.UaServer;
 
 namespace Userinterface
 {
@@ -31,7 +29,6 @@ namespace Userinterface
         private const string S7A_HELP_FILE_NAME = "S7A.CHM";
 
         private const int LOG_PAUSE_BUFFER_MAX_COUNT = 5000;
-        private const int TREE_VIEW_ITEM_HEIGHT = 18;
         /// <summary>
         /// Tree depth runs from this root level 0 down to TREE_VIEW_DATABLOCK_LEVEL 3. Each child
         /// sits exactly one level below its parent, as the summaries below state, so the four level
@@ -50,7 +47,6 @@ namespace Userinterface
 
         private const int DOUBLE_CLICK_TIME = 500;
 
-        private const string TREE_VIEW_ROOT_NODE_NAME = "S7A (online)";
 
         /// <summary>
         /// According to the singleton principal there must be only one instance of the
@@ -58,103 +54,42 @@ namespace Userinterface
         /// </summary>
         private static CFormMain myInstance;
 
-        /// <summary>
-        /// A pointer to the delegate, that currently owns the ribbon status,
-        /// like the currently active frame or selection of list entries.
-        /// </summary>
-        private CCommonRibbonActionDelegates activeRibbonContext;
 
-        /// <summary>
-        /// Global app configuration holder
-        /// </summary>
-        private CAppConfig appConfig;
 
-        /// <summary>
-        /// Determine which LogLevels shall be displayed
-        /// </summary>
-        private bool viewError;
 
-        /// <summary>
-        /// These are the remaining per-level display switches next to viewError. Each is a separate
-        /// bool, so any mix of levels can be shown or hidden at once.
-        /// </summary>
-        private bool viewWarn;
-        private bool viewInfo;
-        private bool viewDebug1;
 
-        /// <summary>
-        /// Variables for collecting and displaying statistical data, like entry counters.
-        /// </summary>
-        private int logLineCount;
 
-        /// <summary>
-        /// These are per-level counters beside the total in logLineCount, one for each level that
-        /// has a view switch above.
-        /// </summary>
-        private int logLinesError;
-        private int logLinesWarning;
-        private int logLinesInfo;
-        private int logLinesDebug1;
 
-        /// <summary>
-        /// Storage for log messages that have been acquired during Log View is paused.
-        /// </summary>
-        private List<LOG_LINE_ENTRY_TYPE> logPauseBuffer;
-        private bool logViewerActive;
 
-        private int statusUpdateSchedulCounter;
 
-        private COPCUASrv opcUASrv;
 
         /// <summary>
         /// The data container object, that holds the status string in order to transfer the message to
         /// the service thread in charge
         /// </summary>
-        private Stack<Object> ourStack;
+        private Stack<Object> ourStack = new Stack<Object>();
 
         /// <summary>
         /// List&lt;T&gt; here, and the Stack&lt;Object&gt; in ourStack, are not synchronized. If
         /// either is reached from a worker thread as well as the UI thread, every access must hold
         /// one shared lock.
         /// </summary>
-        private List<WaitMessageListEntry> waitMessageList;
+        private List<WaitMessageListEntry> waitMessageList = new List<WaitMessageListEntry>();
 
         /// <summary>
         /// Instance of the driver error management class
         /// </summary>
         private CS7ADrv_Errors s7aDrvErrors;
 
-        /// <summary>
-        /// reference to the log viewer server for standard loggin output
-        /// </summary>
-        private CLogViewerServer s7aDrvMessageServer;
 
-        /// <summary>
-        /// Hold the cookie to diposr cover on Quit.
-        /// </summary>
-        private uint s7aDrvMessageServerCookie;
 
-        private CBackgroundThreads backgroundThreads;
 
         private CFormWait WaitForm;
 
-        /// <summary>
-        /// Permanent controls for optional ribbon tabs
-        /// </summary>
-        private DocumentWindow DockWindowDrvConfig;
 
-        private CFormDrvConfig formDrvConfig;
 
-        private RadContextMenu ctMenuRoot;
 
-        private RadContextMenu ctMenuChannel;
-        private RadContextMenu ctMenuDevice;
-        private RadContextMenu ctMenuDataBlock;
 
-        /// <summary>
-        /// Is used to memorize the return value from MouseDown event and to evaluate it in the DragLeave.
-        /// </summary>
-        private RadTreeNode treeViewDragNode;
 
         private DocumentWindow previewTab;
 
@@ -171,7 +106,7 @@ namespace Userinterface
         /// <summary>
         /// Required to propagate datablock configuration changes to drv config UI
         /// </summary>
-        private Dictionary<CS7AChannel.ECommWay_t, CFormDataBlockCfg_Common> tempDataBlockWindows;
+        private Dictionary<CS7AChannel.ECommWay_t, CFormDataBlockCfg_Common> tempDataBlockWindows = new Dictionary<CS7AChannel.ECommWay_t, CFormDataBlockCfg_Common>();
 
         /// <summary>
         /// Hold the delegate pointers for the object tree Clipboard compatible ribbon bar group.
@@ -191,7 +126,7 @@ namespace Userinterface
         /// <summary>
         /// Is the list container for data items to be displayed in the gridview control.
         /// </summary>
-        private BindingList<CMessageListGridItem> messageListGridItems;
+        private BindingList<CMessageListGridItem> messageListGridItems = new BindingList<CMessageListGridItem>();
 
         /// <summary>
         /// This is the designer component container. Disposing it disposes every component added to
@@ -238,9 +173,7 @@ namespace Userinterface
         private RadMenuItem menuItem13;
         private BackstageButtonItem backstageButtonItemOpenOnline;
         private BackstageButtonItem backstageButtonItemCloseOnline;
-        private RadTreeView treeViewObjects;
         private BackstageButtonItem backstageButtonItemSaveOnline;
-        private RadProgressBar progressBar;
         private RadCommandBar commandBarObjectTree;
         private CommandBarRowElement commandBarRowElementObjectTree;
         private CommandBarStripElement commandBarStripElementObjectTree;

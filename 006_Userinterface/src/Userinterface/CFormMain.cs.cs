@@ -26,8 +26,6 @@ using static Userinterface.Properties.Strings;
 using EvraBex;
 using OPCUAClassLibrary;
 
-using UnifiedAutomation.UaBase;
-using UnifiedAutomation.UaServer;
 
 namespace Userinterface
 {
@@ -93,12 +91,12 @@ namespace Userinterface
                 Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex);
             }
         }
-        public void ShowPropertyError()
+        public void ShowPropertyErrorMessage(List<CS7AObjectBase.CICSDrvPropertyError> propertyErrors)
         {
-            // Only the first property error is reported. The others stay in PropertiesWithErrors.
-            if (s7aDrv.PropertiesWithErrors.Count > 0)
+            // Only the first property error is reported. The others stay in the list.
+            if (propertyErrors.Count > 0)
             {
-                var message = GetS7ADrvErrorMessage(s7aDrv.PropertiesWithErrors[0]);
+                var message = GetS7ADrvErrorMessage(propertyErrors[0]);
                 RadMessageBox.Show(this, message, "S7ADRV reports the following error:", MessageBoxButtons.OK, RadMessageIcon.Error);
             }
         }
@@ -168,7 +166,7 @@ namespace Userinterface
                             // lists, so an ID missing from those lists yields null.
                             switch (entry.OwnType)
                             {
-                                case CS7ADrv.EObjectTypes_t.Channel:
+                                case CS7ADrv.EObjectTypes_t.channel:
                                     {
                                         var channel = s7aDrv.ChannelList.Find(x => x.DrvObjectID == objectId);
                                         if (channel != null)
@@ -177,7 +175,7 @@ namespace Userinterface
                                         }
                                     }
                                     break;
-                                case CS7ADrv.EObjectTypes_t.Device:
+                                case CS7ADrv.EObjectTypes_t.device:
                                     {
                                         // Integer division drops the lower six decimal digits to
                                         // get the owning channel's ID. For example, 3020105 /
@@ -195,7 +193,7 @@ namespace Userinterface
                                         }
                                     }
                                     break;
-                                case CS7ADrv.EObjectTypes_t.DataBlock:
+                                case CS7ADrv.EObjectTypes_t.datablock:
                                     {
                                         var channelID = objectId / (uint)Math.Pow(10, 6) * (uint)Math.Pow(10, 6);
                                         // The same truncation at four digits gives the owning
@@ -305,7 +303,7 @@ namespace Userinterface
                             // The call is re-queued on the UI thread. Returning here also skips
                             // the error dialog below, so for a cross-thread call the dialog comes
                             // only from the re-queued call.
-                            IAsyncResult result = this.BeginInvoke(helper, new object[] { type, logText, exception, supressDialog });
+                            IAsyncResult result = this.BeginInvoke(helper, new object[] { type, logText, exception, supressDialog, false });
 
                             return;
                         }
@@ -560,7 +558,7 @@ namespace Userinterface
                     // Connect to OPCUA Server
                     ConnectToOPCUASrv();
 
-                    CUAObjectBase.S7AOPCUAWrapper.OPCUAClientThread.ConnectionStateChanged += OnOPCUAConnectionStateChanged;
+                    CUAObjectBase.LANTAVIADrvOPCUAWrapper.OPCUAClientThread.ConnectionStateChanged += OnOPCUAConnectionStateChanged;
 
                     // The handler is called once by hand, so the UI starts in the disconnected
                     // state before the first real event arrives.

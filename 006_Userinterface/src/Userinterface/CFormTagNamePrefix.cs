@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using Userinterface.Properties;
+using EvraBex;
 
 #endregion
 

@@ -7,8 +7,10 @@ using System.Drawing;
 using System.Xml;
 
 using Telerik.WinControls.UI;
-using S7AClassLibrary.CS7ADrv;
+using static S7AClassLibrary.CS7ADrv;
 using ICSErrorLogger;
+using EvraBex;
+using static BriraVan.CICSDrv;
 
 namespace Userinterface
 {
@@ -41,6 +43,7 @@ namespace Userinterface
             }
             public string Name { get; set; }
             public int Offset { get; set; }
+            public EDataTypeNum_t DataType { get; set; }
             public string SignalCond { get; set; }
             public int EGUMin { get; set; }
             public int EGUMax { get; set; }

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Threading;
 
 using OPCUAClassLibrary;
-using UnifiedAutomation.UaServer;
 
 namespace Userinterface
 {

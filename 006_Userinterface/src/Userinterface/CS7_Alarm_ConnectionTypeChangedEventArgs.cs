@@ -6,9 +6,9 @@ namespace Userinterface
     public class CS7_Alarm_ConnectionTypeChangedEventArgs : EventArgs
     {
         private int channelHandle;
-        private CS7AChannel_Alarm.EConnTypeTCPNum_t connType;
+        private EConnTypeTCPNum_t connType;
 
-        public CS7_Alarm_ConnectionTypeChangedEventArgs(int handle, CS7AChannel_Alarm.EConnTypeTCPNum_t connType)
+        public CS7_Alarm_ConnectionTypeChangedEventArgs(int handle, EConnTypeTCPNum_t connType)
         {
             channelHandle = handle;
             this.connType = connType;
@@ -30,7 +30,7 @@ namespace Userinterface
             }
         }
         
-        public CS7AChannel_Alarm.EConnTypeTCPNum_t ConnectionType
+        public EConnTypeTCPNum_t ConnectionType
         {
             get
             {

@@ -1,4 +1,4 @@
-using LANTAVIAErrorLogger;
+using ICSErrorLogger;
 using EvraBex;
 using S7AClassLibrary;
 using System.Collections.Generic;
@@ -24,6 +24,7 @@ namespace Userinterface
 		protected bool deadbandAbs = false;
 		protected string hwoString = string.Empty;
 		protected CFormMain parent = null;
+		protected CS7ADrv driver = null;
 
 		public event PropertyChangedEventHandler PropertyChanged;
 

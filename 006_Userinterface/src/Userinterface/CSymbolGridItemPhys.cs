@@ -3,14 +3,14 @@ using System.Linq;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using LANTAVIAErrorLogger;
+using ICSErrorLogger;
 using Telerik.WinControls.UI;
 using Telerik.WinControls.Data;
 using Telerik.WinControls;
 using S7AClassLibrary;
 
-using static S7AClassLibrary.CS7ADataBlockLog;
 using System.Drawing;
+using static BriraVan.CICSDrv;
 
 namespace Userinterface
 {
@@ -50,7 +50,7 @@ namespace Userinterface
       byteIndexMax = 65535;
       bitNoMax = 31;
       isControlTagAddress = false;
-      dataTypeNum = CS7ADrv.EDataTypeNum_t.unknown;
+      dataTypeNum = EDataTypeNum_t.DATA_TYPE_UNDEF_NUM;
       this.hasS7ADrvCounterpart = false;
       // Entries made without a symbol name count as dummies until the named constructor clears
       // this flag.
@@ -149,6 +149,7 @@ namespace Userinterface
 
 
     private EEguType eguType;
+    private EDataTypeNum_t dataTypeNum;
     public EEguType EguType
     {
       get { return eguType; }
@@ -340,7 +341,7 @@ namespace Userinterface
 
         CS7ADataBlockPhys.CMap_MemArae_CommWay_PLCType map =
           new CS7ADataBlockPhys.CMap_MemArae_CommWay_PLCType(memAreaNum,
-                  (CS7AChannel.ECommWayFlags_t)0, (CS7ADevice_S7_TCP_IP.EPrimaryPLCTypeFlags_t)0);
+                  (CS7AChannel.ECommWayFlags_t)0, (CS7ADeviceSettings_TCP_S7.EPrimaryPLCTypeFlags_t)0);
         CS7ADataBlockPhys.MemArea_Name2EnumDictionary.TryGetKey(map, out memAreaStr);
 
         memAreaIsDefined = true;
@@ -363,7 +364,7 @@ namespace Userinterface
 
           CS7ADataBlockPhys.CMap_MemArae_CommWay_PLCType map =
             new CS7ADataBlockPhys.CMap_MemArae_CommWay_PLCType(memAreaNum,
-                    (CS7AChannel.ECommWayFlags_t)0, (CS7ADevice_S7_TCP_IP.EPrimaryPLCTypeFlags_t)0);
+                    (CS7AChannel.ECommWayFlags_t)0, (CS7ADeviceSettings_TCP_S7.EPrimaryPLCTypeFlags_t)0);
           CS7ADataBlockPhys.CMap_MemArae_CommWay_PLCType val;
           // The lookup result is taken from the out value rather than from the found flag. When no
           // name matches, the text is still stored, but memAreaNum and memAreaIsDefined keep their
@@ -498,7 +499,7 @@ namespace Userinterface
 
         dataTypeNum = value;
 
-        if (eguType == EEguType.text && ((int)dataTypeNum & (int)EDataTypeNumFlags_t.ANALOG) == 0)
+        if (eguType == EEguType.text && !CS7ADrv.IsAnalogType(dataTypeNum))
         {
           CS7ADrv.StringDataType_Name2NumDictionary.TryGetKey(dataTypeNum, out res);
           if (res != null)
@@ -508,11 +509,11 @@ namespace Userinterface
         }
 
         else if ((eguType == EEguType.digital) ||
-          (eguType == EEguType.unknown) && ((int)dataTypeNum & (int)EDataTypeNumFlags_t.DIGITAL) > 0)
+          (eguType == EEguType.unknown) && CS7ADrv.DigitalDataType_Name2NumDictionary.TryGetKey(dataTypeNum, out res))
         {
           if (valueType == EValueType.array)
           {
-            CS7ADrv.DigitalDataType_Name2NumDictionary.TryGetKey(dataTypeNum | EDataTypeNum_t.ARRAY_FLAG, out res);
+            CS7ADrv.DigitalDataType_Name2NumDictionary.TryGetKey(dataTypeNum | EDataTypeNum_t.DATA_TYPE_ARRAY_OF_NUM, out res);
             // Array type names are format strings that take the upper bound, not the size. An
             // array of 10 elements is shown with 9, the last index of a zero based array. An array
             // size of 0 wraps the unsigned subtraction to 4294967295.
@@ -523,7 +524,7 @@ namespace Userinterface
             CS7ADrv.DigitalDataType_Name2NumDictionary.TryGetKey(dataTypeNum, out res);
           }
         }
-        else if ((eguType == EEguType.scalar) ||
+        else if ((eguType == EEguType.analog) ||
           (eguType == EEguType.unknown) && CS7ADrv.IsAnalogType(dataTypeNum))
         {
           if (valueType == EValueType.scalar)
@@ -643,7 +644,9 @@ namespace Userinterface
               {
                 this.DeviceObject = device;
                 this.CommWayFlag = device.Channel.CommWayFlag;
-                device.GetDataBlockByHandle(symbol.DriverObjectHandle, ref db);
+                CICSDrvDataBlock dbFound = db;
+                device.GetDataBlockByHandle(symbol.DriverObjectHandle, ref dbFound);
+                db = dbFound as CS7ADataBlock;
                 this.DataBlockObject = db;
               }
 
@@ -670,7 +673,7 @@ namespace Userinterface
               }
 
               if (symbol.ValueType == EValueType.scalar &&
-                  symbol.DataType == EDataTypeNum_t.STRING)
+                  symbol.DataType == EDataTypeNum_t.DATA_TYPE_S7STR_NUM)
               {
                 StringLen = symbol.StringLen;
               }
@@ -897,7 +900,7 @@ namespace Userinterface
       bool defOk = true;
 
       // A DB number is required only for the DB memory area. A byte index is always required.
-      if (memAreaNum == CS7ADataBlockPhys.EMemArea_t.DB)
+      if (memAreaNum == CS7ADataBlockPhys.EMemArea_t.MA_DB)
       {
         if (dbNoIsDefined == false)
         {

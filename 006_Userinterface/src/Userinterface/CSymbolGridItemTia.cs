@@ -144,9 +144,9 @@ namespace Userinterface
             // construction, unlike the other fields.
             this.StringLength = 1;
             this.blockStatus = EBlockStatus.None;
-            this.blockType = EBlockType.Analog;
+            this.blockType = EBlockType.AI;
             // The old block type starts equal to the current one, so a fresh row shows no change.
-            this.blockType_old = EBlockType.Analog;
+            this.blockType_old = EBlockType.AI;
             this.replaceOldBlock = false;
             this.blockExists = false;
 

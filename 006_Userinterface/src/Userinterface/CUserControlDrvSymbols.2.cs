@@ -5,11 +5,10 @@ using System.Windows.Forms;
 using Telerik.WinControls.GridView;
 using Telerik.WinControls.UI;
 using S7AClassLibrary;
-using S7AClassLibrary.ByteMemory;
-using S7AClassLibrary.VariableMemory;
 using Telerik.WinControls;
 using Telerik.WinControls.Data;
 using Userinterface;
+using EvraBex;
 
 namespace Userinterface
 {

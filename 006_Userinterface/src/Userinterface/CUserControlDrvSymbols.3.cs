@@ -1,7 +1,6 @@
 using ICSErrorLogger;
 using JalveRia;
 using EvraBex;
-using ICSOPCUAClassLibrary;
 using S7AClassLibrary;
 using System;
 using System.Collections.Generic;
@@ -116,8 +115,8 @@ namespace Userinterface
                         RadDropDownListEditorElement element = editor.EditorElement as RadDropDownListEditorElement;
                         switch (currentSymbol.EguType)
                         {
-                            case EEguType.Analog:
-                                if (currentSymbol.ValueType == EValueType.ARRAY)
+                            case EEguType.analog:
+                                if (currentSymbol.ValueType == EValueType.array)
                                 {
                                     LoadDropDownListWithAnalogArrayDataTypes(element);
                                 }
@@ -127,11 +126,11 @@ namespace Userinterface
                                 }
                                 AddOrRemoveArrayPopup(currentSymbol);
                                 break;
-                            case EEguType.Digital:
+                            case EEguType.digital:
                                 LoadDropDownListWithDigitalDataTypes(element);
                                 AddOrRemoveArrayPopup(currentSymbol);
                                 break;
-                            case EEguType.String:
+                            case EEguType.text:
                                 LoadDropDownListWithStringDataTypes(element);
                                 AddOrRemoveStringPopup(currentSymbol.DataTypeNum);
                                 break;

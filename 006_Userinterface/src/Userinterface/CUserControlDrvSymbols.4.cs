@@ -1,10 +1,11 @@
 using System;
 using System.Windows.Forms;
-using LANTAVIAErrorLogger;
+using ICSErrorLogger;
 using JalveRia;
 using S7AClassLibrary;
 using Telerik.WinControls.UI;
 using Telerik.WinControls.UI.Data;
+using EvraBex;
 namespace Userinterface
 {
     /// <summary>
@@ -170,7 +171,7 @@ namespace Userinterface
             catch (Exception exc) {
                 // The final false argument is passed as is to the log call. The error is only
                 // logged, and editing is not cancelled.
-                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.Error, CErrorLogger.GetGenericError(true), exc, false);
+                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), exc, false);
             }
         }
         // Remainder of C# code are part of the partial class.

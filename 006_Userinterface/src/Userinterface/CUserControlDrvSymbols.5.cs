@@ -10,32 +10,24 @@ using Telerik.WinControls.Data;
 using Telerik.WinControls;
 using S7AClassLibrary;
 
-using Language = UnifiedAutomation.UaBase.Language;
 using System.Runtime.CompilerServices;
+using EvraBex;
 using static S7AClassLibrary.CS7ADrv;
-using static S7AClassLibrary.EAssemblyName;
+using static BriraVan.CICSDrv;
 
 namespace Userinterface
 {
     public partial class CUserControlDrvSymbols : UserControl
     {
         #region Constants
-        private const string COLUMN_NAME_CURRENT_VALUE = "CurrentValueColumn";
         #endregion
 
         #region Instance fields
-        private List<CSigCondEntry> signalCondList;
-        private CFormPopUpEditors popUpEditors;
-        public RadGridView gridViewSymbols;
-        System.Windows.Forms.Timer timerWatch;
-        CSymbolWatchHeaderCellElement symbolWatchHeaderCell;
 
         // Special field used to bypass the PositionChanging event
-        private bool suppressChangingEvent = false;
         #endregion
 
         #region Instance properties
-        private bool Initialization { get; set; }
         #endregion
 
         #region Instance event handlers
@@ -62,17 +54,17 @@ namespace Userinterface
                     // it detached when editing ends.
                     if (gridViewSymbols.CurrentCell.Children.Count == 1)
                     {
-                        if (symbolEntry.ValueType == EValueType.VAL_TYPE_ARRAY)
+                        if (symbolEntry.ValueType == EValueType.array)
                         {
                             // Passing null always takes the remove branch, so the array popup and
                             // its handlers are taken off when editing of the cell ends.
                             AddOrRemoveArrayPopup(null);
                         }
-                        else if (symbolEntry.DataTypeNum == EDataTypeNum_t.DT_STRING)
+                        else if (symbolEntry.DataTypeNum == EDataTypeNum_t.DATA_TYPE_S7STR_NUM)
                         {
                             // DT_UNDEFINED always takes the remove branch of
                             // AddOrRemoveStringPopup.
-                            AddOrRemoveStringPopup(EDataTypeNum_t.DT_UNDEFINED);
+                            AddOrRemoveStringPopup(EDataTypeNum_t.DATA_TYPE_UNDEF_NUM);
                         }
                     }
 
@@ -315,22 +307,22 @@ namespace Userinterface
                         String dataTypeStrNew = (sender as RadDropDownListEditorElement).Items[e.Position].Text;
                         if (e.Position >= 0)
                         {
-                            if (dictionaryType == EDataTypeDictionary.DTD_BASIC)
+                            if (dictionaryType == EDataTypeDictionary.analogScalar)
                             {
                                 // Choosing the analog array entry does not set a final type. It
                                 // switches the row to array, reloads the list with analog array
                                 // types, and attaches the array popup. Any message placed in
                                 // errorMsg is not shown.
-                                if (dataTypeIdNew == EDataTypeNum_t.DT_ANALOG_ARRAY)
+                                if (dataTypeIdNew == EDataTypeNum_t.DATA_TYPE_ARRAY_OF_NUM)
                                 {
-                                    ValidateValueType(symbolEntry, EValueType.VAL_TYPE_ARRAY, out errorMsg);
+                                    ValidateValueType(symbolEntry, EValueType.array, ref errorMsg);
                                     LoadDropDownListWithAnalogArrayDataTypes(sender as RadDropDownListEditorElement);
                                     AddOrRemoveArrayPopup(symbolEntry);
                                     e.Cancel = false;
                                 }
                                 else
                                 {
-                                    if (ValidateDataType(symbolEntry, dataTypeIdNew, dataTypeStrNew, out errorMsg))
+                                    if (ValidateDataType(symbolEntry, dataTypeIdNew, dataTypeStrNew, ref errorMsg))
                                     {
                                         // Conditioning is rechecked only after ValidateDataType
                                         // accepted the type, as the helper's own comment requires.
@@ -343,21 +335,21 @@ namespace Userinterface
                                     }
                                 }
                             }
-                            else if (dictionaryType == EDataTypeDictionary.DTD_ANALOG)
+                            else if (dictionaryType == EDataTypeDictionary.analogArray)
                             {
                                 // Choosing the analog scalar entry returns from the array list to
                                 // the scalar list and detaches the array popup, because the value
                                 // type is now scalar.
-                                if (dataTypeIdNew == EDataTypeNum_t.DT_ANALOG_SCALAR)
+                                if (dataTypeIdNew == EDataTypeNum_t.DATA_TYPE_SINGLE_OF_NUM)
                                 {
-                                    ValidateValueType(symbolEntry, EValueType.VAL_TYPE_SCALAR, out errorMsg);
+                                    ValidateValueType(symbolEntry, EValueType.scalar, ref errorMsg);
                                     LoadDropDownListWithAnalogScalarDataTypes(sender as RadDropDownListEditorElement);
                                     AddOrRemoveArrayPopup(symbolEntry);
                                     e.Cancel = false;
                                 }
                                 else
                                 {
-                                    if (ValidateDataType(symbolEntry, dataTypeIdNew, dataTypeStrNew, out errorMsg))
+                                    if (ValidateDataType(symbolEntry, dataTypeIdNew, dataTypeStrNew, ref errorMsg))
                                     {
                                         e.Cancel = false;
                                     }
@@ -367,25 +359,25 @@ namespace Userinterface
                                     }
                                 }
                             }
-                            else if (dictionaryType == EDataTypeDictionary.DTD_VALUE_TYPE)
+                            else if (dictionaryType == EDataTypeDictionary.digitalScalarAndArray)
                             {
                                 // A type counts as an array when its number has the DT_NUM_ARRAY
                                 // mask bit set. Every other type is treated as scalar.
-                                EValueType valueTypeNew = (((S7AClassLibrary.CS7ADrv.EDataTypeNumMask)dataTypeIdNew & S7AClassLibrary.CS7ADrv.EDataTypeNumMask.DT_NUM_ARRAY) > 0)
-                                                         ? EValueType.VAL_TYPE_ARRAY
-                                                         : EValueType.VAL_TYPE_SCALAR;
+                                EValueType valueTypeNew = ((dataTypeIdNew & EDataTypeNum_t.DATA_TYPE_ARRAY_OF_NUM) != 0)
+                                                         ? EValueType.array
+                                                         : EValueType.scalar;
                                 // When the value type is unchanged, e.Cancel is left at its
                                 // incoming value, and neither the row nor the popup changes.
                                 if (valueTypeNew != symbolEntry.ValueType)
                                 {
-                                    ValidateValueType(symbolEntry, valueTypeNew, out errorMsg);
+                                    ValidateValueType(symbolEntry, valueTypeNew, ref errorMsg);
                                     AddOrRemoveArrayPopup(symbolEntry);
                                     e.Cancel = false;
                                 }
                             }
-                            else if (dictionaryType == EDataTypeDictionary.DTD_STRING)
+                            else if (dictionaryType == EDataTypeDictionary.stringScalarAndArray)
                             {
-                                if (ValidateDataType(symbolEntry, dataTypeIdNew, dataTypeStrNew, out errorMsg))
+                                if (ValidateDataType(symbolEntry, dataTypeIdNew, dataTypeStrNew, ref errorMsg))
                                 {
                                     // The string options popup is attached only after the new type
                                     // has passed validation.
@@ -466,11 +458,11 @@ namespace Userinterface
             }
         }
 
-        private void AddOrRemoveStringPopup(EDataTypeNum_t dataTypeIdNew = EDataTypeNum_t.DT_UNDEFINED)
+        private void AddOrRemoveStringPopup(EDataTypeNum_t dataTypeIdNew = EDataTypeNum_t.DATA_TYPE_UNDEF_NUM)
         {
             RadPopupEditorElement popupElement = popUpEditors.PopupEditor.PopupEditorElement;
 
-            if (dataTypeIdNew == EDataTypeNum_t.DT_STRING)
+            if (dataTypeIdNew == EDataTypeNum_t.DATA_TYPE_S7STR_NUM)
             {
                 if (!this.gridViewSymbols.CurrentCell.Children.Contains(popupElement))
                 {
@@ -505,7 +497,7 @@ namespace Userinterface
         {
             RadPopupEditorElement popupElement = popUpEditors.PopupEditor.PopupEditorElement;
 
-            if ((symbolEntry != null) && (symbolEntry.ValueType == EValueType.VAL_TYPE_ARRAY))
+            if ((symbolEntry != null) && (symbolEntry.ValueType == EValueType.array))
             {
                 if (!this.gridViewSymbols.CurrentCell.Children.Contains(popupElement))
                 {

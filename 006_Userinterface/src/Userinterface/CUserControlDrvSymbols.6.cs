@@ -3,16 +3,14 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using ICSErrorLogger;
-using ICSOPCUAClassLibrary;
 using S7AClassLibrary;
-using S7AClassLibrary.OPC_UA;
 using Userinterface.Properties;
 using Telerik.WinControls;
 using Telerik.WinControls.Data;
 using Telerik.WinControls.UI;
 using Telerik.WinControls.UI.Data;
-using UnifiedAutomation.UaBase;
-using Util;
+using EvraBex;
+using static BriraVan.CICSDrv;
 
 namespace Userinterface
 {
@@ -40,7 +38,7 @@ namespace Userinterface
 
 			// The Contains check is false here whenever the removal above ran, so the popup is
 			// inserted fresh every time a non-Standard condition is chosen.
-			if (symbolEntry != null && symbolEntry.SignalCond.ParamSetId != CSigCondEntry.EParamSetId.Standard && !gridViewSymbols.CurrentCell.Children.Contains(popUpElement))
+			if (symbolEntry != null && symbolEntry.SignalCond.ParamSetId != CSigCondEntry.EParamSetId.none && !gridViewSymbols.CurrentCell.Children.Contains(popUpElement))
 			{
 				popUpEditors.PopupEditor.PopupEditorElement.PopupOpening += popupEditorSignalCond_PopupOpening;
 				popUpEditors.PopupEditor.PopupEditorElement.PopupClosing += popupEditorSignalCond_PopupClosing;
@@ -145,7 +143,7 @@ namespace Userinterface
 
 					// The popup is attached or removed only after the signal condition has passed
 					// validation. On failure the error is shown and the popup is left as it was.
-					if (ValidateSignalCond(symbolEntry, newValue, ref errMsg))
+					if (ValidateSignalCond(symbolEntry, newValue, out errMsg))
 					{
 						// If we have a cond which needs a popup then add the signal cond popup
 						AddOrRemoveSigCondPopup(symbolEntry);
@@ -185,7 +183,7 @@ namespace Userinterface
 
 					CHwoEntry newValue = (sender as RadDropDownListEditorElement).SelectedItem.Tag as CHwoEntry;
 
-					if (ValidateHardwareOption(symbolEntry, newValue, ref errMsg))
+					if (ValidateHardwareOption(symbolEntry, newValue, out errMsg))
 					{
 					}
 					else
@@ -372,7 +370,7 @@ namespace Userinterface
 					else if (CExtensionMethods.GetPropertyName<uint>(gridViewSymbols, () => CSymbolGridItemPhys.dummy.BitNo) == e.Column.FieldName)
 					{
 						// Enable the cell only if data is available and the data type is set to Bool
-						if (!string.IsNullOrWhiteSpace((e.Row.DataBoundItem as CSymbolGridItemPhys).DataTypeString) && ((gridValue.DataTypeNum & ~CS7AObjectBase.CLEAR_DATATYPE_ARR) == CS7AObjectBase.DB_DATATYPE_BOOL))
+						if (!string.IsNullOrWhiteSpace((e.Row.DataBoundItem as CSymbolGridItemPhys).DataTypeString) && ((gridValue.DataTypeNum & ~EDataTypeNum_t.DATA_TYPE_ARRAY_OF_NUM) == EDataTypeNum_t.DATA_TYPE_BIT_NUM))
 							CellFormattingDefaultEnabled(e.CellElement);
 						else
 							CellFormattingSpecialDisabled(e.CellElement, e.Row.IsSelected);
@@ -380,7 +378,7 @@ namespace Userinterface
 					else if (CExtensionMethods.GetPropertyName<string>(gridViewSymbols, () => CSymbolGridItemPhys.dummy.SignalCondName) == e.Column.FieldName)
 					{
 						// Enable the cell only if data is available
-						if (!string.IsNullOrWhiteSpace((e.Row.DataBoundItem as CSymbolGridItemPhys).DataTypeString) && ((gridValue.EguType == EEguType.AnalogInput) || (gridValue.EguType == EEguType.AnalogInputOutput)))
+						if (!string.IsNullOrWhiteSpace((e.Row.DataBoundItem as CSymbolGridItemPhys).DataTypeString) && ((gridValue.EguType == EEguType.analog) || (gridValue.EguType == EEguType.analog)))
 							CellFormattingDefaultEnabled(e.CellElement);
 						else
 							CellFormattingSpecialDisabled(e.CellElement, e.Row.IsSelected);
@@ -388,7 +386,7 @@ namespace Userinterface
 					else if (CExtensionMethods.GetPropertyName<string>(gridViewSymbols, () => CSymbolGridItemPhys.dummy.HardwareOptionName) == e.Column.FieldName)
 					{
 						// Enable the cell only if data is available
-						if (!string.IsNullOrWhiteSpace((e.Row.DataBoundItem as CSymbolGridItemPhys).DataTypeString) && ((gridValue.EguType == EEguType.Counter) || (gridValue.EguType == EEguType.SingleBitInput) || (gridValue.EguType == EEguType.SingleBitOutput) || (gridValue.EguType == EEguType.Diagnostics)))
+						if (!string.IsNullOrWhiteSpace((e.Row.DataBoundItem as CSymbolGridItemPhys).DataTypeString) && ((gridValue.EguType == EEguType.digital) || (gridValue.EguType == EEguType.digital) || (gridValue.EguType == EEguType.digital) || (gridValue.EguType == EEguType.unknown)))
 							CellFormattingDefaultEnabled(e.CellElement);
 						else
 							CellFormattingSpecialDisabled(e.CellElement, e.Row.IsSelected);

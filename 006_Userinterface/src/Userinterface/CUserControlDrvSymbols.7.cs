@@ -39,7 +39,7 @@ namespace Userinterface
                 {
                     symbolGridItem.LinkBackward = tSym.LinkBackward;
                     symbolGridItem.LinkForward = tSym.LinkForward;
-                    if (tSym.AddressType != EAddressType.Undefined)
+                    if (tSym.AddressType != EAddressType.undefined)
                     {
                         symbolGridItem.IsValid = tSym.IsValid;
                         symbolGridItem.ValueType = tSym.ValueType;
@@ -115,7 +115,7 @@ namespace Userinterface
                         symbolGridItem.EguType = tSym.EguType;
                         symbolGridItem.DataTypeNum = tSym.DataType;
                         // PHY address
-                        if (tSym.AddressType == EAddressType.Phy)
+                        if (tSym.AddressType == EAddressType.physical)
                         {
                             symbolGridItem.DeviceHandle = tSym.DeviceHandle;
                             CS7ADevice device = null;
@@ -128,7 +128,9 @@ namespace Userinterface
                                 symbolGridItem.DeviceObject = device;
                                 symbolGridItem.CommWayFlag = device.Channel.CommWayFlag;
 
-                                device.GetDataBlockByHandle(tSym.DriverObjectHandle, ref dataBlock);
+                                CICSDrvDataBlock dataBlockFound = dataBlock;
+                                device.GetDataBlockByHandle(tSym.DriverObjectHandle, ref dataBlockFound);
+                                dataBlock = dataBlockFound as CS7ADataBlock;
                                 symbolGridItem.DataBlockObject = dataBlock;
                             }
 
@@ -146,13 +148,13 @@ namespace Userinterface
                             symbolGridItem.BitNo = (tSym.BitNo & 0xffff);
                             symbolGridItem.BitNoMax = tSym.BitNoMax;
 
-                            if (tSym.ValueType == EValueType.Array)
+                            if (tSym.ValueType == EValueType.array)
                             {
                                 symbolGridItem.ArraySize = tSym.ArraySize;
                             }
                             // The string length is taken only for scalar S7 strings.
-                            if (tSym.ValueType == EValueType.Scalar &&
-                                tSym.DataType == CS7ADrv.EDataTypeNum_t.S7String)
+                            if (tSym.ValueType == EValueType.scalar &&
+                                tSym.DataType == CS7ADrv.EDataTypeNum_t.DATA_TYPE_S7STR_NUM)
                             {
                                 symbolGridItem.StringLen = tSym.StringLen;
                             }
@@ -211,9 +213,9 @@ namespace Userinterface
             RadListDataItem currentItem = null;
             foreach (KeyValuePair<EEguType, string> keyValuePair in CS7ASymbol.EguTypeString_Dictionary)
             {
-                if ((keyValuePair.Key == EEguType.Integer) ||
-                    (keyValuePair.Key == EEguType.Float) ||
-                    (keyValuePair.Key == EEguType.Enum))
+                if ((keyValuePair.Key == EEguType.analog) ||
+                    (keyValuePair.Key == EEguType.analog) ||
+                    (keyValuePair.Key == EEguType.text))
                 {
                     RadListDataItem item = new RadListDataItem();
                     item.Text = keyValuePair.Value;
@@ -327,7 +329,7 @@ namespace Userinterface
             }
             dropDownEditorElement.DropDownHeight = 2 + CS7ADrv.AnalogScalarDataType_Name2NumDictionary.Count * 18;
             dropDownEditorElement.SelectedItem = currentItem;
-            dropDownEditorElement.Tag = CS7ADrv.EDataTypeDictionary.Analog;
+            dropDownEditorElement.Tag = CS7ADrv.EDataTypeDictionary.analogScalar;
             suppressChangingEvent = false;
         }
         //===========================================================================
@@ -362,7 +364,7 @@ namespace Userinterface
                 dropDownEditorElement.SelectedItem = dropDownEditorElement.Items[1];
             }
 
-            dropDownEditorElement.Tag = CS7ADrv.EDataTypeDictionary.AnalogArray;
+            dropDownEditorElement.Tag = CS7ADrv.EDataTypeDictionary.analogArray;
             suppressChangingEvent = false;
         }
         //===========================================================================
@@ -395,7 +397,7 @@ namespace Userinterface
             }
             dropDownEditorElement.DropDownHeight = 2 + CS7ADrv.DigitalDataType_Name2NumDictionary.Count * 18;
             dropDownEditorElement.SelectedItem = currentItem;
-            dropDownEditorElement.Tag = CS7ADrv.EDataTypeDictionary.Digital;
+            dropDownEditorElement.Tag = CS7ADrv.EDataTypeDictionary.digitalScalarAndArray;
             suppressChangingEvent = false;
         }
         //===========================================================================
@@ -428,7 +430,7 @@ namespace Userinterface
             }
             dropDownEditorElement.DropDownHeight = 2 + CS7ADrv.StringDataType_Name2NumDictionary.Count * 18;
             dropDownEditorElement.SelectedItem = currentItem;
-            dropDownEditorElement.Tag = CS7ADrv.EDataTypeDictionary.String;
+            dropDownEditorElement.Tag = CS7ADrv.EDataTypeDictionary.stringScalarAndArray;
             suppressChangingEvent = false;
         }
 

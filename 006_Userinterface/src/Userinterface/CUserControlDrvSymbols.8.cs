@@ -45,7 +45,7 @@ namespace Userinterface
                     // index of 9 gives an array size of 10.
                     UInt32 maxIndex = Convert.ToUInt32(e.NewValue);
                     maxIndex += 1;
-                    if (ValidateArraySize(curSymbolEntry, maxIndex, ref errorMessage))
+                    if (ValidateArraySize(curSymbolEntry, maxIndex, out errorMessage))
                     {
                         #region Unit of measure
                         if (curSymbolEntry.EguType == EEguType.digital)
@@ -96,7 +96,7 @@ namespace Userinterface
                 RadListDataItem newDataMng = null, itemToSelect = null;
                 switch (curSymbol.EguType)
                 {
-                    case S7AClassLibrary.EEguType.analog:
+                    case EEguType.analog:
                         #region Analog data type...
                         popUpEditors.dropDownListArrayPopupDataType.Items.Clear();
                         // Initialization stays true while the list is refilled and the selection
@@ -107,7 +107,7 @@ namespace Userinterface
                         {
                             // INVALID and DIGITAL are left out, so the analog list offers only
                             // real analog element types.
-                            if ((ds.Value != CS7ADrv.EDataTypeNum_t.INVALID) && (ds.Value != CS7ADrv.EDataTypeNum_t.DIGITAL))
+                            if ((ds.Value != CS7ADrv.EDataTypeNum_t.DATA_TYPE_UNDEF_NUM) && (ds.Value != CS7ADrv.EDataTypeNum_t.DATA_TYPE_BIT_NUM))
                             {
                                 newDataMng = new RadListDataItem();
                                 newDataMng.Text = ds.Key;
@@ -125,15 +125,15 @@ namespace Userinterface
                         popUpEditors.dropDownListArrayPopupDataType.Enabled = true;
                         #endregion
                         break;
-                    case S7AClassLibrary.EEguType.digital:
+                    case EEguType.digital:
                         #region Digital data type...
                         popUpEditors.dropDownListArrayPopupDataType.Items.Clear();
                         this.Initialization = true;
                         string ddsName = "";
-                        S7AClassLibrary.CS7ADrv.DigitalDataType_Name2NumDictionary.TryGetKey(CS7ADrv.EDataTypeNum_t.BYTE, out ddsName);
+                        S7AClassLibrary.CS7ADrv.DigitalDataType_Name2NumDictionary.TryGetKey(CS7ADrv.EDataTypeNum_t.DATA_TYPE_BYTE_NUM, out ddsName);
                         newDataMng = new RadListDataItem();
                         newDataMng.Text = ddsName;
-                        newDataMng.Tag = (int)S7AClassLibrary.CS7ADrv.EDataTypeNum_t.BYTE;
+                        newDataMng.Tag = (int)S7AClassLibrary.CS7ADrv.EDataTypeNum_t.DATA_TYPE_BYTE_NUM;
                         popUpEditors.dropDownListArrayPopupDataType.Items.Add(newDataMng);
                         itemToSelect = newDataMng;
 
@@ -183,23 +183,23 @@ namespace Userinterface
                     // popup, so it opens empty.
                     switch (curSymbolEntry.SignalCond.ParamSetId)
                     {
-                        case S7AClassLibrary.CSigCondEntry.EParamSetId.ID:
+                        case CSigCondEntry.EParamSetId.egu:
                             #region ID...
                             InitSignalCondContainer(sender, popUpEditors.popupContainerSignalCondId_EguOnly);
                             popUpEditors.spinEditorId_EguOnly_EguMin.Value = (decimal)curSymbolEntry.EGUMin;
                             popUpEditors.spinEditorId_EguOnly_EguMax.Value = (decimal)curSymbolEntry.EGUMax;
                             #endregion
                             break;
-                        case S7AClassLibrary.CSigCondEntry.EParamSetId.IDR:
+                        case CSigCondEntry.EParamSetId.eguAndRaw:
                             #region ID + R...
                             InitSignalCondContainer(sender, popUpEditors.popupContainerSignalCondId_RawAndEgu);
                             popUpEditors.spinEditorId_RawAndEgu_EguMin.Value = (decimal)curSymbolEntry.EGUMin;
                             popUpEditors.spinEditorId_RawAndEgu_EguMax.Value = (decimal)curSymbolEntry.EGUMax;
-                            popUpEditors.spinEditorId_RawAndEgu_RawMin.Value = curSymbolEntry.HwoParam1;
-                            popUpEditors.spinEditorId_RawAndEgu_RawMax.Value = curSymbolEntry.HwoParam2;
+                            popUpEditors.spinEditorId_RawAndEgu_RawMin.Value = (decimal)curSymbolEntry.HwoParam1;
+                            popUpEditors.spinEditorId_RawAndEgu_RawMax.Value = (decimal)curSymbolEntry.HwoParam2;
                             #endregion
                             break;
-                        case S7AClassLibrary.CSigCondEntry.EParamSetId.SM:
+                        case CSigCondEntry.EParamSetId.sm:
                             #region Selective mask...
                             InitSignalCondContainer(sender, popUpEditors.popupContainerSignalCondSm);
                             // The mask is shown as 16 bits, split into four nibbles, each as one
@@ -208,7 +208,7 @@ namespace Userinterface
                             // Hex1 is "0" and Bin1 is "0000", while Hex2 is "3" with Bin2 "0011".
                             string maskStr = Convert.ToString((UInt16)curSymbolEntry.HwoParam2, 16).PadLeft(4, '0');
                             string maskBin = Convert.ToString((UInt16)curSymbolEntry.HwoParam2, 2).PadLeft(16, '0');
-                            popUpEditors.spinEditorShift.Value = curSymbolEntry.HwoParam1;
+                            popUpEditors.spinEditorShift.Value = (decimal)curSymbolEntry.HwoParam1;
                             popUpEditors.txtMaskHex4.Text = maskStr.Substring(0, 1);
                             popUpEditors.txtMaskBin4.Text = maskBin.Substring(0, 4);
                             popUpEditors.txtMaskHex3.Text = maskStr.Substring(1, 1);
@@ -219,7 +219,7 @@ namespace Userinterface
                             popUpEditors.txtMaskBin1.Text = maskBin.Substring(12, 4);
                             #endregion
                             break;
-                        case S7AClassLibrary.CSigCondEntry.EParamSetId.DB:
+                        case CSigCondEntry.EParamSetId.deadband:
                             #region Deadband...
                             InitSignalCondContainer(sender, popUpEditors.popupContainerSignalCondDeadband);
                             // A first parameter of 128 selects absolute deadband mode; any other
@@ -242,7 +242,7 @@ namespace Userinterface
             catch (Exception ex)
             {
                 #region Error message...
-                CFormMain.Write2LogViewer(ICSErrorLogger.LOG_ENTRY_TYPES.LET_ERROR, CErrorLogger.GetGenericError(true), ex, false);
+                CFormMain.Write2LogViewer(ICSErrorLogger.LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex, false);
                 #endregion
             }
         }
@@ -302,7 +302,7 @@ namespace Userinterface
                     RadListDataItem itemToSelect = null;
                     // Only hardware options that allow the BYTE data type are offered as string
                     // options.
-                    List<S7AClassLibrary.CHwoEntry> varStringOptions = hwoList.FindAll(X => X.AllowedDataTypes.Contains(CS7ADrv.EDataTypeNum_t.BYTE));
+                    List<CHwoEntry> varStringOptions = hwoList.FindAll(X => X.AllowedDataTypes.Contains(CS7ADrv.EDataTypeNum_t.DATA_TYPE_BYTE_NUM));
                     foreach (CHwoEntry varStringOption in varStringOptions)
                     {
                         RadListDataItem hwoEntry = new RadListDataItem();
@@ -327,7 +327,7 @@ namespace Userinterface
             catch (Exception ex)
             {
                 #region Error message...
-                CFormMain.Write2LogViewer(ICSErrorLogger.LOG_ENTRY_TYPES.LET_ERROR, CErrorLogger.GetGenericError(true), ex, false);
+                CFormMain.Write2LogViewer(ICSErrorLogger.LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex, false);
                 #endregion
             }
         }
@@ -402,7 +402,7 @@ namespace Userinterface
                 if (curSymbolEntry != null)
                 {
                     UInt32 stringLen = Convert.ToUInt32(e.NewValue);
-                    if (ValidateStringLen(curSymbolEntry, stringLen, ref errorMessage))
+                    if (ValidateStringLen(curSymbolEntry, stringLen, out errorMessage))
                     {
                         #region Change the value of the corresponding HWO on the combobox list...
                         // suppressChangingEvent stays set while the editor's item text and value
@@ -449,7 +449,7 @@ namespace Userinterface
                     if (curSymbolEntry != null)
                     {
                         CHwoEntry newHwoEntry = (CHwoEntry)popUpEditors.dropDownListStringOptions.Items[e.Position].Tag;
-                        if (ValidateHardwareOption(curSymbolEntry, newHwoEntry, ref errorMessage))
+                        if (ValidateHardwareOption(curSymbolEntry, newHwoEntry, out errorMessage))
                         {
                             e.Cancel = false;
                         }
@@ -477,7 +477,7 @@ namespace Userinterface
             catch (Exception ex)
             {
                 #region Error message...
-                CFormMain.Write2LogViewer(ICSErrorLogger.LOG_ENTRY_TYPES.LET_ERROR, CErrorLogger.GetGenericError(true), ex, false);
+                CFormMain.Write2LogViewer(ICSErrorLogger.LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex, false);
                 #endregion
             }
         }

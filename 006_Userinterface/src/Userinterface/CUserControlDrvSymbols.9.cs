@@ -27,7 +27,7 @@ namespace Userinterface
     bool result = false;
     uint handleTmp = 0;
     // handleTmp is only meaningful when AddSymbol returns true.
-    if (driverOrChannelOrDevice.AddSymbol(symbolName, linkBackward, linkForward, out handleTmp))
+    if (driverOrChannelOrDevice.AddSymbol(symbolName, linkBackward, linkForward, ref handleTmp))
       {
       CS7ASymbol symbol;
 
@@ -42,13 +42,13 @@ namespace Userinterface
       symbol.Handle = (int)symbolEntry.Handle;
       // The checks are nested, so the first property the driver rejects stops the chain and result
       // stays false.
-      if (symbol.ValidatePropertyValue(/*assign:*/ false, () => symbol.AddressType, EAddressType.addrByte))
+      if (symbol.ValidatePropertyValue(/*assign:*/ false, () => symbol.AddressType, EAddressType.physical))
         {
-        if (symbol.ValidatePropertyValue(/*assign:*/ false, () => symbol.ValueType, EValueType.vtSingle))
+        if (symbol.ValidatePropertyValue(/*assign:*/ false, () => symbol.ValueType, EValueType.scalar))
           {
-          if (symbol.ValidatePropertyValue(/*assign:*/ false, () => symbol.MemArea, CS7ADataBlockPhys.EMemArea_t.IDX_BASE_INTERN_MEMORY))
+          if (symbol.ValidatePropertyValue(/*assign:*/ false, () => symbol.MemArea, CS7ADataBlockPhys.EMemArea_t.MA_M))
             {
-            if (symbol.ValidatePropertyValue(/*assign:*/ false, () => symbol.DataType, CS7ADrv.EDataTypeNum_t.DT_UNSIGNED_CHAR))
+            if (symbol.ValidatePropertyValue(/*assign:*/ false, () => symbol.DataType, CS7ADrv.EDataTypeNum_t.DATA_TYPE_BYTE_NUM))
               {
               result = true;
               }
@@ -63,13 +63,13 @@ namespace Userinterface
         {
         // A duplicate name gets its own message; every other AddSymbol failure gets the generic
         // validation message. Both go to the log viewer and the row tooltip.
-        CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.IS_ERROR, Properties.Strings.SymbolEditorSymbolAlreadyDefined);
+        CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, Properties.Strings.SymbolEditorSymbolAlreadyDefined);
 
         symbolEntry.TooltipText = Properties.Strings.SymbolEditorSymbolAlreadyDefined;
         }
       else
         {
-        CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.IS_ERROR, Properties.Strings.SymbolEditorValidationFailed);
+        CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, Properties.Strings.SymbolEditorValidationFailed);
         
         symbolEntry.TooltipText = Properties.Strings.SymbolEditorValidationFailed;
         }
@@ -90,7 +90,7 @@ namespace Userinterface
       // false.
       if (string.IsNullOrEmpty(symbolName) == false)
         {
-        if (driverOrChannelOrDevice.GetSymbolHandleByName(symbolName, out chkSymbolHandle))
+        if (driverOrChannelOrDevice.GetSymbolHandleByName(symbolName, ref chkSymbolHandle))
           { 
           // The name is acceptable if the lookup yields handle 0 or this entry's own handle
           // (re-entering its current name). A handle of any other symbol means the name is taken
@@ -137,7 +137,7 @@ namespace Userinterface
             }
           else
             { // Error
-            CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.IS_ERROR, Properties.Strings.SymbolEditorValidationFailed);
+            CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, Properties.Strings.SymbolEditorValidationFailed);
             symbolEntry.TooltipText = Properties.Strings.SymbolEditorValidationFailed;
               result = true;
             }
@@ -181,7 +181,7 @@ namespace Userinterface
             else
               { 
               // Error
-              CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.IS_ERROR, Properties.Strings.SymbolEditorValidationFailed);
+              CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, Properties.Strings.SymbolEditorValidationFailed);
               symbolEntry.TooltipText = Properties.Strings.SymbolEditorValidationFailed;
               result = true;        
               }
@@ -211,7 +211,7 @@ namespace Userinterface
       bool result = true;
       CSymbolGridItemPhys newEntry = (CSymbolGridItemPhys)symbolEntry.Clone();
       newEntry.ValueType = newValueType;
-      S7AClassLibrary.CS7ASymbol symbol = new S7AClassLibrary.CS7ASymbol();
+      CS7ASymbol symbol = new CS7ASymbol();
       symbol.Handle = (int)symbolEntry.Handle;
       if (symbol.ValidatePropertyValue(/*assign:*/ false, () => symbol.ValueType, newEntry.ValueType))
         { // OK, assign

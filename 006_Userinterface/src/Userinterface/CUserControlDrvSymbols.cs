@@ -59,6 +59,7 @@ namespace Userinterface
         private CFormPopUpEditors popUpEditors;
 
         private CS7AObjectsWhSymbolList driverOrChannelOrDevice;
+        private CS7ADrv driver;
 
         private CFormMain parent;
 
@@ -205,7 +206,7 @@ namespace Userinterface
             this.driverOrChannelOrDevice = driverOrChannelOrDevice as CS7AObjectsWhSymbolList;
             this.device = driverOrChannelOrDevice as CS7ADevice;
             this.channel = driverOrChannelOrDevice as CS7AChannel;
-            if (this.parent.S7AClassGlobals.CDebugTrace)
+            if (this.parent.AppConfig.Gp_Debug_Mode.ToUpper() == "TRUE")
             {
                 String str = this.driver.Name;
                 // driverOrChannelOrDevice may be null, so the trace text says so instead of
@@ -215,7 +216,7 @@ namespace Userinterface
                 } else {
                     str += " (driverOrChannelOrDevice == null)";
                 }
-                CErrLog.It.Write(EErrorCode.SPI015, 0000, str, false);
+                CErrorLogger.LogDebug1(str);
             }
             // The German grid texts are set on the global Telerik provider, so every RadGridView
             // in the process is affected. Any language other than DE, in any letter case, leaves
@@ -326,7 +327,7 @@ namespace Userinterface
             {
                 // Errors are logged, not rethrown. The control can then stay partly initialised,
                 // for example with no data source or without the placeholder row.
-                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.LOG_LEVEL_ERROR, CErrorLogger.GetGenericError(true), ex, false);
+                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex, false);
             }
             finally
             {

@@ -9,7 +9,7 @@ namespace Userinterface
         /// when the request has none.
         /// </summary>
         void UpdateFormWithData(
-            S7AClassLibrary.CS7AObjectBase s7aObject,
+            CS7AObjectBase s7aObject,
             c.COnlineRequest.EOnlineRequestType requestType,
             c.COnlineRequest.EOnlineRequestOption? option);
     } //IFormUpdate interface

@@ -1,5 +1,4 @@
 using System;
-using UnifiedAutomation.UaBase;
 
 namespace Userinterface
 {

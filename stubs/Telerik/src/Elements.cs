@@ -51,7 +51,7 @@ namespace Telerik.WinControls.UI
 
     public class RadButtonElement : RadButtonItem
     {
-        public RadButtonElement() { Children.Add(ButtonFillElement); Children.Add(BorderElement); }
+        public RadButtonElement() { Children.Add(ButtonFillElement); Children.Add(BorderElement); Children.Add(TextElement); }
         public RadButtonElement(string text) : this() { Text = text; }
         public FillPrimitive ButtonFillElement { get; } = new FillPrimitive();
         public BorderPrimitive BorderElement { get; } = new BorderPrimitive();

@@ -51,6 +51,24 @@ namespace Userinterface.Properties {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to Invalid Setting.
+        ///</summary>
+        internal static string Capt {
+            get {
+                return ResourceManager.GetString("Capt", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to General.
+        ///</summary>
+        internal static string General {
+            get {
+                return ResourceManager.GetString("General", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized string similar to Communication thread aborted for {0}.
         ///</summary>
         internal static string Abort_Error {

@@ -1,4 +1,4 @@
-namespace S7AUserinterface
+namespace Userinterface
 {
     partial class CFormBlockGeneralErrorDlg
     {

@@ -33,7 +33,7 @@ namespace Userinterface {
 			this.collapsiblePanelBackupDevice.IsExpanded = false;    
 
 			this.dropDownListPrimConnType.Items.Clear();
-			foreach (KeyValuePair<string, CS7ADevice_S7_TCP_IP.EConnTypeTCPRoutedFlags_t> kvp in CS7ADevice_S7_TCP_IP.ConnType_Name2FlagDictionary)
+			foreach (KeyValuePair<string, CS7ADeviceSettings_TCP_S7.EConnTypeTCPRoutedFlags_t> kvp in CS7ADevice_S7_TCP_IP.ConnType_Name2FlagDictionary)
 			{
 				Telerik.WinControls.UI.RadListDataItem item = new Telerik.WinControls.UI.RadListDataItem();
 				item.Text = kvp.Key;
@@ -42,7 +42,7 @@ namespace Userinterface {
 			}
 
 			this.dropDownListBackConnType.Items.Clear();
-			foreach (KeyValuePair<string, CS7ADevice_S7_TCP_IP.EConnTypeTCPRoutedFlags_t> kvp in CS7ADevice_S7_TCP_IP.ConnType_Name2FlagDictionary)
+			foreach (KeyValuePair<string, CS7ADeviceSettings_TCP_S7.EConnTypeTCPRoutedFlags_t> kvp in CS7ADevice_S7_TCP_IP.ConnType_Name2FlagDictionary)
 			{
 				Telerik.WinControls.UI.RadListDataItem item = new Telerik.WinControls.UI.RadListDataItem();
 				item.Text = kvp.Key;
@@ -51,7 +51,7 @@ namespace Userinterface {
 			}
 
 			this.dropDownListPrimSubnetType.Items.Clear();
-			foreach (KeyValuePair<string, CS7ADevice_S7_TCP_IP.ESubnetTypeTCPRoutedFlags_t> kvp in CS7ADevice_S7_TCP_IP.SubnetType_Name2FlagDictionary)
+			foreach (KeyValuePair<string, CS7ADeviceSettings_TCP_S7.ESubnetTypeTCPRoutedFlags_t> kvp in CS7ADevice_S7_TCP_IP.SubnetType_Name2FlagDictionary)
 			{
 				Telerik.WinControls.UI.RadListDataItem item = new Telerik.WinControls.UI.RadListDataItem();
 				item.Text = kvp.Key;
@@ -60,7 +60,7 @@ namespace Userinterface {
 			}
 
 			this.dropDownListBackSubnetType.Items.Clear();
-			foreach (KeyValuePair<string, CS7ADevice_S7_TCP_IP.ESubnetTypeTCPRoutedFlags_t> kvp in CS7ADevice_S7_TCP_IP.SubnetType_Name2FlagDictionary)
+			foreach (KeyValuePair<string, CS7ADeviceSettings_TCP_S7.ESubnetTypeTCPRoutedFlags_t> kvp in CS7ADevice_S7_TCP_IP.SubnetType_Name2FlagDictionary)
 			{
 				Telerik.WinControls.UI.RadListDataItem item = new Telerik.WinControls.UI.RadListDataItem();
 				item.Text = kvp.Key;
@@ -113,7 +113,7 @@ namespace Userinterface {
 
 			    // Backup device:
 			    if ((device.Channel as CS7AChannel_TCP_S7) == null)
-				    device.Channel = new CS7AChannel_TCP_S7(device.Channel.DrvObject, device.Channel.Handle);
+				    device.Channel = new CS7AChannel_TCP_S7((device.Channel.DrvObject as CS7ADrv), device.Channel.Handle);
 			    this.txtBackDestIPAddress.Text = (device as CS7ADevice_S7_TCP_IP).BackupIPAddr;
 			    this.txtBackSrcIPAddress.Text = (device as CS7ADevice_S7_TCP_IP).BackupSrcIPAddr;
 			    this.spinEditorBackTCPPort.Value = Convert.ToDecimal((device as CS7ADevice_S7_TCP_IP).BackupPort);
@@ -133,7 +133,7 @@ namespace Userinterface {
 			}
 		}    // Initialize
         
-        protected override bool Device_PropertyValueChanged(object sender, S7AClassLibrary.CPropertyValueChangedEventArgs e)
+        protected override bool Device_PropertyValueChanged(object sender, CPropertyValueChangedEventArgs e)
         {
             if (base.Device_PropertyValueChanged(sender, e)) {
                 return true;
@@ -156,7 +156,7 @@ namespace Userinterface {
                     this.txtPrimSrcIPAddress.Text = (this.device as CS7ADevice_S7_TCP_IP).PrimarySrcIPAddr;
                 } else if (e.Property.Name == CS7AObjectBase.GetPropertyName<string>(() => (this.device as CS7ADevice_S7_TCP_IP).PrimaryPort)) {
                     this.spinEditorPrimTCPPort.Value = Convert.ToDecimal((this.device as CS7ADevice_S7_TCP_IP).PrimaryPort);
-                } else if (e.Property.Name == CS7AObjectBase.GetPropertyName<CS7ADevice_S7_TCP_IP.EPrimaryPLCTypeNum_t>(() => (this.device as CS7ADevice_S7_TCP_IP).PrimaryPLCTypeNum)) {
+                } else if (e.Property.Name == CS7AObjectBase.GetPropertyName<CS7ADeviceSettings_TCP_S7.EPrimaryPLCTypeNum_t>(() => (this.device as CS7ADevice_S7_TCP_IP).PrimaryPLCTypeNum)) {
                     this.InitializeConnectionType(false);
                 } else if (e.Property.Name == CS7AObjectBase.GetPropertyName<string>(() => (this.device as CS7ADevice_S7_TCP_IP).PrimaryRack)) {
                     this.spinEditorPrimRack.Value = Convert.ToDecimal((this.device as CS7ADevice_S7_TCP_IP).PrimaryRack);
@@ -236,7 +236,7 @@ namespace Userinterface {
         {
             // Enabling of the primary subnet address fields is done here
             if (!bBackup) {
-				if ((this.device as CS7ADevice_S7_TCP_IP).PrimarySubnetTypeFlag == CS7ADevice_S7_TCP_IP.ESubnetTypeTCPRoutedFlags_t.ETHERNET) {
+				if ((this.device as CS7ADevice_S7_TCP_IP).PrimarySubnetTypeFlag == CS7ADeviceSettings_TCP_S7.ESubnetTypeTCPRoutedFlags_t.Ethernet) {
 					this.lblPrimMPI_PB_Address.Enabled = false;
 					this.spinEditorPrimMPI_PB_Address.Enabled = false;
 					this.lblPrimSubnetIPAddr.Enabled = true;
@@ -250,7 +250,7 @@ namespace Userinterface {
 			}
 			// Enabling of the backup subnet address fields is done here
 			else {
-				if ((this.device as CS7ADevice_S7_TCP_IP).BackupSubnetTypeFlag == CS7ADevice_S7_TCP_IP.ESubnetTypeTCPRoutedFlags_t.ETHERNET) {
+				if ((this.device as CS7ADevice_S7_TCP_IP).BackupSubnetTypeFlag == CS7ADeviceSettings_TCP_S7.ESubnetTypeTCPRoutedFlags_t.Ethernet) {
 					this.lblBackMPI_PB_Address.Enabled = false;
 					this.spinEditorBackMPI_PB_Address.Enabled = false;
 					this.lblBackSubnetIPAddr.Enabled = true;
@@ -265,10 +265,10 @@ namespace Userinterface {
 		}    //InitializeSubnetAddressFields ()
 
 		/////////////////////////////////////////////////////////////////////////////////
-		private bool Channel_PropertyValueChanged (object sender, S7AClassLibrary.CPropertyValueChangedEventArgs e)
+		private bool Channel_PropertyValueChanged (object sender, CPropertyValueChangedEventArgs e)
 		{
-			if (e.Property.Name == CS7AObjectBase.GetPropertyName<CS7AChannel_TCP_S7.EConnTypeTCPNum_t>(() => (this.device.Channel as CS7AChannel_TCP_S7).ConnTypeTCPNum)) {
-				if (this.device.Channel != null && (this.device.Channel as CS7AChannel_TCP_S7).ConnTypeTCPNum != CS7AChannel_TCP_S7.EConnTypeTCPNum_t.ROUTED) {
+			if (e.Property.Name == CS7AObjectBase.GetPropertyName<EConnTypeTCPNum_t>(() => (this.device.Channel as CS7AChannel_TCP_S7).ConnTypeTCPNum)) {
+				if (this.device.Channel != null && (this.device.Channel as CS7AChannel_TCP_S7).ConnTypeTCPNum != EConnTypeTCPNum_t.ROUTED) {
 					// reload main form "Project configuration" treeview node of backup device and property grid of backup device
 					OnReloadDockWindow(this.device.DrvObjectID);
 				}
@@ -346,8 +346,8 @@ namespace Userinterface {
 					if (e.Position < 0)
 						return;
 
-					CS7ADevice_S7_TCP_IP.EConnTypeTCPRoutedFlags_t eConnTypeFlags = (CS7ADevice_S7_TCP_IP.EConnTypeTCPRoutedFlags_t)System.Convert.ToInt32(this.dropDownListPrimConnType.Items[e.Position].Tag);
-					CS7ADevice_S7_TCP_IP.EConnTypeTCPRoutedNum_t eConnType;
+					CS7ADeviceSettings_TCP_S7.EConnTypeTCPRoutedFlags_t eConnTypeFlags = (CS7ADeviceSettings_TCP_S7.EConnTypeTCPRoutedFlags_t)System.Convert.ToInt32(this.dropDownListPrimConnType.Items[e.Position].Tag);
+					CS7ADeviceSettings_TCP_S7.EConnTypeTCPRoutedNum_t eConnType;
 					CS7ADevice_S7_TCP_IP.ConnType_Num2FlagDictionary.TryGetKey(eConnTypeFlags, out eConnType);
 				    if (this.device.ValidatePropertyValue(true, () => (this.device as CS7ADevice_S7_TCP_IP).PrimaryConnTypeNum, eConnType)) {
 				        e.Cancel = false;
@@ -664,8 +664,8 @@ namespace Userinterface {
 					if (e.Position < 0)
 						return;
 
-					CS7ADevice_S7_TCP_IP.EConnTypeTCPRoutedFlags_t eConnTypeFlags = (CS7ADevice_S7_TCP_IP.EConnTypeTCPRoutedFlags_t)System.Convert.ToInt32(this.dropDownListBackConnType.Items[e.Position].Tag);
-					CS7ADevice_S7_TCP_IP.EConnTypeTCPRoutedNum_t eConnType;
+					CS7ADeviceSettings_TCP_S7.EConnTypeTCPRoutedFlags_t eConnTypeFlags = (CS7ADeviceSettings_TCP_S7.EConnTypeTCPRoutedFlags_t)System.Convert.ToInt32(this.dropDownListBackConnType.Items[e.Position].Tag);
+					CS7ADeviceSettings_TCP_S7.EConnTypeTCPRoutedNum_t eConnType;
 					CS7ADevice_S7_TCP_IP.ConnType_Num2FlagDictionary.TryGetKey(eConnTypeFlags, out eConnType);
 				    if (this.device.ValidatePropertyValue(true, () => (this.device as CS7ADevice_S7_TCP_IP).BackupConnTypeNum, eConnType)) {
 				        e.Cancel = false;
@@ -720,8 +720,8 @@ namespace Userinterface {
 					if (e.Position < 0)
 						return;
 
-					CS7ADevice_S7_TCP_IP.ESubnetTypeTCPRoutedFlags_t eSubnetTypeFlags = (CS7ADevice_S7_TCP_IP.ESubnetTypeTCPRoutedFlags_t)System.Convert.ToInt32(this.dropDownListPrimSubnetType.Items[e.Position].Tag);
-					CS7ADevice_S7_TCP_IP.ESubnetTypeTCPRoutedNum_t eSubnetType;
+					CS7ADeviceSettings_TCP_S7.ESubnetTypeTCPRoutedFlags_t eSubnetTypeFlags = (CS7ADeviceSettings_TCP_S7.ESubnetTypeTCPRoutedFlags_t)System.Convert.ToInt32(this.dropDownListPrimSubnetType.Items[e.Position].Tag);
+					CS7ADeviceSettings_TCP_S7.ESubnetTypeTCPRoutedNum_t eSubnetType;
 					CS7ADevice_S7_TCP_IP.SubnetType_Num2FlagDictionary.TryGetKey(eSubnetTypeFlags, out eSubnetType);
 				    if (this.device.ValidatePropertyValue(true, () => (this.device as CS7ADevice_S7_TCP_IP).PrimarySubnetTypeNum, eSubnetType)) {
 				        InitializeSubnetAddressFields(false);
@@ -764,8 +764,8 @@ namespace Userinterface {
 					if (e.Position < 0)
 						return;
 
-					CS7ADevice_S7_TCP_IP.ESubnetTypeTCPRoutedFlags_t eSubnetTypeFlags = (CS7ADevice_S7_TCP_IP.ESubnetTypeTCPRoutedFlags_t)System.Convert.ToInt32(this.dropDownListBackSubnetType.Items[e.Position].Tag);
-					CS7ADevice_S7_TCP_IP.ESubnetTypeTCPRoutedNum_t eSubnetType;
+					CS7ADeviceSettings_TCP_S7.ESubnetTypeTCPRoutedFlags_t eSubnetTypeFlags = (CS7ADeviceSettings_TCP_S7.ESubnetTypeTCPRoutedFlags_t)System.Convert.ToInt32(this.dropDownListBackSubnetType.Items[e.Position].Tag);
+					CS7ADeviceSettings_TCP_S7.ESubnetTypeTCPRoutedNum_t eSubnetType;
 					CS7ADevice_S7_TCP_IP.SubnetType_Num2FlagDictionary.TryGetKey(eSubnetTypeFlags, out eSubnetType);
 				    if (this.device.ValidatePropertyValue(true, () => (this.device as CS7ADevice_S7_TCP_IP).BackupSubnetTypeNum, eSubnetType)) {
 				        InitializeSubnetAddressFields(true);

@@ -3,7 +3,7 @@ using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using Telerik.WinControls.Primitives;
 
-namespace S7AUserinterface
+namespace Userinterface
 {
     /// <remarks>
     /// OnMouseWheel:

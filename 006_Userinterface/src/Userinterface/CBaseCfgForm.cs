@@ -99,9 +99,9 @@ namespace Userinterface
         /// <summary>
         ///  Base class for S7A windows showing database symbols including DP- and PA-Symbols, (PA-)Devices, USS Symbols
         /// </summary>
-        public class CBaseSymForm : RadForm
+        public partial class CBaseCfgForm : RadForm
         {
-            public delegate void SymbolOrderChangedEventHandler(object sender, CSymbolOrderChangedEventArgs e);
+            public delegate void ChildListOrderChangedEventHandler(object sender, CChildListOrderChangedEventArgs e);
 
             /// <summary>
             /// Nested variant of the row behavior. This is the one the form registers on load.
@@ -143,23 +143,23 @@ namespace Userinterface
             /// <summary>
             /// Event that is raised, when the USS symbol order of an device is changed (the corresponding window has to be notified about this change)
             /// </summary>
-            public event SymbolOrderChangedEventHandler SymbolOrderChanged;
+            public event ChildListOrderChangedEventHandler ChildListOrderChanged;
             #endregion Events
 
             #region Accessors
             /// <summary>
             /// The members in this region are overridden by derived windows. The base returns null,
             /// -1 or an empty string, which turns the grid features off. BaseSymForm_Load checks
-            /// SymbolGridView for null and skips drag and drop and the context menu when it is.
+            /// ChildObjectListGridView for null and skips drag and drop and the context menu when it is.
             /// </summary>
-            public virtual List<CS7AObjectBase> SymbolList
+            public virtual List<CS7AObjectBase> ChildObjectList
             {
                 get
                 {
                     return null;
                 }
             }
-            public virtual RadGridView SymbolGridView
+            public virtual RadGridView ChildObjectListGridView
             {
                 get
                 {
@@ -171,7 +171,7 @@ namespace Userinterface
             /// Column that holds the symbol name. The ADD_OBJECT branch uses it to find the
             /// neighbour row, so -1 is not valid once a grid is supplied.
             /// </summary>
-            public virtual int SymbolGridViewNameColumnIndex
+            public virtual int ChildObjectGridViewNameColumnIndex
             {
                 get
                 {
@@ -179,21 +179,21 @@ namespace Userinterface
                 }
             }
 
-            public virtual string SymbolContextMenuItemText_Edit
+            public virtual string ChildObjectContextMenuItemText_Edit
             {
                 get
                 {
                     return "";
                 }
             }
-            public virtual string SymbolContextMenuItemText_Add
+            public virtual string ChildObjectContextMenuItemText_Append
             {
                 get
                 {
                     return "";
                 }
             }
-            public virtual string SymbolContextMenuItemText_Delete
+            public virtual string ChildObjectContextMenuItemText_Delete
             {
                 get
                 {
@@ -268,13 +268,13 @@ namespace Userinterface
             /// </summary>
             /// <param name="parentName">Parent device name of the created event</param>
             /// <param name="chieldNames">List of child (USS)-symbol names</param>
-            protected void OnChieldListOrderChanged(string parentName, List<string> chieldNames )
+            protected void OnChildListOrderChanged(string parentName, List<string> chieldNames )
             {
                 try
                 {
-                    if (SymbolOrderChanged != null)
+                    if (ChildListOrderChanged != null)
                     {
-                        SymbolOrderChanged(this, new CSymbolOrderChangedEventArgs(parentName, chieldNames));
+                        ChildListOrderChanged(this, new CChildListOrderChangedEventArgs(parentName, chieldNames));
                     }
                 }
                 catch (Exception ex)
@@ -289,7 +289,7 @@ namespace Userinterface
             /// when the move fails. The base does nothing and returns true, so the grid reorders
             /// without a driver change.
             /// </summary>
-            protected virtual bool MoveObjectInHFBDRV(int moveHandle, bool insertBefore, int targetHandle)
+            protected virtual bool MoveObjectInS7ADRV(int moveHandle, bool insertBefore, int targetHandle)
             {
                 return true;
             }
@@ -307,9 +307,9 @@ namespace Userinterface
                 {
                     // Removes only the first row whose DrvObjectID matches. An unknown ID leaves
                     // the grid unchanged.
-                    case CObjectListChangedEventArgs.EAction.REMOVE_OBJECT:
+                    case CObjectListChangedEventArgs.EListChangedAction.Remove:
                         GridViewRowInfo rowToRemove = null;
-                        foreach (GridViewRowInfo row in SymbolGridView.Rows)
+                        foreach (GridViewRowInfo row in ChildObjectListGridView.Rows)
                         {
                             if ((row.Tag as CS7AObjectBase).DrvObjectID == e.ObjectID)
                             {
@@ -319,19 +319,19 @@ namespace Userinterface
                         }
                         if (rowToRemove != null)
                         {
-                            SymbolGridView.Rows.Remove(rowToRemove);
+                            ChildObjectListGridView.Rows.Remove(rowToRemove);
                         }
                         break;
-                    case S7AClassLibrary.CObjectListChangedEventArgs.EAction.ADD_OBJECT:
-                        S7AClassLibrary.CS7AObjectBase pObject = CFormMain.GetObjectByIDStatic(e.ObjectID);
+                    case CObjectListChangedEventArgs.EListChangedAction.Add:
+                        CS7AObjectBase pObject = CFormMain.GetObjectByIDStatic(e.ObjectID);
                         if (pObject != null)
                         {
                             // Loads the "Configuration" properties before the row is built, so
-                            // InitializeChieldObjectRow can read them.
+                            // InitializeChildObjectRow can read them.
                             pObject.GetPropertyValues("Configuration");
 
-                            S7AClassLibrary.CS7AObjectBase prevObject = null;
-                            S7AClassLibrary.CS7AObjectBase nextObject = null;
+                            CS7AObjectBase prevObject = null;
+                            CS7AObjectBase nextObject = null;
                             
                             // An ID of 0 means there is no neighbour on that side.
                             if (e.PreviousObjectID != 0)
@@ -353,7 +353,7 @@ namespace Userinterface
                             }
                             else if ((prevObject == null && nextObject != null) || (prevObject != null && nextObject != null))
                             {
-                                GridViewRowInfo nextObjectRow = SymbolGridView.Rows.SingleOrDefault(X => (string)X.Cells[SymbolGridViewNameColumnIndex].Value == nextObject.Name);
+                                GridViewRowInfo nextObjectRow = ChildObjectListGridView.Rows.SingleOrDefault(X => (string)X.Cells[ChildObjectGridViewNameColumnIndex].Value == nextObject.Name);
                                 if (nextObjectRow != null)
                                 {
                                     // If the next row is not found, or neither neighbour is known,
@@ -366,26 +366,26 @@ namespace Userinterface
                             // throws.
                             initialization = true;
                             
-                            GridViewRowInfo newRow = SymbolGridView.Rows.NewRow();
+                            GridViewRowInfo newRow = ChildObjectListGridView.Rows.NewRow();
 
                             // The row built by the override replaces the empty NewRow result. That
                             // result is never added to the grid.
-                            newRow = InitializeChieldObjectRow(pObject);
+                            newRow = InitializeChildObjectRow(pObject);
 
                             if (!addAtEnd)
                             {
-                                SymbolGridView.Rows.Insert(addIndex, newRow);
+                                ChildObjectListGridView.Rows.Insert(addIndex, newRow);
                             }
                             else
                             {
-                                SymbolGridView.Rows.Add(newRow);
+                                ChildObjectListGridView.Rows.Add(newRow);
                             }
                             initialization = false;
                         }
                         break;
                     // Clearing the driver list empties the grid.
-                    case CObjectListChangedEventArgs.EAction.CLEAR_LIST:
-                        SymbolGridView.Rows.Clear();
+                    case CObjectListChangedEventArgs.EListChangedAction.Clear:
+                        ChildObjectListGridView.Rows.Clear();
                         break;
                 }
                 return true;
@@ -397,7 +397,7 @@ namespace Userinterface
             /// <param name="device">The symbol, which's properties are 
             /// to be shown in the symbol grid (i.e. added to the 
             /// new row)</param>
-            protected virtual GridViewRowInfo InitializeChieldObjectRow(CS7AObjectBase device)
+            protected virtual GridViewRowInfo InitializeChildObjectRow(CS7AObjectBase device)
             {
                 return null;
             }
@@ -407,7 +407,7 @@ namespace Userinterface
             /// Switch for which contect menu should be shown:
             ///  !!!need to check for Filter box coz its sharing the same spot.
             /// </summary>
-            protected void SymbolGridView_ContextMenuOpening(object sender, ContextMenuOpeningEventArgs e)
+            protected void ChildObjectGridView_ContextMenuOpening(object sender, ContextMenuOpeningEventArgs e)
             {
                 try
                 {
@@ -431,7 +431,7 @@ namespace Userinterface
 
             }
 
-            protected virtual void AddObject(uint objectID)
+            protected virtual void AppendObject(uint objectID)
             {
                 
             }
@@ -451,15 +451,15 @@ namespace Userinterface
             private void BaseSymForm_Load(object sender, EventArgs e)
             {
 
-                if (SymbolGridView != null)
+                if (ChildObjectListGridView != null)
                 {
-                    RadDragDropService dragDropService = SymbolGridView.GridViewElement.GetService<RadDragDropService>();
+                    RadDragDropService dragDropService = ChildObjectListGridView.GridViewElement.GetService<RadDragDropService>();
                     dragDropService.PreviewDragStart += new EventHandler<PreviewDragStartEventArgs>(dragDropService_PreviewDragStart);
                     dragDropService.PreviewDragDrop += new EventHandler<RadDropEventArgs>(dragDropService_PreviewDragDrop);
                     dragDropService.PreviewDragOver += new EventHandler<RadDragOverEventArgs>(dragDropService_PreviewDragOver);
                     dragDropService.PreviewDragHint += new EventHandler<PreviewDragHintEventArgs>(dragDropService_PreviewDragHint);
 
-                    BaseGridBehavior gridBehavior = SymbolGridView.GridBehavior as BaseGridBehavior;
+                    BaseGridBehavior gridBehavior = ChildObjectListGridView.GridBehavior as BaseGridBehavior;
 
                     // The default data row behavior is replaced so a left press starts a row drag.
                     // See CRowSelectionGridBehavior.
@@ -468,17 +468,17 @@ namespace Userinterface
 
                     // create the context menu
                     symbolRowContextMenu = new RadContextMenu();
-                    RadMenuItem valueMenu = new RadMenuItem(SymbolContextMenuItemText_Edit);
+                    RadMenuItem valueMenu = new RadMenuItem(ChildObjectContextMenuItemText_Edit);
                     valueMenu.Name = SYMBOL_ROW_CONTEXT_ITEM_EDIT;
-                    valueMenu.Click += new EventHandler(SymbolEdit_Click);
+                    valueMenu.Click += new EventHandler(ChildObjectEdit_Click);
                     symbolRowContextMenu.Items.Add(valueMenu);
-                    valueMenu = new RadMenuItem(SymbolContextMenuItemText_Add);
+                    valueMenu = new RadMenuItem(ChildObjectContextMenuItemText_Append);
                     valueMenu.Name = SYMBOL_ROW_CONTEXT_ITEM_ADD;
-                    valueMenu.Click += new EventHandler(SymbolAdd_Click);
+                    valueMenu.Click += new EventHandler(ChildObjectAppend_Click);
                     symbolRowContextMenu.Items.Add(valueMenu);
-                    valueMenu = new RadMenuItem(SymbolContextMenuItemText_Delete);
+                    valueMenu = new RadMenuItem(ChildObjectContextMenuItemText_Delete);
                     valueMenu.Name = SYMBOL_ROW_CONTEXT_ITEM_DELETE;
-                    valueMenu.Click += new EventHandler(SymbolDelete_Click);
+                    valueMenu.Click += new EventHandler(ChildObjectDelete_Click);
                     symbolRowContextMenu.Items.Add(valueMenu);
                 }
 
@@ -571,7 +571,7 @@ namespace Userinterface
                         rowsToMove.Add(selectRow);
                         // All selected objects are sent to the driver, even after one fails. The
                         // grid only moves if every call succeeds.
-                        success &= MoveObjectInHFBDRV((selectRow.Tag as CS7AObjectBase).Handle, insertBefore, targetHandle);
+                        success &= MoveObjectInS7ADRV((selectRow.Tag as CS7AObjectBase).Handle, insertBefore, targetHandle);
                     }
                     // Move the selected objects in the HFBDRV:
                     
@@ -586,7 +586,7 @@ namespace Userinterface
                         {
                             newNames[nameIndex++] = (dataRow.Tag as CS7AObjectBase).Name;
                         }
-                        OnChieldListOrderChanged(GetObjectName(), new List<string>(newNames));
+                        OnChildListOrderChanged(GetObjectName(), new List<string>(newNames));
                     }
                     else
                     {
@@ -650,14 +650,14 @@ namespace Userinterface
             /// <summary>
             /// Edit the selected data object:
             /// </summary>
-            private void SymbolEdit_Click(object sender, EventArgs e)
+            protected void ChildObjectEdit_Click(object sender, EventArgs e)
             {
                 try
                 {
-                    if (SymbolGridView.SelectedRows != null)
+                    if (ChildObjectListGridView.SelectedRows != null)
                     {
 
-                        uint hndl = ((SymbolGridView.SelectedRows[0].Tag as CS7AObjectBase).DrvObjectID);
+                        uint hndl = ((ChildObjectListGridView.SelectedRows[0].Tag as CS7AObjectBase).DrvObjectID);
                         EditObject(hndl);
                     }
                 }
@@ -668,17 +668,17 @@ namespace Userinterface
             }
 
             /// <summary>
-            /// Passes the selected row's DrvObjectID to AddObject. It does not create a row here;
+            /// Passes the selected row's DrvObjectID to AppendObject. It does not create a row here;
             /// the new row appears through the ADD_OBJECT notification.
             /// </summary>
-            private void SymbolAdd_Click(object sender, EventArgs e)
+            protected void ChildObjectAppend_Click(object sender, EventArgs e)
             {
                 try
                 {
-                    if (SymbolGridView.SelectedRows != null)
+                    if (ChildObjectListGridView.SelectedRows != null)
                     {
-                        uint hndl = ((SymbolGridView.SelectedRows[0].Tag as CS7AObjectBase).DrvObjectID);
-                        AddObject(hndl);
+                        uint hndl = ((ChildObjectListGridView.SelectedRows[0].Tag as CS7AObjectBase).DrvObjectID);
+                        AppendObject(hndl);
                         
                     }
                 }
@@ -692,13 +692,13 @@ namespace Userinterface
             /// The result of DeleteObject is not used here. The row is removed through the
             /// REMOVE_OBJECT notification.
             /// </summary>
-            private void SymbolDelete_Click(object sender, EventArgs e)
+            protected void ChildObjectDelete_Click(object sender, EventArgs e)
             {
                 try
                 {
-                    if (SymbolGridView.SelectedRows != null)
+                    if (ChildObjectListGridView.SelectedRows != null)
                     {
-                        uint hndl = ((SymbolGridView.SelectedRows[0].Tag as CS7AObjectBase).DrvObjectID);
+                        uint hndl = ((ChildObjectListGridView.SelectedRows[0].Tag as CS7AObjectBase).DrvObjectID);
                         if (DeleteObject(hndl))
                         {
                         }
@@ -721,15 +721,15 @@ namespace Userinterface
 
 
             #endregion Data
-            protected RadPanel pnlBase;
+            protected internal RadPanel pnlBase;
             /// <summary>
             /// True only while DriverObject_ChildListChanged inserts a row.
             /// </summary>
             protected bool initialization = false;
-            protected string hfbdrvErrorMsg = string.Empty;
+            protected string s7adrvErrorMsg = string.Empty;
 
             private System.ComponentModel.IContainer components = null;
-            public CBaseSymForm()
+            public CBaseCfgForm()
             {
                 InitializeComponent();
             }
@@ -768,7 +768,7 @@ namespace Userinterface
                 this.pnlBase.Size = new System.Drawing.Size(1665, 1070);
                 this.pnlBase.TabIndex = 0;
                 // 
-                // CBaseSymForm
+                // CBaseCfgForm
                 // 
                 this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
                 this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;

@@ -6,7 +6,7 @@ using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using Telerik.WinControls.Enumerations;
 
-namespace S7AUserinterface
+namespace Userinterface
 {
     /// <summary>
     /// Derived class of grid header cell element to implement grid header cell with a checkbox.

@@ -1,8 +1,8 @@
 using System;
-using ICSCommonUI;
+using S7AUserinterface;
 using Telerik.WinControls.UI;
 
-namespace S7AUserinterface
+namespace Userinterface
 {
     public partial class CFormBlockErrorsDlg : RadForm
     {

@@ -1,10 +1,10 @@
 using System;
 using System.Drawing;
-using ICSCommonUI;
+using S7AUserinterface;
 using JalveRia;
 using Telerik.WinControls.UI;
 
-namespace S7AUserinterface
+namespace Userinterface
 {
     public partial class CFormBlockGeneralErrorDlg : RadForm
     {
@@ -29,7 +29,7 @@ namespace S7AUserinterface
 
             var serverError = clientError.LowerLayer as CServerError;
             if (serverError != null &&
-                serverError.Status != CErrorBase.ErrorCode.NO_ERROR)
+                serverError.Status != EBaseStatusCode.OK)
             {
                 this.lblServerErrorTextTemp.Text = serverError.ErrorText;
                 this.lblServerErrorHeaderTemp.Visible = true;
@@ -40,7 +40,7 @@ namespace S7AUserinterface
 
             var edaError = serverError != null ? serverError.LowerLayer as CEdaError : null;
             if (edaError != null &&
-                edaError.Status != CErrorBase.ErrorCode.NO_ERROR)
+                edaError.Status != EBaseStatusCode.OK)
             {
                 this.lblEdaErrorTextTemp.Text = edaError.ErrorText;
                 this.lblEdaErrorHeaderTemp.Visible = true;
