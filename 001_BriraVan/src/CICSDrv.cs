@@ -435,6 +435,7 @@ namespace BriraVan
         private int bytesPerSecond;
         private float telesPerSecond;
         private Int32 currReqBytes;
+        private Int32 fragmentCount;
 
         private Int32 channelCount;
         private Int32 deviceCount;
@@ -712,6 +713,14 @@ namespace BriraVan
             {
                 this.currReqBytes = value;
             }
+        }
+
+        [CategoryAttribute("Statistics"),
+        COpcUaAttribute("Performance", UaDisplayName = "DemandedFragments", IsOptional = true)]
+        public Int32 FragmentCount
+        {
+            get { return this.fragmentCount; }
+            set { this.fragmentCount = value; }
         }
 
         [CategoryAttribute("Statistics"),

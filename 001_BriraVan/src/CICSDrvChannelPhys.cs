@@ -160,6 +160,16 @@ namespace BriraVan
       get { return totalDataBytes; }
       set { totalDataBytes = value; }
     }
+
+    private int fragmentCount;
+
+    [System.ComponentModel.Category("Statistics")]
+    [COpcUaAttribute("Performance", UaDisplayName = "DemandedFragments", IsOptional = true)]
+    public int FragmentCount
+    {
+      get { return fragmentCount; }
+      set { fragmentCount = value; }
+    }
     #endregion
 
     #region IoAddrSyntaxNum2IoAddrSyntaxFlagsDictoinary

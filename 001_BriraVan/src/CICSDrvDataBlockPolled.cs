@@ -710,6 +710,174 @@ namespace BriraVan
 			}
 		}
 
+		private int? db_or_OB_Number;
+		private EByteOrderNum_t byteOrderNum;
+		private int fragmentCount;
+
+		/// <summary>
+		/// The DB number, or the object number of an FMS block; null until it is set.
+		/// </summary>
+		[System.ComponentModel.Category("Configuration")]
+		public int? DB_or_OB_Number
+		{
+			set { db_or_OB_Number = value; }
+			get { return db_or_OB_Number; }
+		}
+
+		[System.ComponentModel.Category("Statistics")]
+		[COpcUaAttribute("Performance", UaDisplayName = "DemandedFragments", IsOptional = true)]
+		public int FragmentCount
+		{
+			set { fragmentCount = value; }
+			get { return fragmentCount; }
+		}
+
+		#region Byte order
+		public enum EByteOrderNum_t
+		{
+			HB_LB
+		, LB_HB
+		}
+
+		[Flags]
+		public enum EByteOrderFlags_t
+		{
+			NONE = 0
+		, HB_LB = 1
+		, LB_HB = 2
+		}
+
+		public static readonly CBidirectionalDictionary<EByteOrderNum_t, EByteOrderFlags_t> ByteOrder_Num2FlagDictionary =
+			new CBidirectionalDictionary<EByteOrderNum_t, EByteOrderFlags_t>
+		{
+			{ EByteOrderNum_t.HB_LB, EByteOrderFlags_t.HB_LB }
+		, { EByteOrderNum_t.LB_HB, EByteOrderFlags_t.LB_HB }
+		};
+
+		public static readonly CBidirectionalDictionary<string, EByteOrderFlags_t> ByteOrder_Name2FlagDictionary =
+			new CBidirectionalDictionary<string, EByteOrderFlags_t>
+		{
+			{ "HB-LB", EByteOrderFlags_t.HB_LB }
+		, { "LB-HB", EByteOrderFlags_t.LB_HB }
+		};
+
+		[System.ComponentModel.Category("Configuration")]
+		public EByteOrderNum_t ByteOrderNum
+		{
+			set { byteOrderNum = value; }
+			get { return byteOrderNum; }
+		}
+
+		/// <summary>
+		/// The flag of ByteOrderNum; NONE for a number without a flag.
+		/// </summary>
+		public EByteOrderFlags_t ByteOrderFlag
+		{
+			get
+			{
+				EByteOrderFlags_t flag;
+				ByteOrder_Num2FlagDictionary.TryGetValue(byteOrderNum, out flag);
+				return flag;
+			}
+		}
+		#endregion
+
+		#region Memory areas and data types by comm way
+		/// <summary>
+		/// A memory area with the comm ways and PLC types that offer it. Two maps are equal when the area
+		/// is the same and their comm ways and their PLC types share a flag, where 0 stands for any; so a
+		/// map of one comm way and PLC type finds the entry that offers the area to them.
+		/// </summary>
+		public class CMap_MemArae_CommWay_PLCType
+		{
+			public EMemArea_t memArea;
+			public CICSDrvChannel.ECommWayFlags_t commWayFlag;
+			public Enum plcTypeFlag;
+
+			public CMap_MemArae_CommWay_PLCType(EMemArea_t memArea, CICSDrvChannel.ECommWayFlags_t commWayFlag, Enum plcTypeFlag)
+			{
+				this.memArea = memArea;
+				this.commWayFlag = commWayFlag;
+				this.plcTypeFlag = plcTypeFlag;
+			}
+
+			public override bool Equals(object obj)
+			{
+				CMap_MemArae_CommWay_PLCType other = obj as CMap_MemArae_CommWay_PLCType;
+				return other != null && memArea == other.memArea && FlagsMeet((long)commWayFlag, (long)other.commWayFlag)
+					&& FlagsMeet(Convert.ToInt64(plcTypeFlag), Convert.ToInt64(other.plcTypeFlag));
+			}
+
+			public override int GetHashCode()
+			{
+				return memArea.GetHashCode();
+			}
+		}
+
+		/// <summary>
+		/// A data type with the comm ways and IO address syntaxes that offer it; equal as
+		/// CMap_MemArae_CommWay_PLCType.
+		/// </summary>
+		public class CMap_DataType_CommWay_IOAddrSyntax
+		{
+			public EDataTypeNum_t dataType;
+			public CICSDrvChannel.ECommWayFlags_t commWayFlag;
+			public CICSDrvChannelPhys.EIoAddrSyntaxFlags_t ioAddrSyntaxFlags;
+
+			public CMap_DataType_CommWay_IOAddrSyntax(EDataTypeNum_t dataType, CICSDrvChannel.ECommWayFlags_t commWayFlag, CICSDrvChannelPhys.EIoAddrSyntaxFlags_t ioAddrSyntaxFlags)
+			{
+				this.dataType = dataType;
+				this.commWayFlag = commWayFlag;
+				this.ioAddrSyntaxFlags = ioAddrSyntaxFlags;
+			}
+
+			public override bool Equals(object obj)
+			{
+				CMap_DataType_CommWay_IOAddrSyntax other = obj as CMap_DataType_CommWay_IOAddrSyntax;
+				return other != null && dataType == other.dataType && FlagsMeet((long)commWayFlag, (long)other.commWayFlag)
+					&& FlagsMeet((long)ioAddrSyntaxFlags, (long)other.ioAddrSyntaxFlags);
+			}
+
+			public override int GetHashCode()
+			{
+				return dataType.GetHashCode();
+			}
+		}
+
+		private static bool FlagsMeet(long a, long b)
+		{
+			return a == 0 || b == 0 || (a & b) != 0;
+		}
+
+		/// <summary>
+		/// The memory areas of the data block forms by comm way and PLC type. The PLC types belong to the
+		/// driver library, which fills this table.
+		/// </summary>
+		public static new readonly CBidirectionalDictionary<string, CMap_MemArae_CommWay_PLCType> MemArea_Name2EnumDictionary =
+			new CBidirectionalDictionary<string, CMap_MemArae_CommWay_PLCType>();
+
+		private const CICSDrvChannel.ECommWayFlags_t ALL_COMM_WAYS = (CICSDrvChannel.ECommWayFlags_t)(-1);
+		private const CICSDrvChannelPhys.EIoAddrSyntaxFlags_t ALL_SYNTAXES =
+			CICSDrvChannelPhys.EIoAddrSyntaxFlags_t.S7M_COMP | CICSDrvChannelPhys.EIoAddrSyntaxFlags_t.S7_GER | CICSDrvChannelPhys.EIoAddrSyntaxFlags_t.S7_IEC;
+
+		/// <summary>
+		/// The data types of the data block forms, as AllowedDataTypes gives them: all with the syntax
+		/// S7M_COMP, only BYTE and WORD with the others.
+		/// </summary>
+		public static new readonly CBidirectionalDictionary<string, CMap_DataType_CommWay_IOAddrSyntax> DataType_Name2EnumDictionary =
+			new CBidirectionalDictionary<string, CMap_DataType_CommWay_IOAddrSyntax>()
+		{
+			{ "BYTE", new CMap_DataType_CommWay_IOAddrSyntax(EDataTypeNum_t.DT_BYTE, ALL_COMM_WAYS, ALL_SYNTAXES) }
+		, { "CHAR", new CMap_DataType_CommWay_IOAddrSyntax(EDataTypeNum_t.DT_CHAR, ALL_COMM_WAYS, CICSDrvChannelPhys.EIoAddrSyntaxFlags_t.S7M_COMP) }
+		, { "WORD", new CMap_DataType_CommWay_IOAddrSyntax(EDataTypeNum_t.DT_WORD, ALL_COMM_WAYS, ALL_SYNTAXES) }
+		, { "INT", new CMap_DataType_CommWay_IOAddrSyntax(EDataTypeNum_t.DT_INT, ALL_COMM_WAYS, CICSDrvChannelPhys.EIoAddrSyntaxFlags_t.S7M_COMP) }
+		, { "DWORD", new CMap_DataType_CommWay_IOAddrSyntax(EDataTypeNum_t.DT_DWORD, ALL_COMM_WAYS, CICSDrvChannelPhys.EIoAddrSyntaxFlags_t.S7M_COMP) }
+		, { "DINT", new CMap_DataType_CommWay_IOAddrSyntax(EDataTypeNum_t.DT_DINT, ALL_COMM_WAYS, CICSDrvChannelPhys.EIoAddrSyntaxFlags_t.S7M_COMP) }
+		, { "REAL", new CMap_DataType_CommWay_IOAddrSyntax(EDataTypeNum_t.DT_REAL, ALL_COMM_WAYS, CICSDrvChannelPhys.EIoAddrSyntaxFlags_t.S7M_COMP) }
+		, { "ASCII", new CMap_DataType_CommWay_IOAddrSyntax(EDataTypeNum_t.DT_ASCII, ALL_COMM_WAYS, CICSDrvChannelPhys.EIoAddrSyntaxFlags_t.S7M_COMP) }
+		};
+		#endregion
+
 	} // class CICSDrvDataBlockPhys
 	#endregion
 }

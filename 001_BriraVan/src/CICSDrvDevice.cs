@@ -621,6 +621,7 @@ namespace BriraVan
     public abstract class CICSDrvDevicePhys : CICSDrvDevicePolled
     {
         private int totalDataBytes;         // ConfigurationTotals.TotalDataBytes
+        private int fragmentCount;          // Performance.DemandedFragments
 
         public CICSDrvDevicePhys(int deviceHandle, CICSDrvChannel channel) : base(deviceHandle, channel)
         {
@@ -638,6 +639,14 @@ namespace BriraVan
         {
             get { return totalDataBytes; }
             set { totalDataBytes = value; }
+        }
+
+        [Category("Statistics")]
+        [COpcUaAttribute("Performance", UaDisplayName = "DemandedFragments", IsOptional = true)]
+        public int FragmentCount
+        {
+            get { return fragmentCount; }
+            set { fragmentCount = value; }
         }
         #endregion
 

@@ -19,9 +19,16 @@ namespace S7AClassLibrary
         [Category("Configuration")]
         public int EndAddressNum { get { return endAddressNum; } set { endAddressNum = value; } }
         [Category("Configuration")]
+        public string StartAddressStr { get { return startAddressStr; } set { startAddressStr = value; } }
+        [Category("Configuration")]
         public string EndAddressStr { get { return endAddressStr; } set { endAddressStr = value; } }
         [Category("Configuration")]
         public int Length { get { return length; } set { length = value; } }
+        // Alarms received, and the time of the last one as the driver formats it.
+        [Category("Statistics")]
+        public int AlarmCount { get { return alarmCount; } set { alarmCount = value; } }
+        [Category("Statistics")]
+        public string AlarmTime { get { return alarmTime; } set { alarmTime = value; } }
 
         public CS7ADataBlock_TCP_S7_Alarm(int datablockHandle, CICSDrvDevice device) : base(datablockHandle, device) { }
 
@@ -30,7 +37,10 @@ namespace S7AClassLibrary
         private int eventIdUpperWordNum;
         private int startAddressNum;
         private int endAddressNum;
+        private string startAddressStr;
         private string endAddressStr;
         private int length;
+        private int alarmCount;
+        private string alarmTime;
     }
 }

@@ -180,6 +180,17 @@ namespace S7AClassLibrary
         {
             s7aOLEWrapper = new CS7AOLEWrapper();
             DrvAcronym = "S7A";
+            // The memory areas of the physical data blocks for every PLC type: the S5 cycle time on
+            // TCP_S5 only, the FMS objects on FMS only, every other area on every other comm way.
+            foreach (var area in CICSDrvDataBlock.MemArea_Name2EnumDictionary)
+            {
+                CICSDrvChannel.ECommWayFlags_t commWays =
+                    area.Value == CICSDrvDataBlock.EMemArea_t.MA_AC ? CICSDrvChannel.ECommWayFlags_t.TCP_S5
+                  : area.Value == CICSDrvDataBlock.EMemArea_t.MA_OB ? CICSDrvChannel.ECommWayFlags_t.FMS_CIF_50
+                  : ~CICSDrvChannel.ECommWayFlags_t.FMS_CIF_50;
+                CICSDrvDataBlockPhys.MemArea_Name2EnumDictionary.Add(area.Key,
+                    new CICSDrvDataBlockPhys.CMap_MemArae_CommWay_PLCType(area.Value, commWays, CS7ADeviceSettings_TCP_S7.EPrimaryPLCTypeFlags_t.ALL));
+            }
         }
         #endregion constructors
 

@@ -34,7 +34,7 @@ namespace JalveRia
 
         #region delegates
 
-        public delegate void ConnectionStateChangedEventHandler(object sender, bool isRunning);
+        public delegate void ConnectionStateChangedEventHandler(object sender, EIFixConnectionState state);
 
         #endregion
 
@@ -44,6 +44,11 @@ namespace JalveRia
         public event ConnectionStateChangedEventHandler ConnectionStateChanged;
 
         #endregion
+
+        /// <summary>
+        /// The iFIX state last reported through ConnectionStateChanged.
+        /// </summary>
+        public EIFixConnectionState IFixConnectionState { get; private set; }
 
 
         #region Fields
@@ -103,7 +108,8 @@ namespace JalveRia
                     if (fixIsRunning != fixIsRunningTemp)
                     {
                         // Fire ConnectionStateChanged Event
-                        ConnectionStateChanged?.Invoke(checkIFixConnectionThread, fixIsRunning);
+                        IFixConnectionState = fixIsRunning ? EIFixConnectionState.Connected : EIFixConnectionState.Disconnected;
+                        ConnectionStateChanged?.Invoke(checkIFixConnectionThread, IFixConnectionState);
 
                         // The last reported state is kept so that a state seen twice in a row does
                         // not raise the event again.
@@ -674,7 +680,8 @@ namespace JalveRia
         {
             // Subscribers are told the runtime is down before polling stops. The channel and
             // service process are not touched here; StopGrpcServer must be called for that.
-            ConnectionStateChanged?.Invoke(this, false);
+            IFixConnectionState = EIFixConnectionState.Disconnected;
+            ConnectionStateChanged?.Invoke(this, IFixConnectionState);
             // Cancellation is seen at the next loop check, so the monitor thread can sleep up to
             // one more second after Dispose returns.
             cts.Cancel();

@@ -17,6 +17,7 @@ namespace RalbeMex
         public const int MaxNameLen = 20;                       // channel, device and data block names
         public const int E_INVALIDARG = unchecked((int)0x80070057);
         public const int DISP_E_UNKNOWNNAME = unchecked((int)0x80020006);
+        public const int E_ALREADYEXISTS = unchecked((int)0x800700B7);   // HRESULT of ERROR_ALREADY_EXISTS
         private enum EListAction : uint { Clear, Remove, Add, Resort }
 
         // One driver object: the driver itself (handle 0), a channel, a device, a data block or a symbol.
@@ -221,6 +222,8 @@ namespace RalbeMex
         public object AddSymbol(long handle, string symbolName, long handleBehind, long handleBefore)
         {
             CNode parent = Get(handle, null);
+            if (parent.Children.Any(x => x.Kind == "Symbol" && x.Name == symbolName))
+                throw new COMException("The symbol " + symbolName + " already exists", E_ALREADYEXISTS);
             CNode symbol = new CNode { Handle = nextHandle++, Kind = "Symbol", Parent = parent };
             symbol.Props["Name"] = symbolName;
             int index = parent.Children.FindIndex(x => x.Handle == handleBehind);

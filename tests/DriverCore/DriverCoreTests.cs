@@ -85,6 +85,22 @@ namespace Tests
             Assert.Equal(0, drv.UnsolCount);
         }
 
+        // The data block forms offer the memory areas of the comm way (DB or, on FMS, objects) and the data types of the address syntax.
+        [Fact]
+        public void DataBlockFormsOfferTheAreasAndTypesOfTheCommWay()
+        {
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(CS7ADrv).TypeHandle);
+            var areas = CICSDrvDataBlockPhys.MemArea_Name2EnumDictionary;
+            Assert.True(areas.TryGetKey(new CICSDrvDataBlockPhys.CMap_MemArae_CommWay_PLCType(CICSDrvDataBlock.EMemArea_t.MA_DB, CICSDrvChannel.ECommWayFlags_t.TCP_S7, CS7ADeviceSettings_TCP_S7.EPrimaryPLCTypeFlags_t.S7_1500), out string name));
+            Assert.Equal("Datablock (DB)", name);
+            Assert.False(areas.TryGetKey(new CICSDrvDataBlockPhys.CMap_MemArae_CommWay_PLCType(CICSDrvDataBlock.EMemArea_t.MA_DB, CICSDrvChannel.ECommWayFlags_t.FMS_CIF_50, CS7ADeviceSettings_TCP_S7.EPrimaryPLCTypeFlags_t.NONE), out _));
+            Assert.True(areas.TryGetKey(new CICSDrvDataBlockPhys.CMap_MemArae_CommWay_PLCType(CICSDrvDataBlock.EMemArea_t.MA_OB, CICSDrvChannel.ECommWayFlags_t.FMS_CIF_50, CS7ADeviceSettings_TCP_S7.EPrimaryPLCTypeFlags_t.NONE), out _));
+
+            var types = CICSDrvDataBlockPhys.DataType_Name2EnumDictionary;
+            Assert.True(types.TryGetKey(new CICSDrvDataBlockPhys.CMap_DataType_CommWay_IOAddrSyntax(CICSDrvDataBlock.EDataTypeNum_t.DT_WORD, CICSDrvChannel.ECommWayFlags_t.TCP_S7, CICSDrvChannelPhys.EIoAddrSyntaxFlags_t.S7_IEC), out _));
+            Assert.False(types.TryGetKey(new CICSDrvDataBlockPhys.CMap_DataType_CommWay_IOAddrSyntax(CICSDrvDataBlock.EDataTypeNum_t.DT_REAL, CICSDrvChannel.ECommWayFlags_t.TCP_S7, CICSDrvChannelPhys.EIoAddrSyntaxFlags_t.S7_IEC), out _));
+        }
+
         // The driver parses an I/O address into the symbol's address fields (the server's symbols rest on it).
         [Fact]
         public void ParseAddressStringFillsTheSymbol()

@@ -48,7 +48,7 @@ namespace Tests
             Process fix = StartFixIfNone();
             var eda = new CEdaGrpcClient("FIX", "S7A", new CEdaGrpcClient.GrpcServerParams { ExePath = ServerDir(), ExeName = "PriviTia", ServerAddress = "127.0.0.1", ServerPort = port });
             bool seenRunning = false;
-            eda.ConnectionStateChanged += (sender, isRunning) => seenRunning |= isRunning;
+            eda.ConnectionStateChanged += (sender, state) => seenRunning |= state == EIFixConnectionState.Connected;
             try
             {
                 // the first call starts the server and finds it not yet up: the caller tries again once it listens
