@@ -92,6 +92,7 @@ namespace UnifiedAutomation.UaClient
         private Timer m_keepAlive;
         private ServerConnectionStatus m_status = ServerConnectionStatus.Disconnected;
         private string m_url;
+        private SecuritySelection m_securitySelection;
 
         public Session(ApplicationInstanceBase application) { Application = application; }
 
@@ -111,6 +112,7 @@ namespace UnifiedAutomation.UaClient
         public void Connect(string endpointUrl, SecuritySelection securitySelection, RequestSettings settings)
         {
             m_url = endpointUrl;
+            m_securitySelection = securitySelection;
             Open(settings?.OperationTimeout ?? DefaultRequestSettings.OperationTimeout);
             m_keepAlive = new Timer(_ => KeepAlive(), null, KeepAliveInterval, KeepAliveInterval);
         }
@@ -131,6 +133,7 @@ namespace UnifiedAutomation.UaClient
                     e.WriteInt32(null, (int)UserIdentity.IdentityType);
                     e.WriteString(null, UserIdentity.UserName);
                     e.WriteString(null, UserIdentity.Password);
+                    e.WriteInt32(null, (int)m_securitySelection);
                 }, timeout);
                 SessionId = decoder.ReadNodeId(null);
                 NamespaceUris = new NamespaceTable(decoder.ReadVariant(null).ToStringArray());

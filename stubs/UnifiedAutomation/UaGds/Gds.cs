@@ -128,7 +128,9 @@ namespace UnifiedAutomation.UaGds
                 {
                     case ServiceId.FindServersOnNetwork:
                         uint start = request.ReadUInt32(null), max = request.ReadUInt32(null);
-                        var servers = m_applications.Values.Where(a => a.ApplicationType != ApplicationType.Client)
+                        // the GDS lists itself first (record 0, capability "GDS"), then the registered servers
+                        var self = new ApplicationRecordDataType { ApplicationId = new NodeId(0u, 1), ApplicationNames = { new LocalizedText("GDS") }, ServerCapabilities = new StringCollection(new[] { "GDS" }), DiscoveryUrls = new StringCollection(Application.Endpoints.Select(e => e.EndpointUrl).Distinct()) };
+                        var servers = new[] { self }.Concat(m_applications.Values.Where(a => a.ApplicationType != ApplicationType.Client))
                             .SelectMany(a => a.DiscoveryUrls.Select(url => (id: (uint)a.ApplicationId.Identifier, a, url))).Where(x => x.id >= start).Take(max == 0 ? int.MaxValue : (int)max).ToList();
                         response.WriteDateTime(null, m_counterReset);
                         response.WriteInt32(null, servers.Count);

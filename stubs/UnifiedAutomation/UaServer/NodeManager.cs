@@ -243,14 +243,21 @@ namespace UnifiedAutomation.UaServer
             return StatusCodes.Good;
         }
 
-        /// <summary>Loads the types and instances of a NodeSet2 file embedded in the assembly (resource name ending with the file name) or lying beside it.</summary>
+        /// <summary>
+        /// Loads the types and instances of a NodeSet2 file: the resource of that name (or ending ".name") in the assembly,
+        /// else in any loaded assembly (under a host such as mono-service the entry assembly is the host), else the file beside the application.
+        /// </summary>
         public void ImportUaNodeset(Assembly assembly, string resourceName)
         {
-            string name = assembly?.GetManifestResourceNames().FirstOrDefault(n => n == resourceName || n.EndsWith("." + resourceName));
-            Stream stream = name != null ? assembly.GetManifestResourceStream(name) : null;
+            Stream stream = null;
+            foreach (Assembly candidate in new[] { assembly }.Concat(AppDomain.CurrentDomain.GetAssemblies()).Where(a => a != null && !a.IsDynamic))
+            {
+                string name = candidate.GetManifestResourceNames().FirstOrDefault(n => n == resourceName || n.EndsWith("." + resourceName));
+                if (name != null) { stream = candidate.GetManifestResourceStream(name); break; }
+            }
             if (stream == null)
             {
-                string path = Path.Combine(Path.GetDirectoryName(assembly?.Location ?? AppDomain.CurrentDomain.BaseDirectory), resourceName);
+                string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, resourceName);
                 if (!File.Exists(path)) throw new StatusException(StatusCodes.BadConfigurationError, "NodeSet not found: " + resourceName);
                 stream = File.OpenRead(path);
             }
@@ -481,7 +488,8 @@ namespace UnifiedAutomation.UaServer
             XElement content = value?.Elements().FirstOrDefault();
             if (content == null) return Variant.Null;
             string type = content.Name.LocalName;
-            if (!type.StartsWith("ListOf")) return new Variant(content.Value);
+            if (!type.StartsWith("ListOf"))
+                return Enum.TryParse(type, out BuiltInType builtIn) && builtIn <= BuiltInType.Double ? new Variant(content.Value, new UaBase.TypeInfo(builtIn, ValueRanks.Scalar)) : new Variant(content.Value);
             XElement[] items = content.Elements().ToArray();
             return type == "ListOfExtensionObject" ? new Variant(items.Select(i => i.Descendants().FirstOrDefault(d => d.Name.LocalName == "Name")?.Value ?? "").ToArray()) : new Variant(items.Select(i => i.Value).ToArray());
         }

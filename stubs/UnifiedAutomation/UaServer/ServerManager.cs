@@ -217,7 +217,11 @@ namespace UnifiedAutomation.UaServer
                     var tokenType = (UserTokenType)request.ReadInt32(null);
                     string user = request.ReadString(null), password = request.ReadString(null);
                     UserIdentityToken token = tokenType == UserTokenType.UserName ? new UserNameIdentityToken { UserName = user, DecryptedPassword = password } : (UserIdentityToken)new AnonymousIdentityToken();
-                    session = SessionManager.CreateAndActivate(clientUri, token);
+                    // the endpoint the client's security selection picks (no message is encrypted here)
+                    int selection = request.ReadInt32(null);
+                    EndpointDescription selected = Application.Endpoints.Where(e => selection != 0 || e.SecurityMode == MessageSecurityMode.None).OrderByDescending(e => e.SecurityLevel).FirstOrDefault()
+                        ?? throw new StatusException(StatusCodes.BadSecurityChecksFailed, "No endpoint for the security selection.");
+                    session = SessionManager.CreateAndActivate(clientUri, token, selected);
                     connection.Session = session;
                     connection.Closed = () => SessionManager.Close(session);
                     response.WriteNodeId(null, session.Id);

@@ -92,10 +92,12 @@ namespace UnifiedAutomation.UaServer
 
         public IList<Session> GetSessions(RequestContext context) { lock (m_sessions) return m_sessions.ToList(); }
 
-        internal Session CreateAndActivate(string clientUri, UserIdentityToken token)
+        internal Session CreateAndActivate(string clientUri, UserIdentityToken token, EndpointDescription endpoint)
         {
             Session session;
             lock (m_sessions) session = new Session(new NodeId(Guid.NewGuid(), 1), clientUri) { Handle = ++m_lastHandle };
+            session.SessionDiagnostics.SessionSecurityDiagnostics.SecurityPolicyUri = endpoint.SecurityPolicyUri;
+            session.SessionDiagnostics.SessionSecurityDiagnostics.SecurityMode = endpoint.SecurityMode;
             SessionCreated?.Invoke(session, SessionEventReason.Created);
             var args = new ImpersonateEventArgs { NewIdentity = token };
             ImpersonateUser?.Invoke(session, args);
