@@ -141,7 +141,7 @@ namespace UnifiedAutomation.UaBase
         {
             CertificateIdentifier id = ApplicationSettings.ApplicationCertificate;
             using (var store = new DirectoryCertificateStore(SecurityProvider, id.StorePath, false))
-                ApplicationCertificate = store.Find().FirstOrDefault(c => id.Thumbprint != null ? string.Equals(c.Thumbprint, id.Thumbprint, StringComparison.OrdinalIgnoreCase) : SecurityUtils.CompareDistinguishedName(c.SubjectName, id.SubjectName));
+                ApplicationCertificate = store.Find().FirstOrDefault(c => c.HasPrivateKey && (id.Thumbprint != null ? string.Equals(c.Thumbprint, id.Thumbprint, StringComparison.OrdinalIgnoreCase) : SecurityUtils.CompareDistinguishedName(c.SubjectName, id.SubjectName)));
             if (ApplicationCertificate != null || !create) return;
 
             var args = new CreateCertificateEventArgs

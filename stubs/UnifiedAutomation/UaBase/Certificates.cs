@@ -24,9 +24,10 @@ namespace UnifiedAutomation.UaBase
     public class Certificate : ICertificate
     {
         public Certificate(byte[] rawData) : this(new X509Certificate2(rawData)) { }
-        public Certificate(string filePath) : this(File.ReadAllBytes(filePath)) { }
+        /// <summary>From a DER file, or a PFX (password "") with its private key.</summary>
+        public Certificate(string filePath) : this(new X509Certificate2(filePath, string.Empty, X509KeyStorageFlags.Exportable)) { }
         public Certificate(byte[] rawData, bool validate) : this(rawData) { }
-        public Certificate(X509Certificate2 certificate) { InternalCertificate = certificate; }
+        public Certificate(X509Certificate2 certificate) { InternalCertificate = certificate; if (certificate.HasPrivateKey) PrivateKey = certificate.PrivateKey as RSA; }
 
         public X509Certificate2 InternalCertificate { get; }
         public string Thumbprint => InternalCertificate.Thumbprint;
@@ -154,12 +155,15 @@ namespace UnifiedAutomation.UaBase
         public static ICertificate Create(ISecurityProvider securityProvider, string storePath, CreateCertificateSettings settings) => new CertificateFactory().CreateCertificate(storePath, settings);
 
         /// <summary>A signing request: the DER of the certificate to be signed, with the subject and names asked for.</summary>
-        public static byte[] CreateRequest(CertificateKeyPair keyPair, CreateRequestSettings settings) =>
-            CertificateBuilder.CreateSelfSigned(new CreateCertificateSettings { SubjectName = settings.SubjectName, ApplicationUri = settings.ApplicationUri, DomainNames = settings.DomainNames, LifetimeInMonths = settings.LifetimeInMonths, HashSizeInBits = settings.HashSizeInBits }).GetRawData();
+        public static byte[] CreateRequest(CertificateKeyPair keyPair, CreateRequestSettings settings)
+        {
+            RSA key = (keyPair?.Certificate as Certificate)?.PrivateKey ?? new RSACryptoServiceProvider(2048);
+            return CertificateBuilder.Build(new CreateCertificateSettings { SubjectName = settings.SubjectName, ApplicationUri = settings.ApplicationUri, DomainNames = settings.DomainNames, LifetimeInMonths = settings.LifetimeInMonths, HashSizeInBits = settings.HashSizeInBits }, key.ExportParameters(false), null, key).GetRawData();
+        }
 
         /// <summary>The new (signed) certificate with the private key of the old one.</summary>
         public static ICertificate Replace(ICertificate newCertificate, ICertificate oldCertificateWithKey) =>
-            new Certificate(newCertificate.GetRawData()) { PrivateKey = (oldCertificateWithKey as Certificate)?.PrivateKey, StorePath = oldCertificateWithKey?.StorePath };
+            new Certificate(CertificateBuilder.WithKey(newCertificate.GetRawData(), (oldCertificateWithKey as Certificate)?.PrivateKey)) { StorePath = oldCertificateWithKey?.StorePath };
 
         public ICertificate CreateCertificate(string storePath, CreateCertificateSettings settings)
         {
@@ -182,7 +186,7 @@ namespace UnifiedAutomation.UaBase
         IList<ICertificate> Find();
     }
 
-    /// <summary>A certificate store in a folder: certs/*.der, private/*.xml (RSA key), crl/*.crl.</summary>
+    /// <summary>A certificate store in a folder: certs/*.der, private/*.pfx (certificate with its key, password ""), crl/*.crl.</summary>
     public class DirectoryCertificateStore : ICertificateStore, IEnumerable<ICertificate>
     {
         public DirectoryCertificateStore(ISecurityProvider securityProvider, string storePath, bool createAlways)
@@ -213,17 +217,19 @@ namespace UnifiedAutomation.UaBase
             if (includePrivateKey && certificate is Certificate c && c.PrivateKey != null)
             {
                 Directory.CreateDirectory(PrivatePath);
-                File.WriteAllText(Path.Combine(PrivatePath, name + ".xml"), c.PrivateKey.ToXmlString(true));
+                File.WriteAllBytes(Path.Combine(PrivatePath, name + ".pfx"), CertificateBuilder.WithKey(c.GetRawData(), c.PrivateKey).Export(X509ContentType.Pfx, string.Empty));
             }
             certificate.StorePath = StorePath;
         }
 
+        /// <summary>Deletes the files whose name holds the thumbprint, and DER files whose certificate has it.</summary>
         public bool Remove(string thumbprint)
         {
             bool removed = false;
             foreach (string dir in new[] { CertsPath, PrivatePath })
-                if (Directory.Exists(dir))
-                    foreach (string file in Directory.GetFiles(dir, "*[" + thumbprint + "]*")) { File.Delete(file); removed = true; }
+                if (Directory.Exists(dir) && !string.IsNullOrEmpty(thumbprint))
+                    foreach (string file in Directory.GetFiles(dir).Where(f => Path.GetFileName(f).IndexOf(thumbprint, StringComparison.OrdinalIgnoreCase) >= 0 || string.Equals(Thumbprint(File.ReadAllBytes(f)), thumbprint, StringComparison.OrdinalIgnoreCase)))
+                    { File.Delete(file); removed = true; }
             return removed;
         }
 
@@ -233,9 +239,10 @@ namespace UnifiedAutomation.UaBase
             if (!Directory.Exists(CertsPath)) return result;
             foreach (string file in Directory.GetFiles(CertsPath, "*.der").OrderBy(x => x))
             {
-                var certificate = new Certificate(File.ReadAllBytes(file)) { StorePath = StorePath };
+                var certificate = new Certificate(File.ReadAllBytes(file));
                 string key = GetPrivateKeyFilePath(certificate.Thumbprint);
-                if (key != null) { var rsa = new RSACryptoServiceProvider(); rsa.FromXmlString(File.ReadAllText(key)); certificate.PrivateKey = rsa; }
+                if (key != null) certificate = new Certificate(key);
+                certificate.StorePath = StorePath;
                 result.Add(certificate);
             }
             return result;
@@ -246,7 +253,7 @@ namespace UnifiedAutomation.UaBase
             (thumbprint != null ? string.Equals(x.Thumbprint, thumbprint, StringComparison.OrdinalIgnoreCase) : SecurityUtils.CompareDistinguishedName(x.SubjectName, subjectName)) && (!needPrivateKey || x.HasPrivateKey));
 
         public string GetPublicKeyFilePath(string thumbprint) => Directory.Exists(CertsPath) ? Directory.GetFiles(CertsPath, "*[" + thumbprint + "].der").FirstOrDefault() : null;
-        public string GetPrivateKeyFilePath(string thumbprint) => Directory.Exists(PrivatePath) ? Directory.GetFiles(PrivatePath, "*[" + thumbprint + "].xml").FirstOrDefault() : null;
+        public string GetPrivateKeyFilePath(string thumbprint) => Directory.Exists(PrivatePath) ? Directory.GetFiles(PrivatePath, "*[" + thumbprint + "].pfx").FirstOrDefault() : null;
 
         /// <summary>The CRLs in the store (those of the given issuer if one is given, by file name).</summary>
         public IList<X509CRL> GetCRLs(ICertificate issuer = null) => Directory.Exists(CrlPath)
@@ -278,9 +285,7 @@ namespace UnifiedAutomation.UaBase
         public static Certificate CreateSelfSigned(CreateCertificateSettings settings)
         {
             var rsa = new RSACryptoServiceProvider(settings.KeySize > 0 ? settings.KeySize : 2048);
-            Certificate certificate = Build(settings, rsa.ExportParameters(false), null, rsa);
-            certificate.PrivateKey = rsa;
-            return certificate;
+            return new Certificate(WithKey(Build(settings, rsa.ExportParameters(false), null, rsa).GetRawData(), rsa));
         }
 
         /// <summary>A certificate for the public key, issued by issuerName (self-issued if null) and signed with the issuer's key.</summary>
@@ -298,9 +303,12 @@ namespace UnifiedAutomation.UaBase
             byte[] serial = Guid.NewGuid().ToByteArray(); serial[0] &= 0x7F;
             byte[] tbs = Seq(Tlv(0xA0, Integer(new byte[] { 2 })), Integer(serial), algorithm, issuerName == null ? name : EncodeName(issuerName),
                 Seq(Time(start), Time(start.AddMonths(settings.LifetimeInMonths > 0 ? settings.LifetimeInMonths : 60))), name, publicKey, extensions);
-            byte[] signature = ((RSACryptoServiceProvider)issuerKey).SignData(tbs, CryptoConfig.MapNameToOID("SHA256"));
+            byte[] signature = issuerKey.SignData(tbs, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
             return new Certificate(Seq(tbs, algorithm, BitString(signature)));
         }
+
+        /// <summary>The certificate with the private key attached (none if key is null).</summary>
+        public static X509Certificate2 WithKey(byte[] rawData, RSA key) => key == null ? new X509Certificate2(rawData) : new X509Certificate2(rawData).CopyWithPrivateKey(key);
 
         /// <summary>The values of the subjectAltName entries with the given tag (0x86 URI, 0x82 DNS).</summary>
         public static IList<string> GetAlternativeNames(X509Certificate2 certificate, byte tag)
