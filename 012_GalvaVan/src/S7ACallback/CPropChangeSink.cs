@@ -3,8 +3,6 @@ using System;
 
 namespace S7ACallback
 {
-    public delegate void ServerObjectPropertyChangedEventHandler(object sender, ServerObjectPropertyChangedEventArgs e);
-
     /// <summary>
     /// Receives driver property-change notices and republishes each one as a
     /// ServerObjectPropertyChanged event.

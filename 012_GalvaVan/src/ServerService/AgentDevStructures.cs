@@ -1,14 +1,5 @@
 namespace ServerService
 {
-    public enum ETraceLevel
-    {
-        None,
-        Error,
-        ErrorAndWarning,
-        ErrorWarningAndInfo,
-        Detailed,
-    };
-
     /// <summary>
     /// Bit flags, so values after 0x01 must be further powers of two.
     /// </summary>

@@ -5,9 +5,9 @@ using System.Text;
 using System.Xml.Serialization;
 using System.Xml;
 
-using UnifiedAutomation.UaAddressSpace;
 using UnifiedAutomation.UaBase;
 using UnifiedAutomation.UaSchema;
+using OPCUAClassLibrary;
 
 namespace ServerService
 {
@@ -242,7 +242,7 @@ namespace ServerService
         {
             // Each group copies a different set of settings into the configuration before saving;
             // any other group id copies nothing.
-            if( propertiesGroupId == OPCUAClassLibrary.EUAConfigPropertiesGroupId.Service1 )     // UaServerTutorial
+            if( propertiesGroupId == OPCUAClassLibrary.EUAConfigPropertiesGroupId.ApplicationSettings )     // UaServerTutorial
             {
                 m_configuration.Set(m_configuration.EndpointSettings       );
                 m_configuration.Set(m_configuration.TraceSettings          );
@@ -252,7 +252,7 @@ namespace ServerService
                 m_configuration.Set(m_configuration.SubscriptionSettings    );
                 m_configuration.Set(m_configuration.CertificateCheckSettings);
             }
-            else if( propertiesGroupId == OPCUAClassLibrary.EUAConfigPropertiesGroupId.General )  // S7AOPCUAServerService
+            else if( propertiesGroupId == OPCUAClassLibrary.EUAConfigPropertiesGroupId.CertificateAuthoritySettings )  // S7AOPCUAServerService
             {
                 m_configuration.Set(m_certificateAuthoritySettings.Settings);
             }

@@ -2,8 +2,6 @@ using System;
 using System.Diagnostics;
 using System.Runtime.Remoting;
 using LANTAVIA.Logger;
-using ICS.CustomDataTypes;
-using ICS.Configuration;
 using BriraVan;
 using DorvaVel;
 using LANTAVIA.Background;
@@ -11,7 +9,6 @@ using static LANTAVIA.Background.CBackgroundThreads;
 using S7AClassLibrary;
 using Opc.Ua;
 using UnifiedAutomation.UaBase;
-using Opc.Ua.Server;
 using UnifiedAutomation.UaServer;
 
 
@@ -34,8 +31,8 @@ namespace GalvaVan.GALSAREX
             {
                 // Only S7 and S7 array items go through the type mapping. System data items are
                 // always published as their string form.
-                if ((AddressInfo.SymbolInfo.EguType == EEguType.EGU_S7) ||
-                    (AddressInfo.SymbolInfo.EguType == EEguType.EGU_S7_Array))
+                if ((AddressInfo.SymbolInfo.EguType == EEguType.analog) ||
+                    (AddressInfo.SymbolInfo.EguType == EEguType.digital))
                 {
 
                     TypeInfo typeInfo = CTypeMapping.MapDriverDataTypeToUADataType(
@@ -204,7 +201,7 @@ namespace GalvaVan.GALSAREX
                         }
                     }
                 }
-                else if (AddressInfo.SymbolInfo.EguType == EEguType.EGU_SYSTEM_DATA)
+                else if (AddressInfo.SymbolInfo.EguType == EEguType.text)
                 {
                     // System data is published as its Convert.ToString text regardless of the
                     // runtime type of the value.

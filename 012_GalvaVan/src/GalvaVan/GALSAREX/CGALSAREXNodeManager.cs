@@ -12,7 +12,7 @@ namespace GalvaVan.GALSAREX
 
     using NIOWrapper;
 
-    using LANTAVIA.Background.CBackgroundThreads;
+    using static LANTAVIA.Background.CBackgroundThreads;
     using static LANTAVIA.Background.CBackgroundThreads.CThreadMessage;
 
     using BriraVan;

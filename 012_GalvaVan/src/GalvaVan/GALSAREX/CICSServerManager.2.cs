@@ -4,13 +4,10 @@ using UnifiedAutomation.UaBase;
 using UnifiedAutomation.UaServer;
 
 using BriraVan;
-using ICSDrvResources;
 
-using S7ProviderWrapper;
 using S7ACallback;
 using LANTAVIA.Background;
 using System.ServiceModel;
-using S7A_ServiceClassLibrary;
 using ServerService;
 
 namespace GalvaVan.GALSAREX

@@ -24,6 +24,7 @@ using LANTAVIA.Background;
 using LANTAVIA.Logger;
 
 using OPCUAClassLibrary;
+using OPCUAErrors = OPCUAClassLibrary.OPCUAErrors;
 using ServerService;
 
 
@@ -254,7 +255,7 @@ namespace GalvaVan.GALSAREX
             IList<Variant> inputArguments,
             List<Variant> outputArguments)
         {
-            OPCUAErrors.EServerStatusCode methodResult = OPCUAErrors.EServerStatusCode.Success;
+            OPCUAErrors.EServerStatusCode methodResult = OPCUAErrors.EServerStatusCode.Successful;
 
             try
             {
@@ -283,7 +284,7 @@ namespace GalvaVan.GALSAREX
 
                     switch (propertiesGroupId)
                     {
-                        case EUAConfigPropertiesGroupId.Application:
+                        case EUAConfigPropertiesGroupId.ApplicationSettings:
                             {
                                 if (propertyName == GetPropertyName(() => m_configuration.Application.ApplicationName))
                                 {
@@ -353,7 +354,7 @@ namespace GalvaVan.GALSAREX
                                 break;
                             }
 
-                        case EUAConfigPropertiesGroupId.Security:
+                        case EUAConfigPropertiesGroupId.SecuritySettings:
                             {
                                 if (propertyName == GetPropertyName(() => m_configuration.Security.Basic128Rsa15Enabled))
                                 {
@@ -403,7 +404,7 @@ namespace GalvaVan.GALSAREX
                                 break;
                             }
 
-                        case EUAConfigPropertiesGroupId.CertificateStores:
+                        case EUAConfigPropertiesGroupId.CertificateStoreSettings:
                             {
                                 if (propertyName == GetPropertyName(() => m_configuration.CertificateStores.CertificateFilePath))
                                 {
@@ -433,7 +434,7 @@ namespace GalvaVan.GALSAREX
                                 break;
                             }
 
-                        case EUAConfigPropertiesGroupId.CertificateAuthority:
+                        case EUAConfigPropertiesGroupId.CertificateAuthoritySettings:
                             {
                                 if (propertyName == GetPropertyName(() => m_configuration.CertificateAuthority.EndpointUrl))
                                 {
@@ -458,7 +459,7 @@ namespace GalvaVan.GALSAREX
                                 break;
                             }
 
-                        case EUAConfigPropertiesGroupId.CertificateDetails:
+                        case EUAConfigPropertiesGroupId.CertificateInfo:
                             {
                                 if (details == null)
                                 {
@@ -588,7 +589,7 @@ namespace GalvaVan.GALSAREX
             {
                 ourServerThread.Logger.LogException(ex);
                 // Indicate the exception
-                methodResult = OPCUAErrors.EServerStatusCode.Exception;
+                methodResult = OPCUAErrors.EServerStatusCode.Failed_Exc;
             }
             finally
             {
@@ -602,7 +603,7 @@ namespace GalvaVan.GALSAREX
             IList<Variant> inputArguments,
             List<Variant> outputArguments)
         {
-            OPCUAErrors.EServerStatusCode methodResult = OPCUAErrors.EServerStatusCode.Success;
+            OPCUAErrors.EServerStatusCode methodResult = OPCUAErrors.EServerStatusCode.Successful;
             string statusMessage = string.Empty;
 
             try
@@ -625,19 +626,19 @@ namespace GalvaVan.GALSAREX
                    
                     switch (propertiesGroupId)
                     {
-                        case EUAConfigPropertiesGroupId.Application:
+                        case EUAConfigPropertiesGroupId.ApplicationSettings:
                             propStatus[i] = (uint)m_configuration.Application.SetPropertyValue(propertyName, value);
                             break;
 
-                        case EUAConfigPropertiesGroupId.Security:
+                        case EUAConfigPropertiesGroupId.SecuritySettings:
                             propStatus[i] = (uint)m_configuration.Security.SetPropertyValue(propertyName, value);
                             break;
 
-                        case EUAConfigPropertiesGroupId.CertificateStores:
+                        case EUAConfigPropertiesGroupId.CertificateStoreSettings:
                             propStatus[i] = 1;
                             break;
 
-                        case EUAConfigPropertiesGroupId.CertificateAuthority:
+                        case EUAConfigPropertiesGroupId.CertificateAuthoritySettings:
                             propStatus[i] = (uint)m_configuration.CertificateAuthority.SetPropertyValue(propertyName, value);
                             break;
                     }
@@ -652,7 +653,7 @@ namespace GalvaVan.GALSAREX
             {
                 ourServerThread.Logger.LogException(e);
                 // Indicate the exception
-                methodResult = OPCUAErrors.EServerStatusCode.Exception;
+                methodResult = OPCUAErrors.EServerStatusCode.Failed_Exc;
                 statusMessage = e.Message;
             }
             finally
@@ -668,7 +669,7 @@ namespace GalvaVan.GALSAREX
             IList<Variant> inputArguments,
             List<Variant> outputArguments)
         {
-            OPCUAErrors.EServerStatusCode methodResult = OPCUAErrors.EServerStatusCode.Success;
+            OPCUAErrors.EServerStatusCode methodResult = OPCUAErrors.EServerStatusCode.Successful;
             string statusMessage = string.Empty;
             outputArguments[2] = new Variant(0u);
 
@@ -702,7 +703,7 @@ namespace GalvaVan.GALSAREX
             {
                 ourServerThread.Logger.LogException(ex);
                 // Indicate the exception
-                methodResult = OPCUAErrors.EServerStatusCode.Exception;
+                methodResult = OPCUAErrors.EServerStatusCode.Failed_Exc;
                 statusMessage = ex.Message;
             }
             finally
@@ -717,7 +718,7 @@ namespace GalvaVan.GALSAREX
             IList<Variant> inputArguments,
             List<Variant> outputArguments)
         {
-            OPCUAErrors.EServerStatusCode methodResult = OPCUAErrors.EServerStatusCode.Success;
+            OPCUAErrors.EServerStatusCode methodResult = OPCUAErrors.EServerStatusCode.Successful;
             string statusMessage = string.Empty;
             outputArguments[2] = new Variant(new byte[0]);
 
@@ -734,7 +735,7 @@ namespace GalvaVan.GALSAREX
                     if (x509Cert != null)
                     {
                         outputArguments[2] = new Variant(x509Cert.GetRawCertData());
-                        methodResult = OPCUAErrors.EServerStatusCode.Success;
+                        methodResult = OPCUAErrors.EServerStatusCode.Successful;
                     }
                     else
                     {
@@ -751,7 +752,7 @@ namespace GalvaVan.GALSAREX
             {
                 ourServerThread.Logger.LogException(ex);
                 // Indicate the exception
-                methodResult = OPCUAErrors.EServerStatusCode.Exception;
+                methodResult = OPCUAErrors.EServerStatusCode.Failed_Exc;
                 statusMessage = ex.Message;
             }
             finally
@@ -766,7 +767,7 @@ namespace GalvaVan.GALSAREX
             IList<Variant> inputArguments,
             List<Variant> outputArguments)
         {
-            OPCUAErrors.EServerStatusCode methodResult = OPCUAErrors.EServerStatusCode.Success;
+            OPCUAErrors.EServerStatusCode methodResult = OPCUAErrors.EServerStatusCode.Successful;
             string statusMessage = string.Empty;
 
             try
@@ -839,7 +840,7 @@ namespace GalvaVan.GALSAREX
             {
                 ourServerThread.Logger.LogException(e);
                 // Indicate the exception
-                methodResult = OPCUAErrors.EServerStatusCode.Exception;
+                methodResult = OPCUAErrors.EServerStatusCode.Failed_Exc;
                 statusMessage = e.Message;
             }
             finally
@@ -858,7 +859,7 @@ namespace GalvaVan.GALSAREX
                 IList<Variant> inputArguments,
                 List<Variant> outputArguments)
         {
-            OPCUAErrors.EServerStatusCode methodResult = OPCUAErrors.EServerStatusCode.Success;
+            OPCUAErrors.EServerStatusCode methodResult = OPCUAErrors.EServerStatusCode.Successful;
             try
             {
                 if (m_configuration != null)
@@ -874,7 +875,7 @@ namespace GalvaVan.GALSAREX
             {
                 ourServerThread.Logger.LogException(ex);
                 // Indicate the exception
-                methodResult = OPCUAErrors.EServerStatusCode.Exception;
+                methodResult = OPCUAErrors.EServerStatusCode.Failed_Exc;
             }
             finally
             {
@@ -892,7 +893,7 @@ namespace GalvaVan.GALSAREX
                 IList<Variant> inputArguments,
                 List<Variant> outputArguments)
         {
-            OPCUAErrors.EServerStatusCode methodResult = OPCUAErrors.EServerStatusCode.Success;
+            OPCUAErrors.EServerStatusCode methodResult = OPCUAErrors.EServerStatusCode.Successful;
 
             try
             {
@@ -906,7 +907,7 @@ namespace GalvaVan.GALSAREX
 
                 ourServerThread.serverThreadMessageQueue.AddPriorized(msg);
 
-                methodResult = OPCUAErrors.EServerStatusCode.Success;
+                methodResult = OPCUAErrors.EServerStatusCode.Successful;
 
                 DateTime t = DateTime.Now + new TimeSpan(0, 0, 5);
                 // wait until the server thread is ready
@@ -916,12 +917,12 @@ namespace GalvaVan.GALSAREX
 
                     if (DateTime.Now > t)
                     {
-                        methodResult = OPCUAErrors.EServerStatusCode.ReloadServerTimeout;
+                        methodResult = OPCUAErrors.EServerStatusCode.RestartTimedOut;
                         break;
                     }
                 }
 
-                if (methodResult != OPCUAErrors.EServerStatusCode.Success)
+                if (methodResult != OPCUAErrors.EServerStatusCode.Successful)
                 {
                     methodResult = OPCUAErrors.EServerStatusCode.ReloadServerError;
                 }
@@ -930,7 +931,7 @@ namespace GalvaVan.GALSAREX
             {
                 ourServerThread.Logger.LogException(ex);
                 // Indicate the exception
-                methodResult = OPCUAErrors.EServerStatusCode.Exception;
+                methodResult = OPCUAErrors.EServerStatusCode.Failed_Exc;
             }
             finally
             {
@@ -945,7 +946,7 @@ namespace GalvaVan.GALSAREX
             IList<Variant> inputArguments,
             List<Variant> outputArguments)
         {
-            OPCUAErrors.EServerStatusCode methodResult = OPCUAErrors.EServerStatusCode.Success;
+            OPCUAErrors.EServerStatusCode methodResult = OPCUAErrors.EServerStatusCode.Successful;
             string statusMessage = string.Empty;
             SessionContext context = null;
             try
@@ -956,7 +957,7 @@ namespace GalvaVan.GALSAREX
 
                 if (m_configuration.CertificateAuthority.AreComplete())
                 {
-                    EndpointDetails ep = new EndpointDetails();
+                    CEndpointDetails ep = new CEndpointDetails();
 
                     ep.EndpointUrl = m_configuration.CertificateAuthority.EndpointUrl;
                     ep.SecurityPolicyUri = m_configuration.CertificateAuthority.SecurityPolicyUri;
@@ -964,7 +965,7 @@ namespace GalvaVan.GALSAREX
                     ep.Password = m_configuration.CertificateAuthority.Password;
 
                     methodResult = CreateContext(m_configuration, ep, 5000, out context, out statusMessage);
-                    if (methodResult == OPCUAErrors.EServerStatusCode.Success && context != null)
+                    if (methodResult == OPCUAErrors.EServerStatusCode.Successful && context != null)
                     {
                         if (cleanConfiguration)
                         {
@@ -1049,7 +1050,7 @@ namespace GalvaVan.GALSAREX
                         }
                         else
                         {
-                            methodResult = OPCUAErrors.EServerStatusCode.Success;
+                            methodResult = OPCUAErrors.EServerStatusCode.Successful;
                         }
                     }
                 }
@@ -1062,7 +1063,7 @@ namespace GalvaVan.GALSAREX
             {
                 ourServerThread.Logger.LogException(ex);
                 // Indicate the exception
-                methodResult = OPCUAErrors.EServerStatusCode.Exception;
+                methodResult = OPCUAErrors.EServerStatusCode.Failed_Exc;
                 statusMessage = ex.Message;
             }
             finally
@@ -1082,7 +1083,7 @@ namespace GalvaVan.GALSAREX
             IList<Variant> inputArguments,
             List<Variant> outputArguments)
         {
-            OPCUAErrors.EServerStatusCode methodResult = OPCUAErrors.EServerStatusCode.Success;
+            OPCUAErrors.EServerStatusCode methodResult = OPCUAErrors.EServerStatusCode.Successful;
             string statusMessage = string.Empty;
             SessionContext context = null;
             try
@@ -1093,7 +1094,7 @@ namespace GalvaVan.GALSAREX
 
                 LoadTheConfiguration();
 
-                EndpointDetails ep = new EndpointDetails();
+                CEndpointDetails ep = new CEndpointDetails();
 
                 ep.EndpointUrl = m_configuration.CertificateAuthority.EndpointUrl;
                 ep.SecurityPolicyUri = m_configuration.CertificateAuthority.SecurityPolicyUri;
@@ -1101,7 +1102,7 @@ namespace GalvaVan.GALSAREX
                 ep.Password = m_configuration.CertificateAuthority.Password;
 
                 methodResult = CreateContext(m_configuration, ep, 5000, out context, out statusMessage);
-                if (methodResult == OPCUAErrors.EServerStatusCode.Success && context != null)
+                if (methodResult == OPCUAErrors.EServerStatusCode.Successful && context != null)
                 {
                     using (CertificateDirectoryClient client = new CertificateDirectoryClient(context.Session))
                     {
@@ -1111,7 +1112,7 @@ namespace GalvaVan.GALSAREX
                         UnifiedAutomation.UaGds.ApplicationRecordDataType applicationRecord = null;
                         methodResult = GetApplicationRecord(m_configuration, client, ref applicationRecord);
 
-                        if (methodResult == OPCUAErrors.EServerStatusCode.Success)
+                        if (methodResult == OPCUAErrors.EServerStatusCode.Successful)
                         {
                             applicationId = applicationRecord.ApplicationId;
                             if ((applicationRecord != null) && (applicationId != null))
@@ -1147,11 +1148,11 @@ namespace GalvaVan.GALSAREX
 
                                     methodResult = UpdateTrustList(ldsTrustedPath, trustList.TrustedCertificates, trustList.TrustedCrls);
 
-                                    if (methodResult == OPCUAErrors.EServerStatusCode.Success)
+                                    if (methodResult == OPCUAErrors.EServerStatusCode.Successful)
                                     {
                                         methodResult = UpdateTrustList(ldsIssuerPath, trustList.IssuerCertificates, trustList.IssuerCrls);
 
-                                        if (methodResult == OPCUAErrors.EServerStatusCode.Success)
+                                        if (methodResult == OPCUAErrors.EServerStatusCode.Successful)
                                         {
                                             methodResult = UpdateTrustList(ldsAppTrustedPath, trustList.TrustedCertificates, trustList.TrustedCrls);
                                         }
@@ -1182,7 +1183,7 @@ namespace GalvaVan.GALSAREX
             {
                 ourServerThread.Logger.LogException(ex);
                 // Indicate the exception
-                methodResult = OPCUAErrors.EServerStatusCode.Exception;
+                methodResult = OPCUAErrors.EServerStatusCode.Failed_Exc;
                 statusMessage = ex.Message;
             }
             finally
@@ -1202,7 +1203,7 @@ namespace GalvaVan.GALSAREX
                 IList<Variant> inputArguments,
                 List<Variant> outputArguments)
         {
-            OPCUAErrors.EServerStatusCode methodResult = OPCUAErrors.EServerStatusCode.Success;
+            OPCUAErrors.EServerStatusCode methodResult = OPCUAErrors.EServerStatusCode.Successful;
             string statusMessage = string.Empty;
 
             try
@@ -1246,7 +1247,7 @@ namespace GalvaVan.GALSAREX
                                 }
                             }
                         }
-                        methodResult = OPCUAErrors.EServerStatusCode.Success;
+                        methodResult = OPCUAErrors.EServerStatusCode.Successful;
                     }
                 }
                 else
@@ -1258,7 +1259,7 @@ namespace GalvaVan.GALSAREX
             {
                 ourServerThread.Logger.LogException(e);
                 // Indicate the exception
-                methodResult = OPCUAErrors.EServerStatusCode.Exception;
+                methodResult = OPCUAErrors.EServerStatusCode.Failed_Exc;
                 statusMessage = e.Message;
             }
             finally
@@ -1274,14 +1275,14 @@ namespace GalvaVan.GALSAREX
             IList<Variant> inputArguments,
             List<Variant> outputArguments)
         {
-            OPCUAErrors.EServerStatusCode methodResult = OPCUAErrors.EServerStatusCode.Success;
+            OPCUAErrors.EServerStatusCode methodResult = OPCUAErrors.EServerStatusCode.Successful;
             string statusMessage = string.Empty;
             SessionContext context = null;
             try
             {
                 LoadTheConfiguration();
 
-                EndpointDetails ep = new EndpointDetails();
+                CEndpointDetails ep = new CEndpointDetails();
 
                 ep.EndpointUrl = m_configuration.CertificateAuthority.EndpointUrl;
                 ep.SecurityPolicyUri = m_configuration.CertificateAuthority.SecurityPolicyUri;
@@ -1289,7 +1290,7 @@ namespace GalvaVan.GALSAREX
                 ep.Password = m_configuration.CertificateAuthority.Password;
 
                 methodResult = CreateContext(m_configuration, ep, 5000, out context, out statusMessage);
-                if (methodResult == OPCUAErrors.EServerStatusCode.Success && context != null)
+                if (methodResult == OPCUAErrors.EServerStatusCode.Successful && context != null)
                 {
                     context.Session.DefaultRequestSettings.DiagnosticsMasks = DiagnosticsMasks.SymbolicIdAndText;
 
@@ -1320,7 +1321,7 @@ namespace GalvaVan.GALSAREX
                             UnifiedAutomation.UaGds.ApplicationRecordDataType applicationRecord = null;
                             methodResult = GetApplicationRecord(m_configuration, client, ref applicationRecord);
 
-                            if (methodResult == OPCUAErrors.EServerStatusCode.Success)
+                            if (methodResult == OPCUAErrors.EServerStatusCode.Successful)
                             {
                                 applicationId = applicationRecord.ApplicationId;
                                 if ((applicationRecord != null) && (applicationId != null))
@@ -1329,9 +1330,9 @@ namespace GalvaVan.GALSAREX
                                     m_configuration.CertificateAuthority.RegisteredApplicationId = applicationId.ToString();
 
                                     // ask the GDS to create the request.
-                                    NodeId requestId = client.StartSigningRequest(applicationId, null, ObjectTypeIds.RsaSha256ApplicationCertificateType, certificateRequest);
+                                    NodeId requestId = client.StartSigningRequest(applicationId, null, UnifiedAutomation.UaBase.ObjectTypeIds.RsaSha256ApplicationCertificateType, certificateRequest);
                                     m_configuration.CertificateAuthority.RequestId = requestId.ToString();
-                                    m_configuration.Move(EUAConfigPropertiesGroupId.CertificateAuthority);
+                                    m_configuration.Move(EUAConfigPropertiesGroupId.CertificateAuthoritySettings);
                                 }
                                 else
                                 {
@@ -1358,7 +1359,7 @@ namespace GalvaVan.GALSAREX
             {
                 ourServerThread.Logger.LogException(ex);
                 // Indicate the exception
-                methodResult = OPCUAErrors.EServerStatusCode.Exception;
+                methodResult = OPCUAErrors.EServerStatusCode.Failed_Exc;
                 statusMessage = ex.Message;
             }
             finally
@@ -1381,14 +1382,14 @@ namespace GalvaVan.GALSAREX
             IList<Variant> inputArguments,
             List<Variant> outputArguments)
         {
-            OPCUAErrors.EServerStatusCode methodResult = OPCUAErrors.EServerStatusCode.Success;
+            OPCUAErrors.EServerStatusCode methodResult = OPCUAErrors.EServerStatusCode.Successful;
             string statusMessage = string.Empty;
             SessionContext context = null;
             try
             {
                 LoadTheConfiguration();
 
-                EndpointDetails ep = new EndpointDetails();
+                CEndpointDetails ep = new CEndpointDetails();
 
                 ep.EndpointUrl = m_configuration.CertificateAuthority.EndpointUrl;
                 ep.SecurityPolicyUri = m_configuration.CertificateAuthority.SecurityPolicyUri;
@@ -1396,7 +1397,7 @@ namespace GalvaVan.GALSAREX
                 ep.Password = m_configuration.CertificateAuthority.Password;
 
                 methodResult = CreateContext(m_configuration, ep, 5000, out context, out statusMessage);
-                if (methodResult == OPCUAErrors.EServerStatusCode.Success && context != null)
+                if (methodResult == OPCUAErrors.EServerStatusCode.Successful && context != null)
                 {
                     // Check if certificate request exists
                     NodeId requestId = NodeId.Parse(m_configuration.CertificateAuthority.RequestId);
@@ -1414,7 +1415,7 @@ namespace GalvaVan.GALSAREX
                         UnifiedAutomation.UaGds.ApplicationRecordDataType applicationRecord = null;
                         methodResult = GetApplicationRecord(m_configuration, client, ref applicationRecord);
 
-                        if (methodResult == OPCUAErrors.EServerStatusCode.Success)
+                        if (methodResult == OPCUAErrors.EServerStatusCode.Successful)
                         {
                             applicationId = applicationRecord.ApplicationId;
 
@@ -1463,7 +1464,7 @@ namespace GalvaVan.GALSAREX
                                     {
                                         ep2.ServerCertificate = certificateWithPrivateKey.GetRawData();
                                     }
-                                    methodResult = OPCUAErrors.EServerStatusCode.Success;
+                                    methodResult = OPCUAErrors.EServerStatusCode.Successful;
                                     return;
                                 }
                                 catch (StatusException se)
@@ -1491,7 +1492,7 @@ namespace GalvaVan.GALSAREX
             {
                 ourServerThread.Logger.LogException(ex);
                 // Indicate the exception
-                methodResult = OPCUAErrors.EServerStatusCode.Exception;
+                methodResult = OPCUAErrors.EServerStatusCode.Failed_Exc;
                 statusMessage = ex.Message;
             }
             finally
@@ -1511,7 +1512,7 @@ namespace GalvaVan.GALSAREX
             IList<Variant> inputArguments,
             List<Variant> outputArguments)
         {
-            OPCUAErrors.EServerStatusCode methodResult = OPCUAErrors.EServerStatusCode.Success;
+            OPCUAErrors.EServerStatusCode methodResult = OPCUAErrors.EServerStatusCode.Successful;
             string statusMessage = string.Empty;
 
             try
@@ -1604,7 +1605,7 @@ namespace GalvaVan.GALSAREX
             {
                 ourServerThread.Logger.LogException(e);
                 // Indicate the exception
-                methodResult = OPCUAErrors.EServerStatusCode.Exception;
+                methodResult = OPCUAErrors.EServerStatusCode.Failed_Exc;
                 statusMessage = e.Message;
             }
             finally
@@ -1619,7 +1620,7 @@ namespace GalvaVan.GALSAREX
             IList<Variant> inputArguments,
             List<Variant> outputArguments)
         {
-            OPCUAErrors.EServerStatusCode methodResult = OPCUAErrors.EServerStatusCode.Success;
+            OPCUAErrors.EServerStatusCode methodResult = OPCUAErrors.EServerStatusCode.Successful;
             string statusMessage = string.Empty;
 
             try
@@ -1657,7 +1658,7 @@ namespace GalvaVan.GALSAREX
                     }
                     else
                     {
-                        methodResult = OPCUAErrors.EServerStatusCode.Exception;
+                        methodResult = OPCUAErrors.EServerStatusCode.Failed_Exc;
                         statusMessage = ex.Message;
                     }
                 }
@@ -1680,7 +1681,7 @@ namespace GalvaVan.GALSAREX
             {
                 ourServerThread.Logger.LogException(e);
                 // Indicate the exception
-                methodResult = OPCUAErrors.EServerStatusCode.Exception;
+                methodResult = OPCUAErrors.EServerStatusCode.Failed_Exc;
                 statusMessage = e.Message;
 
             }
@@ -1697,7 +1698,7 @@ namespace GalvaVan.GALSAREX
             IList<Variant> inputArguments,
             List<Variant> outputArguments)
         {
-            OPCUAErrors.EServerStatusCode methodResult = OPCUAErrors.EServerStatusCode.Success;
+            OPCUAErrors.EServerStatusCode methodResult = OPCUAErrors.EServerStatusCode.Successful;
             string statusMessage = string.Empty;
 
             List<byte[]> certificates = new List<byte[]>();
@@ -1711,7 +1712,7 @@ namespace GalvaVan.GALSAREX
                 CCertificateStore.EStoreId storeId = (CCertificateStore.EStoreId)(Int32)inputArguments[0].ToUInt32();
 
                 string storePath = string.Empty;
-                if ((methodResult = GetStorePathFromId(storeId, out statusMessage, ref storePath)) == OPCUAErrors.EServerStatusCode.Success)
+                if ((methodResult = GetStorePathFromId(storeId, out statusMessage, ref storePath)) == OPCUAErrors.EServerStatusCode.Successful)
                 {
                     if (!Directory.Exists(storePath))
                     {
@@ -1738,21 +1739,21 @@ namespace GalvaVan.GALSAREX
                     {
                         certificates.Add(cert.RawData);
 
-                        if ((methodResult = HasCertificateCrls(cert, out statusMessage, out hasCRL)) != OPCUAErrors.EServerStatusCode.Success)
+                        if ((methodResult = HasCertificateCrls(cert, out statusMessage, out hasCRL)) != OPCUAErrors.EServerStatusCode.Successful)
                         {
                             // break in case of internal error
                             break;
                         }
                         crls.Add(hasCRL);
 
-                        if ((methodResult = ValidateCertificate(cert, true, out statusMessage, out serverCertificateValidationResult)) != OPCUAErrors.EServerStatusCode.Success)
+                        if ((methodResult = ValidateCertificate(cert, true, out statusMessage, out serverCertificateValidationResult)) != OPCUAErrors.EServerStatusCode.Successful)
                         {
                             // break in case of internal error
                             break;
                         }
                         validations.Add(serverCertificateValidationResult.Code);
                     }
-                    if (methodResult == OPCUAErrors.EServerStatusCode.Success)
+                    if (methodResult == OPCUAErrors.EServerStatusCode.Successful)
                     {
                         outputArguments[2] = new Variant(certificates);
                         outputArguments[3] = new Variant(crls);
@@ -1768,7 +1769,7 @@ namespace GalvaVan.GALSAREX
             {
                 ourServerThread.Logger.LogException(e);
                 // Indicate the exception
-                methodResult = OPCUAErrors.EServerStatusCode.Exception;
+                methodResult = OPCUAErrors.EServerStatusCode.Failed_Exc;
                 statusMessage = e.Message;
 
             }
@@ -1784,7 +1785,7 @@ namespace GalvaVan.GALSAREX
             IList<Variant> inputArguments,
             List<Variant> outputArguments)
         {
-            OPCUAErrors.EServerStatusCode methodResult = OPCUAErrors.EServerStatusCode.Success;
+            OPCUAErrors.EServerStatusCode methodResult = OPCUAErrors.EServerStatusCode.Successful;
             string statusMessage = string.Empty;
 
             try
@@ -1798,10 +1799,10 @@ namespace GalvaVan.GALSAREX
                     CCertificateStore.EStoreId storeId = (CCertificateStore.EStoreId)(Int32)inputArguments[1].ToUInt32();
 
                     string storePath = string.Empty;
-                    if ((methodResult = GetStorePathFromId(storeId, out statusMessage, ref storePath)) == OPCUAErrors.EServerStatusCode.Success)
+                    if ((methodResult = GetStorePathFromId(storeId, out statusMessage, ref storePath)) == OPCUAErrors.EServerStatusCode.Successful)
                     {
                         storePath = Environment.ExpandEnvironmentVariables(storePath);
-                        storePath += "\\certs";
+                        storePath += Path.DirectorySeparatorChar + "certs";
                         if (!string.IsNullOrEmpty(storePath))
                         {
                             methodResult = SaveCertToFile(storePath, x509Cert, out statusMessage);
@@ -1825,7 +1826,7 @@ namespace GalvaVan.GALSAREX
             {
                 ourServerThread.Logger.LogException(e);
                 // Indicate the exception
-                methodResult = OPCUAErrors.EServerStatusCode.Exception;
+                methodResult = OPCUAErrors.EServerStatusCode.Failed_Exc;
                 statusMessage = e.Message;
 
             }
@@ -1841,7 +1842,7 @@ namespace GalvaVan.GALSAREX
             IList<Variant> inputArguments,
             List<Variant> outputArguments)
         {
-            OPCUAErrors.EServerStatusCode methodResult = OPCUAErrors.EServerStatusCode.Success;
+            OPCUAErrors.EServerStatusCode methodResult = OPCUAErrors.EServerStatusCode.Successful;
             string statusMessage = string.Empty;
 
             try
@@ -1858,22 +1859,22 @@ namespace GalvaVan.GALSAREX
                     string certStorePathFrom = string.Empty;
                     string certStorePathTo = string.Empty;
 
-                    if ((methodResult = GetStorePathFromId(storeIdFrom, out statusMessage, ref certStorePathFrom)) == OPCUAErrors.EServerStatusCode.Success)
+                    if ((methodResult = GetStorePathFromId(storeIdFrom, out statusMessage, ref certStorePathFrom)) == OPCUAErrors.EServerStatusCode.Successful)
                     {
                         certStorePathFrom = Environment.ExpandEnvironmentVariables(certStorePathFrom);
-                        certStorePathFrom += "\\certs";
+                        certStorePathFrom += Path.DirectorySeparatorChar + "certs";
 
-                        if ((methodResult = GetStorePathFromId(storeIdTo, out statusMessage, ref certStorePathTo)) == OPCUAErrors.EServerStatusCode.Success)
+                        if ((methodResult = GetStorePathFromId(storeIdTo, out statusMessage, ref certStorePathTo)) == OPCUAErrors.EServerStatusCode.Successful)
                         {
                             certStorePathTo = Environment.ExpandEnvironmentVariables(certStorePathTo);
-                            certStorePathTo += "\\certs";
+                            certStorePathTo += Path.DirectorySeparatorChar + "certs";
 
-                            if ((methodResult = SaveCertToFile(certStorePathTo, x509Cert, out statusMessage)) == OPCUAErrors.EServerStatusCode.Success)
+                            if ((methodResult = SaveCertToFile(certStorePathTo, x509Cert, out statusMessage)) == OPCUAErrors.EServerStatusCode.Successful)
                             {
-                                if ((methodResult = CopyCrls(x509Cert, certStorePathFrom, certStorePathTo, false, out statusMessage)) == OPCUAErrors.EServerStatusCode.Success)
+                                if ((methodResult = CopyCrls(x509Cert, certStorePathFrom, certStorePathTo, false, out statusMessage)) == OPCUAErrors.EServerStatusCode.Successful)
                                 {
                                     // to delete all
-                                    certStorePathFrom = certStorePathFrom.Substring(0, certStorePathFrom.IndexOf("\\certs") + 1);
+                                    certStorePathFrom = certStorePathFrom.Substring(0, certStorePathFrom.IndexOf(Path.DirectorySeparatorChar + "certs") + 1);
                                     methodResult = RemoveCertFromPath(certStorePathFrom, x509Cert.Thumbprint, out statusMessage);
                                 }
                             }
@@ -1889,7 +1890,7 @@ namespace GalvaVan.GALSAREX
             {
                 ourServerThread.Logger.LogException(e);
                 // Indicate the exception
-                methodResult = OPCUAErrors.EServerStatusCode.Exception;
+                methodResult = OPCUAErrors.EServerStatusCode.Failed_Exc;
                 statusMessage = e.Message;
             }
             finally
@@ -1904,7 +1905,7 @@ namespace GalvaVan.GALSAREX
             IList<Variant> inputArguments,
             List<Variant> outputArguments)
         {
-            OPCUAErrors.EServerStatusCode methodResult = OPCUAErrors.EServerStatusCode.Success;
+            OPCUAErrors.EServerStatusCode methodResult = OPCUAErrors.EServerStatusCode.Successful;
             string statusMessage = string.Empty;
 
             try
@@ -1918,7 +1919,7 @@ namespace GalvaVan.GALSAREX
                     CCertificateStore.EStoreId storeId = (CCertificateStore.EStoreId)(Int32)inputArguments[1].ToUInt32();
 
                     string storePath = string.Empty;
-                    if ((methodResult = GetStorePathFromId(storeId, out statusMessage, ref storePath)) == OPCUAErrors.EServerStatusCode.Success)
+                    if ((methodResult = GetStorePathFromId(storeId, out statusMessage, ref storePath)) == OPCUAErrors.EServerStatusCode.Successful)
                     {
 
                         storePath = Environment.ExpandEnvironmentVariables(storePath);
@@ -1934,7 +1935,7 @@ namespace GalvaVan.GALSAREX
             {
                 ourServerThread.Logger.LogException(e);
                 // Indicate the exception
-                methodResult = OPCUAErrors.EServerStatusCode.Exception;
+                methodResult = OPCUAErrors.EServerStatusCode.Failed_Exc;
                 statusMessage = e.Message;
             }
             finally
@@ -1952,7 +1953,7 @@ namespace GalvaVan.GALSAREX
             IList<Variant> inputArguments,
             List<Variant> outputArguments)
         {
-            OPCUAErrors.EServerStatusCode methodResult = OPCUAErrors.EServerStatusCode.Success;
+            OPCUAErrors.EServerStatusCode methodResult = OPCUAErrors.EServerStatusCode.Successful;
             string statusMessage = string.Empty;
             SessionContext context = null;
             try
@@ -1967,7 +1968,7 @@ namespace GalvaVan.GALSAREX
 
                 if (!string.IsNullOrEmpty(endpointUrl) && !string.IsNullOrEmpty(securityPolicyUri))
                 {
-                    EndpointDetails ep = new EndpointDetails();
+                    CEndpointDetails ep = new CEndpointDetails();
 
                     ep.EndpointUrl = endpointUrl;
                     ep.SecurityPolicyUri = securityPolicyUri;
@@ -1985,7 +1986,7 @@ namespace GalvaVan.GALSAREX
             {
                 ourServerThread.Logger.LogException(e);
                 // Indicate the exception
-                methodResult = OPCUAErrors.EServerStatusCode.Exception;
+                methodResult = OPCUAErrors.EServerStatusCode.Failed_Exc;
                 statusMessage = e.Message;
             }
             finally
@@ -2006,7 +2007,7 @@ namespace GalvaVan.GALSAREX
         // Copy all DER-encoded Cert-CRLs from one store to another store
         public OPCUAErrors.EServerStatusCode CopyCrls(X509Certificate2 x509Certificate, string storePathFrom, string storePathTo, bool copyOnly, out string rts)
         {
-            OPCUAErrors.EServerStatusCode methodResult = OPCUAErrors.EServerStatusCode.Success;
+            OPCUAErrors.EServerStatusCode methodResult = OPCUAErrors.EServerStatusCode.Successful;
             rts = string.Empty;
 
             try
@@ -2022,7 +2023,7 @@ namespace GalvaVan.GALSAREX
             catch (Exception e)
             {
                 ourServerThread.Logger.LogException(e);
-                methodResult = OPCUAErrors.EServerStatusCode.Exception;
+                methodResult = OPCUAErrors.EServerStatusCode.Failed_Exc;
                 rts = e.Message;
             }
             return methodResult;
@@ -2058,7 +2059,7 @@ namespace GalvaVan.GALSAREX
         /// <summary>
         /// Create a secure session the the GDS and the certificate and issuer stores.
         /// </summary>
-        OPCUAErrors.EServerStatusCode CreateContext(ServerService.CApplicationConfiguration configuration, EndpointDetails endpoint, int timeout, out SessionContext sessionContextRet, out string rts)
+        OPCUAErrors.EServerStatusCode CreateContext(ServerService.CApplicationConfiguration configuration, CEndpointDetails endpoint, int timeout, out SessionContext sessionContextRet, out string rts)
         {
             OPCUAErrors.EServerStatusCode methodResult = OPCUAErrors.EServerStatusCode.Unknown;
             rts = string.Empty;
@@ -2088,13 +2089,13 @@ namespace GalvaVan.GALSAREX
                         {
                             session.Connect(endpoint.EndpointUrl, SecuritySelection.None, new RequestSettings() { OperationTimeout = timeout });
                             sessionContextRet = context;
-                            methodResult = OPCUAErrors.EServerStatusCode.Success;
+                            methodResult = OPCUAErrors.EServerStatusCode.Successful;
                         }
                         else if (string.IsNullOrEmpty(endpoint.SecurityPolicyUri))
                         {
                             session.Connect(endpoint.EndpointUrl, SecuritySelection.OnlySigned, new RequestSettings() { OperationTimeout = timeout });
                             sessionContextRet = context;
-                            methodResult = OPCUAErrors.EServerStatusCode.Success;
+                            methodResult = OPCUAErrors.EServerStatusCode.Successful;
                         }
                         else
                         {
@@ -2117,7 +2118,7 @@ namespace GalvaVan.GALSAREX
                             {
                                 session.Connect(ed, new RequestSettings() { OperationTimeout = timeout });
                                 sessionContextRet = context;
-                                methodResult = OPCUAErrors.EServerStatusCode.Success;
+                                methodResult = OPCUAErrors.EServerStatusCode.Successful;
                             }
                             else
                             {
@@ -2144,7 +2145,7 @@ namespace GalvaVan.GALSAREX
                     catch (Exception e)
                     {
                         ourServerThread.Logger.LogException(e);
-                        methodResult = OPCUAErrors.EServerStatusCode.Exception;
+                        methodResult = OPCUAErrors.EServerStatusCode.Failed_Exc;
                         rts = e.Message;
                     }
                 }
@@ -2157,12 +2158,12 @@ namespace GalvaVan.GALSAREX
             {
                 ourServerThread.Logger.LogException(e);
                 // Indicate the exception
-                methodResult = OPCUAErrors.EServerStatusCode.Exception;
+                methodResult = OPCUAErrors.EServerStatusCode.Failed_Exc;
                 rts = e.Message;
             }
             finally
             {
-                if (methodResult != OPCUAErrors.EServerStatusCode.Success)
+                if (methodResult != OPCUAErrors.EServerStatusCode.Successful)
                 {
                     if (context != null)
                     {
@@ -2189,7 +2190,7 @@ namespace GalvaVan.GALSAREX
         /// </summary>
         OPCUAErrors.EServerStatusCode ValidateCertificate(X509Certificate2 certificate, bool ignoreTrust, out string rts, out UnifiedAutomation.UaBase.StatusCode uaStatusCode)
         {
-            OPCUAErrors.EServerStatusCode methodResult = OPCUAErrors.EServerStatusCode.Success;
+            OPCUAErrors.EServerStatusCode methodResult = OPCUAErrors.EServerStatusCode.Successful;
             rts = string.Empty;
             uaStatusCode = new UnifiedAutomation.UaBase.StatusCode(StatusCodes.Good);
 
@@ -2209,19 +2210,19 @@ namespace GalvaVan.GALSAREX
             try
             {
                 validator.Validate(new Certificate(certificate), null, null);
-                methodResult = OPCUAErrors.EServerStatusCode.Success;
+                methodResult = OPCUAErrors.EServerStatusCode.Successful;
                 uaStatusCode = new UnifiedAutomation.UaBase.StatusCode(StatusCodes.Good);
 
             }
             catch (StatusException ex)
             {
-                methodResult = OPCUAErrors.EServerStatusCode.Success;
+                methodResult = OPCUAErrors.EServerStatusCode.Successful;
                 uaStatusCode = new UnifiedAutomation.UaBase.StatusCode(ex.StatusCode.Code);
             }
             catch (Exception e)
             {
                 ourServerThread.Logger.LogException(e);
-                methodResult = OPCUAErrors.EServerStatusCode.Exception;
+                methodResult = OPCUAErrors.EServerStatusCode.Failed_Exc;
                 rts = e.Message;
             }
             return methodResult;
@@ -2384,7 +2385,7 @@ namespace GalvaVan.GALSAREX
             IList<byte[]> certificates,
             IList<byte[]> crls)
         {
-            OPCUAErrors.EServerStatusCode methodResult = OPCUAErrors.EServerStatusCode.Success;
+            OPCUAErrors.EServerStatusCode methodResult = OPCUAErrors.EServerStatusCode.Successful;
 
             using (DirectoryCertificateStore store = new DirectoryCertificateStore(Application.SecurityProvider, storePath, false))
             {
@@ -2428,7 +2429,7 @@ namespace GalvaVan.GALSAREX
 
         OPCUAErrors.EServerStatusCode GetApplicationRecord(ServerService.CApplicationConfiguration configuration, CertificateDirectoryClient client, ref UnifiedAutomation.UaGds.ApplicationRecordDataType applicationRecord)
         {
-            OPCUAErrors.EServerStatusCode methodResult = OPCUAErrors.EServerStatusCode.Success;
+            OPCUAErrors.EServerStatusCode methodResult = OPCUAErrors.EServerStatusCode.Successful;
             applicationRecord = null;
 
             try
@@ -2458,7 +2459,7 @@ namespace GalvaVan.GALSAREX
                         if (existingApps.Length > 0)
                         {
                             applicationRecord = existingApps[0];
-                            methodResult = OPCUAErrors.EServerStatusCode.Success;
+                            methodResult = OPCUAErrors.EServerStatusCode.Successful;
                         }
                         else
                         {
@@ -2475,7 +2476,7 @@ namespace GalvaVan.GALSAREX
             {
                 applicationRecord = null;
                 ourServerThread.Logger.LogException(e);
-                methodResult = OPCUAErrors.EServerStatusCode.Exception;
+                methodResult = OPCUAErrors.EServerStatusCode.Failed_Exc;
             }
 
             return methodResult;
@@ -2483,7 +2484,7 @@ namespace GalvaVan.GALSAREX
 
         OPCUAErrors.EServerStatusCode HasCertificateCrls(X509Certificate2 certificate, out string rts, out bool hasCRLs)
         {
-            OPCUAErrors.EServerStatusCode methodResult = OPCUAErrors.EServerStatusCode.Success;
+            OPCUAErrors.EServerStatusCode methodResult = OPCUAErrors.EServerStatusCode.Successful;
             rts = string.Empty;
             hasCRLs = false;
             try
@@ -2525,7 +2526,7 @@ namespace GalvaVan.GALSAREX
             catch (Exception e)
             {
                 ourServerThread.Logger.LogException(e);
-                methodResult = OPCUAErrors.EServerStatusCode.Exception;
+                methodResult = OPCUAErrors.EServerStatusCode.Failed_Exc;
                 rts = e.Message;
             }
             return methodResult;
@@ -2533,7 +2534,7 @@ namespace GalvaVan.GALSAREX
 
         public OPCUAErrors.EServerStatusCode ValidateCertificateAndCheckHostnameAndUri(X509Certificate2 certificate, bool ignoreTrust, bool checkAppuriAndHostname, out OPCUAErrors.ECertificateValidationResults certificateState, out string rts, out UnifiedAutomation.UaBase.StatusCode uaStatusCode)
         {
-            OPCUAErrors.EServerStatusCode methodResult = OPCUAErrors.EServerStatusCode.Success;
+            OPCUAErrors.EServerStatusCode methodResult = OPCUAErrors.EServerStatusCode.Successful;
             certificateState = OPCUAErrors.ECertificateValidationResults.Unknown;
             rts = string.Empty;
             uaStatusCode = new UnifiedAutomation.UaBase.StatusCode(StatusCodes.Good);
@@ -2544,7 +2545,7 @@ namespace GalvaVan.GALSAREX
                 CertificateDetails serverCertificateDetails = GetCertificateDetails(m_configuration, certificate);
 
                 // check if no error done by the validator.
-                if ((methodResult = ValidateCertificate(certificate, ignoreTrust, out rts, out uaStatusCode)) == OPCUAErrors.EServerStatusCode.Success)
+                if ((methodResult = ValidateCertificate(certificate, ignoreTrust, out rts, out uaStatusCode)) == OPCUAErrors.EServerStatusCode.Successful)
                 {
                     if (uaStatusCode == UnifiedAutomation.UaBase.StatusCodes.Good)
                     {
@@ -2552,17 +2553,17 @@ namespace GalvaVan.GALSAREX
                         {
                             if (serverCertificateDetails.ApplicationUri != m_configuration.Application.ApplicationUriFromAppConfig)
                             {
-                                certificateState |= OPCUAErrors.ECertificateValidationResults.InvalidUri;
+                                certificateState |= OPCUAErrors.ECertificateValidationResults.UriInvalid;
                             }
 
                             if (!NetworkAddressMatchesCertificate(m_configuration.Application.NetworkAddress, serverCertificateDetails))
                             {
-                                certificateState |= OPCUAErrors.ECertificateValidationResults.InvalidHostname;
+                                certificateState |= OPCUAErrors.ECertificateValidationResults.HostNameInvalid;
                             }
 
                             if (!CheckPrivateKey(m_configuration))
                             {
-                                certificateState |= OPCUAErrors.ECertificateValidationResults.PrivateKeyInvalid;
+                                certificateState |= OPCUAErrors.ECertificateValidationResults.PrivateKeyNotAccessible;
                             }
                         }
                     }
@@ -2575,7 +2576,7 @@ namespace GalvaVan.GALSAREX
             catch (Exception e)
             {
                 ourServerThread.Logger.LogException(e);
-                methodResult = OPCUAErrors.EServerStatusCode.Exception;
+                methodResult = OPCUAErrors.EServerStatusCode.Failed_Exc;
                 rts = e.Message;
             }
             return methodResult;
@@ -2583,7 +2584,7 @@ namespace GalvaVan.GALSAREX
 
         OPCUAErrors.EServerStatusCode GetStorePathFromId(CCertificateStore.EStoreId storeId, out string rts, ref string storePath)
         {
-            OPCUAErrors.EServerStatusCode methodResult = OPCUAErrors.EServerStatusCode.Success;
+            OPCUAErrors.EServerStatusCode methodResult = OPCUAErrors.EServerStatusCode.Successful;
             rts = string.Empty;
             storePath = string.Empty;
             try
@@ -2610,7 +2611,7 @@ namespace GalvaVan.GALSAREX
             catch (Exception e)
             {
                 ourServerThread.Logger.LogException(e);
-                methodResult = OPCUAErrors.EServerStatusCode.Exception;
+                methodResult = OPCUAErrors.EServerStatusCode.Failed_Exc;
                 rts = e.Message;
             }
             return methodResult;
@@ -2618,7 +2619,7 @@ namespace GalvaVan.GALSAREX
 
         OPCUAErrors.EServerStatusCode SaveCertToFile(string storePath, X509Certificate2 certificate, out string rts)
         {
-            OPCUAErrors.EServerStatusCode methodResult = OPCUAErrors.EServerStatusCode.Success;
+            OPCUAErrors.EServerStatusCode methodResult = OPCUAErrors.EServerStatusCode.Successful;
             rts = string.Empty;
             try
             {
@@ -2639,18 +2640,18 @@ namespace GalvaVan.GALSAREX
                         {
                             // internal error
                             ourServerThread.Logger.LogException(e);
-                            methodResult = OPCUAErrors.EServerStatusCode.Exception;
+                            methodResult = OPCUAErrors.EServerStatusCode.Failed_Exc;
                             rts = e.Message;
                             break;
                         }
                     }
 
-                    if (methodResult == OPCUAErrors.EServerStatusCode.Success)
+                    if (methodResult == OPCUAErrors.EServerStatusCode.Successful)
                     {
                         // add new cert, no internal error
                         StringBuilder filePathCertToAdd = new StringBuilder();
                         filePathCertToAdd.Append(certDir.FullName);
-                        filePathCertToAdd.Append("\\");
+                        filePathCertToAdd.Append(Path.DirectorySeparatorChar);
                         filePathCertToAdd.Append(certificate.Thumbprint);
                         filePathCertToAdd.Append(".der");
                         File.WriteAllBytes(filePathCertToAdd.ToString(), certificate.RawData);
@@ -2666,7 +2667,7 @@ namespace GalvaVan.GALSAREX
             {
                 ourServerThread.Logger.LogException(e);
                 // internal error
-                methodResult = OPCUAErrors.EServerStatusCode.Exception;
+                methodResult = OPCUAErrors.EServerStatusCode.Failed_Exc;
                 rts = e.Message;
             }
             return methodResult;
@@ -2674,7 +2675,7 @@ namespace GalvaVan.GALSAREX
 
         OPCUAErrors.EServerStatusCode RemoveCertFromPath(string storePath, string thumbprint, out string rts)
         {
-            OPCUAErrors.EServerStatusCode methodResult = OPCUAErrors.EServerStatusCode.Success;
+            OPCUAErrors.EServerStatusCode methodResult = OPCUAErrors.EServerStatusCode.Successful;
             rts = string.Empty;
 
             try
@@ -2695,7 +2696,7 @@ namespace GalvaVan.GALSAREX
                 ourServerThread.Logger.LogException(e);
 
                 // internal error
-                methodResult = OPCUAErrors.EServerStatusCode.Exception;
+                methodResult = OPCUAErrors.EServerStatusCode.Failed_Exc;
                 rts = e.Message;
             }
             return methodResult;
@@ -2703,20 +2704,6 @@ namespace GalvaVan.GALSAREX
         #endregion
 
         #region Private Classes
-
-        public class EndpointDetails
-        {
-            public string EndpointUrl { get; set; }
-            public string ApplicationName { get; set; }
-            public string ApplicationUri { get; set; }
-            public string ProductUri { get; set; }
-            public string SecurityPolicyUri { get; set; }
-            public string TransportProfileUri { get; set; }
-            public X509Certificate2 Certificate { get; set; }
-            public IList<X509Certificate2> IssuerCertificates { get; set; }
-            public string UserName { get; set; }
-            public string Password { get; set; }
-        }
 
         /// <summary>
         /// Represents the client-side of secure channel

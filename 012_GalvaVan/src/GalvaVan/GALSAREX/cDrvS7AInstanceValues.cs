@@ -4,7 +4,6 @@ using UnifiedAutomation.UaBase;
 using UnifiedAutomation.UaServer;
 using BriraVan;
 using LANTAVIA.Logger;
-using ICSOPCUAClassLibrary;
 
 namespace GalvaVan.GALSAREX
 {
@@ -23,77 +22,75 @@ namespace GalvaVan.GALSAREX
             UnifiedAutomation.UaBase.TypeInfo mappedType = UnifiedAutomation.UaBase.TypeInfo.Unknown;
             switch (driverDataType)
             {
-                case CICSDrv.EDataTypeNum_t.BOOL_ID:
-                    if (valueType == EValueType.SCALAR)
+                case CICSDrv.EDataTypeNum_t.DATA_TYPE_BIT_NUM:
+                    if (valueType == EValueType.scalar)
                         mappedType = UnifiedAutomation.UaBase.TypeInfo.Scalars.Boolean;
                     else
                         mappedType = UnifiedAutomation.UaBase.TypeInfo.Arrays.Boolean;
                     break;
-                case CICSDrv.EDataTypeNum_t.BYTE_ID:
-                    if (valueType == EValueType.SCALAR)
+                case CICSDrv.EDataTypeNum_t.DATA_TYPE_BYTE_NUM:
+                    if (valueType == EValueType.scalar)
                         mappedType = UnifiedAutomation.UaBase.TypeInfo.Scalars.Byte;
                     else
                         mappedType = UnifiedAutomation.UaBase.TypeInfo.Arrays.Byte;
                     break;
-                case CICSDrv.EDataTypeNum_t.CHAR_ID:
-                    if (valueType == EValueType.SCALAR)
+                case CICSDrv.EDataTypeNum_t.DATA_TYPE_CHAR_NUM:
+                    if (valueType == EValueType.scalar)
                         mappedType = UnifiedAutomation.UaBase.TypeInfo.Scalars.SByte;
                     else
                         mappedType = UnifiedAutomation.UaBase.TypeInfo.Arrays.SByte;
                     break;
-                case CICSDrv.EDataTypeNum_t.DWORD_ID:
-                    // DWORD_ID is mapped to UInt16 here, not to UInt32, so a value written through
-                    // this type is checked against UInt16.
-                    if (valueType == EValueType.SCALAR)
+                case CICSDrv.EDataTypeNum_t.DATA_TYPE_WORD_NUM:
+                    if (valueType == EValueType.scalar)
                         mappedType = UnifiedAutomation.UaBase.TypeInfo.Scalars.UInt16;
                     else
                         mappedType = UnifiedAutomation.UaBase.TypeInfo.Arrays.UInt16;
                     break;
-                case CICSDrv.EDataTypeNum_t.INT_ID:
-                    if (valueType == EValueType.SCALAR)
+                case CICSDrv.EDataTypeNum_t.DATA_TYPE_INT_NUM:
+                    if (valueType == EValueType.scalar)
                         mappedType = UnifiedAutomation.UaBase.TypeInfo.Scalars.Int16;
                     else
                         mappedType = UnifiedAutomation.UaBase.TypeInfo.Arrays.Int16;
                     break;
-                case CICSDrv.EDataTypeNum_t.P_UINT_ID:
-                    if (valueType == EValueType.SCALAR)
+                case CICSDrv.EDataTypeNum_t.DATA_TYPE_DWORD_NUM:
+                    if (valueType == EValueType.scalar)
                         mappedType = UnifiedAutomation.UaBase.TypeInfo.Scalars.UInt32;
                     else
                         mappedType = UnifiedAutomation.UaBase.TypeInfo.Arrays.UInt32;
                     break;
-                case CICSDrv.EDataTypeNum_t.P_INT_ID:
-                    if (valueType == EValueType.SCALAR)
+                case CICSDrv.EDataTypeNum_t.DATA_TYPE_DINT_NUM:
+                    if (valueType == EValueType.scalar)
                         mappedType = UnifiedAutomation.UaBase.TypeInfo.Scalars.Int32;
                     else
                         mappedType = UnifiedAutomation.UaBase.TypeInfo.Arrays.Int32;
                     break;
-                case CICSDrv.EDataTypeNum_t.QWORD_ID:
-                    if (valueType == EValueType.SCALAR)
+                case CICSDrv.EDataTypeNum_t.DATA_TYPE_LWORD_NUM:
+                    if (valueType == EValueType.scalar)
                         mappedType = UnifiedAutomation.UaBase.TypeInfo.Scalars.UInt64;
                     else
                         mappedType = UnifiedAutomation.UaBase.TypeInfo.Arrays.UInt64;
                     break;
-                case CICSDrv.EDataTypeNum_t.LINT_ID:
-                    if (valueType == EValueType.SCALAR)
+                case CICSDrv.EDataTypeNum_t.DATA_TYPE_LINT_NUM:
+                    if (valueType == EValueType.scalar)
                         mappedType = UnifiedAutomation.UaBase.TypeInfo.Scalars.Int64;
                     else
                         mappedType = UnifiedAutomation.UaBase.TypeInfo.Arrays.Int64;
                     break;
-                case CICSDrv.EDataTypeNum_t.REAL_ID:
-                    if (valueType == EValueType.SCALAR)
+                case CICSDrv.EDataTypeNum_t.DATA_TYPE_REAL_NUM:
+                    if (valueType == EValueType.scalar)
                         mappedType = UnifiedAutomation.UaBase.TypeInfo.Scalars.Float;
                     else
                         mappedType = UnifiedAutomation.UaBase.TypeInfo.Arrays.Float;
                     break;
-                case CICSDrv.EDataTypeNum_t.LREAL_ID:
-                    if (valueType == EValueType.SCALAR)
+                case CICSDrv.EDataTypeNum_t.DATA_TYPE_DBL_NUM:
+                    if (valueType == EValueType.scalar)
                         mappedType = UnifiedAutomation.UaBase.TypeInfo.Scalars.Double;
                     else
                         mappedType = UnifiedAutomation.UaBase.TypeInfo.Arrays.Double;
                     break;
-                // STR_ID always maps to a scalar String, whatever valueType says. An array of
+                // ASCII always maps to a scalar String, whatever valueType says. An array of
                 // strings therefore gets the scalar type info.
-                case CICSDrv.EDataTypeNum_t.STR_ID:
+                case CICSDrv.EDataTypeNum_t.DATA_TYPE_ASCII_NUM:
                     mappedType = UnifiedAutomation.UaBase.TypeInfo.Scalars.String;
                     break;
             }
@@ -154,10 +151,10 @@ namespace GalvaVan.GALSAREX
         /// only to indicate the status of the value when it has been read last using the <i>Read()</i> method. <br></br>
         /// 
         /// The following assignements are made:<br></br>
-        /// CICSDrv.EDRVCMDStatus_t.RDWR_OK_ID = UaStatusCodes.Good <br></br>
-        /// CICSDrv.EDRVCMDStatus_t.CONTACT_BUS_ERR = UaStatusCodes.BadCommunicationError<br></br>
-        /// CICSDrv.EDRVCMDStatus_t.ILLEGAL_ID = UaStatusCodes.BadNodeIdInvalid <br></br>
-        /// CICSDrv.EDRVCMDStatus_t.TIMEOUT_ID = UaStatusCodes.BadIdle (BadOutOfService ???) Was BadTooManyOperations 
+        /// CICSDrv.EDRVCMDStatus_t.RDWR_OK_ID = StatusCodes.Good <br></br>
+        /// CICSDrv.EDRVCMDStatus_t.CONTACT_BUS_ERR = StatusCodes.BadCommunicationError<br></br>
+        /// CICSDrv.EDRVCMDStatus_t.ILLEGAL_ID = StatusCodes.BadNodeIdInvalid <br></br>
+        /// CICSDrv.EDRVCMDStatus_t.TIMEOUT_ID = StatusCodes.BadIdle (BadOutOfService ???) Was BadTooManyOperations 
         /// </summary>
         public StatusCode Status;
         /// <summary>
@@ -221,7 +218,7 @@ namespace GalvaVan.GALSAREX
         public virtual StatusCode Write(int address, Variant value, StatusCode status, DateTime timestamp)
         {
             // The base class accepts no writes. Derived classes with storage must override this.
-            return UaStatusCodes.BadOutOfMemory;
+            return StatusCodes.BadOutOfMemory;
         }
 
         /// <summary>
@@ -458,7 +455,7 @@ namespace GalvaVan.GALSAREX
 
         public virtual StatusCode Write(int address, Variant value, StatusCode status, DateTime timestamp)
         {
-            return UaStatusCodes.BadOutOfMemory;
+            return StatusCodes.BadOutOfMemory;
         }
 
     }
@@ -536,7 +533,7 @@ namespace GalvaVan.GALSAREX
             {
                 // Only component 0 exists for a scalar value, so any other index is treated as a
                 // configuration error.
-                value.StatusCode = UaStatusCodes.BadConfigurationError;
+                value.StatusCode = StatusCodes.BadConfigurationError;
             }
 
             return value;
@@ -566,7 +563,7 @@ namespace GalvaVan.GALSAREX
                 // and BadTypeMismatch is returned.
                 if ((TypeUtils.IsInstanceOfDataType(value, TypeInfo)) == null)
                 {
-                    return UaStatusCodes.BadTypeMismatch;
+                    return StatusCodes.BadTypeMismatch;
                 }
 
                 // Value, Status and Timestamp are updated together, and only after the type check
@@ -577,10 +574,10 @@ namespace GalvaVan.GALSAREX
             }
             else
             {
-                return UaStatusCodes.Bad;
+                return StatusCodes.Bad;
             }
 
-            return UaStatusCodes.Good;
+            return StatusCodes.Good;
         }
 
     }
@@ -618,7 +615,7 @@ namespace GalvaVan.GALSAREX
             // strings are fixed.
             if ((SelectedIndex < 0) || (SelectedIndex >= EnumStrings.Length))
             {
-                value.StatusCode = UaStatusCodes.BadConfigurationError;
+                value.StatusCode = StatusCodes.BadConfigurationError;
 
                 return value;
             }
@@ -636,12 +633,12 @@ namespace GalvaVan.GALSAREX
                 value.WrappedValue = new Variant(EnumStrings);
                 // The string list has no status of its own and is always reported as Good, with
                 // its own timestamp.
-                value.StatusCode = UaStatusCodes.Good;
+                value.StatusCode = StatusCodes.Good;
                 value.SourceTimestamp = EnumStringsTimestamp;
             }
             else
             {
-                value.StatusCode = UaStatusCodes.BadConfigurationError;
+                value.StatusCode = StatusCodes.BadConfigurationError;
             }
 
             return value;
@@ -674,7 +671,7 @@ namespace GalvaVan.GALSAREX
                 //if the data type of the selectedtype variable is not the same as type Info has announced.
                 if ((TypeUtils.IsInstanceOfDataType(value, TypeInfo)) == null)
                 {
-                    return UaStatusCodes.BadTypeMismatch;
+                    return StatusCodes.BadTypeMismatch;
                 }
 
                 try
@@ -691,7 +688,7 @@ namespace GalvaVan.GALSAREX
                         this.SelectedIndex = value.ToInt32();
                         this.Status = status;
                         this.Timestamp = timestamp;
-                        return UaStatusCodes.Good;
+                        return StatusCodes.Good;
                     }
                 }
                 catch (Exception)
@@ -699,7 +696,7 @@ namespace GalvaVan.GALSAREX
                 }
 
 
-                return UaStatusCodes.BadOutOfRange;
+                return StatusCodes.BadOutOfRange;
             }
             else if (componentIndex == 1)
             {
@@ -707,7 +704,7 @@ namespace GalvaVan.GALSAREX
                 // rejected.
                 if (value.TypeInfo != UnifiedAutomation.UaBase.TypeInfo.Arrays.LocalizedText)
                 {
-                    return UaStatusCodes.BadTypeMismatch;
+                    return StatusCodes.BadTypeMismatch;
                 }
 
                 this.EnumStrings = value.ToLocalizedTextArray();
@@ -724,11 +721,11 @@ namespace GalvaVan.GALSAREX
                 // were replaced.
                 this.SemanticsHaveChanged = true;
 
-                return UaStatusCodes.Good;
+                return StatusCodes.Good;
             }
             else
             {
-                return UaStatusCodes.Bad;
+                return StatusCodes.Bad;
             }
 
         }

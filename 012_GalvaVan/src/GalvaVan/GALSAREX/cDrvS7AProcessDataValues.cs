@@ -7,7 +7,6 @@ using UnifiedAutomation.UaBase;
 using UnifiedAutomation.UaServer;
 using BriraVan;
 using LANTAVIA.Logger;
-using ICSOPCUAClassLibrary;
 using NIOWrapper;
 
 namespace GalvaVan.GALSAREX
@@ -46,10 +45,10 @@ namespace GalvaVan.GALSAREX
         /// only to indicate the status of the value when it has been read last using the <i>Read()</i> method. <br></br>
         /// 
         /// The following assignements are made:<br></br>
-        /// CICSDrv.EDRVCMDStatus_t.RDWR_OK_ID = UaStatusCodes.Good <br></br>
-        /// CICSDrv.EDRVCMDStatus_t.CONTACT_BUS_ERR = UaStatusCodes.BadCommunicationError<br></br>
-        /// CICSDrv.EDRVCMDStatus_t.ILLEGAL_ID = UaStatusCodes.BadNodeIdInvalid <br></br>
-        /// CICSDrv.EDRVCMDStatus_t.TIMEOUT_ID = UaStatusCodes.BadIdle (BadOutOfService ???) Was BadTooManyOperations 
+        /// CICSDrv.EDRVCMDStatus_t.RDWR_OK_ID = StatusCodes.Good <br></br>
+        /// CICSDrv.EDRVCMDStatus_t.CONTACT_BUS_ERR = StatusCodes.BadCommunicationError<br></br>
+        /// CICSDrv.EDRVCMDStatus_t.ILLEGAL_ID = StatusCodes.BadNodeIdInvalid <br></br>
+        /// CICSDrv.EDRVCMDStatus_t.TIMEOUT_ID = StatusCodes.BadIdle (BadOutOfService ???) Was BadTooManyOperations 
         /// </summary>
         public StatusCode Status;
         /// <summary>
@@ -108,7 +107,7 @@ namespace GalvaVan.GALSAREX
 
         public virtual StatusCode Write(int address, Variant value, StatusCode status, DateTime timestamp)
         {
-            return UaStatusCodes.BadOutOfMemory;
+            return StatusCodes.BadOutOfMemory;
         }
 
         /// <summary>
@@ -259,7 +258,7 @@ namespace GalvaVan.GALSAREX
             // SymbolInfo must be set before this is read. Scalars count as one element.
             get 
             {
-                if (symbolInfo.ValueType == EValueType.ARRAY)
+                if (symbolInfo.ValueType == EValueType.array)
                 {
                     // ArraySize is cast to UInt16, so sizes above 65535 are truncated.
                     return (UInt16)symbolInfo.ArraySize;
@@ -284,11 +283,11 @@ namespace GalvaVan.GALSAREX
                 //
                 // Determine type of process variable
                 //
-                if (symbolInfo.EguType == EEguType.INPUT_EGU)
+                if (symbolInfo.EguType == EEguType.analog)
                 {
                     type = EFIXBlockTyp_t.CIO_PV_FIXBLOCK;
                 }
-                else if (symbolInfo.EguType == EEguType.OUTPUT_EGU)
+                else if (symbolInfo.EguType == EEguType.digital)
                 {
                     type = EFIXBlockTyp_t.N_PV_FIXBLOCK;
                 }
@@ -429,7 +428,7 @@ namespace GalvaVan.GALSAREX
             else
             {
                 // A scalar has only component 0. Any other index reports a configuration error.
-                value.StatusCode = UaStatusCodes.BadConfigurationError;
+                value.StatusCode = StatusCodes.BadConfigurationError;
             }
 
             return value;
@@ -451,7 +450,7 @@ namespace GalvaVan.GALSAREX
                 // Timestamp are updated together.
                 if ((TypeUtils.IsInstanceOfDataType(value, TypeInfo)) == null)
                 {
-                    return UaStatusCodes.BadTypeMismatch;
+                    return StatusCodes.BadTypeMismatch;
                 }
 
 
@@ -461,10 +460,10 @@ namespace GalvaVan.GALSAREX
             }
             else
             {
-                return UaStatusCodes.Bad;
+                return StatusCodes.Bad;
             }
 
-            return UaStatusCodes.Good;
+            return StatusCodes.Good;
         }
 
     }

@@ -7,17 +7,16 @@ using UnifiedAutomation.UaBase;
 using UnifiedAutomation.UaServer;
 using S7ACallback;
 using GalvaVan.GALSAREX;
-using ICSDrvResources;
 using BriraVan;
 using LANTAVIA.LogMessageBuffer;
-using S7A_ServiceClassLibrary;
 #endregion usings
 using LANTAVIA.Logger;
 
+using ObjectTypeIds = UnifiedAutomation.UaBase.ObjectTypeIds;
 namespace LANTAVIA.Background
 {
     #region CBackgroundThreads
-    public class CBackgroundThreads
+    public partial class CBackgroundThreads
     {
 
         #region Messaging Classes
@@ -364,21 +363,6 @@ namespace LANTAVIA.Background
 
         #endregion structures
 
-        #region fields
-        private LANTAVIA.Logger.CErrorLogger logger;
-        private ServerService.CS7AOPCUAServerService parent;
-
-        private GalvaVan.GALSAREX.CICSServerManager m_server;
-        private List<int> m_fieldHandles;
-        private EventFilter m_filter;
-        private NodeId m_opcServerNodeID;
-        private List<CLogMessageBufferElement> m_logViewerEventRingBuffer;
-        #endregion fields
-
-        public LANTAVIA.Logger.CErrorLogger Logger
-        {
-            get { return logger; }
-        }
 
 #region S7A UA Server
         /// <summary>

@@ -13,10 +13,11 @@ using System.ServiceProcess;
 using System.Linq;
 using OPCUAClassLibrary;
 using GalvaVan.GALSAREX;
-using static OPCUAClassLibrary.OPCUAErrors;
+using OPCUAClassLibrary.OPCUAErrors;
 using System.Reflection;
 using ServerService;
 
+using ObjectIds = UnifiedAutomation.UaBase.ObjectIds;
 namespace LANTAVIA.Background
 {
 	public partial class CBackgroundThreads
@@ -264,7 +265,7 @@ namespace LANTAVIA.Background
 					// Host name and URI are checked here. Only a GOOD result moves the certificate
 					// into the trusted store and accepts it.
 					EServerStatusCode result = m_server.ValidateCertificateAndCheckHostnameAndUri(e.Certificate.InternalCertificate, false, true, out vRes, out thumbprint, out StatusCode);
-					if (result == EServerStatusCode.GOOD)
+					if (result == EServerStatusCode.Successful)
 					{
 						// moved from rejected store to the trusted store.
 						ApplicationInstance.Default.TrustedStore.Add(e.Certificate, true);

@@ -8,7 +8,7 @@ using UnifiedAutomation.UaServer;           //Fehler bei nuget Download 'Unified
 using GalvaVan.GALSAREX;
 using System.Configuration;
 using LANTAVIA.Logger;
-using NIOWrapper.NIOAPI;
+using static NIOWrapper.NIOAPI;
 using BriraVan;
 
 namespace LANTAVIA.Background
@@ -121,7 +121,7 @@ namespace LANTAVIA.Background
                     m_drvPropertyChangeSink = new S7ACallback.CS7ADrvPropertyChangedSink();
                     // The sink is connected before the first GetPropertyValues call, so that the
                     // asynchronous Configuration and License results have a receiver.
-                    m_s7aDrv.ConnectToPropertyChangeSink(m_drvPropertyChangeSink, ref m_drvPropertyChangeSinkCookie);
+                    m_s7aDrv.ConnectToPropertyChangeSink(m_drvPropertyChangeSink, out m_drvPropertyChangeSinkCookie);
                     m_drvPropertyChangeSink.ServerObjectPropertyChanged += new S7ACallback.ServerObjectPropertyChangedEventHandler(S7ADrv_ServerObjectPropertyChanged);
 
                     // GetPropertyValue is an asnychronous method. The results are provided in the PropertyChanged event
@@ -438,31 +438,31 @@ namespace LANTAVIA.Background
                 // the server.
                 switch (channel.CommWay)
                 {
-                    case CICSDrvChannel.ECommWay_t.ICSDRV_COMWAY_ETH_TCPIP: //4:
+                    case CICSDrvChannel.ECommWay_t.TCP_S7: //4:
                         objectTypeCh = new NodeId(1010u,
                             m_server.TypeNamespaceIndex);
                         break;
-                    case CICSDrvChannel.ECommWay_t.ICSDRV_COMWAY_ETH_TCP8RTLSPC: //6:
+                    case CICSDrvChannel.ECommWay_t.PG_PC_INTERFACE: //6:
                         objectTypeCh = new NodeId(1011u,
                             m_server.TypeNamespaceIndex);
                         break;
-                    case CICSDrvChannel.ECommWay_t.ICSDRV_COMWAY_ETH_SIMATIC: //3:
+                    case CICSDrvChannel.ECommWay_t.MPI_PB_CIF_50: //3:
                         objectTypeCh = new NodeId(1014u,
                             m_server.TypeNamespaceIndex);
                         break;
-                    case CICSDrvChannel.ECommWay_t.ICSDRV_COMWAY_USB_SIMATIC: //12:
+                    case CICSDrvChannel.ECommWay_t.TCP_TIA: //12:
                         objectTypeCh = new NodeId(1013u,
                             m_server.TypeNamespaceIndex);
                         break;
-                    case CICSDrvChannel.ECommWay_t.ICSDRV_COMWAY_ISOTCP_REMOTE: //7:
+                    case CICSDrvChannel.ECommWay_t.TCP_S5: //7:
                         objectTypeCh = new NodeId(1015u,
                             m_server.TypeNamespaceIndex);
                         break;
-                    case CICSDrvChannel.ECommWay_t.ICSDRV_COMWAY_ISOTCP_LOCAL: //13:
+                    case CICSDrvChannel.ECommWay_t.TCP_ALARM: //13:
                         objectTypeCh = new NodeId(1016u,
                             m_server.TypeNamespaceIndex);
                         break;
-                    case CICSDrvChannel.ECommWay_t.ICSDRV_COMWAY_ISOTCP_LOCAL_UDP: //14:
+                    case CICSDrvChannel.ECommWay_t.SIMOTION: //14:
                         objectTypeCh = new NodeId(1017u,
                             m_server.TypeNamespaceIndex);
                         break;

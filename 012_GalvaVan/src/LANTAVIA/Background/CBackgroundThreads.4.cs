@@ -13,6 +13,7 @@ using UnifiedAutomation.UaBase;
 using UnifiedAutomation.UaClient;
 using UnifiedAutomation.UaServer;
 
+using ObjectTypeIds = GalvaVan.GALSAREX.ObjectTypeIds;
 namespace LANTAVIA.Background
 {
 	public partial class CBackgroundThreads 
@@ -51,14 +52,14 @@ namespace LANTAVIA.Background
 
                 switch (device.Channel.CommWay)
 				{
-					case CICSDrvChannel.ECommWay_t.S7A_TCP:
-						defTypeId = new NodeId((uint)ObjectTypes.LantaviaS7aDeviceTCPType, m_server.TypeNamespaceIndex);
-                        // The channel is cast without a check. If an S7A_TCP device does not carry
+					case CICSDrvChannel.ECommWay_t.TCP_S7:
+						defTypeId = new NodeId((uint)ObjectTypes.S7ADeviceType_TCP_S7, m_server.TypeNamespaceIndex);
+                        // The channel is cast without a check. If a TCP_S7 device does not carry
                         // a CS7AChannel_TCP_S7 channel, this throws, the outer catch logs it and
                         // the method returns false.
-                        if ((device.Channel as CS7AChannel_TCP_S7).ConnTypeTCPNum == EConnTypeTCPNum_t.Simatic_S7_400_H)
+                        if ((device.Channel as CS7AChannel_TCP_S7).ConnTypeTCPNum == EConnTypeTCPNum_t.ROUTED)
                         {
-                            // Only S7-400H connections get SubNet folders under PrimarySettings
+                            // Only routed connections (S7 subnet ids) get SubNet folders under PrimarySettings
                             // and BackupSettings. Because of the else-if, such a device never also
                             // gets the S7400H folder.
                             tcpIpConnection = true;
@@ -73,23 +74,23 @@ namespace LANTAVIA.Background
                             }
                         }
                         break;
-					case CICSDrvChannel.ECommWay_t.S7A_IE:
-						defTypeId = new NodeId((uint)ObjectTypes.LantaviaS7aDeviceIndEthernetType, m_server.TypeNamespaceIndex);
+					case CICSDrvChannel.ECommWay_t.PG_PC_INTERFACE:
+						defTypeId = new NodeId((uint)ObjectTypes.S7ADeviceType_PG_PC, m_server.TypeNamespaceIndex);
 						break;
-					case CICSDrvChannel.ECommWay_t.S7A_MPI:
-						defTypeId = new NodeId((uint)ObjectTypes.LantaviaS7aDeviceMPIType, m_server.TypeNamespaceIndex);
+					case CICSDrvChannel.ECommWay_t.MPI_PB_CIF_50:
+						defTypeId = new NodeId((uint)ObjectTypes.S7ADeviceType_MPI_PB_CIF, m_server.TypeNamespaceIndex);
 						break;
-					case CICSDrvChannel.ECommWay_t.S7A_SERIAL:
-						defTypeId = new NodeId((uint)ObjectTypes.LantaviaS7aDeviceSerialType, m_server.TypeNamespaceIndex);
+					case CICSDrvChannel.ECommWay_t.TCP_S5:
+						defTypeId = new NodeId((uint)ObjectTypes.S7ADeviceType_TCP_S5, m_server.TypeNamespaceIndex);
 						break;
-					case CICSDrvChannel.ECommWay_t.S7A_SIMULATION:
-						defTypeId = new NodeId((uint)ObjectTypes.LantaviaS7aDeviceSimulationType, m_server.TypeNamespaceIndex);
+					case CICSDrvChannel.ECommWay_t.SIMOTION:
+						defTypeId = new NodeId((uint)ObjectTypes.S7ADeviceType_SIMO, m_server.TypeNamespaceIndex);
 						break;
-					case CICSDrvChannel.ECommWay_t.S7A_HCR:
-						defTypeId = new NodeId((uint)ObjectTypes.LantaviaS7aDeviceHTypeConnectionRequiredType, m_server.TypeNamespaceIndex);
+					case CICSDrvChannel.ECommWay_t.TCP_ALARM:
+						defTypeId = new NodeId((uint)ObjectTypes.S7ADeviceType_TCP_S7_Alarm, m_server.TypeNamespaceIndex);
 						break;
-					case CICSDrvChannel.ECommWay_t.S7A_PLCSIM:
-						defTypeId = new NodeId((uint)ObjectTypes.LantaviaS7aDevicePLCsimType, m_server.TypeNamespaceIndex);
+					case CICSDrvChannel.ECommWay_t.TCP_TIA:
+						defTypeId = new NodeId((uint)ObjectTypes.S7ADeviceType_TIA, m_server.TypeNamespaceIndex);
 						break;
 					default:
 						break;
@@ -290,7 +291,7 @@ namespace LANTAVIA.Background
                         ReferenceTypeId = ReferenceTypeIds.HasProperty,
                         RequestedNodeId = nodeId,
                         BrowseName = new QualifiedName(subFolderName, m_server.TypeNamespaceIndex),
-                        TypeDefinitionId = ObjectTypeIds.LantaviaDeviceRedundancyInfoType.ToNodeId(m_server.NamespaceUris),
+                        TypeDefinitionId = ObjectTypeIds.IcsDeviceRedundancyInfoType.ToNodeId(m_server.NamespaceUris),
                     };
                     m_server.NodeManager.CreateObject(m_server.DefaultRequestContext, cObj);
                 }
@@ -331,7 +332,7 @@ namespace LANTAVIA.Background
                         ReferenceTypeId = ReferenceTypeIds.HasProperty,
                         RequestedNodeId = nodeId,
                         BrowseName = new QualifiedName("S7400H", m_server.TypeNamespaceIndex),
-                        TypeDefinitionId = ObjectTypeIds.LantaviaS7aDeviceBackupSettingsS7400H.ToNodeId(m_server.NamespaceUris),
+                        TypeDefinitionId = ObjectTypeIds.IcsS7aDeviceBackupSettingsS7400H.ToNodeId(m_server.NamespaceUris),
                     };
                     m_server.NodeManager.CreateObject(m_server.DefaultRequestContext, cObj);
                 }
@@ -373,7 +374,7 @@ namespace LANTAVIA.Background
                         ReferenceTypeId = ReferenceTypeIds.Organizes,
                         RequestedNodeId = nodeId,
                         BrowseName = new QualifiedName("SubNet", m_server.TypeNamespaceIndex),
-                        TypeDefinitionId = ObjectTypeIds.LantaviaS7aDeviceSubNetType.ToNodeId(m_server.NamespaceUris),
+                        TypeDefinitionId = ObjectTypeIds.IcsS7aDeviceSubNetType.ToNodeId(m_server.NamespaceUris),
                     };
                     m_server.NodeManager.CreateObject(m_server.DefaultRequestContext, cObj);
                 }
@@ -469,27 +470,27 @@ namespace LANTAVIA.Background
 				// outer catch and makes the method return false.
 				switch (dataBlock.Device.Channel.CommWay)
 				{
-					case CICSDrvChannel.ECommWay_t.S7A_TCP:
-						defTypeId = new NodeId((uint)ObjectTypes.LantaviaS7aDBEthernetType, m_server.TypeNamespaceIndex);
+					case CICSDrvChannel.ECommWay_t.TCP_S7:
+						defTypeId = new NodeId((uint)ObjectTypes.IcsDataBlockType_Phys, m_server.TypeNamespaceIndex);
 						break;
-					case CICSDrvChannel.ECommWay_t.S7A_IE:
-						defTypeId = new NodeId((uint)ObjectTypes.LantaviaS7aDBEthernetType, m_server.TypeNamespaceIndex);
+					case CICSDrvChannel.ECommWay_t.PG_PC_INTERFACE:
+						defTypeId = new NodeId((uint)ObjectTypes.IcsDataBlockType_Phys, m_server.TypeNamespaceIndex);
 						break;
-					case CICSDrvChannel.ECommWay_t.S7A_MPI:
-						defTypeId = new NodeId((uint)ObjectTypes.LantaviaS7aDBEthernetType, m_server.TypeNamespaceIndex);
+					case CICSDrvChannel.ECommWay_t.MPI_PB_CIF_50:
+						defTypeId = new NodeId((uint)ObjectTypes.IcsDataBlockType_Phys, m_server.TypeNamespaceIndex);
 						break;
-					case CICSDrvChannel.ECommWay_t.S7A_SERIAL:
-						defTypeId = new NodeId((uint)ObjectTypes.LantaviaS7aDBEthernetType, m_server.TypeNamespaceIndex);
+					case CICSDrvChannel.ECommWay_t.TCP_S5:
+						defTypeId = new NodeId((uint)ObjectTypes.IcsDataBlockType_Phys, m_server.TypeNamespaceIndex);
 						break;
-					case CICSDrvChannel.ECommWay_t.S7A_SIMULATION:
-						defTypeId = new NodeId((uint)ObjectTypes.LantaviaS7aDBSimulationType, m_server.TypeNamespaceIndex);
+					case CICSDrvChannel.ECommWay_t.SIMOTION:
+						defTypeId = new NodeId((uint)ObjectTypes.IcsDataBlockType_TIA, m_server.TypeNamespaceIndex);
 						break;
-					// Data blocks of S7A_HCR devices get no type, so only their own id is
+					// Data blocks of TCP_ALARM devices get no type, so only their own id is
 					// registered in m_ServerNodeList and no folders are built under it.
-					case CICSDrvChannel.ECommWay_t.S7A_HCR:
+					case CICSDrvChannel.ECommWay_t.TCP_ALARM:
 						break;
-					case CICSDrvChannel.ECommWay_t.S7A_PLCSIM:
-						defTypeId = new NodeId((uint)ObjectTypes.LantaviaS7aDBPLCsimType, m_server.TypeNamespaceIndex);
+					case CICSDrvChannel.ECommWay_t.TCP_TIA:
+						defTypeId = new NodeId((uint)ObjectTypes.IcsDataBlockType_TIA, m_server.TypeNamespaceIndex);
 						break;
 					default:
 						break;
@@ -619,7 +620,7 @@ namespace LANTAVIA.Background
 					}
 				}
 
-				// This is reached even when defTypeId is null (S7A_HCR or an unknown channel) or a
+				// This is reached even when defTypeId is null (TCP_ALARM or an unknown channel) or a
 				// StatusException was caught, so the message does not prove any node was created.
 				string msg2 = string.Format("Data block{0}: All nodes added", dataBlock.Name);
 				parent.Write2LogViewer(ELOG_ENTRY_TYPES.information, msg2);

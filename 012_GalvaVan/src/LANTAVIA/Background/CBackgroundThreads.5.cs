@@ -1,6 +1,4 @@
-using LANTAVIAClassLibrary;
 using BriraVan;
-using ICSOPCUAClassLibrary;
 using GalvaVan.GALSAREX;
 using S7AClassLibrary;
 using System;
@@ -16,6 +14,7 @@ using UnifiedAutomation.UaServer;
 using DataTypeIds = UnifiedAutomation.UaBase.DataTypeIds;
 
 
+using VariableTypeIds = UnifiedAutomation.UaBase.VariableTypeIds;
 namespace LANTAVIA.Background
 {
     public partial class CBackgroundThreads
@@ -299,22 +298,22 @@ namespace LANTAVIA.Background
                     // index is not fixed.
                     dataTypeNodeId =
                         GalvaVan.GALSAREX.DataTypeIds.
-                            LantaviaEnumBlockWriteMode.ToNodeId(m_server.NamespaceUris);
+                            IcsEnumBlockWriteMode.ToNodeId(m_server.NamespaceUris);
                     break;
                 case "ELog2FileNum_t":
                     dataTypeNodeId =
                         GalvaVan.GALSAREX.DataTypeIds.
-                            LantaviaEnumDBLogging.ToNodeId(m_server.NamespaceUris);
+                            IcsEnumDBLogging.ToNodeId(m_server.NamespaceUris);
                     break;
                 case "EMemArea_t":
                     dataTypeNodeId =
                         GalvaVan.GALSAREX.DataTypeIds.
-                            LantaviaEnumMemAreasPhys.ToNodeId(m_server.NamespaceUris);
+                            IcsEnumMemAreasPhys.ToNodeId(m_server.NamespaceUris);
                     break;
                 case "EDataTypeNum_t":
                     dataTypeNodeId =
                         GalvaVan.GALSAREX.DataTypeIds.
-                            LantaviaEnumDataTypesPhysS7.ToNodeId(m_server.NamespaceUris);
+                            IcsEnumDataTypesPhysS7.ToNodeId(m_server.NamespaceUris);
                     break;
                 default:
                     dataTypeNodeId = null;
@@ -1119,10 +1118,10 @@ namespace LANTAVIA.Background
                 // The child nodes depend on the symbol type. If a symbol's type changes, the nodes
                 // published by an earlier call are not removed here.
                 if (addressInfoObject.SymbolInfo.DataType == 
-                    (int)CS7Consts.EDataTypeNum.lantaviaS7EDTypeBIT)
+                    CICSDrv.EDataTypeNum_t.DATA_TYPE_BIT_NUM)
                 {
                     if (addressInfoObject.SymbolInfo.AddressType ==
-                        EAddressType.word)
+                        EAddressType.physical)
                     {
                         driverPropertyName = CICSDrvObjectBase.GetPropertyName
                             (() => addressInfoObject.SymbolInfo.BitNo);
@@ -1140,7 +1139,7 @@ namespace LANTAVIA.Background
                     }
                 }
                 else if (addressInfoObject.SymbolInfo.DataType == 
-                    (int)CS7Consts.EDataTypeNum.lantaviaS7EDTypeSTRING)
+                    CICSDrv.EDataTypeNum_t.DATA_TYPE_ASCII_NUM)
                 {
                     driverPropertyName = CICSDrvObjectBase.GetPropertyName
                         (() => addressInfoObject.SymbolInfo.StringLen);

@@ -1,4 +1,3 @@
-using LANTAVIAClassLibrary;
 using BriraVan;
 using GalvaVan.GALSAREX;
 using S7AClassLibrary;
@@ -9,6 +8,9 @@ using System.Data;
 using System.Linq;
 using UnifiedAutomation.UaBase;
 using UnifiedAutomation.UaServer;
+using DataTypeIds = UnifiedAutomation.UaBase.DataTypeIds;
+using ObjectIds = UnifiedAutomation.UaBase.ObjectIds;
+using VariableTypeIds = UnifiedAutomation.UaBase.VariableTypeIds;
 namespace LANTAVIA.Background
 {
     /// <summary>
@@ -99,7 +101,7 @@ namespace LANTAVIA.Background
 
                         // EGU limits are published for both Param1 and Param2. Raw limits are
                         // published for Param2 only.
-                        if (currSigCond.ParamSetId == CSigCondEntry.EParamSetId.Param1 || currSigCond.ParamSetId == CSigCondEntry.EParamSetId.Param2)
+                        if (currSigCond.ParamSetId == CSigCondEntry.EParamSetId.egu || currSigCond.ParamSetId == CSigCondEntry.EParamSetId.eguAndRaw)
                         {
                             nodestring = "EGU_Min";
                             if (addNodesToNodeManager && null == node1)
@@ -166,7 +168,7 @@ namespace LANTAVIA.Background
                         // RawMax
                         nodestring = "RawMax";
                         var node4 = m_server.NodeManager.FindInMemoryNode(nodeIdRawMax) as InstanceNode;
-                        if (currSigCond.ParamSetId == CSigCondEntry.EParamSetId.Param2)
+                        if (currSigCond.ParamSetId == CSigCondEntry.EParamSetId.eguAndRaw)
                         {
                             nodestring = "RawMin";
                             if (addNodesToNodeManager)

@@ -7,27 +7,17 @@ namespace LANTAVIA.Background
     using UnifiedAutomation.UaBase;
     using UnifiedAutomation.UaServer;
     using UnifiedAutomation.UaSchema;
-    using UnifiedAutomation.CertificateAccess;
 
-    using Softing.ObjectTypes.Data;
-    using Softing.ObjectTypes.Range;
-    using Softing.ObjectTypes.ProgramState;
-    using Softing.ObjectTypes.ArrayItemType;
-    using Softing.ObjectTypes.PLC;
 
     using GalvaVan.GALSAREX;
-    using GalvaVan.LANTAVIA_SRC_UA;
-    using GalvaVan.LANTAVIA_AlarmServer_NS;
     using BriraVan;
     using NIOWrapper;
 
     using Logger = LANTAVIA.Logger.CErrorLogger;
     using ServerService;
-    using UaXmlParser;
     using System.Configuration.Install;
     using System.ServiceProcess;
     using DorvaVel;
-    using ICSOPCUAClassLibrary;
 
     public partial class CBackgroundThreads
     {
@@ -190,7 +180,7 @@ namespace LANTAVIA.Background
                     tmpSubNodePath = ((string)symbolNodeId.Identifier).Substring(tmpIndex);
 
                     // Get formerargetNode, the root node of the TIA Data Block
-                    while (formerParentNode is ObjectNode && ((InstanceNode)(formerParentNode as ObjectNode)).TypeDefinitionId != GalvaVan.GALSAREX.ObjectTypeIds.LantaviaDataBlockType_TIA.ToNodeId(m_server.NamespaceUris))
+                    while (formerParentNode is ObjectNode && ((InstanceNode)(formerParentNode as ObjectNode)).TypeDefinitionId != GalvaVan.GALSAREX.ObjectTypeIds.IcsDataBlockType_TIA.ToNodeId(m_server.NamespaceUris))
                         formerParentNode = m_server.NodeManager.FindInMemoryNode(((InstanceNode)(formerParentNode as ObjectNode)).ParentNodeId);
                     
                     Node driverObjectNode = formerParentNode;

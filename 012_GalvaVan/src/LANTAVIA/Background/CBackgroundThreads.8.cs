@@ -1,8 +1,4 @@
-using LANTAVIAClassLibrary;
-using LANTAVIAConfigurationFileClassLibrary;
 using BriraVan;
-using BriraVan.Utils;
-using ICSOPCUAClassLibrary;
 using DorvaVel;
 using GalvaVan.GALSAREX;
 using System;
@@ -17,7 +13,6 @@ using System.Threading.Tasks;
 using UnifiedAutomation.UaBase;
 using UnifiedAutomation.UaServer;
 using static BriraVan.CICSDrv;
-using static ICSOPCUAClassLibrary.ICSUA_Constants;
 using NodeId = UnifiedAutomation.UaBase.NodeId;
 using ServerNodeAccessLevel = UnifiedAutomation.UaBase.AccessLevel;
 
@@ -376,20 +371,18 @@ namespace LANTAVIA.Background
             NodeId typeDefinitionId = null;
             try
             {
-                switch ((EDataTypeNum_t)addressInfoObject.SymbolInfo.DataType)
+                switch ((CICSDrv.EDataTypeNum_t)addressInfoObject.SymbolInfo.DataType)
                 {
                     default:
                         switch (addressInfoObject.SymbolInfo.ValueType)
                         {
-                            case EValueType.Scalar:
+                            case EValueType.scalar:
                                 switch (addressInfoObject.SymbolInfo.AddressType)
                                 {
-                                    case EAddressType.I_Input:
-                                    case EAddressType.Q_Output:
+                                    case EAddressType.physical:
                                         typeDefinitionId = new NodeId(1030u, m_server.TypeNamespaceIndex);
                                         break;
-                                    case EAddressType.DB_Area:
-                                    case EAddressType.L_Local:
+                                    case EAddressType.controlTag:
                                         typeDefinitionId = new NodeId(1031u, m_server.TypeNamespaceIndex);
                                         break;
                                 }
@@ -397,33 +390,26 @@ namespace LANTAVIA.Background
                             default:
                                 switch (addressInfoObject.SymbolInfo.AddressType)
                                 {
-                                    case EAddressType.I_Input:
-                                    case EAddressType.Q_Output:
+                                    case EAddressType.physical:
                                         typeDefinitionId = new NodeId(1032u, m_server.TypeNamespaceIndex);
                                         break;
-                                    case EAddressType.DB_Area:
-                                    case EAddressType.L_Local:
+                                    case EAddressType.controlTag:
                                         typeDefinitionId = new NodeId(1033u, m_server.TypeNamespaceIndex);
                                         break;
                                 }
                                 break;
                         }
                         break;
-                    case EDataTypeNum_t.eS7BOOL:
+                    case CICSDrv.EDataTypeNum_t.DATA_TYPE_BIT_NUM:
                         switch (addressInfoObject.SymbolInfo.ValueType)
                         {
-                            case EValueType.Scalar:
+                            case EValueType.scalar:
                                 switch (addressInfoObject.SymbolInfo.AddressType)
                                 {
-                                    case EAddressType.I_Input:
-                                    case EAddressType.Q_Output:
+                                    case EAddressType.physical:
                                         typeDefinitionId = new NodeId(1026u, m_server.TypeNamespaceIndex);
                                         break;
-                                    case EAddressType.DB_Area:
-                                    // The flag area is mapped for BOOL only. Non-BOOL flag symbols
-                                    // and STRING flag symbols get no type definition.
-                                    case EAddressType.M_Flag:
-                                    case EAddressType.L_Local:
+                                    case EAddressType.controlTag:
                                         typeDefinitionId = new NodeId(1027u, m_server.TypeNamespaceIndex);
                                         break;
                                 }
@@ -431,13 +417,10 @@ namespace LANTAVIA.Background
                             default:
                                 switch (addressInfoObject.SymbolInfo.AddressType)
                                 {
-                                    case EAddressType.I_Input:
-                                    case EAddressType.Q_Output:
+                                    case EAddressType.physical:
                                         typeDefinitionId = new NodeId(1028u, m_server.TypeNamespaceIndex);
                                         break;
-                                    case EAddressType.DB_Area:
-                                    case EAddressType.M_Flag:
-                                    case EAddressType.L_Local:
+                                    case EAddressType.controlTag:
                                         typeDefinitionId = new NodeId(1029u, m_server.TypeNamespaceIndex);
                                         break;
                                 }
@@ -446,15 +429,13 @@ namespace LANTAVIA.Background
                         break;
                     // STRING ignores the value type, so string arrays get the same type as scalar
                     // strings.
-                    case EDataTypeNum_t.eS7STRING:
+                    case CICSDrv.EDataTypeNum_t.DATA_TYPE_ASCII_NUM:
                         switch (addressInfoObject.SymbolInfo.AddressType)
                         {
-                            case EAddressType.I_Input:
-                            case EAddressType.Q_Output:
+                            case EAddressType.physical:
                                 typeDefinitionId = new NodeId(1034u, m_server.TypeNamespaceIndex);
                                 break;
-                            case EAddressType.DB_Area:
-                            case EAddressType.L_Local:
+                            case EAddressType.controlTag:
                                 typeDefinitionId = new NodeId(1035u, m_server.TypeNamespaceIndex);
                                 break;
                         }
@@ -538,7 +519,7 @@ namespace LANTAVIA.Background
                 if (!m_ServerNodeList.Contains(symbolNodeId.Identifier.ToString()))
                     m_ServerNodeList.Add(symbolNodeId.Identifier.ToString());
 
-                if (addressInfoObject.SymbolInfo != null && addressInfoObject.SymbolInfo.AddressType != EAddressType.Invalid)
+                if (addressInfoObject.SymbolInfo != null && addressInfoObject.SymbolInfo.AddressType != EAddressType.undefined)
                 {
                     typeDefinitionId = GetSymbolTypeDefinitionId(addressInfoObject);
 
@@ -588,9 +569,9 @@ namespace LANTAVIA.Background
                     // whenever nodes are added.
                     TypeInfo typeInfo = new UnifiedAutomation.UaBase.TypeInfo(UnifiedAutomation.UaBase.BuiltInType.Boolean, -1);
 
-                    switch ((EDataTypeNum_t)addressInfoObject.SymbolInfo.DataType)
+                    switch ((CICSDrv.EDataTypeNum_t)addressInfoObject.SymbolInfo.DataType)
                     {
-                        case EDataTypeNum_t.eS7BOOL:
+                        case CICSDrv.EDataTypeNum_t.DATA_TYPE_BIT_NUM:
                             if (!ServerService.CS7AOPCUAServerService.IDO_App_GP.ValueNodesOnly)
                             {
                                 SetSymbolPhysAddressInfoNodes(symbolsFolderIdentifier, symbolName, addressInfoObject, addNodesToNodeManager);
@@ -598,7 +579,7 @@ namespace LANTAVIA.Background
 
                             if (addNodesToNodeManager)
                             {
-                                if (addressInfoObject.SymbolInfo.ValueType == EValueType.Array)
+                                if (addressInfoObject.SymbolInfo.ValueType == EValueType.array)
                                     typeInfo = TypeInfo.Arrays.Boolean;
                                 else
                                     typeInfo = TypeInfo.Scalars.Boolean;
@@ -606,7 +587,7 @@ namespace LANTAVIA.Background
                                 addressInfoObject.Value = CreateDrvProcessDataSourceObject(symbolNodeId, typeInfo, new Variant(), false);
                             }
                             break;
-                        case EDataTypeNum_t.eS7STRING:
+                        case CICSDrv.EDataTypeNum_t.DATA_TYPE_ASCII_NUM:
                             if (!ServerService.CS7AOPCUAServerService.IDO_App_GP.ValueNodesOnly)
                             {
                                 SetSymbolPhysAddressInfoNodes(symbolsFolderIdentifier, symbolName, addressInfoObject, addNodesToNodeManager);
@@ -655,14 +636,12 @@ namespace LANTAVIA.Background
                         addedValueNode.DataType = UnifiedAutomation.UaBase.TypeUtils.GetDataTypeId(typeInfo);
 
                         addedValueNode.UserData = addressInfoObject;
-                        if (addressInfoObject.SymbolInfo.MemArea == CICSDrvDataBlock.EMemArea_t.Inputs ||
-                            addressInfoObject.SymbolInfo.MemArea == CICSDrvDataBlock.EMemArea_t.Outputs ||
-                            addressInfoObject.SymbolInfo.MemArea == CICSDrvDataBlock.EMemArea_t.Peripheral_Inputs ||
-                            addressInfoObject.SymbolInfo.MemArea == CICSDrvDataBlock.EMemArea_t.Peripheral_Outputs ||
-                            addressInfoObject.SymbolInfo.MemArea == CICSDrvDataBlock.EMemArea_t.Counter ||
-                            addressInfoObject.SymbolInfo.MemArea == CICSDrvDataBlock.EMemArea_t.Timer ||
-                            addressInfoObject.SymbolInfo.MemArea == CICSDrvDataBlock.EMemArea_t.IEC_Counter ||
-                            addressInfoObject.SymbolInfo.MemArea == CICSDrvDataBlock.EMemArea_t.IEC_Timer)
+                        if (addressInfoObject.SymbolInfo.MemArea == CICSDrvDataBlock.EMemArea_t.MA_E ||
+                            addressInfoObject.SymbolInfo.MemArea == CICSDrvDataBlock.EMemArea_t.MA_A ||
+                            addressInfoObject.SymbolInfo.MemArea == CICSDrvDataBlock.EMemArea_t.MA_PE ||
+                            addressInfoObject.SymbolInfo.MemArea == CICSDrvDataBlock.EMemArea_t.MA_PA ||
+                            addressInfoObject.SymbolInfo.MemArea == CICSDrvDataBlock.EMemArea_t.MA_C ||
+                            addressInfoObject.SymbolInfo.MemArea == CICSDrvDataBlock.EMemArea_t.MA_T)
                         {
                             addedValueNode.AccessLevel = (byte)ServerNodeAccessLevel.CurrentRead;
                         }
@@ -674,7 +653,7 @@ namespace LANTAVIA.Background
                         // The driver-side value object is given the same access level as the node.
                         // This keeps the two from disagreeing about whether a write is allowed.
                         addressInfoObject.Value.AccessLevel = addedValueNode.AccessLevel;
-                        if (addressInfoObject.SymbolInfo.ValueType == EValueType.Scalar)
+                        if (addressInfoObject.SymbolInfo.ValueType == EValueType.scalar)
                             addedValueNode.ArrayDimensions.Add(0);
                         else
                             addedValueNode.ArrayDimensions.Add(addressInfoObject.SymbolInfo.ArraySize);

@@ -111,19 +111,19 @@ namespace LANTAVIA.Background
 					// through CTypeMapping and gets signal condition nodes.
 					switch ((CICSDrv.EDataTypeNum_t)(uint)addressInfoObject.SymbolInfo.DataType)
 					{
-						case CICSDrv.EDataTypeNum_t.BOOL:
+						case CICSDrv.EDataTypeNum_t.DATA_TYPE_BIT_NUM:
 						{
 							SetSymbolTiaAddressInfoNodes(symbolsFolderIdentifier, symbolName, addressInfoObject, addNodesToNodeManager);
 							//
 							// BOOL: numeric value type doesn't matter
 							//
-							if (addressInfoObject.SymbolInfo.ValueType == EValueType.REG_TYPE_ARRAY)
+							if (addressInfoObject.SymbolInfo.ValueType == EValueType.array)
 							{
 								SetSymbolArraySizeNode(symbolsFolderIdentifier, symbolName, addressInfoObject, addNodesToNodeManager);
 							}
 							if (addNode && addNodesToNodeManager)
 							{
-								if (addressInfoObject.SymbolInfo.ValueType == EValueType.REG_TYPE_ARRAY)
+								if (addressInfoObject.SymbolInfo.ValueType == EValueType.array)
 									symbolObjectTypeInfo = TypeInfo.Arrays.Boolean;
 								else
 									symbolObjectTypeInfo = TypeInfo.Scalars.Boolean;
@@ -140,7 +140,7 @@ namespace LANTAVIA.Background
 						}
 						break;
 
-						case CICSDrv.EDataTypeNum_t.STRING:
+						case CICSDrv.EDataTypeNum_t.DATA_TYPE_ASCII_NUM:
 						{
 							SetSymbolTiaAddressInfoNodes(symbolsFolderIdentifier, symbolName, addressInfoObject, addNodesToNodeManager);
 							//
@@ -171,7 +171,7 @@ namespace LANTAVIA.Background
 							//
 							// all remaining 'numbers'...
 							//
-							if (addressInfoObject.SymbolInfo.ValueType == EValueType.REG_TYPE_ARRAY)
+							if (addressInfoObject.SymbolInfo.ValueType == EValueType.array)
 							{
 								SetSymbolArraySizeNode(symbolsFolderIdentifier, symbolName, addressInfoObject, addNodesToNodeManager);
 							}

@@ -8,19 +8,13 @@ using UnifiedAutomation.UaServer;
 using S7ACallback;
 using S7AClassLibrary;
 using BriraVan;
-using ICS.Comparison;
-using ICS.Constants;
 using LANTAVIA.Logger;
 using UnifiedAutomation.UaClient;
 using System.Threading;
 using System.Diagnostics;
-using ICS.DBConnector;
 using System.Xml.XPath;
-using ICS.DataConverter;
-using ICS.SystemConstants;
 using LANTAVIA.LogMessageBuffer;
 using System.Xml.Serialization;
-using ICS.UaExtensions;
 using ICS.GCHelper;
 
 namespace LANTAVIA.Background

@@ -1,6 +1,7 @@
 using System;
 using UnifiedAutomation.UaBase;
 using UnifiedAutomation.UaServer;
+using GalvaVan.GALSAREX;
 using UnifiedAutomation.UaClient;
 
 namespace TelsaLin.EvleNix
@@ -15,7 +16,7 @@ namespace TelsaLin.EvleNix
         /// </summary>
         /// <param name="source"></param>
         /// <param name="index"></param>
-        public CDataSourceAddress(CValueDataSource source, int index)
+        public CDataSourceAddress(CS7ADrvPropertyValue source, int index)
         {
             //set properties
             Source = source;
@@ -28,7 +29,7 @@ namespace TelsaLin.EvleNix
         /// <summary>
         /// Addressable data source.
         /// </summary>
-        public CValueDataSource Source { get; private set; }
+        public CS7ADrvPropertyValue Source { get; private set; }
 
         /// <summary>
         /// Index that can be appended to the base variable NodeID.

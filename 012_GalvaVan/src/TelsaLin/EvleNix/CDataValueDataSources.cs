@@ -2,13 +2,14 @@ using System;
 using System.Linq;
 using UnifiedAutomation.UaBase;
 using UnifiedAutomation.UaServer;
+using GalvaVan.GALSAREX;
 
 namespace TelsaLin.EvleNix
 {
     /// <summary>
     /// Data value that can be generic-read and/or written (as opposed to some numbers that Read should calculate uniquely).
     /// </summary>
-    public class CDataVariableDataSource : CValueDataSource
+    public class CDataVariableDataSource : CS7ADrvPropertyValue
     {
         /// <summary>
         /// Primary value or namespace address 0 read handler.
@@ -91,7 +92,7 @@ namespace TelsaLin.EvleNix
     /// <summary>
     /// Data value that represents an index number and an array of strings which correspond to said index.
     /// </summary>
-    public class CEnumStringDataSource : CValueDataSource
+    public class CEnumStringDataSource : CS7ADrvPropertyValue
     {
         /// <summary>
         /// Initialization.
@@ -260,7 +261,7 @@ namespace TelsaLin.EvleNix
     /// <summary>
     /// Data value that represents a boolean value and fair error-reporting when written with non-boolean data.
     /// </summary>
-    public class CTwoStateDataSource : CValueDataSource
+    public class CTwoStateDataSource : CS7ADrvPropertyValue
     {
         public CTwoStateDataSource()
         {
