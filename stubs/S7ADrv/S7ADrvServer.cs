@@ -18,7 +18,7 @@ namespace RalbeMex
         public const int E_INVALIDARG = unchecked((int)0x80070057);
         public const int DISP_E_UNKNOWNNAME = unchecked((int)0x80020006);
         public const int E_ALREADYEXISTS = unchecked((int)0x800700B7);   // HRESULT of ERROR_ALREADY_EXISTS
-        private enum EListAction : uint { Clear, Remove, Add, Resort }
+        private enum EListAction : uint { Clear, Remove, Add, Resort, SymbolSetReceived }
 
         // One driver object: the driver itself (handle 0), a channel, a device, a data block or a symbol.
         private class CNode
@@ -41,11 +41,14 @@ namespace RalbeMex
         private readonly Dictionary<uint, ILogViewerSink> logSinks = new Dictionary<uint, ILogViewerSink>();
         private readonly Dictionary<uint, IPropertyChangeSink> propSinks = new Dictionary<uint, IPropertyChangeSink>();
         private readonly List<object[]> exceptionRegistrations = new List<object[]>();
+        private static readonly string currentFileRecord = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "GalvaVan", "S7ADrv", "CurrentConfigFile");
         private uint nextCookie;
 
         public S7ADrvServer()
         {
             FileNew();
+            // Each client creates its own stand-in: it opens the file last opened or saved, which the one driver process would hold.
+            try { FileOpen(File.ReadAllText(currentFileRecord)); } catch (Exception) { FileNew(); }
         }
 
         #region properties
@@ -65,8 +68,8 @@ namespace RalbeMex
             drv = new CNode { Handle = 0, Kind = "Driver" };
             drv.Props["Name"] = "S7A";
             drv.Props["DrvObjectID"] = 0u;
-            // The stand-in has no licence.
-            drv.Props["LicenseInfoValid"] = false;
+            // The stand-in has no licence: its licence information is there (valid) and grants nothing.
+            drv.Props["LicenseInfoValid"] = true;
             drv.Props["LicenseDemoMode"] = false;
             drv.Props["LicenseForOPCUA"] = false;
             drv.Props["LicenseInfo"] = "No licence";
@@ -89,6 +92,7 @@ namespace RalbeMex
             new XDocument(ToXml(drv)).Save(fileName);
             configFile = fileName;
             saved = true;
+            KeepCurrentFile();
             Log("Configuration saved: " + fileName);
         }
 
@@ -101,6 +105,7 @@ namespace RalbeMex
             foreach (var licence in fresh.Props.Where(x => x.Key.StartsWith("License")))
                 drv.Props[licence.Key] = licence.Value;
             configFile = fileName;
+            KeepCurrentFile();
             Log("Configuration opened: " + fileName);
         }
 
@@ -193,6 +198,8 @@ namespace RalbeMex
             {
                 string name = names[i].ToString();
                 string reason = Validate(node, name, values[i]);
+                if (reason == null && name == "TIASymbolUpload" && Convert.ToBoolean(values[i]))
+                    reason = UploadTiaSymbols(node);
                 errors[i] = reason == null ? 0 : E_INVALIDARG;
                 errorParams[i] = reason;
                 if (reason == null)
@@ -240,6 +247,19 @@ namespace RalbeMex
         {
             string level = (string)Unwrap(symbolTableLevel) ?? "";
             string prefix = level == "" ? "" : level + ".";
+            CNode device = Get(deviceHandle, null);
+            if (IsTia(device))
+            {
+                List<CTiaSymbol> set = TiaSymbolSet(device, filter);
+                List<CTiaSymbol> level1 = set.Where(x => x.Name.StartsWith(prefix) && x.Name.Length > prefix.Length && !x.Name.Substring(prefix.Length).Contains('.')).ToList();
+                names = level1.Select(x => (object)(x.Comment == "" ? x.Name : x.Name + ";" + x.Comment)).ToArray();
+                branchOrLeaf = level1.Select(x => (object)(byte)(x.Leaf ? 2 : 1)).ToArray();
+                types = level1.Select(x => (object)x.Type).ToArray();
+                addresses = level1.Select(x => (object)x.Id).ToArray();
+                flags = level1.Select(x => (object)x.Flags).ToArray();
+                dbNos = level1.Select(x => (object)x.DBNo).ToArray();
+                return level1.Count;
+            }
             List<string> paths = Symbols(Get(deviceHandle, null)).Where(x => x.StartsWith(prefix) && x.Length > prefix.Length).ToList();
             List<string> entries = paths.Select(x => prefix + x.Substring(prefix.Length).Split('.')[0]).Distinct().ToList();
             names = entries.ToArray<object>();
@@ -251,28 +271,35 @@ namespace RalbeMex
             return entries.Count;
         }
 
-        // Selects (or deselects) the device's symbol and every symbol below it in the data block; returns the symbols changed.
+        // Selects (or deselects) the device's symbol and every symbol below it in the data block; returns "path;state;handle" of the symbols changed
+        // and their parents (state F full, P part, - none; handle in hex, leaves only).
         public object SelectSymbol(long dataBlockHandle, ref object symbol, bool select, ref object[] parentChildSymbols)
         {
             CNode block = Get(dataBlockHandle, "DataBlock");
             string name = (string)Unwrap(symbol);
-            List<string> changed = Symbols(block.Parent).Where(x => x == name || x.StartsWith(name + ".")).Where(x => Symbols(block).Contains(x) != select).ToList();
-            foreach (string path in changed)
+            List<string> leaves = LeafPaths(block.Parent).Where(x => x == name || x.StartsWith(name + ".")).ToList();
+            if (leaves.Count == 0)
+                throw new ArgumentException("No symbol " + name);
+            foreach (string path in leaves.Where(x => Symbols(block).Contains(x) != select))
             {
                 if (select)
                     AddSymbol(block.Handle, path, 0, 0);
                 else
                     Remove(block.Children.First(x => x.Kind == "Symbol" && x.Name == path));
             }
-            parentChildSymbols = changed.ToArray<object>();
-            return changed.Count;
+            List<string> paths = SymbolPaths(block.Parent).Where(x => x == name || x.StartsWith(name + ".") || name.StartsWith(x + ".")).ToList();
+            parentChildSymbols = paths.Select(x => (object)(x + ";" + SelectState(block, x)
+                + (leaves.Contains(x) && select ? ";" + block.Children.First(c => c.Kind == "Symbol" && c.Name == x).Handle.ToString("X") : ""))).ToArray();
+            return parentChildSymbols.Length;
         }
 
-        // Returns the selected symbols of the data block at or below symbol ("" for all).
+        // Returns "path;state" (F full, P part) of the symbols at or below symbol ("" for all) with selected symbols in the data block.
         public object GetSymbolSelectState(long dataBlockHandle, ref object symbol, ref object[] parentChildSymbols)
         {
+            CNode block = Get(dataBlockHandle, "DataBlock");
             string name = (string)Unwrap(symbol) ?? "";
-            parentChildSymbols = Symbols(Get(dataBlockHandle, "DataBlock")).Where(x => name == "" || x == name || x.StartsWith(name + ".")).ToArray<object>();
+            parentChildSymbols = SymbolPaths(block.Parent).Where(x => name == "" || x == name || x.StartsWith(name + "."))
+                .Select(x => x + ";" + SelectState(block, x)).Where(x => !x.EndsWith(";-")).ToArray<object>();
             return parentChildSymbols.Length;
         }
 
@@ -286,13 +313,13 @@ namespace RalbeMex
             return new object[symbolNames.Length];
         }
 
-        // The iFIX tag names of the selected symbols at or below symbol; a symbol without one has its path with '.' as '_'.
+        // The iFIX tag names of the selected symbols at or below symbol; a symbol without one has an empty one.
         public object GetSymbolFixTagName(long dataBlockHandle, ref object symbol, ref object[] fullSymbolNames, ref object[] fixTagNames)
         {
             string name = (string)Unwrap(symbol) ?? "";
             List<CNode> symbols = Get(dataBlockHandle, "DataBlock").Children.Where(x => x.Kind == "Symbol" && (name == "" || x.Name == name || x.Name.StartsWith(name + "."))).ToList();
             fullSymbolNames = symbols.Select(x => (object)x.Name).ToArray();
-            fixTagNames = symbols.Select(x => x.Props.ContainsKey("FixTagName") ? x.Props["FixTagName"] : x.Name.Replace('.', '_')).ToArray();
+            fixTagNames = symbols.Select(x => x.Props.ContainsKey("FixTagName") ? x.Props["FixTagName"] : "").ToArray();
             return symbols.Count;
         }
 
@@ -362,6 +389,153 @@ namespace RalbeMex
             if (register)
                 exceptionRegistrations.Add(new object[] { processId, ipn, dataBlockHandle, exceptionType });
             NioDll.CNioDll.RegisterException(param4, ipn, register);
+        }
+        #endregion
+
+        #region TIA symbols
+        // A TIA project (and a PLC's symbols) is a file of the AGLink stand-in's format (stubs/AGLink/AGL4.cs): "<name>;<type>;<address>[;<comment>[;hidden]]"
+        // a line, '#' a comment. The PLC of a project is named after the file. The symbols are kept as that text: the channel's transferred ones in
+        // "TIASymbolInfo" (saved with the configuration), a device's uploaded ones in its own "TIASymbolInfo".
+        private class CTiaSymbol
+        {
+            public uint Id, ParentId;
+            public string Name, Type = "", Comment = "";
+            public int DBNo, Flags;
+            public bool Leaf;
+        }
+
+        // operation 0: delete the symbol information of the configuration; 1: take the project's symbols into the configuration; 2: read the project again.
+        public void SymbolInformationFromTIAProject(long channelHandle, long operation)
+        {
+            CNode channel = Get(channelHandle, "Channel");
+            string project = Prop(channel, "TCPTIAProjectPath") as string;
+            if (operation == 0)
+            {
+                SetProp(channel, "TIASymbolInfo", "");
+                SetProp(channel, "TCPTIAProjectTSSaved", "");
+            }
+            else
+            {
+                if (string.IsNullOrEmpty(project) || !File.Exists(project))
+                    throw new FileNotFoundException("No TIA project file " + project);
+                string timeStamp = File.GetLastWriteTime(project).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
+                SetProp(channel, "TCPTIAProjectTSCurrent", timeStamp);
+                if (operation == 1)
+                {
+                    SetProp(channel, "TIASymbolInfo", File.ReadAllText(project));
+                    SetProp(channel, "TCPTIAProjectTSSaved", timeStamp);
+                }
+                foreach (CNode device in channel.Children.Where(x => x.Kind == "Device"))
+                {
+                    string plc = Path.GetFileNameWithoutExtension(project);
+                    SetProp(device, "TIAPLCList", new object[] { plc });
+                    SetProp(device, "TCPTIAPLCNameOffline", plc);
+                }
+            }
+            SymbolSetChanged(channel);
+        }
+
+        // Applies the channel's symbol filter expression (patterns separated by ';', '*' any run of characters, '?' one; empty: all) to its symbols.
+        public void ApplySymbolFilter(long driverObjectHandle, long operation)
+        {
+            CNode node = Get(driverObjectHandle, null);
+            CNode channel = node.Kind == "Device" ? node.Parent : node;
+            SetProp(channel, "TIASymbolFilter", Prop(channel, "TCPTIASymbolFilterExpr") as string ?? "");
+            SymbolSetChanged(channel);
+        }
+
+        // The PLC at the device's primary address answers from the file "<address>.plc" in the folder AGLINK_PLC_DIR names (as the AGLink stand-in does).
+        private string UploadTiaSymbols(CNode device)
+        {
+            string file = Path.Combine(Environment.GetEnvironmentVariable("AGLINK_PLC_DIR") ?? "", Prop(device, "PrimaryIPAddr") + ".plc");
+            if (!File.Exists(file))
+                return "No PLC answers at " + Prop(device, "PrimaryIPAddr");
+            SetProp(device, "TIASymbolInfo", File.ReadAllText(file));
+            SetProp(device, "TCPTIAPLCNameOnline", Path.GetFileNameWithoutExtension(file));
+            SetProp(device, "TCPTIALastSymbolUploadTS", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture));
+            SymbolSetChanged(device.Parent);
+            return null;
+        }
+
+        private static object Prop(CNode node, string name)
+        {
+            object value;
+            return node.Props.TryGetValue(name, out value) ? value : null;
+        }
+
+        private static bool IsTia(CNode device)
+        {
+            return device.Kind == "Device" && Convert.ToInt32(Prop(device.Parent, "CommWay") ?? -1) == 12;      // ECommWay_t.TCP_TIA
+        }
+
+        // Updates the PLC name in use and tells the devices that their symbol set changed.
+        private void SymbolSetChanged(CNode channel)
+        {
+            bool online = Convert.ToInt32(Prop(channel, "TCPTIASymbolSourceNum") ?? 0) == 0;
+            foreach (CNode device in channel.Children.Where(x => x.Kind == "Device"))
+            {
+                SetProp(device, "TCPTIAPLCNameInUse", Prop(device, online ? "TCPTIAPLCNameOnline" : "TCPTIAPLCNameOffline") as string ?? "");
+                Changed(device, "Symbols", "", EListAction.SymbolSetReceived);
+            }
+        }
+
+        // The device's symbols from the channel's symbol source (0 PLC, 1 configuration, 2 project file), with a branch for each path prefix;
+        // ids are even, so that id + 1 is free for the UI's placeholder rows.
+        private List<CTiaSymbol> TiaSymbolSet(CNode device, int filter = 0)
+        {
+            CNode channel = device.Parent;
+            int source = Convert.ToInt32(Prop(channel, "TCPTIASymbolSourceNum") ?? 0);
+            string project = Prop(channel, "TCPTIAProjectPath") as string;
+            string text = source == 2 ? (File.Exists(project) ? File.ReadAllText(project) : "") : Prop(source == 0 ? device : channel, "TIASymbolInfo") as string;
+            string[] patterns = (Prop(channel, "TIASymbolFilter") as string ?? "").Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
+            var set = new List<CTiaSymbol>();
+            foreach (string[] f in (text ?? "").Split('\n').Select(x => x.Trim().Split(';')).Where(x => x.Length >= 3 && !x[0].StartsWith("#")))
+            {
+                Match db = Regex.Match(f[2], @"DB(\d+)\.");
+                int flags = 4 | 8 | (f.Length > 4 && f[4].Trim() == "hidden" ? 0 : 16);     // read/write, HMI accessible, HMI visible
+                if ((filter & 4) != 0 && (flags & 16) == 0 || (filter & 3) != 0 && (filter & (db.Success ? 1 : 2)) == 0
+                    || patterns.Length > 0 && !patterns.Any(x => Regex.IsMatch(f[0], "^" + Regex.Escape(x.Trim()).Replace(@"\*", ".*").Replace(@"\?", ".") + "$")))
+                    continue;
+                string[] parts = f[0].Split('.');
+                for (int i = 0; i < parts.Length; i++)
+                {
+                    string path = string.Join(".", parts, 0, i + 1);
+                    if (set.Any(x => x.Name == path))
+                        continue;
+                    CTiaSymbol parentSymbol = set.FirstOrDefault(x => x.Name == string.Join(".", parts, 0, i));
+                    var symbol = new CTiaSymbol { Id = (uint)(set.Count + 1) * 2, ParentId = parentSymbol == null ? 0 : parentSymbol.Id, Name = path, Flags = flags, Leaf = i == parts.Length - 1 };
+                    if (symbol.Leaf)
+                    {
+                        symbol.Type = f[1];
+                        symbol.Comment = f.Length > 3 ? f[3] : "";
+                        symbol.DBNo = db.Success ? int.Parse(db.Groups[1].Value) : 0;
+                    }
+                    set.Add(symbol);
+                }
+            }
+            return set;
+        }
+
+        // All symbol paths of the device, branches included: its TIA symbol set, or else its symbol list.
+        private List<string> SymbolPaths(CNode device)
+        {
+            if (IsTia(device))
+                return TiaSymbolSet(device).Select(x => x.Name).ToList();
+            List<string> leaves = Symbols(device).ToList();
+            return leaves.SelectMany(x => x.Split('.').Select((p, i) => string.Join(".", x.Split('.').Take(i + 1)))).Distinct().ToList();
+        }
+
+        private List<string> LeafPaths(CNode device)
+        {
+            return IsTia(device) ? TiaSymbolSet(device).Where(x => x.Leaf).Select(x => x.Name).ToList() : Symbols(device).ToList();
+        }
+
+        // F: every symbol at or below path is selected in the data block, P: some, -: none.
+        private string SelectState(CNode block, string path)
+        {
+            List<string> leaves = LeafPaths(block.Parent).Where(x => x == path || x.StartsWith(path + ".")).ToList();
+            int selected = leaves.Count(x => Symbols(block).Contains(x));
+            return selected == 0 ? "-" : selected == leaves.Count ? "F" : "P";
         }
         #endregion
 
@@ -516,6 +690,8 @@ namespace RalbeMex
             if (old != null && value != null && old.GetType() != value.GetType() && value is IConvertible)
                 value = Convert.ChangeType(value, old.GetType(), CultureInfo.InvariantCulture);
             string objectName = node.Name;
+            if (name == "Address" && node.Kind == "Symbol")     // the driver's full address names the device the symbol belongs to
+                node.Props["FullAddress"] = (node.Parent.Kind == "Device" ? node.Parent.Name + ":" : "") + value;
             node.Props[name] = value;
             saved = false;
             foreach (IPropertyChangeSink sink in propSinks.Values.ToList())
@@ -531,6 +707,12 @@ namespace RalbeMex
                 sink.SendListChangedMessage(owner.Name, listName, entryName, "", (uint)action);
             foreach (ILogViewerSink sink in logSinks.Values.ToList())
                 sink.SendListChangedMessage(owner.Name, listName, entryName, "", (uint)action);
+        }
+
+        private void KeepCurrentFile()
+        {
+            try { Directory.CreateDirectory(Path.GetDirectoryName(currentFileRecord)); File.WriteAllText(currentFileRecord, Path.GetFullPath(configFile)); }
+            catch (IOException) { }
         }
 
         private void Log(string message)

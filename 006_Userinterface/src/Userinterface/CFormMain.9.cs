@@ -73,7 +73,7 @@ namespace Userinterface
 		{
 			this.ToggleButtonOptionsClearSelection();
 			this.CheckOptionsDirtyStateAndClearUserControl();
-			CUserControlTrustListPanel cuserControlTrustListPanel = new CUserControlTrustListPanel(this);
+			CUserControlTrustListPanel cuserControlTrustListPanel = new CUserControlTrustListPanelOPCUA(this);
 			this.splitPanelOptionsRight.Controls.Add((Control)cuserControlTrustListPanel.pnlBase);
 			cuserControlTrustListPanel.Initialize(AreWeRunningElevated);
 		}

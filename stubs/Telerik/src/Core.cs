@@ -56,7 +56,9 @@ namespace Telerik.WinControls
     public class RadElement : RadObject
     {
         RadElementCollection children;
-        public RadElementCollection Children { get { return children ?? (children = new RadElementCollection(this)); } }
+        public RadElementCollection Children { get { if (children == null) children = new RadElementCollection(this); UpdateChildren(children); return children; } }
+        /// <summary>For elements whose children follow their control's state (the tree's view element).</summary>
+        internal virtual void UpdateChildren(RadElementCollection children) { }
         public RadElement Parent { get; internal set; }
         public RadElement GetChildAt(int index) { return index < Children.Count ? Children[index] : null; }
 

@@ -89,14 +89,11 @@ namespace Telerik.WinControls.UI.Docking
     }
 
     /// <summary>A header row of tab buttons over its windows; the active window fills the rest.</summary>
-    public class DockTabStrip : Panel, ISupportInitialize
+    public class DockTabStrip : SplitPanel
     {
-        RootRadElement root;
         internal readonly FlowLayoutPanel header = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 24, WrapContents = false };
         bool tabStripVisible = true;
         public DockTabStrip() { Controls.Add(header); }
-        public RootRadElement RootElement { get { return root ?? (root = Roots.Make(this)); } }
-        public SplitPanelSizeInfo SizeInfo { get; } = new SplitPanelSizeInfo();
         public bool CanUpdateChildIndex { get; set; }
         public bool TabStripVisible { get { return tabStripVisible; } set { tabStripVisible = value; header.Visible = value; } }
         public TabStripElement TabStripElement { get; } = new TabStripElement();
@@ -133,8 +130,6 @@ namespace Telerik.WinControls.UI.Docking
                 header.Controls.Add(b);
             }
         }
-        public void BeginInit() { }
-        public void EndInit() { }
     }
     public class ToolTabStrip : DockTabStrip { }
     public class DocumentTabStrip : DockTabStrip { }
@@ -163,24 +158,17 @@ namespace Telerik.WinControls.UI.Docking
     }
 
     /// <summary>
-    /// The docking host: its designer-built split containers, tab strips and windows are plain
-    /// child controls; documents go into the first DocumentTabStrip; CloseWindow raises
+    /// The docking host, a split container of its designer-built split containers and tab strips; documents go into the first DocumentTabStrip; CloseWindow raises
     /// DockWindowClosing (cancellable) and then acts on the window's CloseAction.
     /// </summary>
-    public class RadDock : UserControl, ISupportInitialize
+    public class RadDock : RadSplitContainer
     {
-        RootRadElement root;
         DockWindow active;
         readonly ContextMenuService menuService = new ContextMenuService();
         public RadDock() { DockWindows = new DockWindowCollection(this); DocumentManager = new DocumentManager(this); }
-        public RootRadElement RootElement { get { return root ?? (root = Roots.Make(this)); } }
         public DockWindowCollection DockWindows { get; }
         public DocumentManager DocumentManager { get; }
         public DocumentContainer MainDocumentContainer { get; set; }
-        public int SplitterWidth { get; set; } = 4;
-        public bool IsCleanUpTarget { get; set; }
-        public Orientation Orientation { get; set; }
-        public string ThemeName { get; set; }
         public event DockWindowEventHandler ActiveWindowChanged;
         public event DockWindowCancelEventHandler ActiveWindowChanging;
         public event DockWindowCancelEventHandler DockWindowClosing;
@@ -261,7 +249,5 @@ namespace Telerik.WinControls.UI.Docking
         public new T GetService<T>() where T : class { return typeof(T) == typeof(ContextMenuService) ? menuService as T : null; }
         public void BeginUpdate() { SuspendLayout(); }
         public void EndUpdate() { ResumeLayout(true); }
-        public void BeginInit() { }
-        public void EndInit() { }
     }
 }

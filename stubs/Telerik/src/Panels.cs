@@ -136,7 +136,7 @@ namespace Telerik.WinControls.UI
 
     /// <summary>
     /// Lays its SplitPanels out in a row (Vertical) or a column (Horizontal): Absolute panels take
-    /// their AbsoluteSize, the others share the rest; again on every size or SizeInfo change.
+    /// their AbsoluteSize, the others share the rest (see OnLayout); again on every size or SizeInfo change.
     /// </summary>
     public class RadSplitContainer : SplitPanel
     {
@@ -168,16 +168,21 @@ namespace Telerik.WinControls.UI
             int total = row ? area.Width : area.Height;
             int gaps = splitterWidth * (panels.Count - 1);
             Func<SplitPanel, bool> isFixed = p => p.SizeInfo.SizeMode == SplitPanelSizeMode.Absolute || p.SizeInfo.SizeMode == SplitPanelSizeMode.Fixed;
-            int fixedSum = panels.Where(isFixed).Sum(p => row ? p.SizeInfo.AbsoluteSize.Width : p.SizeInfo.AbsoluteSize.Height);
-            int flexible = panels.Count(p => !isFixed(p));
-            int rest = Math.Max(0, total - gaps - fixedSum);
+            Func<SplitPanel, int> extent = p => Math.Max(1, row ? p.Width : p.Height);
+            // With a Fill panel the Auto panels keep their size and the Fill panels share the rest;
+            // else the Auto panels share it in proportion to their sizes.
+            bool hasFill = panels.Any(p => p.SizeInfo.SizeMode == SplitPanelSizeMode.Fill);
+            Func<SplitPanel, bool> keeps = p => isFixed(p) || (hasFill && p.SizeInfo.SizeMode != SplitPanelSizeMode.Fill);
+            var sizes = panels.ToDictionary(p => p, p => isFixed(p) ? (row ? p.SizeInfo.AbsoluteSize.Width : p.SizeInfo.AbsoluteSize.Height) : extent(p));
+            int rest = Math.Max(0, total - gaps - panels.Where(keeps).Sum(p => sizes[p]));
+            var flexible = panels.Where(p => !keeps(p)).ToList();
+            int weights = flexible.Sum(p => sizes[p]), given = 0;
+            foreach (var p in flexible) { sizes[p] = p == flexible.Last() ? rest - given : (int)((long)rest * sizes[p] / weights); given += sizes[p]; }
             int pos = row ? area.Left : area.Top;
             for (int i = 0; i < panels.Count; i++)
             {
                 var p = panels[i];
-                int size = isFixed(p) ? (row ? p.SizeInfo.AbsoluteSize.Width : p.SizeInfo.AbsoluteSize.Height)
-                         : flexible == 0 ? 0 : rest / flexible;
-                if (!isFixed(p) && flexible > 0 && p == panels.Last(x => !isFixed(x))) size = rest - rest / flexible * (flexible - 1);
+                int size = sizes[p];
                 p.Bounds = row ? new Rectangle(pos, area.Top, size, area.Height) : new Rectangle(area.Left, pos, area.Width, size);
                 pos += size;
                 if (i < splitters.Count)

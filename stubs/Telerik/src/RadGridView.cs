@@ -301,7 +301,8 @@ namespace Telerik.WinControls.UI
                 if (ok) visibleRows.Add(r);
             }
             Inner.RowCount = 0;
-            Inner.RowCount = visibleRows.Count;
+            // A DataGridView without columns holds no rows; they come back with the columns.
+            if (Inner.ColumnCount > 0) Inner.RowCount = visibleRows.Count;
             selected.IntersectWith(visibleRows);
             if (currentRow != null && !visibleRows.Contains(currentRow)) currentRow = null;
             if (currentRow == null && visibleRows.Count > 0 && Inner.CurrentCell != null) SyncCurrentFromInner();

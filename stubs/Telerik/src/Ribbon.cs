@@ -100,17 +100,28 @@ namespace Telerik.WinControls.UI
     }
 
     /// <summary>
-    /// The ribbon as a menu bar: a "File" menu from the backstage items, then one menu per tab
-    /// whose entries are the groups' commands; each entry raises its element's Click.
+    /// The ribbon: a top row with a "File" menu from the backstage items, the tab headers and the
+    /// quick access items, and under it the selected tab's commands as buttons, group by group;
+    /// each entry raises its element's Click. The entries follow the elements' Text, Enabled,
+    /// Visibility and ToggleState.
     /// </summary>
-    public class RadRibbonBar : MenuStrip, ISupportInitialize
+    public class RadRibbonBar : Panel, ISupportInitialize
     {
         RootRadElement root;
+        readonly MenuStrip tabRow = new MenuStrip { Dock = DockStyle.Top };
+        readonly ToolStrip commandRow = new ToolStrip { Dock = DockStyle.Fill, GripStyle = ToolStripGripStyle.Hidden, ImageScalingSize = new Size(32, 32) };
+        readonly Timer refresh = new Timer { Interval = 300 };
+        RibbonTab shown;
         public RadRibbonBar()
         {
             RibbonBarElement = new RadRibbonBarElement();
             CommandTabs.Inserted = (i, t) => Rebuild();
             CommandTabs.Removed = t => Rebuild();
+            QuickAccessToolBarItems.Inserted = (i, t) => Rebuild();
+            Controls.Add(commandRow);
+            Controls.Add(tabRow);
+            refresh.Tick += (s, e) => { if (Visible) { ShowSelectedTab(); Refresh(commandRow.Items); Refresh(tabRow.Items); } };
+            refresh.Start();
         }
         public RootRadElement RootElement { get { return root ?? (root = Roots.Make(this, RibbonBarElement)); } }
         public RadRibbonBarElement RibbonBarElement { get; }
@@ -133,33 +144,48 @@ namespace Telerik.WinControls.UI
         int init;
         public void BeginInit() { init++; }
         public void EndInit() { if (--init <= 0) { init = 0; Rebuild(); } }
+        protected override void Dispose(bool disposing) { if (disposing) refresh.Dispose(); base.Dispose(disposing); }
 
         void Rebuild()
         {
             if (init > 0) return;
-            Items.Clear();
+            tabRow.Items.Clear();
             if (backstage != null)
             {
                 var file = new ToolStripMenuItem("File");
-                file.DropDownOpening += (s, e) => Refresh(file);
-                foreach (RadItem item in backstage.Items) file.DropDownItems.Add(Entry(item));
-                Items.Add(file);
+                file.DropDownOpening += (s, e) => Refresh(file.DropDownItems);
+                foreach (RadItem item in backstage.Items) file.DropDownItems.Add(Entry(item, false));
+                tabRow.Items.Add(file);
             }
             foreach (RadItem tab in CommandTabs)
             {
-                var menu = new ToolStripMenuItem(tab.Text) { Tag = tab };
-                menu.DropDownOpening += (s, e) => Refresh(menu);
-                if (tab is RibbonTab rt)
-                    foreach (RadItem group in rt.Items)
-                    {
-                        if (menu.DropDownItems.Count > 0) menu.DropDownItems.Add(new ToolStripSeparator());
-                        foreach (var element in Commands(group)) menu.DropDownItems.Add(Entry(element));
-                    }
-                Items.Add(menu);
+                var header = new ToolStripMenuItem(tab.Text) { Tag = tab };
+                header.Click += (s, e) => { foreach (var t in CommandTabs.OfType<RibbonTab>()) t.IsSelected = t == tab; ShowSelectedTab(); };
+                tabRow.Items.Add(header);
             }
+            foreach (RadItem item in QuickAccessToolBarItems) tabRow.Items.Add(Entry(item, true));
             var help = new ToolStripMenuItem("?") { Alignment = ToolStripItemAlignment.Right };
             help.Click += (s, e) => HelpButton.PerformClick();
-            Items.Add(help);
+            tabRow.Items.Add(help);
+            shown = null;
+            ShowSelectedTab();
+        }
+
+        /// <summary>Fills the command row with the selected tab's groups (the first tab if none is selected).</summary>
+        void ShowSelectedTab()
+        {
+            var tabs = CommandTabs.OfType<RibbonTab>().ToList();
+            var tab = tabs.FirstOrDefault(t => t.IsSelected) ?? tabs.FirstOrDefault();
+            if (tab == shown) return;
+            shown = tab;
+            commandRow.Items.Clear();
+            if (tab == null) return;
+            foreach (ToolStripItem h in tabRow.Items) if (h is ToolStripMenuItem m && h.Tag is RibbonTab) m.Checked = h.Tag == tab;
+            foreach (RadItem group in tab.Items)
+            {
+                if (commandRow.Items.Count > 0) commandRow.Items.Add(new ToolStripSeparator());
+                foreach (var element in Commands(group)) commandRow.Items.Add(Entry(element, true));
+            }
         }
 
         static IEnumerable<RadItem> Commands(RadItem group)
@@ -171,23 +197,36 @@ namespace Telerik.WinControls.UI
                 else yield return i;
         }
 
-        ToolStripItem Entry(RadItem element)
+        ToolStripItem Entry(RadItem element, bool button)
         {
-            var mi = new ToolStripMenuItem(element.Text) { Tag = element, Image = (element as LightVisualElement)?.Image };
+            var image = (element as LightVisualElement)?.Image;
+            if (element is RadDropDownButtonElement dd && dd.Items.Count > 0)
+            {
+                ToolStripDropDownItem parent = button ? (ToolStripDropDownItem)new ToolStripDropDownButton(element.Text, image) : new ToolStripMenuItem(element.Text, image);
+                parent.Tag = element;
+                foreach (RadItem sub in dd.Items) parent.DropDownItems.Add(Entry(sub, false));
+                parent.DropDownOpening += (s, e) => Refresh(parent.DropDownItems);
+                return parent;
+            }
+            ToolStripItem mi = button ? (ToolStripItem)new ToolStripButton(element.Text, image) { TextImageRelation = TextImageRelation.ImageAboveText } : new ToolStripMenuItem(element.Text, image);
+            mi.Tag = element;
             if (element is BackstageTabItem tabItem) mi.Click += (s, e) => backstage?.ShowPage(tabItem);
-            else if (element is RadDropDownButtonElement dd && dd.Items.Count > 0)
-                foreach (RadItem sub in dd.Items) mi.DropDownItems.Add(Entry(sub));
             else mi.Click += (s, e) => { if (element is RadToggleButtonElement t) t.ToggleState = t.ToggleState == ToggleState.On ? ToggleState.Off : ToggleState.On; element.PerformClick(); };
             return mi;
         }
 
-        static void Refresh(ToolStripMenuItem menu)
+        static void Refresh(ToolStripItemCollection items)
         {
-            foreach (ToolStripItem i in menu.DropDownItems)
-                if (i.Tag is RadItem e)
+            foreach (ToolStripItem i in items)
+                if (i.Tag is RadItem e && !(e is RibbonTab))
                 {
-                    i.Text = e.Text; i.Enabled = e.Enabled; i.Visible = e.Visibility == ElementVisibility.Visible;
-                    if (i is ToolStripMenuItem m && e is RadToggleButtonElement t) m.Checked = t.ToggleState == ToggleState.On;
+                    if (i.Text != e.Text) i.Text = e.Text;
+                    i.Enabled = e.Enabled; i.Visible = e.Visibility == ElementVisibility.Visible;
+                    if (e is RadToggleButtonElement t)
+                    {
+                        if (i is ToolStripMenuItem m) m.Checked = t.ToggleState == ToggleState.On;
+                        else if (i is ToolStripButton b) b.Checked = t.ToggleState == ToggleState.On;
+                    }
                 }
         }
     }

@@ -47,12 +47,25 @@ namespace Telerik.WinControls.UI
 
     public class TreeViewDragDropService : RadDragDropService { }
 
+    /// <summary>The tree's view element: its children are the elements of the nodes shown now (ancestors expanded, inside the client area).</summary>
+    public class RadTreeViewVirtualizedContainer : LightVisualElement
+    {
+        internal RadTreeView Tree;
+        internal override void UpdateChildren(RadElementCollection children)
+        {
+            children.Clear();
+            if (Tree != null) foreach (var node in Tree.VisibleNodes(true)) children.Add(Tree.Element(node));
+        }
+    }
+
     public class RadTreeViewElement : LightVisualElement
     {
         internal RadTreeView Tree;
+        internal RadTreeViewElement(RadTreeView tree) { Tree = tree; Children.Add(ViewElement = new RadTreeViewVirtualizedContainer { Tree = tree }); }
+        public RadTreeViewVirtualizedContainer ViewElement { get; }
         public enum UpdateActions { Reset = 1, ExpandedChanged = 2, StateChanged = 4, ItemAdded = 8, ItemRemoved = 16, ItemEdited = 32, ItemMoved = 64 }
         public TreeViewDragDropService DragDropService { get; } = new TreeViewDragDropService();
-        /// <summary>Runs NodeFormatting again on every node.</summary>
+        /// <summary>Runs NodeFormatting again on every visible node (the others are formatted when they show).</summary>
         public void Update(UpdateActions actions) { Tree?.FormatAll(); }
         public void Update(UpdateActions actions, params RadTreeNode[] nodes) { Tree?.FormatAll(); }
     }
@@ -119,7 +132,7 @@ namespace Telerik.WinControls.UI
         public delegate void DragEndedHandler(object sender, RadTreeViewDragEventArgs e);
 
         RootRadElement root;
-        public RadTreeView() { TreeViewElement = new RadTreeViewElement { Tree = this }; }
+        public RadTreeView() { TreeViewElement = new RadTreeViewElement(this); }
         public RootRadElement RootElement { get { return root ?? (root = Roots.Make(this, TreeViewElement)); } }
         public RadTreeViewElement TreeViewElement { get; }
         public string ThemeName { get; set; }
@@ -207,24 +220,23 @@ namespace Telerik.WinControls.UI
         internal TreeNodeElement Element(RadTreeNode node) { return new TreeNodeElement { Data = node }; }
         internal void ApplyImage(RadTreeNode node) { }
 
-        /// <summary>NodeFormatting for every node: fore colour and font of the content element go to the node.</summary>
+        /// <summary>Nodes whose ancestors are all expanded (a collapsed node's children have no element); onScreen: only those inside the client area.</summary>
+        internal IEnumerable<RadTreeNode> VisibleNodes(bool onScreen)
+        {
+            for (TreeNode n = base.Nodes.Count > 0 ? base.Nodes[0] : null; n != null; n = n.NextVisibleNode)
+                if (n is RadTreeNode r && (!onScreen || !IsHandleCreated || n.Bounds.IntersectsWith(ClientRectangle))) yield return r;
+        }
+
+        /// <summary>NodeFormatting for every visible node: fore colour and font of the content element go to the node.</summary>
         internal void FormatAll()
         {
             if (NodeFormatting == null) return;
-            foreach (var node in All(base.Nodes))
+            foreach (var node in VisibleNodes(false).ToList())
             {
                 var el = Element(node);
                 NodeFormatting(this, new TreeNodeFormattingEventArgs(el));
                 node.ForeColor = el.ContentElement.ForeColor;
                 node.NodeFont = el.ContentElement.GetValue(VisualElement.FontProperty) as Font;
-            }
-        }
-        static IEnumerable<RadTreeNode> All(TreeNodeCollection nodes)
-        {
-            foreach (TreeNode n in nodes)
-            {
-                if (n is RadTreeNode r) yield return r;
-                foreach (var c in All(n.Nodes)) yield return c;
             }
         }
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); FormatAll(); }
