@@ -41,14 +41,11 @@ namespace RalbeMex
         private readonly Dictionary<uint, ILogViewerSink> logSinks = new Dictionary<uint, ILogViewerSink>();
         private readonly Dictionary<uint, IPropertyChangeSink> propSinks = new Dictionary<uint, IPropertyChangeSink>();
         private readonly List<object[]> exceptionRegistrations = new List<object[]>();
-        private static readonly string currentFileRecord = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "GalvaVan", "S7ADrv", "CurrentConfigFile");
         private uint nextCookie;
 
         public S7ADrvServer()
         {
             FileNew();
-            // Each client creates its own stand-in: it opens the file last opened or saved, which the one driver process would hold.
-            try { FileOpen(File.ReadAllText(currentFileRecord)); } catch (Exception) { FileNew(); }
         }
 
         #region properties
@@ -92,7 +89,6 @@ namespace RalbeMex
             new XDocument(ToXml(drv)).Save(fileName);
             configFile = fileName;
             saved = true;
-            KeepCurrentFile();
             Log("Configuration saved: " + fileName);
         }
 
@@ -105,7 +101,6 @@ namespace RalbeMex
             foreach (var licence in fresh.Props.Where(x => x.Key.StartsWith("License")))
                 drv.Props[licence.Key] = licence.Value;
             configFile = fileName;
-            KeepCurrentFile();
             Log("Configuration opened: " + fileName);
         }
 
@@ -171,6 +166,10 @@ namespace RalbeMex
             {
                 // Properties the configuration has not set yet read as their default (null).
                 node.Props.TryGetValue(nameArray[i].ToString(), out valueArray[i]);
+                if (valueArray[i] == null && nameArray[i].ToString() == "PCCPAccessPointList")
+                    valueArray[i] = "";                                 // this PC offers no PG/PC access points
+                if (valueArray[i] == null && nameArray[i].ToString() == "TCPS7AlarmStep7ProgList")
+                    valueArray[i] = new string[0];                      // no PLC: no Step7 program names read from it
                 errors[i] = 0;
             }
             values = valueArray;
@@ -707,12 +706,6 @@ namespace RalbeMex
                 sink.SendListChangedMessage(owner.Name, listName, entryName, "", (uint)action);
             foreach (ILogViewerSink sink in logSinks.Values.ToList())
                 sink.SendListChangedMessage(owner.Name, listName, entryName, "", (uint)action);
-        }
-
-        private void KeepCurrentFile()
-        {
-            try { Directory.CreateDirectory(Path.GetDirectoryName(currentFileRecord)); File.WriteAllText(currentFileRecord, Path.GetFullPath(configFile)); }
-            catch (IOException) { }
         }
 
         private void Log(string message)

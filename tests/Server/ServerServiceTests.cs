@@ -6,8 +6,16 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Security.Cryptography.X509Certificates;
+using System.Reflection;
 using System.Threading;
+using BriraVan;
+using GalvaVan.GALSAREX;
 using ICSErrorLogger;
+using LANTAVIA.Background;
+using S7AClassLibrary;
+using ServerService;
+using UnifiedAutomation.UaBase;
+using UnifiedAutomation.UaServer;
 using OPCUAClassLibrary;
 using OPCUAClassLibrary.OPCUAErrors;
 using Xunit;
@@ -26,18 +34,25 @@ namespace Tests
 
         public ServerServiceProcess()
         {
-            string bin = AppDomain.CurrentDomain.BaseDirectory;
-            Directory.CreateDirectory(Dir);
-            foreach (string file in Directory.GetFiles(bin).Where(f => f.EndsWith(".dll") || f.StartsWith(Path.Combine(bin, "ServerService.exe"))))
-                File.Copy(file, Path.Combine(Dir, Path.GetFileName(file)));
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            Port = (ushort)((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            File.WriteAllText(Path.Combine(Dir, "ServerService.exe.config"),
-                File.ReadAllText(Path.Combine(bin, "ServerService.exe.config")).Replace("localhost:4840", "localhost:" + Port));
+            Port = Copy(Dir);
             process = Process.Start(new ProcessStartInfo("mono-service", "--no-daemon -l:service.lock ServerService.exe") { WorkingDirectory = Dir, UseShellExecute = false });
             for (int i = 0; i < 600 && !Listening(); i++) Thread.Sleep(100);
+        }
+
+        /// <summary>Copies the service's build output and its App.config, on a free port, to dir; returns the port.</summary>
+        public static ushort Copy(string dir)
+        {
+            string bin = AppDomain.CurrentDomain.BaseDirectory;
+            Directory.CreateDirectory(dir);
+            foreach (string file in Directory.GetFiles(bin).Where(f => f.EndsWith(".dll") || f.StartsWith(Path.Combine(bin, "ServerService.exe"))))
+                File.Copy(file, Path.Combine(dir, Path.GetFileName(file)));
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            ushort port = (ushort)((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            File.WriteAllText(Path.Combine(dir, "ServerService.exe.config"),
+                File.ReadAllText(Path.Combine(bin, "ServerService.exe.config")).Replace("localhost:4840", "localhost:" + port));
+            return port;
         }
 
         private bool Listening()
@@ -46,7 +61,9 @@ namespace Tests
             catch (SocketException) { return false; }
         }
 
-        public string Log() => string.Join("\n", Directory.GetFiles(Path.Combine(Dir, "Logs")).Select(f =>
+        public string Log() => Log(Dir);
+
+        public static string Log(string dir) => string.Join("\n", Directory.GetFiles(Path.Combine(dir, "Logs")).Select(f =>
         {
             using (var reader = new StreamReader(new FileStream(f, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))) return reader.ReadToEnd();
         }));
@@ -232,6 +249,116 @@ namespace Tests
                 Assert.True(service.Stop());
                 Assert.Contains("S7A OPC UA Server stopped!", service.Log());
             }
+        }
+    }
+
+    /// <summary>
+    /// The service started as OnDebug starts it, in an application domain of its own (a copy of its folder and App.config), so that
+    /// the tests reach its server's service layer in this process; its driver holds a configuration with a symbol on Device1:DB1.DBW0.
+    /// </summary>
+    public sealed class ServerServiceDomain : IDisposable
+    {
+        public readonly string Dir = Path.Combine(Path.GetTempPath(), "S7AServerDomain_" + Guid.NewGuid().ToString("N"));
+        public readonly AppDomain Domain;
+
+        public ServerServiceDomain()
+        {
+            var drv = new CS7ADrv();
+            drv.Initialize();
+            drv.NewConfigurationOnline();
+            drv.GetChannelList();
+            drv.AddChannel(CICSDrvChannel.ECommWay_t.TCP_S7, CICSDrvObjectBase.EAdd_Positions.end, 0);
+            drv.ChannelList.Single().AddDevice(CICSDrvObjectBase.EAdd_Positions.end, 0);
+            uint handle = 0;
+            drv.ChannelList.Single().DeviceList.Single().AddSymbol("Level", 0, 0, ref handle);
+            var symbol = new CICSDrvSymbol { Handle = (int)handle };
+            symbol.ValidatePropertyValue(true, () => symbol.Address, "DB1.DBW0");
+            drv.SaveConfigurationAsOnline(Path.Combine(Dir, "Plant.S7A"));
+
+            ServerServiceProcess.Copy(Dir);
+            string config = Path.Combine(Dir, "ServerService.exe.config");
+            File.WriteAllText(config, File.ReadAllText(config).Replace("value=\"Logs\"", "value=\"" + Path.Combine(Dir, "Logs") + "\""));
+            Domain = AppDomain.CreateDomain("ServerService", null, new AppDomainSetup { ApplicationBase = Dir, ConfigurationFile = config });
+            Domain.DoCallBack(Start);
+        }
+
+        // Once the service has connected to its driver, the driver opens the configuration file and the service reloads, as the UI asks it to.
+        private static void Start()
+        {
+            var service = new CS7AOPCUAServerService();
+            service.OnDebug();
+            AppDomain.CurrentDomain.SetData("service", service);
+            for (int i = 0; i < 600 && !ServerServiceProcess.Log(AppDomain.CurrentDomain.BaseDirectory).Contains("Background Process connected"); i++) Thread.Sleep(100);
+            ((CS7ADrv)typeof(CBackgroundThreads).GetField("m_s7aDrv", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(service.backgroundThreads))
+                .OpenConfigurationFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Plant.S7A"));
+            Server.MethodReloadServer(new List<Variant>(), new List<Variant> { Variant.Null });
+            for (int i = 0; i < 600 && Node("S7A-Server.Channels.Channel1.Devices.Device1.Symbols.Level.Value") == null; i++) Thread.Sleep(100);
+        }
+
+        public static CS7AOPCUAServerService Service => (CS7AOPCUAServerService)AppDomain.CurrentDomain.GetData("service");
+
+        public static CICSServerManager Server =>
+            (CICSServerManager)typeof(CBackgroundThreads).GetField("m_server", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Service.backgroundThreads);
+
+        public static NodeId Node(string id)
+        {
+            var nodeId = new NodeId(id, Server?.InstanceNamespaceIndex ?? 0);
+            return Server?.NodeManager?.FindInMemoryNode(nodeId) == null ? null : nodeId;
+        }
+
+        public void Dispose()
+        {
+            Domain.DoCallBack(() => typeof(CS7AOPCUAServerService).GetMethod("OnStop", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Service, null));
+            AppDomain.Unload(Domain);
+            Directory.Delete(Dir, true);
+        }
+    }
+
+    public class ServerServiceLayerTests : IClassFixture<ServerServiceDomain>
+    {
+        private readonly ServerServiceDomain service;
+
+        public ServerServiceLayerTests(ServerServiceDomain service) { this.service = service; }
+
+        // A client's monitored item on the symbol's value registers its exceptions at the driver (NIO); a Write goes through
+        // CGALSAREXNodeManager.Write and NIOAPI.SendValue to the NIO stand-in, whose exception NIO_fetchOPCUA hands back; a Read gives the value.
+        [Fact]
+        public void ASymbolsValueWrittenThroughTheServerIsReadBack()
+        {
+            service.Domain.DoCallBack(WriteAndRead);
+            Assert.Equal("0 0 4711", service.Domain.GetData("result"));
+        }
+
+        private static void WriteAndRead()
+        {
+            CICSServerManager server = ServerServiceDomain.Server;
+            NodeId level = ServerServiceDomain.Node("S7A-Server.Channels.Channel1.Devices.Device1.Symbols.Level.Value");
+            server.NodeManager.GetNodeHandle(server.DefaultRequestContext, level, Attributes.Value, out NodeAttributeHandle handle);
+            // the stand-in's service layer has no CreateMonitoredItems: its node manager is asked as the SDK asks it
+            typeof(CGALSAREXNodeManager).GetMethod("StartDataMonitoring", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(server.NodeManager, new object[] {
+                server.DefaultRequestContext, new MonitoredItemHandle { NodeHandle = handle, MonitoredItemId = 1 },
+                new MonitoredItemCreateRequest { ItemToMonitor = new ReadValueId { NodeId = level, AttributeId = Attributes.Value }, MonitoringMode = MonitoringMode.Reporting,
+                    RequestedParameters = new MonitoringParameters() }, (DataChangeEventHandler)((context, item, value, doNotBlock) => { }) });
+            StatusCode written = server.Write(server.DefaultRequestContext, level, Attributes.Value, new DataValue(new Variant((ushort)4711)));
+            DataValue read = null;
+            for (int i = 0; i < 100 && (read = server.Read(server.DefaultRequestContext, level, Attributes.Value)).Value?.ToString() != "4711"; i++) Thread.Sleep(50);
+            AppDomain.CurrentDomain.SetData("result", written.Code + " " + read.StatusCode.Code + " " + read.Value);
+        }
+
+        // A message to the log viewer is reported as an event of type 1003 with the server node as its source.
+        [Fact]
+        public void ALogViewerMessageIsAnEventOfTheServerNode()
+        {
+            service.Domain.DoCallBack(WriteToLogViewer);
+            Assert.Equal("S7A-Server 1003", service.Domain.GetData("event"));
+        }
+
+        private static void WriteToLogViewer()
+        {
+            ServerServiceDomain.Service.Write2LogViewer(ELOG_ENTRY_TYPES.warning, "Tank 3 level high");
+            for (int i = 0; i < 100 && !ServerServiceDomain.Server.ReportedEvents.Any(e => e.Get("Message").ToString().Contains("Tank 3")); i++) Thread.Sleep(50);
+            GenericEvent reported = ServerServiceDomain.Server.ReportedEvents.Last(e => e.Get("Message").ToString().Contains("Tank 3"));
+            AppDomain.CurrentDomain.SetData("event", reported.SourceNode.Identifier + " " + reported.EventType.Identifier);
         }
     }
 }
