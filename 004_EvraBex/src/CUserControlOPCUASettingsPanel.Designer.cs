@@ -130,6 +130,7 @@ namespace EvraBex
             this.spinnEditorPortNumeric.Name = "spinnEditorPortNumeric";
             this.spinnEditorPortNumeric.Location = new System.Drawing.Point(220, 244);
             this.spinnEditorPortNumeric.Size = new System.Drawing.Size(200, 20);
+            this.spinnEditorPortNumeric.Maximum = new decimal(new int[] { 65535, 0, 0, 0 });
             this.spinnEditorPortNumeric.ValueChanged += new System.EventHandler(this.spinnEditorPortNumeric_ValueChanged);
             this.pnlBase.Controls.Add(this.spinnEditorPortNumeric);
             // txtNetworkAddress

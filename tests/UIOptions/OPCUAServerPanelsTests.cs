@@ -1,0 +1,123 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Telerik.WinControls.UI;
+using Userinterface;
+using Xunit;
+using static Tests.MainWindow;
+
+namespace Tests
+{
+    // The main window's OPC UA pages, talking to ServerService.exe started under mono-service on a port of the test.
+    [Collection("UI main window")]
+    public class OPCUAServerPanelsTests : IClassFixture<ServerServiceProcess>
+    {
+        private readonly ServerServiceProcess service;
+
+        public OPCUAServerPanelsTests(ServerServiceProcess service) { this.service = service; }
+
+        private static Control Open(CFormMain form, string toggle)
+        {
+            Click(Field<Control>(form, toggle));
+            return Field<Control>(form, "splitPanelOptionsRight").Controls.Cast<Control>().Single();
+        }
+
+        // OPC UA server settings: a changed organization name is saved by the server and shown again on reopening;
+        // a port below the server's range is refused with a message and the editor shows the server's port again.
+        [Fact]
+        public void ServerSettingsAreSavedAndAWrongPortIsRefused()
+        {
+            string found = Run(nameof(ServerSettingsJob), service.Port, true);
+            Assert.Equal("Plant 7 " + service.Port + " [UA server value out of range: 80]", found);
+            Assert.Contains("Plant 7", File.ReadAllText(Path.Combine(service.Dir, "ServerService.exe.config")));
+        }
+
+        public static string ServerSettingsJob(CFormMain form)
+        {
+            Control page = Open(form, "toggleButtonOptionsDriver");
+            var organization = Find<RadTextBox>(page, "txtOrganizationName");
+            organization.Text = "Plant 7";
+            Leave(organization);
+            Click(Find<RadButton>(page, "btnSave"));
+
+            page = Open(form, "toggleButtonOptionsDriver");
+            var port = Find<RadSpinEditor>(page, "spinnEditorPortNumeric");
+            port.Value = 80;
+            Application.DoEvents();
+            return string.Join(" ", Find<RadTextBox>(page, "txtOrganizationName").Text, port.Value) + string.Concat(Boxes.Select(b => " [" + b + "]"));
+        }
+
+        // Certificates: the page shows the server's own certificate; a new self-signed one is made by the server and shown
+        // on reopening. Trust list: a certificate the server rejected is listed, made an issuer, and listed as one on reopening.
+        [Fact]
+        public void CertificatesAndTrustListGoThroughTheServer()
+        {
+            string certs = Path.Combine(service.Dir, "pki", "rejected", "certs");
+            Directory.CreateDirectory(certs);
+            string own = Directory.GetFiles(Path.Combine(service.Dir, "pki", "own", "certs")).First();
+            File.Copy(own, Path.Combine(certs, "client.der"), true);
+
+            string found = Run(nameof(CertificatesJob), service.Port, true);
+            string[] parts = found.Split('|');
+            Assert.StartsWith("urn:", parts[0]);
+            Assert.Contains("Self-Signed", parts[0]);
+            Assert.NotEqual(parts[0], parts[1]);
+            Assert.Equal(" Rejected Issuers ", parts[2]);
+        }
+
+        public static string CertificatesJob(CFormMain form)
+        {
+            Control page = Open(form, "toggleButtonOptionsCertificate");
+            string before = Find<RadTextBox>(page, "txtApplicationCertificate").Text;
+            Click(Find<RadButton>(page, "btnGenerateSelfSigned"));
+            string after = Find<RadTextBox>(Open(form, "toggleButtonOptionsCertificate"), "txtApplicationCertificate").Text;
+
+            page = Open(form, "toggleButtonOptionsTrustList");
+            var grid = Find<RadGridView>(page, "gridViewCertificatesData");
+            string listed = ListType(grid);
+            grid.Rows[0].IsCurrent = true;
+            Click(Find<RadButton>(page, "btnMakeCertificateIssuer"));
+            string reopened = ListType(Find<RadGridView>(Open(form, "toggleButtonOptionsTrustList"), "gridViewCertificatesData"));
+            return string.Join("|", before + string.Concat(Boxes.Select(b => " [" + b + "]")), after, " " + listed + " " + reopened + " ");
+        }
+
+        // Restart of the OPC UA server (ribbon): the restart dialog has the server save its configuration, then stops
+        // the Windows service "S7AOPCUAServer" through the service control manager, which this machine does not have.
+        [Fact]
+        public void RestartSavesTheServerConfigurationThenStopsAtTheServiceControl()
+        {
+            string found = Run(nameof(RestartJob), service.Port, true);
+            Assert.Equal("Success,Failed,Idle", found);
+        }
+
+        public static string RestartJob(CFormMain form)
+        {
+            string found = null;
+            var answer = new Timer { Interval = 300 };
+            answer.Tick += (s, e) =>
+            {
+                var dialog = Application.OpenForms.OfType<EvraBex.FormRestartBackground>().SingleOrDefault(f => f.Visible);
+                if (dialog == null) return;
+                var start = Find<RadButton>(dialog, "btnStart");
+                var close = Find<RadButton>(dialog, "btnCancelClose");
+                if (start.Enabled) Click(start);
+                else if (close.Enabled)
+                {
+                    answer.Stop();
+                    found = string.Join(",", Field<System.Collections.IEnumerable>(dialog, "tasks").Cast<object>()
+                        .Select(t => t.GetType().GetProperty("State").GetValue(t)));
+                    Click(close);
+                }
+            };
+            answer.Start();
+            Click(Field<object>(form, "buttonElementRibbonActionOPCUARestart"));
+            return found + string.Concat(Boxes.Select(b => " [" + b + "]"));
+        }
+
+        // ListType column: 0 trusted, 1 issuers, 2 rejected (EListType of the trust list panel).
+        private static string ListType(RadGridView grid) =>
+            string.Join(",", ((DataView)grid.DataSource).Cast<DataRowView>().Select(r => new[] { "Trusted", "Issuers", "Rejected" }[(int)r["ListType"]]));
+    }
+}
