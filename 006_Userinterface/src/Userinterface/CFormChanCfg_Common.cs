@@ -340,9 +340,9 @@ namespace Userinterface
 
 					txtStatNoOfDevices.Text = (s7aObject as CS7AChannel).DeviceCount.ToString();
 					txtStatNoOfBlocks.Text = (s7aObject as CS7AChannel).DataBlockCount.ToString();
-					txtStatNoOfBytes.Text = ((s7aObject as CS7AChannel) as CICSDrvChannelPhys).TotalDataBytes.ToString();
+					txtStatNoOfBytes.Text = ((s7aObject as CS7AChannel) as CICSDrvChannelPhys)?.TotalDataBytes.ToString();
 					txtStatDemandedBytes.Text = ((s7aObject as CS7AChannel) as CICSDrvChannelPolled).CurrReqBytes.ToString();
-					txtStatDemandedFragments.Text = ((s7aObject as CS7AChannel) as CICSDrvChannelPhys).FragmentCount.ToString(); ;
+					txtStatDemandedFragments.Text = ((s7aObject as CS7AChannel) as CICSDrvChannelPhys)?.FragmentCount.ToString(); ;
 
 					txtStatTelesPerSec.Text = ((s7aObject as CS7AChannel) as CICSDrvChannelPolled).TelesPerSecond.ToString();
 					txtStatBytesPerSec.Text = ((s7aObject as CS7AChannel) as CICSDrvChannelPolled).BytesPerSecond.ToString();
@@ -1342,7 +1342,7 @@ namespace Userinterface
 		private void InitializeIOAddrSyntaxButtons()
 		{
 			// An unlisted syntax value leaves the buttons as they are.
-			switch ((channel as CICSDrvChannelPhys).IOAddrSyntaxNum)
+			switch ((channel as CICSDrvChannelPhys)?.IOAddrSyntaxNum)
 			{
 				case CICSDrvChannelPhys.EIoAddrSyntaxNum_t.S7_IEC:
 					radioButtonSyntaxS7NotIEC.CheckState = CheckState.Checked;
@@ -1359,7 +1359,7 @@ namespace Userinterface
 		private void InitializeRegOffsetButtons()
 		{
 			// Any value other than "B" or "E" leaves both buttons unchanged.
-			switch ((channel as CICSDrvChannelPhys).RegOffsetAsc)
+			switch ((channel as CICSDrvChannelPhys)?.RegOffsetAsc)
 			{
 				case "B":
 					radioButtonOffsetByte.CheckState = CheckState.Checked;

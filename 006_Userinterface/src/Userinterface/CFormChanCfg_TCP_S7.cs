@@ -1,3 +1,8 @@
+using System;
+using ICSErrorLogger;
+using S7AClassLibrary;
+using Telerik.WinControls.UI;
+
 namespace Userinterface
 {
     /// <summary>
@@ -9,6 +14,29 @@ namespace Userinterface
         public CFormChanCfg_TCP_S7(CFormMain parent) : base(parent)
         {
             Name = "CFormChanCfg_TCP_S7";
+        }
+
+        // Fills the device list with one row of the common columns per device of the channel.
+        public override void Initialize(uint channelID, RadTreeNode objectTreeViewNode)
+        {
+            try
+            {
+                base.Initialize(channelID, objectTreeViewNode);
+                initialization = true;
+                gridViewDevices.Rows.Clear();
+                foreach (CS7ADevice device in channel.DeviceList)
+                {
+                    gridViewDevices.Rows.Add(InitializeChildObjectRow(device));
+                }
+            }
+            catch (Exception ex)
+            {
+                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex);
+            }
+            finally
+            {
+                initialization = false;
+            }
         }
     }
 }

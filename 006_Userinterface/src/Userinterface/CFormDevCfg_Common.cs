@@ -432,22 +432,22 @@ namespace Userinterface
         {
             if (requestType == CS7ADrvThreadMsgQueueRequests.COnlineRequest.EOnlineRequestType.ReadStatistics)
             {
-                this.txtStatRequests.Text = ((s7aObject as CS7ADevice) as CICSDrvDevicePolled).MsgTransmitCount.ToString();
-                this.txtStatResponses.Text = ((s7aObject as CS7ADevice) as CICSDrvDevicePolled).MsgReceiveCount.ToString();
-                this.txtStatUnsolicited.Text = ((s7aObject as CS7ADevice) as CS7ADevice_TCP_S7).UnsolCount.ToString();
-                this.txtStatTimeouts.Text = ((s7aObject as CS7ADevice) as CICSDrvDevicePolled).MsgTimeoutCount.ToString();
-                this.txtStatRetries.Text = ((s7aObject as CS7ADevice) as CICSDrvDevicePolled).MsgRetryCount.ToString();
-                this.txtStatErrors.Text = ((s7aObject as CS7ADevice) as CICSDrvDevicePolled).MsgErrorCount.ToString();
-                this.txtStatOverruns.Text = ((s7aObject as CS7ADevice) as CICSDrvDevicePolled).PollOverrunCount.ToString();
+                this.txtStatRequests.Text = ((s7aObject as CS7ADevice) as CICSDrvDevicePolled)?.MsgTransmitCount.ToString();
+                this.txtStatResponses.Text = ((s7aObject as CS7ADevice) as CICSDrvDevicePolled)?.MsgReceiveCount.ToString();
+                this.txtStatUnsolicited.Text = ((s7aObject as CS7ADevice) as CS7ADevice_TCP_S7)?.UnsolCount.ToString();
+                this.txtStatTimeouts.Text = ((s7aObject as CS7ADevice) as CICSDrvDevicePolled)?.MsgTimeoutCount.ToString();
+                this.txtStatRetries.Text = ((s7aObject as CS7ADevice) as CICSDrvDevicePolled)?.MsgRetryCount.ToString();
+                this.txtStatErrors.Text = ((s7aObject as CS7ADevice) as CICSDrvDevicePolled)?.MsgErrorCount.ToString();
+                this.txtStatOverruns.Text = ((s7aObject as CS7ADevice) as CICSDrvDevicePolled)?.PollOverrunCount.ToString();
                 this.txtStatNoOfBlocks.Text = (s7aObject as CS7ADevice).DataBlockCount.ToString();
-                this.txtStatNoOfBytes.Text = ((s7aObject as CS7ADevice) as CICSDrvDevicePhys).TotalDataBytes.ToString();
+                this.txtStatNoOfBytes.Text = ((s7aObject as CS7ADevice) as CICSDrvDevicePhys)?.TotalDataBytes.ToString();
                 this.txtStatDeviceInUse.Text = (s7aObject as CS7ADevice).DeviceInUseStr;
                 // Only 1 shows as checked, as with the configuration flags.
                 this.cbStatSwitchedDueToCommError.CheckState = (s7aObject as CS7ADevice).SwitchedDueToCommError == 1 ? CheckState.Checked : CheckState.Unchecked;
-                this.txtStatDemandedBytes.Text = ((s7aObject as CS7ADevice) as CICSDrvDevicePolled).ReqBytesCurr.ToString();
-                this.txtStatDemandedFragments.Text = ((s7aObject as CS7ADevice) as CICSDrvDevicePhys).FragmentCount.ToString();
-                this.txtStatTelesPerSec.Text = ((s7aObject as CS7ADevice) as CICSDrvDevicePolled).TelesPerSecond.ToString();
-                this.txtStatBytesPerSec.Text = ((s7aObject as CS7ADevice) as CICSDrvDevicePolled).BytesPerSecond.ToString();
+                this.txtStatDemandedBytes.Text = ((s7aObject as CS7ADevice) as CICSDrvDevicePolled)?.ReqBytesCurr.ToString();
+                this.txtStatDemandedFragments.Text = ((s7aObject as CS7ADevice) as CICSDrvDevicePhys)?.FragmentCount.ToString();
+                this.txtStatTelesPerSec.Text = ((s7aObject as CS7ADevice) as CICSDrvDevicePolled)?.TelesPerSecond.ToString();
+                this.txtStatBytesPerSec.Text = ((s7aObject as CS7ADevice) as CICSDrvDevicePolled)?.BytesPerSecond.ToString();
                 this.txtStatPendWriteReqCur.Text = (s7aObject as CS7ADevice).PendingWritesCurr.ToString();
                 this.txtStatPendWriteReqMax.Text = (s7aObject as CS7ADevice).PendingWritesMax.ToString();
                 this.txtStatConnStateText.Text = (s7aObject as CS7ADevice).ConnStateText;

@@ -847,7 +847,7 @@ namespace Userinterface
 
                 // Data type is fixed for hex and ibaNet hybrid address syntax, except on DDE
                 // channels.
-                if (((device.Channel as CICSDrvChannelPhys).IOAddrSyntaxFlag == CICSDrvChannelPhys.EIoAddrSyntaxFlags_t.S7M_COMP || (device.Channel as CICSDrvChannelPhys).IOAddrSyntaxFlag == CICSDrvChannelPhys.EIoAddrSyntaxFlags_t.UNKNOWN) && commWayFlag != CS7AChannel.ECommWayFlags_t.NOT_YET_SPECIFIED)
+                if (((device.Channel as CICSDrvChannelPhys)?.IOAddrSyntaxFlag == CICSDrvChannelPhys.EIoAddrSyntaxFlags_t.S7M_COMP || (device.Channel as CICSDrvChannelPhys)?.IOAddrSyntaxFlag == CICSDrvChannelPhys.EIoAddrSyntaxFlags_t.UNKNOWN) && commWayFlag != CS7AChannel.ECommWayFlags_t.NOT_YET_SPECIFIED)
                 {
                     gridViewComboBoxColumnDataType.ReadOnly = true;
                 }

@@ -25,7 +25,7 @@ namespace Userinterface
                 {
                     // The new value is checked before the editor commits it; on failure the event
                     // is cancelled and the old value stays on screen.
-                    if (device.ValidatePropertyValue(true, () => (device as CS7ADevice_S7_TCP_IP).BackupPort, e.NewValue.ToString()))
+                    if (device.ValidatePropertyValue(true, () => (device as CS7ADevice_Alarm).BackupPort, e.NewValue.ToString()))
                     {
                         e.Cancel = false;
                     }
@@ -63,7 +63,7 @@ namespace Userinterface
                 if (device != null)
                 {
                     // Same validate-or-cancel flow as the backup TCP port, applied to BackupRack.
-                    if (device.ValidatePropertyValue(true, () => (device as CS7ADevice_S7_TCP_IP).BackupRack, e.NewValue.ToString()))
+                    if (device.ValidatePropertyValue(true, () => (device as CS7ADevice_Alarm).BackupRack, e.NewValue.ToString()))
                     {
                         e.Cancel = false;
                     }
@@ -97,7 +97,7 @@ namespace Userinterface
                 if (device != null)
                 {
                     // Same validate-or-cancel flow as the backup TCP port, applied to BackupSlot.
-                    if (device.ValidatePropertyValue(true, () => (device as CS7ADevice_S7_TCP_IP).BackupSlot, e.NewValue.ToString()))
+                    if (device.ValidatePropertyValue(true, () => (device as CS7ADevice_Alarm).BackupSlot, e.NewValue.ToString()))
                     {
                         e.Cancel = false;
                     }
@@ -133,7 +133,7 @@ namespace Userinterface
                     // Checked maps to 1; unchecked and indeterminate both map to 0, the Int16 form
                     // in which H_Series is validated and stored.
                     Int16 checkstateVal = ((args.NewValue == CheckState.Checked) ? ((Int16)1) : ((Int16)0));
-                    if (device.ValidatePropertyValue(true, () => (device as CS7ADevice_S7_TCP_IP).H_Series, checkstateVal))
+                    if (device.ValidatePropertyValue(true, () => (device as CS7ADevice_Alarm).H_Series, checkstateVal))
                     {
                         args.Cancel = false;
                     }
@@ -184,7 +184,7 @@ namespace Userinterface
                     Int16 checkstateVal = ((args.NewValue == CheckState.Checked) ? ((Int16)1) : ((Int16)0));
                     // Same validate-or-cancel flow as the master-connection check box, applied to
                     // H_SeriesASB.
-                    if (device.ValidatePropertyValue(true, () => (device as CS7ADevice_S7_TCP_IP).H_SeriesASB, checkstateVal))
+                    if (device.ValidatePropertyValue(true, () => (device as CS7ADevice_Alarm).H_SeriesASB, checkstateVal))
                     {
                         args.Cancel = false;
                     }
@@ -235,7 +235,7 @@ namespace Userinterface
                     Int16 checkstateVal = ((args.NewValue == CheckState.Checked) ? ((Int16)1) : ((Int16)0));
                     // Same validate-or-cancel flow as the master-connection check box, applied to
                     // AutoSwitchBack.
-                    if (device.ValidatePropertyValue(true, () => (device as CS7ADevice_S7_TCP_IP).AutoSwitchBack, checkstateVal))
+                    if (device.ValidatePropertyValue(true, () => (device as CS7ADevice_Alarm).AutoSwitchBack, checkstateVal))
                     {
                         args.Cancel = false;
                     }

@@ -81,15 +81,15 @@ namespace Userinterface
                 spinEditorBackRetries.Value = device.BackupRetries;
                 txtBackTimeout.Text = device.BackupReplyTimeout;
 
-                txtPrimDestIPAddress.Text = (device as CS7ADevice_S7_TCP_IP).PrimaryIPAddr;
-                txtPrimSrcIPAddress.Text = (device as CS7ADevice_S7_TCP_IP).PrimarySrcIPAddr;
-                spinEditorPrimTCPPort.Value = Convert.ToDecimal((device as CS7ADevice_S7_TCP_IP).PrimaryPort);
+                txtPrimDestIPAddress.Text = (device as CS7ADevice_Alarm).PrimaryIPAddr;
+                txtPrimSrcIPAddress.Text = (device as CS7ADevice_Alarm).PrimarySrcIPAddr;
+                spinEditorPrimTCPPort.Value = Convert.ToDecimal((device as CS7ADevice_Alarm).PrimaryPort);
 
                 InitializePlcType();
                 InitializePlcProgName();
 
-                spinEditorPrimRack.Value = Convert.ToDecimal((device as CS7ADevice_S7_TCP_IP).PrimaryRack);
-                spinEditorPrimSlot.Value = Convert.ToDecimal((device as CS7ADevice_S7_TCP_IP).PrimarySlot);
+                spinEditorPrimRack.Value = Convert.ToDecimal((device as CS7ADevice_Alarm).PrimaryRack);
+                spinEditorPrimSlot.Value = Convert.ToDecimal((device as CS7ADevice_Alarm).PrimarySlot);
 
                 // First make sure device.Channel is really a CS7AChannel_Alarm (since we might have just changed
                 // the device type from something else to alarms - then the channel type might need to change, too).
@@ -107,27 +107,27 @@ namespace Userinterface
                 
                 // Only a stored value of exactly 1 counts as enabled. Any other value shows as
                 // unchecked.
-                cbPrimTimeSyncJN.CheckState = ((device as CS7ADevice_S7_TCP_IP).TimeSyncNum == 1) ? CheckState.Checked : CheckState.Unchecked;
+                cbPrimTimeSyncJN.CheckState = ((device as CS7ADevice_Alarm).TimeSyncNum == 1) ? CheckState.Checked : CheckState.Unchecked;
                 timePickerSyncTimeStart.TimePickerElement.ShowSpinButtons = false;
                 // TimeSyncStartNum holds minutes after midnight, split into hours and minutes; for
                 // example 90 gives 1:30. Only the time part matters, so the date stays at
                 // DateTime.MinValue.
-                timePickerSyncTimeStart.Value = DateTime.MinValue + new TimeSpan((device as CS7ADevice_S7_TCP_IP).TimeSyncStartNum / 60, (device as CS7ADevice_S7_TCP_IP).TimeSyncStartNum % 60, 0);
-                spinEditorTimeSyncInterval.Value = (device as CS7ADevice_S7_TCP_IP).TimeSyncInterval;
+                timePickerSyncTimeStart.Value = DateTime.MinValue + new TimeSpan((device as CS7ADevice_Alarm).TimeSyncStartNum / 60, (device as CS7ADevice_Alarm).TimeSyncStartNum % 60, 0);
+                spinEditorTimeSyncInterval.Value = (device as CS7ADevice_Alarm).TimeSyncInterval;
 
                 InitializeTimestampSource();
 
                 spinEditorTimestampOffset.Value = Convert.ToDecimal((device as CS7ADevice_Alarm).TCPS7AlarmTimestampOffset);
                 cbPrimLogAlarms.CheckState = ((device as CS7ADevice_Alarm).TCPS7AlarmLog == 1) ? CheckState.Checked : CheckState.Unchecked;
 
-                txtBackDestIPAddress.Text = (device as CS7ADevice_S7_TCP_IP).BackupIPAddr;
-                txtBackSrcIPAddress.Text = (device as CS7ADevice_S7_TCP_IP).BackupSrcIPAddr;
-                spinEditorBackTCPPort.Value = Convert.ToDecimal((device as CS7ADevice_S7_TCP_IP).BackupPort);
-                spinEditorBackRack.Value = Convert.ToDecimal((device as CS7ADevice_S7_TCP_IP).BackupRack);
-                spinEditorBackSlot.Value = Convert.ToDecimal((device as CS7ADevice_S7_TCP_IP).BackupSlot);
-                cbBack_AutoBackToPrimary.CheckState = ((device as CS7ADevice_S7_TCP_IP).AutoSwitchBack == 1) ? CheckState.Checked : CheckState.Unchecked;
-                cbBack_H_AutoBackToMaster.CheckState = ((device as CS7ADevice_S7_TCP_IP).H_SeriesASB == 1) ? CheckState.Checked : CheckState.Unchecked;
-                cbBack_H_AutoConnToMaster.CheckState = ((device as CS7ADevice_S7_TCP_IP).H_Series == 1) ? CheckState.Checked : CheckState.Unchecked;
+                txtBackDestIPAddress.Text = (device as CS7ADevice_Alarm).BackupIPAddr;
+                txtBackSrcIPAddress.Text = (device as CS7ADevice_Alarm).BackupSrcIPAddr;
+                spinEditorBackTCPPort.Value = Convert.ToDecimal((device as CS7ADevice_Alarm).BackupPort);
+                spinEditorBackRack.Value = Convert.ToDecimal((device as CS7ADevice_Alarm).BackupRack);
+                spinEditorBackSlot.Value = Convert.ToDecimal((device as CS7ADevice_Alarm).BackupSlot);
+                cbBack_AutoBackToPrimary.CheckState = ((device as CS7ADevice_Alarm).AutoSwitchBack == 1) ? CheckState.Checked : CheckState.Unchecked;
+                cbBack_H_AutoBackToMaster.CheckState = ((device as CS7ADevice_Alarm).H_SeriesASB == 1) ? CheckState.Checked : CheckState.Unchecked;
+                cbBack_H_AutoConnToMaster.CheckState = ((device as CS7ADevice_Alarm).H_Series == 1) ? CheckState.Checked : CheckState.Unchecked;
 
                 if (device.Channel != null)
                 {

@@ -214,8 +214,8 @@ namespace Userinterface
                         RowInfo.Cells[CN_CHAN_DESC].Value = channel.Description;
                         RowInfo.Cells[CN_CHAN_ENABLED].Value = channel.EnabledNum;
                         RowInfo.Cells[CN_CHAN_COMM_WAY].Value = channel.CommWayName;
-                        RowInfo.Cells[CN_CHAN_ADDR_SYNTAX].Value = (channel as CICSDrvChannelPhys).IOAddrSyntaxName;
-                        RowInfo.Cells[CN_CHAN_REG_OFFSET_TYPE].Value = (channel as CICSDrvChannelPhys).RegOffsetName;
+                        RowInfo.Cells[CN_CHAN_ADDR_SYNTAX].Value = (channel as CICSDrvChannelPhys)?.IOAddrSyntaxName;
+                        RowInfo.Cells[CN_CHAN_REG_OFFSET_TYPE].Value = (channel as CICSDrvChannelPhys)?.RegOffsetName;
                         if(!appendEnd)
                             gridViewChannels.Rows.Insert(index, RowInfo);
                         else
@@ -246,8 +246,8 @@ namespace Userinterface
                         info.Cells[CN_CHAN_DESC].Value = chan.Description;
                         info.Cells[CN_CHAN_ENABLED].Value = chan.EnabledNum;
                         info.Cells[CN_CHAN_COMM_WAY].Value = chan.CommWayName;
-                        info.Cells[CN_CHAN_ADDR_SYNTAX].Value = (chan as CICSDrvChannelPhys).IOAddrSyntaxName;
-                        info.Cells[CN_CHAN_REG_OFFSET_TYPE].Value = (chan as CICSDrvChannelPhys).RegOffsetName;
+                        info.Cells[CN_CHAN_ADDR_SYNTAX].Value = (chan as CICSDrvChannelPhys)?.IOAddrSyntaxName;
+                        info.Cells[CN_CHAN_REG_OFFSET_TYPE].Value = (chan as CICSDrvChannelPhys)?.RegOffsetName;
                         info.Tag = chan;
                     }
                     break;
@@ -320,11 +320,11 @@ namespace Userinterface
                 }
                 else if(e.Property.Name == CS7AObjectBase.GetPropertyName(() => (channel as CICSDrvChannelPhys).IOAddrSyntaxNum))
                 {
-                    rowFound.Cells[CN_CHAN_ADDR_SYNTAX].Value = (channel as CICSDrvChannelPhys).IOAddrSyntaxName;
+                    rowFound.Cells[CN_CHAN_ADDR_SYNTAX].Value = (channel as CICSDrvChannelPhys)?.IOAddrSyntaxName;
                 }
                 else if(e.Property.Name == CS7AObjectBase.GetPropertyName(() => (channel as CICSDrvChannelPhys).RegOffsetAsc))
                 {
-                    rowFound.Cells[CN_CHAN_REG_OFFSET_TYPE].Value = (channel as CICSDrvChannelPhys).RegOffsetName;
+                    rowFound.Cells[CN_CHAN_REG_OFFSET_TYPE].Value = (channel as CICSDrvChannelPhys)?.RegOffsetName;
                 }
             }
             initialization = (bool)ourStack.Pop();

@@ -402,8 +402,8 @@ namespace Userinterface
                     row.Cells[CN_CHAN_DESC].Value = item.Description;
                     row.Cells[CN_CHAN_ENABLED].Value = item.EnabledNum;
                     row.Cells[CN_CHAN_COMM_WAY].Value = item.CommWayName;
-                    row.Cells[CN_CHAN_ADDR_SYNTAX].Value = (item as CICSDrvChannelPhys).IOAddrSyntaxName;
-                    row.Cells[CN_CHAN_REG_OFFSET_TYPE].Value = (item as CICSDrvChannelPhys).RegOffsetName;
+                    row.Cells[CN_CHAN_ADDR_SYNTAX].Value = (item as CICSDrvChannelPhys)?.IOAddrSyntaxName;
+                    row.Cells[CN_CHAN_REG_OFFSET_TYPE].Value = (item as CICSDrvChannelPhys)?.RegOffsetName;
 
                     // Events are hooked on the object the main form returns for this ID, not on
                     // the list item itself. When the lookup does not return a CS7AChannel, the row

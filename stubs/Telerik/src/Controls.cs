@@ -484,6 +484,8 @@ namespace Telerik.WinControls.UI
     {
         RootRadElement root;
         public RadDropDownList() : this(new RadDropDownListElement()) { }
+        // 0 lets the list size itself (WinForms' ComboBox refuses 0).
+        public new int DropDownHeight { get { return base.DropDownHeight; } set { if (value > 0) base.DropDownHeight = value; } }
         internal RadDropDownList(RadDropDownListElement element)
         {
             base.DropDownStyle = ComboBoxStyle.DropDown;

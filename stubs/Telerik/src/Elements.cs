@@ -173,7 +173,7 @@ namespace Telerik.WinControls.UI
     public class TabStripItem : LightVisualElement { public bool IsPreview { get; set; } }
     public class TabStripElement : LightVisualElement { }
     public class SplitterElement : LightVisualElement { }
-    public class SplitPanelElement : LightVisualElement { }
+    public class SplitPanelElement : LightVisualElement { public SplitPanelElement() { Children.Add(new FillPrimitive()); Children.Add(new BorderPrimitive()); } }
 
     public class RadMenuItemBase : RadButtonItem { }
     public class RadMenuSeparatorItem : RadMenuItemBase { }

@@ -138,6 +138,7 @@ namespace Telerik.WinControls.UI
             set
             {
                 DateTime v = value ?? base.Value;
+                if (v < MinDate) v = MinDate.Date + v.TimeOfDay;   // a time of day on DateTime.MinValue: the WinForms picker starts in 1753
                 if (v == base.Value) return;
                 var e = new ValueChangingEventArgs(v, base.Value);
                 ValueChanging?.Invoke(this, e);

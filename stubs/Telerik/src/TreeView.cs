@@ -141,7 +141,8 @@ namespace Telerik.WinControls.UI
         public bool AllowDragDrop { get; set; }
         public bool MultiSelect { get; set; }
         public new RadTreeNodeCollection Nodes { get { return new RadTreeNodeCollection(base.Nodes); } }
-        public new RadTreeNode SelectedNode { get { return base.SelectedNode as RadTreeNode; } set { base.SelectedNode = value; } }
+        // Mono's TreeView selects first and then scrolls to the node; that scroll can fail on a branch just filled (NullReferenceException in EnsureVisible).
+        public new RadTreeNode SelectedNode { get { return base.SelectedNode as RadTreeNode; } set { try { base.SelectedNode = value; } catch (NullReferenceException) { } } }
         public IList<RadTreeNode> SelectedNodes { get { return SelectedNode == null ? new List<RadTreeNode>() : new List<RadTreeNode> { SelectedNode }; } }
         public new RadTreeNode GetNodeAt(Point p) { return base.GetNodeAt(p) as RadTreeNode; }
         public new RadTreeNode GetNodeAt(int x, int y) { return base.GetNodeAt(x, y) as RadTreeNode; }
