@@ -1,6 +1,9 @@
 using System;
+using System.Diagnostics;
 using System.Linq;
+using System.Windows.Forms;
 using BriraVan;
+using S7AClassLibrary;
 using Telerik.WinControls.UI;
 using Userinterface;
 using Xunit;
@@ -16,6 +19,48 @@ namespace Tests
         public void ChannelFormOfEachWayShowsDevicesKeepsDescriptionRefusesLongName()
         {
             Assert.Equal("MPI_PB_CIF_50 PG_PC_INTERFACE TCP_S5 TCP_S7 TCP_ALARM TCP_TIA SIMOTION", MainWindowJob.Run(GetType(), nameof(EditChannels)));
+        }
+
+        // The S7 TCP alarm channel form: timeout, connection type, alarm ID format and STEP 7 project set there are seen again when the
+        // form is opened anew (a routed connection shows its subnet columns); a subnet ID that is no hex pair is refused, a right one goes
+        // into the device; its statistics panel is filled from the channel (devices, configured alarms).
+        [Fact]
+        public void AlarmChannelFormKeepsItsSettingsRefusesBadSubnetIdShowsStatistics()
+        {
+            Assert.Equal("5000 True True /tmp/Plant.S7P True|0000-0000 1223629|True 0|0012-ABCD", MainWindowJob.Run(GetType(), nameof(EditAlarmChannel)));
+        }
+
+        private static string EditAlarmChannel(CFormMain form)
+        {
+            MainWindowJob.Drv(form).NewConfigurationOnline();
+            MainWindowJob.NewConfiguration(form, CICSDrvChannel.ECommWay_t.TCP_ALARM);
+            var cfg = MainWindowJob.Open<CFormChanCfg_TCP_S7_Alarm>(form, 1);
+            MainWindowJob.Field<RadSpinEditor>(cfg, "spinEditorTimeout").Value = 5000;
+            var connType = MainWindowJob.Field<RadDropDownList>(cfg, "dropDownListConnType");
+            connType.SelectedIndex = connType.Items.IndexOf(connType.Items.First(i => (int)i.Tag == (int)EConnTypeTCPNum_t.ROUTED));
+            MainWindowJob.Field<RadRadioButton>(cfg, "radioButtonAlarmIDHex").IsChecked = true;
+            MainWindowJob.Type(MainWindowJob.Field<RadTextBox>(cfg, "txtStep7ProjectPath"), "/tmp/Plant.S7P");
+            var grid = MainWindowJob.Field<RadGridView>(cfg, "gridViewDevices");
+            grid.CurrentRow = grid.Rows[0];
+            grid.Rows[0].Cells["SubnetID"].Value = "xyz";
+            string subnet = grid.Rows[0].Cells["SubnetID"].Value + " ";
+            grid.Rows[0].Cells["SubnetID"].Value = "0012-ABCD";
+            subnet += ((CS7ADevice_TCP_S7_Alarm)grid.Rows[0].Tag).PrimarySubnetIDNum;
+            var stat = MainWindowJob.Field<Control>(cfg, "userControlChanStat_S7_TCP_Alarm");
+            MainWindowJob.Field<RadCollapsiblePanel>(cfg, "collapsiblePanelStatistics").IsExpanded = true;
+            MainWindowJob.Call(cfg, "timer1_Tick", cfg, EventArgs.Empty);
+            var devices = MainWindowJob.Field<RadTextBox>(stat, "txtStatNoOfDevices");
+            for (var watch = Stopwatch.StartNew(); devices.Text == "" && watch.ElapsedMilliseconds < 3000;) Application.DoEvents();
+            string statistics = (devices.Text != "") + " " + MainWindowJob.Field<RadTextBox>(stat, "txtStatNoOfAlarms").Text;
+            MainWindowJob.Close(form, cfg);
+            cfg = MainWindowJob.Open<CFormChanCfg_TCP_S7_Alarm>(form, 1);
+            connType = MainWindowJob.Field<RadDropDownList>(cfg, "dropDownListConnType");
+            grid = MainWindowJob.Field<RadGridView>(cfg, "gridViewDevices");
+            string found = MainWindowJob.Field<RadSpinEditor>(cfg, "spinEditorTimeout").Value + " " + ((int)connType.SelectedItem.Tag == (int)EConnTypeTCPNum_t.ROUTED) + " "
+                + MainWindowJob.Field<RadRadioButton>(cfg, "radioButtonAlarmIDHex").IsChecked + " " + MainWindowJob.Field<RadTextBox>(cfg, "txtStep7ProjectPath").Text + " "
+                + grid.Columns["SubnetID"].IsVisible + "|" + subnet + "|" + statistics + "|" + grid.Rows[0].Cells["SubnetID"].Value;
+            MainWindowJob.Close(form, cfg);
+            return found + string.Concat(MainWindowJob.Boxes.Select(b => " [" + b + "]"));
         }
 
         private static string EditChannels(CFormMain form)

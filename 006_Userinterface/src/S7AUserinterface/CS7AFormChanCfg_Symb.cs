@@ -1,15 +1,15 @@
 using BriraVan;
-using ICSUserinterface;
+using S7AClassLibrary;
 using System.ComponentModel;
 using Telerik.WinControls.Primitives;
 using Telerik.WinControls.UI;
 
-namespace S7AUserinterface
+namespace Userinterface
 {
    /// <summary>
    /// Channel form that adds a symbol list group box to the common channel settings.
    /// </summary>
-   public class CS7AFormChanCfg_Symb : CICSFormChanCfg_Common
+   public class CFormChanCfg_Symb : CFormChanCfg_Common
    {
       private System.ComponentModel.IContainer components = null;
       private Telerik.WinControls.UI.RadButton btnSymbolDocWindow;
@@ -21,15 +21,15 @@ namespace S7AUserinterface
       /// Only builds the controls; it sets no parent and does not register the symbol group box
       /// with an expander.
       /// </summary>
-      public CS7AFormChanCfg_Symb() 
+      public CFormChanCfg_Symb() 
       {
          InitializeComponent();
       }
-      public CS7AFormChanCfg_Symb(CICSFormMain parent) : base(parent)
+      public CFormChanCfg_Symb(CFormMain parent) : base(parent)
       {
          InitializeComponent();
 
-         AddGroupBoxExpander(new CGroupBoxExpander(gbSymbols, collapsiblePanelSymbols, userControlDrvSymbols, true) );
+         AddGroupBoxExpander(new CGroupBoxExpander(gbSymbols, collapsiblePanelSymbols, userControlDrvSymbols) );
       }
       public override Telerik.WinControls.UI.RadGroupBox SymbolGroupBox { get { return gbSymbols; } }
       public override Telerik.WinControls.UI.RadButton SymbolDockWindowButton { get { return btnSymbolDocWindow; } }
@@ -48,12 +48,11 @@ namespace S7AUserinterface
 
             userControlDrvSymbols.Hide();
 
-            userControlDrvSymbols.InitializeData( parent,  channel.DrvObject, CUserControlDrvSymbols.EGridColumns.No | CUserControlDrvSymbols.EGridColumns.Name | CUserControlDrvSymbols.EGridColumns.Unit | CUserControlDrvSymbols.EGridColumns.Description
-                                                     | CUserControlDrvSymbols.EGridColumns.Remark                                                          , channel, null );        
+            userControlDrvSymbols.InitializeData( parent,  channel.DrvObject as CS7ADrv, channel, null );        
          }
          catch (System.Exception ex)
          {
-            CICSFormMain.Write2LogViewer(ICSErrorLogger.LOG_ENTRY_TYPES.ERRORMSG, ICSErrorLogger.CErrorLogger.GetGenericError(true), ex);
+            CFormMain.Write2LogViewer(ICSErrorLogger.LOG_ENTRY_TYPES.ERROR, ICSErrorLogger.CErrorLogger.GetGenericError(true), ex);
          }
          finally
          {
@@ -70,7 +69,7 @@ namespace S7AUserinterface
       {
          // The dialog title is the channel name followed by a localized suffix. It gets the symbol
          // table currently held by the embedded control.
-         parent.ShowDrvSymbolDialog(this, channel.Name + ICSUserinterface.Properties.Strings.ChannelSymbols, channel.DrvObject, channel, userControlDrvSymbols.SymbolTable);
+         parent.ShowDrvSymbolDialog(channel.Name + " Channel Symbols", channel.DrvObject as CS7ADrv, channel, userControlDrvSymbols.SymbolTable);
       }
     /// <summary> 
     /// Clean up any resources being used.
@@ -87,9 +86,9 @@ namespace S7AUserinterface
     #region Windows Form Designer generated code
     private void InitializeComponent()
     {
-      System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CS7AFormChanCfg_Symb));
+      System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CFormChanCfg_Symb));
       this.collapsiblePanelSymbols = new Telerik.WinControls.UI.RadCollapsiblePanel();
-      this.userControlDrvSymbols = new ICSUserinterface.CUserControlDrvSymbols();
+      this.userControlDrvSymbols = new CUserControlDrvSymbols();
       this.gbSymbols = new Telerik.WinControls.UI.RadGroupBox();
       this.btnSymbolDocWindow = new Telerik.WinControls.UI.RadButton();
       ((System.ComponentModel.ISupportInitialize)(this.gbDeviceList)).BeginInit();
@@ -97,11 +96,7 @@ namespace S7AUserinterface
       this.gbStatistics.SuspendLayout();
       ((System.ComponentModel.ISupportInitialize)(this.splitContainer)).BeginInit();
       this.splitContainer.SuspendLayout();
-      ((System.ComponentModel.ISupportInitialize)(this.collapsiblePanelStatistics)).BeginInit();
-      ((System.ComponentModel.ISupportInitialize)(this.gbCommonSettings)).BeginInit();
-      this.gbCommonSettings.SuspendLayout();
-      ((System.ComponentModel.ISupportInitialize)(this.dropDownListCommWay)).BeginInit();
-      ((System.ComponentModel.ISupportInitialize)(this.lblCommWay)).BeginInit();
+      ((System.ComponentModel.ISupportInitialize)(this.StatisticsCollapsiblePanel)).BeginInit();
       ((System.ComponentModel.ISupportInitialize)(this.splitPanel1)).BeginInit();
       this.splitPanel1.SuspendLayout();
       ((System.ComponentModel.ISupportInitialize)(this.splitPanel2)).BeginInit();
@@ -118,14 +113,13 @@ namespace S7AUserinterface
       // 
       // collapsiblePanelStatistics.PanelContainer
       // 
-      resources.ApplyResources(this.collapsiblePanelStatistics.PanelContainer, "collapsiblePanelStatistics.PanelContainer");
+      resources.ApplyResources(this.StatisticsCollapsiblePanel.PanelContainer, "collapsiblePanelStatistics.PanelContainer");
       // 
       // splitPanel1
       // 
       this.splitPanel1.Controls.Add(this.gbSymbols);
       this.splitPanel1.SizeInfo.AbsoluteSize = new System.Drawing.Size(200, 400);
       this.splitPanel1.SizeInfo.SizeMode = Telerik.WinControls.UI.Docking.SplitPanelSizeMode.Absolute;
-      this.splitPanel1.Controls.SetChildIndex(this.gbCommonSettings, 0);
       this.splitPanel1.Controls.SetChildIndex(this.gbDeviceList, 0);
       this.splitPanel1.Controls.SetChildIndex(this.gbSymbols, 0);
       // 
@@ -179,7 +173,7 @@ namespace S7AUserinterface
       // 
       resources.ApplyResources(this, "$this");
       this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-      this.Name = "CS7AFormChanCfg_Symb";
+      this.Name = "CFormChanCfg_Symb";
       // 
       // 
       // 
@@ -189,12 +183,7 @@ namespace S7AUserinterface
       this.gbStatistics.ResumeLayout(false);
       ((System.ComponentModel.ISupportInitialize)(this.splitContainer)).EndInit();
       this.splitContainer.ResumeLayout(false);
-      ((System.ComponentModel.ISupportInitialize)(this.collapsiblePanelStatistics)).EndInit();
-      ((System.ComponentModel.ISupportInitialize)(this.gbCommonSettings)).EndInit();
-      this.gbCommonSettings.ResumeLayout(false);
-      this.gbCommonSettings.PerformLayout();
-      ((System.ComponentModel.ISupportInitialize)(this.dropDownListCommWay)).EndInit();
-      ((System.ComponentModel.ISupportInitialize)(this.lblCommWay)).EndInit();
+      ((System.ComponentModel.ISupportInitialize)(this.StatisticsCollapsiblePanel)).EndInit();
       ((System.ComponentModel.ISupportInitialize)(this.splitPanel1)).EndInit();
       this.splitPanel1.ResumeLayout(false);
       this.splitPanel1.PerformLayout();

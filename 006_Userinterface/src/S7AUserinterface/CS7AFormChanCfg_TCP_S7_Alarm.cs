@@ -7,8 +7,6 @@ using System.ComponentModel;
 
 using BriraVan;
 using EvraBex;
-using ICSUserinterface;
-using ICSUserinterface.BaseForms;
 
 using Telerik.WinControls.UI;
 using Telerik.WinControls.UI.Docking;
@@ -17,20 +15,19 @@ using Telerik.WinControls.Data;
 using ICSErrorLogger;
 
 using S7AClassLibrary;
-using S7AUserinterface;
 using S7AUserinterface.ChannelForms;
 
 
 
 
-namespace S7AUserinterface
+namespace Userinterface
 {
     /// <summary>
     /// Channel settings form for S7 TCP/IP alarm channels. It edits the channel's timeout,
     /// connection type, alarm ID format and project path, and lists each device's primary, backup
     /// and S7-400H settings in the device grid.
     /// </summary>
-    public class CS7AFormChanCfg_TCP_S7_Alarm : CS7AFormChanCfg_Symb
+    public class CFormChanCfg_TCP_S7_Alarm : CFormChanCfg_Symb
     {
         #region Constants
         #region Device Columns
@@ -140,7 +137,7 @@ namespace S7AUserinterface
 
 
         #endregion Fields
-        S7AClassLibrary.EConnTypeTCPNum_t connType = EConnTypeTCPNum_t.PG_OP_ConnectionectionType;
+        S7AClassLibrary.EConnTypeTCPNum_t connType = EConnTypeTCPNum_t.OP;
 
         private System.ComponentModel.IContainer components = null;
 
@@ -150,14 +147,14 @@ namespace S7AUserinterface
         /// Builds only the designer controls. The connection type drop-down stays empty and no help
         /// controls are registered.
         /// </summary>
-        public CS7AFormChanCfg_TCP_S7_Alarm()
+        public CFormChanCfg_TCP_S7_Alarm()
         {
             InitializeComponent();
         }
         /// <summary>
         /// The same help topic suffix is used for this form and for its statistics control.
         /// </summary>
-        public CS7AFormChanCfg_TCP_S7_Alarm(CS7AFormMain parent)
+        public CFormChanCfg_TCP_S7_Alarm(CFormMain parent)
             : base(parent)
         {
             InitializeComponent();
@@ -248,7 +245,7 @@ namespace S7AUserinterface
             {
                 // The error is logged and not rethrown, so the form stays open, possibly only
                 // partly filled.
-                CICSFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR_LOG_ENTRY, CErrorLogger.GetGenericError(true), ex);
+                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex);
             }
             finally
             {
@@ -260,9 +257,9 @@ namespace S7AUserinterface
         /// Only channel status requests are passed to the statistics control; all other request
         /// types are ignored.
         /// </summary>
-        public override void ProcessStatisticsObject(CICSDrvObjectBase s7aObject, CICSDrvThreadMsgQueueRequests.COnlineRequest.EOnlineRequestType requestType)
+        public override void ProcessStatisticsObject(CICSDrvObjectBase s7aObject, CS7ADrvThreadMsgQueueRequests.COnlineRequest.EOnlineRequestType requestType)
         {
-            if (requestType == CICSDrvThreadMsgQueueRequests.COnlineRequest.EOnlineRequestType.CHANNEL_STATUS_REQUEST)
+            if (requestType == CS7ADrvThreadMsgQueueRequests.COnlineRequest.EOnlineRequestType.ReadStatistics)
             {
                 userControlChanStat_S7_TCP_Alarm.ProcessStatisticsObject(s7aObject, requestType);
             }
@@ -283,9 +280,8 @@ namespace S7AUserinterface
         /// Registers the specific settings box as a help container and maps each control to its
         /// help key. Label, control and browse button share a key.
         /// </summary>
-        protected override void AddHelpControls(string topicPostfix)
+        protected void AddHelpControls(string topicPostfix)
         {
-            base.AddHelpControls(topicPostfix);
 
             string helpContainerTopic = "Channel_" + topicPostfix;
             CHelpHandler.AddHelpContainerControl(gbSpecificSettings, helpContainerTopic);
@@ -350,7 +346,7 @@ namespace S7AUserinterface
             initialization = true;
 
             // The device is looked up by the object ID carried in the event.
-            CS7ADevice_TCP_S7 device = CICSFormMain.GetObjectByIDStatic(e.ObjectID) as CS7ADevice_TCP_S7 ;
+            CS7ADevice_TCP_S7_Alarm device = CFormMain.GetObjectByIDStatic(e.ObjectID) as CS7ADevice_TCP_S7_Alarm;
             GridViewRowInfo dataRow = null;
 
             // - search row with matching object
@@ -466,6 +462,33 @@ namespace S7AUserinterface
         #endregion
 
 
+        /// <summary>
+        /// Fills the device's row from the device when the list is built; later changes come in
+        /// through Device_PropertyValueChanged.
+        /// </summary>
+        protected override void SetSpecificDeviceProperties(GridViewRowInfo deviceRow, CS7ADevice device)
+        {
+            CS7ADevice_TCP_S7_Alarm d = device as CS7ADevice_TCP_S7_Alarm;
+            if (d == null)
+                return;
+            deviceRow.Cells[CN_DEV_PRIM_IP_ADDR].Value = d.PrimaryIPAddr;
+            deviceRow.Cells[CN_DEV_PRIM_SRC_IP_ADDR].Value = d.PrimarySrcIPAddr;
+            deviceRow.Cells[CN_DEV_PRIM_PORT].Value = d.PrimaryPort;
+            deviceRow.Cells[CN_DEV_PRIM_RACK].Value = d.PrimaryRack;
+            deviceRow.Cells[CN_DEV_PRIM_SLOT].Value = d.PrimarySlot;
+            deviceRow.Cells[CN_DEV_PRIM_CONN_RES].Value = d.PrimaryResID;
+            deviceRow.Cells[CN_DEV_PRIM_SUBNET_ID].Value = String.Format("{0:X4}-{1:X4}", (d.PrimarySubnetIDNum >> 16), (d.PrimarySubnetIDNum & 0xFFFF));
+            deviceRow.Cells[CN_DEV_BACK_IP_ADDR].Value = d.BackupIPAddr;
+            deviceRow.Cells[CN_DEV_BACK_SRC_IP_ADDR].Value = d.BackupSrcIPAddr;
+            deviceRow.Cells[CN_DEV_BACK_PORT].Value = d.BackupPort;
+            deviceRow.Cells[CN_DEV_BACK_RACK].Value = d.BackupRack;
+            deviceRow.Cells[CN_DEV_BACK_SLOT].Value = d.BackupSlot;
+            deviceRow.Cells[CN_DEV_BACK_SUBNET_ID].Value = String.Format("{0:X4}-{1:X4}", (d.BackupSubnetIDNum >> 16), (d.BackupSubnetIDNum & 0xFFFF));
+            deviceRow.Cells[CN_DEV_BACK_ASB2PRIM].Value = d.AutoSwitchBack;
+            deviceRow.Cells[CN_DEV_BACK_CON2MASTER].Value = d.H_Series;
+            deviceRow.Cells[CN_DEV_BACK_ASB2MASTER].Value = d.H_SeriesASB;
+        }
+
         #region Methods - Controlling GUI and Form
         /*
          * ChildObject gridView events
@@ -529,7 +552,7 @@ namespace S7AUserinterface
             }
             catch (Exception ex)
             {
-                CICSFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR_LOG_ENTRY, CErrorLogger.GetGenericError(true), ex);
+                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex);
             }
         }
 
@@ -539,7 +562,7 @@ namespace S7AUserinterface
             {
                 // The device is taken from the grid's current row, and editing proceeds only for
                 // rows whose Tag is a CS7ADevice_TCP_S7. The base handler runs first.
-                CS7ADevice_TCP_S7 device = gridViewDevices.CurrentRow.Tag as CS7ADevice_TCP_S7;
+                CS7ADevice_TCP_S7_Alarm device = gridViewDevices.CurrentRow.Tag as CS7ADevice_TCP_S7_Alarm;
                 if (device != null)
                 {
                     base.gridViewDevices_CellBeginEdit(sender, e);
@@ -617,7 +640,7 @@ namespace S7AUserinterface
             }
             catch (Exception ex)
             {
-                CICSFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR_LOG_ENTRY, "", ex);
+                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, "", ex);
             }
         }
 
@@ -630,7 +653,7 @@ namespace S7AUserinterface
         {
             try
             {
-                CS7ADevice_TCP_S7 device = gridViewDevices.CurrentRow.Tag as CS7ADevice_TCP_S7;
+                CS7ADevice_TCP_S7_Alarm device = gridViewDevices.CurrentRow.Tag as CS7ADevice_TCP_S7_Alarm;
                 if (device != null)
                 {
                     base.gridViewDevices_CellEndEdit(sender, e);
@@ -710,13 +733,13 @@ namespace S7AUserinterface
                 else
                 {
                     // Logged when the current row does not hold a device object.
-                    CICSFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR_LOG_ENTRY,
-                        CErrorLogger.GetGenericError(false) + ICSUserinterface.Properties.Strings.DeviceObjInvalid_Error);
+                    CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR,
+                        CErrorLogger.GetGenericError(false) + Properties.Strings.DeviceObjInvalid_Error);
                 }
             }
             catch (Exception ex)
             {
-                CICSFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR_LOG_ENTRY, CErrorLogger.GetGenericError(true), ex);
+                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex);
             }
         }
 
@@ -770,7 +793,7 @@ namespace S7AUserinterface
                         columnName = cwCell.ColumnInfo.Name;
                     }
 
-                    CS7ADevice_TCP_S7 device = gridViewDevices.CurrentRow.Tag as CS7ADevice_TCP_S7;
+                    CS7ADevice_TCP_S7_Alarm device = gridViewDevices.CurrentRow.Tag as CS7ADevice_TCP_S7_Alarm;
                     if (device != null)
                     {
                         switch (columnName)
@@ -809,7 +832,7 @@ namespace S7AUserinterface
                                 // CheckValidSubnetID rejects is cancelled without a message from
                                 // this form. Only a parsed number reaches ValidatePropertyValue.
                                 uint? subnetidNum = null;
-                                if (CheckValidSubnetID(e.NewValue.ToString(), ref subnetidNum) == true)
+                                if (CheckValidSubnetID(e.NewValue.ToString(), out subnetidNum) == true)
                                 {
                                     if (subnetidNum.HasValue == false)
                                     {
@@ -854,7 +877,7 @@ namespace S7AUserinterface
                             // - Subnet ID
                             case (CN_DEV_BACK_SUBNET_ID):
                                 uint? subnetidNum_Back = null;
-                                if (CheckValidSubnetID(e.NewValue.ToString(), ref subnetidNum_Back) == true)
+                                if (CheckValidSubnetID(e.NewValue.ToString(), out subnetidNum_Back) == true)
                                 {
                                     if (subnetidNum_Back.HasValue == false)
                                     {
@@ -932,14 +955,14 @@ namespace S7AUserinterface
                     }
                     else
                     {
-                        CICSFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR_LOG_ENTRY,
-                            CErrorLogger.GetGenericError(false) + ICSUserinterface.Properties.Strings.DeviceObjInvalid_Error);
+                        CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR,
+                            CErrorLogger.GetGenericError(false) + Properties.Strings.DeviceObjInvalid_Error);
                     }
                 }
             }
             catch (Exception ex)
             {
-                CICSFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR_LOG_ENTRY, "", ex);
+                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, "", ex);
             }
         }
 
@@ -1188,7 +1211,7 @@ namespace S7AUserinterface
             }
             catch (Exception ex)
             {
-                CICSFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR_LOG_ENTRY, CErrorLogger.GetGenericError(true), ex);
+                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex);
             }
             #endregion
         }
@@ -1205,23 +1228,23 @@ namespace S7AUserinterface
             switch ((channel as CS7AChannel_TCP_S7_Alarm).ConnTypeTCPNum) 
             {
                 // PG/OP/OT CONNECTIONS
-                case EConnTypeTCPNum_t.PG_OP_ConnectionectionType:
-                case EConnTypeTCPNum_t.PG_ConnectionectionType:
-                case EConnTypeTCPNum_t.OP_OT_ConnectionectionType:
+                case EConnTypeTCPNum_t.OP:
+                case EConnTypeTCPNum_t.PG:
+                case EConnTypeTCPNum_t.OT:
                     ShowHidePG_OP_OT_ProjectedConnectionSpecificTCPColums(true);
                     ShowHideProjectedConnectionSpecificTCPColums(false);
                     ShowHideRoutedConnectionSpecificTCPColums(false);
 
                     break;
                 // PROJECTED CONNECTIONS
-                case EConnTypeTCPNum_t.TCPConnectionectionType:
+                case EConnTypeTCPNum_t.PROJ:
                     ShowHidePG_OP_OT_ProjectedConnectionSpecificTCPColums(true);
                     ShowHideProjectedConnectionSpecificTCPColums(true);
                     ShowHideRoutedConnectionSpecificTCPColums(false);
 
                     break;
                 // ROUTED CONNECTIONS
-                case EConnTypeTCPNum_t.RoutedConnectionectionType:
+                case EConnTypeTCPNum_t.ROUTED:
                     ShowHidePG_OP_OT_ProjectedConnectionSpecificTCPColums(false);
                     ShowHideProjectedConnectionSpecificTCPColums(false);
                     ShowHideRoutedConnectionSpecificTCPColums(true);
@@ -1322,7 +1345,7 @@ namespace S7AUserinterface
             }
             catch (Exception ex)
             {
-                CICSFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR_LOG_ENTRY, CErrorLogger.GetGenericError(true), ex);
+                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex);
             }
         }
 
@@ -1404,7 +1427,7 @@ namespace S7AUserinterface
             }
             catch (Exception ex)
             {
-                CICSFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR_LOG_ENTRY, "", ex);
+                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, "", ex);
             }
         }
 
@@ -1412,8 +1435,8 @@ namespace S7AUserinterface
         {
             try
             {
-                openFileDialog1.Title = ICSUserinterface.Properties.Strings.SelectStep7ProjFileCaption;
-                openFileDialog1.Filter = ICSUserinterface.Properties.Strings.SelectStep7ProjFileFilters;
+                openFileDialog1.Title = Properties.Strings.SelectStep7ProjFileCaption;
+                openFileDialog1.Filter = Properties.Strings.SelectStep7ProjFileFilters;
                 // Preselects the project file pattern in the dialog's name box.
                 openFileDialog1.FileName = "*.S7P";
                 openFileDialog1.CheckFileExists = true;
@@ -1431,7 +1454,7 @@ namespace S7AUserinterface
             }
             catch (Exception ex)
             {
-                ICSUserinterface.CICSFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR_LOG_ENTRY, CErrorLogger.GetGenericError(true), ex);
+                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex);
             }
         }
 
@@ -1449,7 +1472,7 @@ namespace S7AUserinterface
             }
             catch (Exception ex)
             {
-                CICSFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR_LOG_ENTRY, CErrorLogger.GetGenericError(true), ex);
+                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex);
             }
         }
 
@@ -1462,7 +1485,7 @@ namespace S7AUserinterface
         {
             try
             {
-                CS7ADevice_TCP_S7 device = gridViewDevices.CurrentRow.Tag as CS7ADevice_TCP_S7;
+                CS7ADevice_TCP_S7_Alarm device = gridViewDevices.CurrentRow.Tag as CS7ADevice_TCP_S7_Alarm;
                 if (device != null)
                 {
                     if (e.Position >= 0)
@@ -1516,7 +1539,7 @@ namespace S7AUserinterface
             catch (Exception ex)
             {
 				// Cancelling the edit puts the cell back to the value it had before.
-				CICSFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR_LOG_ENTRY, CErrorLogger.GetGenericError(true), ex);
+				CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex);
                 gridViewDevices.CancelEdit();
             }
         }
@@ -1531,7 +1554,7 @@ namespace S7AUserinterface
             {
                 if ((sender as RadDropDownListEditorElement).SelectedItem != null)
                 {
-                    CS7ADevice_TCP_S7 device = gridViewDevices.CurrentRow.Tag as CS7ADevice_TCP_S7;
+                    CS7ADevice_TCP_S7_Alarm device = gridViewDevices.CurrentRow.Tag as CS7ADevice_TCP_S7_Alarm;
                     if (device != null)
                     {
                         switch (gridViewDevices.CurrentCell.ColumnInfo.Name)
@@ -1542,14 +1565,14 @@ namespace S7AUserinterface
                     }
                     else
                     {
-                        CICSFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR_LOG_ENTRY,
-                                                      CErrorLogger.GetGenericError(false) + ICSUserinterface.Properties.Strings.DeviceObjInvalid_Error);
+                        CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR,
+                                                      CErrorLogger.GetGenericError(false) + Properties.Strings.DeviceObjInvalid_Error);
                     }
                 }
             }
             catch (Exception ex)
             {
-                CICSFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR_LOG_ENTRY, CErrorLogger.GetGenericError(true), ex);
+                CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), ex);
                 gridViewDevices.CancelEdit();
             }
         }
@@ -1578,7 +1601,7 @@ namespace S7AUserinterface
         /// </summary>
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CS7AFormChanCfg_TCP_S7_Alarm));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CFormChanCfg_TCP_S7_Alarm));
             this.lblTimeout = new Telerik.WinControls.UI.RadLabel();
             this.lblConnType = new Telerik.WinControls.UI.RadLabel();
             this.spinEditorTimeout = new Telerik.WinControls.UI.RadSpinEditor();
@@ -1602,12 +1625,8 @@ namespace S7AUserinterface
             this.gbStatistics.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainer)).BeginInit();
             this.splitContainer.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.collapsiblePanelStatistics)).BeginInit();
-            this.collapsiblePanelStatistics.PanelContainer.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.gbCommonSettings)).BeginInit();
-            this.gbCommonSettings.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.dropDownListCommWay)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.lblCommWay)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.StatisticsCollapsiblePanel)).BeginInit();
+            this.StatisticsCollapsiblePanel.PanelContainer.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.splitPanel1)).BeginInit();
             this.splitPanel1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.splitPanel2)).BeginInit();
@@ -1658,25 +1677,24 @@ namespace S7AUserinterface
             // 
             // collapsiblePanelStatistics
             // 
-            resources.ApplyResources(this.collapsiblePanelStatistics, "collapsiblePanelStatistics");
-            this.collapsiblePanelStatistics.OwnerBoundsCache = new System.Drawing.Rectangle(13, 21, 768, 246);
+            resources.ApplyResources(this.StatisticsCollapsiblePanel, "collapsiblePanelStatistics");
+            this.StatisticsCollapsiblePanel.OwnerBoundsCache = new System.Drawing.Rectangle(13, 21, 768, 246);
             // 
             // collapsiblePanelStatistics.PanelContainer
             // 
-            resources.ApplyResources(this.collapsiblePanelStatistics.PanelContainer, "collapsiblePanelStatistics.PanelContainer");
-            this.collapsiblePanelStatistics.PanelContainer.Controls.Add(this.userControlChanStat_S7_TCP_Alarm);
+            resources.ApplyResources(this.StatisticsCollapsiblePanel.PanelContainer, "collapsiblePanelStatistics.PanelContainer");
+            // The statistics panel replaces the polled-channel counters of the common form.
+            this.StatisticsCollapsiblePanel.PanelContainer.Controls.Clear();
+            this.StatisticsCollapsiblePanel.PanelContainer.Controls.Add(this.userControlChanStat_S7_TCP_Alarm);
             // 
             // gbCommonSettings
             // 
-            resources.ApplyResources(this.gbCommonSettings, "gbCommonSettings");
             // 
             // dropDownListCommWay
             // 
-            resources.ApplyResources(this.dropDownListCommWay, "dropDownListCommWay");
             // 
             // lblCommWay
             // 
-            resources.ApplyResources(this.lblCommWay, "lblCommWay");
             // 
             // splitPanel1
             // 
@@ -1685,7 +1703,6 @@ namespace S7AUserinterface
             this.splitPanel1.SizeInfo.AbsoluteSize = new System.Drawing.Size(200, 385);
             this.splitPanel1.SizeInfo.SizeMode = Telerik.WinControls.UI.Docking.SplitPanelSizeMode.Absolute;
             this.splitPanel1.SizeInfo.SplitterCorrection = new System.Drawing.Size(0, 50);
-            this.splitPanel1.Controls.SetChildIndex(this.gbCommonSettings, 0);
             this.splitPanel1.Controls.SetChildIndex(this.gbSymbols, 0);
             this.splitPanel1.Controls.SetChildIndex(this.gbDeviceList, 0);
             this.splitPanel1.Controls.SetChildIndex(this.gbSpecificSettings, 0);
@@ -1826,7 +1843,7 @@ namespace S7AUserinterface
             // $this
             // 
             resources.ApplyResources(this, "$this");
-            this.Name = "CS7AFormChanCfg_TCP_S7_Alarm";
+            this.Name = "CFormChanCfg_TCP_S7_Alarm";
             this.RootElement.ApplyShapeToControl = true;
             ((System.ComponentModel.ISupportInitialize)(this.gbSymbols)).EndInit();
             this.gbSymbols.ResumeLayout(false);
@@ -1836,13 +1853,8 @@ namespace S7AUserinterface
             this.gbStatistics.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainer)).EndInit();
             this.splitContainer.ResumeLayout(false);
-            this.collapsiblePanelStatistics.PanelContainer.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.collapsiblePanelStatistics)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gbCommonSettings)).EndInit();
-            this.gbCommonSettings.ResumeLayout(false);
-            this.gbCommonSettings.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.dropDownListCommWay)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.lblCommWay)).EndInit();
+            this.StatisticsCollapsiblePanel.PanelContainer.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.StatisticsCollapsiblePanel)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.splitPanel1)).EndInit();
             this.splitPanel1.ResumeLayout(false);
             this.splitPanel1.PerformLayout();

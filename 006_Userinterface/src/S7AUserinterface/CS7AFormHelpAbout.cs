@@ -1,12 +1,11 @@
 using System.ComponentModel;
-using ICSUserinterface;
 
-namespace S7AUserinterface
+namespace Userinterface
 {
     /// <summary>
     /// S7A Help About form.
     /// </summary>
-    public class CS7AFormHelpAbout : CICSFormHelpAbout
+    public class CFormHelpAbout : CICSFormHelpAbout
     {
         /// <summary>
         /// Required designer variable.
@@ -16,7 +15,7 @@ namespace S7AUserinterface
         /// <summary>
         /// Constructor.
         /// </summary>
-        public CS7AFormHelpAbout()
+        public CFormHelpAbout()
         {
             // The base form creates pbLogo and pnlBase; this only swaps the picture and sizes
             // them.

@@ -1,8 +1,7 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using ICSUserinterface;
-using ICSUserinterface.ChannelForms;
+using Userinterface;
 using BriraVan;
 
 using EvraBex;
@@ -28,13 +27,13 @@ namespace S7AUserinterface.ChannelForms
             CHelpHandler.AddHelpControls(helpTopicForm, new Dictionary<Control, string> { { txtStatNoOfAlarms, "NUMBER_ALARMS" }, { lblStatNoOfAlarms, "NUMBER_ALARMS" }, { txtStatAlarmsReceived, "ALARMS_RECEIVED" }, { lblStatAlarmsReceived, "ALARMS_RECEIVED" }, { txtStatAlarmQueueLoadCurr, "ALARM_QUEUE_LOAD_CURR" }, { lblStatAlarmQueueLoadCurr, "ALARM_QUEUE_LOAD_CURR" }, { txtStatAlarmQueueLoadMax, "ALARM_QUEUE_LOAD_MAX" }, { lblStatAlarmQueueLoadMax, "ALARM_QUEUE_LOAD_MAX" } });
         }
 
-        public override void ProcessStatisticsObject(CICSDrvObjectBase icsDrvObject, CICSDrvThreadMsgQueueRequests.COnlineRequest.EOnlineRequestType requestType)
+        public override void ProcessStatisticsObject(CICSDrvObjectBase icsDrvObject, CS7ADrvThreadMsgQueueRequests.COnlineRequest.EOnlineRequestType requestType)
         {
             // The base class fills the common fields, such as connections, devices and blocks,
             // before the alarm fields are set here.
             base.ProcessStatisticsObject(icsDrvObject, requestType);
 
-            if (requestType == CICSDrvThreadMsgQueueRequests.COnlineRequest.EOnlineRequestType.STATISTICS)
+            if (requestType == CS7ADrvThreadMsgQueueRequests.COnlineRequest.EOnlineRequestType.ReadStatistics)
             {
                 // Only STATISTICS requests refresh these fields; other request types leave the
                 // previous values shown. The cast assumes the object is a CS7AChannel_TCP_S7_Alarm
