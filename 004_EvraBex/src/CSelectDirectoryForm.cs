@@ -126,6 +126,8 @@ namespace EvraBex
                 
                 // update the unmonitored parameters
 				m_parentInterface.OpcUASrv.CertificateAuthority.UserName = txtUserName.Text;
+				CUAObjectBase.CUAPropertyError[] setErrors = null;
+				m_parentInterface.OpcUASrv.CertificateAuthority.SetMultiplePropertiesValueAtOPCUASrv(new object[] { "EndpointUrl", "UserName" }, new object[] { m_parentInterface.OpcUASrv.CertificateAuthority.EndpointUrl, txtUserName.Text }, ref setErrors);
                 
 				// update the modified password.
                 if (m_passwordChanged)

@@ -878,7 +878,7 @@ namespace EvraBex
                 // doBackup is fixed to Yes, so a backup is always requested, with the trusted
                 // certificate store path as the backup location.
                 DialogResult doBackup = DialogResult.Yes;
-                string tclBackUpDir = ApplicationInstance.Default.ApplicationSettings.TrustedCertificateStore.StorePath;
+                string tclBackUpDir = FilePathUtils.GetAbsoluteDirectoryPath(ApplicationInstance.Default.ApplicationSettings.TrustedCertificateStore.StorePath, new FilePathSettings { CreateAlways = true });
 
                 CServiceError uaError = parentInterface.OpcUASrv.UpdateTrustListFromGDS(doBackup == DialogResult.Yes, tclBackUpDir);
                 TaskTimerEnable(false);

@@ -271,6 +271,7 @@ namespace ServerService
 
             try
             {
+                m_configuration.Set(m_certificateAuthoritySettings.Settings);
                 // Move must run before Save because it copies the selected settings groups into
                 // the configuration object that Save writes out.
                 Move(propertiesGroupId);
