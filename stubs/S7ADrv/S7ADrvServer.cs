@@ -27,13 +27,16 @@ namespace RalbeMex
             public string Kind;
             public CNode Parent;
             public List<CNode> Children = new List<CNode>();
-            public Dictionary<string, object> Props = new Dictionary<string, object>();
+            public System.Collections.Concurrent.ConcurrentDictionary<string, object> Props = new System.Collections.Concurrent.ConcurrentDictionary<string, object>();   // the poll writes while the UI threads read
             public string Name { get { return Props["Name"] as string; } }
         }
 
         private CNode drv;
         private int nextHandle;
         private bool running;
+        private DateTime lastPoll;
+        private DateTime started;
+        private readonly object pollLock = new object();
         private bool saved = true;
         private string configFile = "";
         private string defaultConfigFilePath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "GalvaVan", "S7ADrv");
@@ -104,8 +107,8 @@ namespace RalbeMex
             Log("Configuration opened: " + fileName);
         }
 
-        public void Start() { running = true; Log("Driver started"); }
-        public void Stop() { running = false; Log("Driver stopped"); }
+        public void Start() { Poll(); lastPoll = started = DateTime.Now; running = true; Poll(); Log("Driver started"); }
+        public void Stop() { Poll(); running = false; Poll(); Log("Driver stopped"); }
         // The options are kept with the driver object; there is no separate option store to read or write.
         public void ReadWriteOptionValues(string objectName, long operation) { }
         #endregion
@@ -150,6 +153,7 @@ namespace RalbeMex
         // names and values are a single name (value) or an array of names (values); the result is the error code(s).
         public object GetPropertyData(long handle, ref object names, ref object values)
         {
+            Poll();
             CNode node = Get(handle, null);
             object n = Unwrap(names);
             if (n is string)
@@ -170,6 +174,8 @@ namespace RalbeMex
                     valueArray[i] = "";                                 // this PC offers no PG/PC access points
                 if (valueArray[i] == null && nameArray[i].ToString() == "TCPS7AlarmStep7ProgList")
                     valueArray[i] = new string[0];                      // no PLC: no Step7 program names read from it
+                if (valueArray[i] == null && node.Kind == "DataBlock")
+                    valueArray[i] = Statistic(node, nameArray[i].ToString());
                 errors[i] = 0;
             }
             values = valueArray;
@@ -178,6 +184,7 @@ namespace RalbeMex
 
         public object GetPropertyData3(object[] handles, object[] names, ref object[] values)
         {
+            Poll();
             values = new object[handles.Length];
             object[] errors = new object[handles.Length];
             for (int i = 0; i < handles.Length; i++)
@@ -220,18 +227,17 @@ namespace RalbeMex
         public object GetSymbolHandleByName(long handle, string symbolName)
         {
             CNode symbol = Get(handle, null).Children.FirstOrDefault(x => x.Kind == "Symbol" && x.Name == symbolName);
-            if (symbol == null)
-                throw new ArgumentException("No symbol " + symbolName);
-            return (uint)symbol.Handle;
+            return symbol == null ? 0u : (uint)symbol.Handle;      // 0: no symbol of that name
         }
 
         public object AddSymbol(long handle, string symbolName, long handleBehind, long handleBefore)
         {
             CNode parent = Get(handle, null);
-            if (parent.Children.Any(x => x.Kind == "Symbol" && x.Name == symbolName))
+            if (!string.IsNullOrEmpty(symbolName) && parent.Children.Any(x => x.Kind == "Symbol" && x.Name == symbolName))     // rows not named yet may be many
                 throw new COMException("The symbol " + symbolName + " already exists", E_ALREADYEXISTS);
             CNode symbol = new CNode { Handle = nextHandle++, Kind = "Symbol", Parent = parent };
             symbol.Props["Name"] = symbolName;
+            symbol.Props["Address"] = symbol.Props["FullAddress"] = "";     // no address given yet
             int index = parent.Children.FindIndex(x => x.Handle == handleBehind);
             parent.Children.Insert(index >= 0 ? index + 1 : parent.Children.Count, symbol);
             Changed(parent, "Symbols", symbolName, EListAction.Add);
@@ -259,12 +265,13 @@ namespace RalbeMex
                 dbNos = level1.Select(x => (object)x.DBNo).ToArray();
                 return level1.Count;
             }
-            List<string> paths = Symbols(Get(deviceHandle, null)).Where(x => x.StartsWith(prefix) && x.Length > prefix.Length).ToList();
+            List<string> paths = Symbols(device).Where(x => x.StartsWith(prefix) && x.Length > prefix.Length).ToList();
             List<string> entries = paths.Select(x => prefix + x.Substring(prefix.Length).Split('.')[0]).Distinct().ToList();
             names = entries.ToArray<object>();
             branchOrLeaf = entries.Select(x => (object)(byte)(paths.Contains(x) ? 2 : 1)).ToArray();      // 1 = branch, 2 = leaf
             types = entries.Select(x => (object)"").ToArray();
-            addresses = entries.Select(x => (object)0u).ToArray();
+            List<string> all = SymbolPaths(device);                // ids as for TIA: even, one per path
+            addresses = entries.Select(x => (object)(uint)((all.IndexOf(x) + 1) * 2)).ToArray();
             flags = entries.Select(x => (object)0).ToArray();
             dbNos = entries.Select(x => (object)0).ToArray();
             return entries.Count;
@@ -456,6 +463,22 @@ namespace RalbeMex
             return null;
         }
 
+        // A polled data block's byte statistics: every byte is requested once when the driver starts; its access timer then counts
+        // down from the block's access time, and a byte whose time ran out is polled at the secondary rate. No alarms arrive: every
+        // alarm queue of a block is empty.
+        private object Statistic(CNode block, string name)
+        {
+            bool polled = running && new[] { block.Parent.Parent, block.Parent, block }.All(x => Convert.ToInt32(Prop(x, "EnabledNum") ?? 0) == 1);
+            int length = Convert.ToInt32(Prop(block, "Length") ?? 0);
+            if (name == "QueueLoadWord")                // a word per alarm id: current load (low byte), maximum load (high byte)
+                return new ushort[length, 1];
+            if (name != "AccessTimerList")              // a word per byte: access timer (bits 0-7), poll mode (8-15: 0 off, 1 primary, 2 secondary), quality (16-31)
+                return null;
+            double left = Convert.ToDouble(Prop(block, "AccessTimeAsMilliseconds") ?? 0) / 1000 - (DateTime.Now - started).TotalSeconds;
+            uint entry = !polled ? 0u : Convert.ToBoolean(Prop(block, "AccessTimeDisabled") ?? false) ? 0x100u : left > 0 ? 0x100u | (uint)Math.Min(255, Math.Ceiling(left)) : 0x200u;
+            return Enumerable.Repeat((object)entry, length).ToArray();
+        }
+
         private static object Prop(CNode node, string name)
         {
             object value;
@@ -538,6 +561,53 @@ namespace RalbeMex
         }
         #endregion
 
+        #region online state
+        // There is no PLC to reach: while the driver runs, each enabled data block of an enabled device and channel makes one
+        // read request a second and each one fails (no connection); requests and errors add up on the block, its device, its
+        // channel and the driver until a statistics reset. A stopped driver polls nothing: its data blocks are out of service.
+        // The online state and the statistics totals (a reset writes these) are no part of the configuration.
+        private static readonly string[] onlineProps = { "QualityString", "LastErrorNum", "LastErrorText", "ConnStateClass", "ConnStateNum", "ConnStateText",
+                                                         "DataBlockSumAlm", "DevSumAlarm", "TelesPerSecond", "MsgTransmitCount", "MsgErrorCount", "MsgReceiveCount",
+                                                         "MsgTimeoutCount", "MsgRetryCount", "PollOverrunCount", "PendingWritesMax", "RuntimeMax", "BytesPerSecond",
+                                                         "ReqBytesMax", "ReadCountMax", "UnsolCount" };
+
+        private void Poll()
+        {
+            lock (pollLock)
+            {
+                int polls = running ? (int)(DateTime.Now - lastPoll).TotalSeconds : 0;
+                lastPoll = lastPoll.AddSeconds(polls);
+                drv.Props["TelesPerSecond"] = 0f;
+                foreach (CNode channel in drv.Children.Where(x => x.Kind == "Channel").ToList())
+                {
+                    bool channelAlarm = false;
+                    foreach (CNode device in channel.Children.Where(x => x.Kind == "Device").ToList())
+                    {
+                        bool failing = false;
+                        foreach (CNode block in device.Children.Where(x => x.Kind == "DataBlock").ToList())
+                        {
+                            bool polled = running && new[] { channel, device, block }.All(x => Convert.ToInt32(Prop(x, "EnabledNum") ?? 0) == 1);
+                            block.Props["QualityString"] = polled ? "Bad, Comm failure" : "Bad, Out of service";
+                            block.Props["LastErrorNum"] = polled ? 1 : 0;
+                            block.Props["LastErrorText"] = polled ? "No connection to the PLC" : "";
+                            foreach (CNode node in polled ? new[] { block, device, channel, drv } : new CNode[0])
+                                foreach (string total in new[] { "MsgTransmitCount", "MsgErrorCount" })
+                                    node.Props[total] = Convert.ToInt32(Prop(node, total) ?? 0) + polls;
+                            failing |= polled;
+                        }
+                        device.Props["ConnStateClass"] = device.Props["ConnStateNum"] = failing ? 1 : 0;
+                        device.Props["ConnStateText"] = failing ? "No connection to the PLC" : "";
+                        device.Props["DataBlockSumAlm"] = failing;
+                        device.Props["TelesPerSecond"] = 0f;              // no telegram is answered
+                        channelAlarm |= failing;
+                    }
+                    channel.Props["DevSumAlarm"] = channelAlarm;
+                    channel.Props["TelesPerSecond"] = 0f;
+                }
+            }
+        }
+        #endregion
+
         #region connection points
         void ILogViewerConnect.Advise(ILogViewerSink sink, uint flags, out uint cookie) { logSinks[cookie = ++nextCookie] = sink; }
         void ILogViewerConnect.UnAdvise(uint cookie) { logSinks.Remove(cookie); }
@@ -614,20 +684,15 @@ namespace RalbeMex
             Changed(node.Parent, node.Kind + "s", node.Name, EListAction.Remove);
         }
 
-        private CNode Duplicate(CNode source, bool withChilds)
+        private CNode Duplicate(CNode source, bool withChilds, CNode parent = null)
         {
             object[] errors = null;
-            CNode copy = Find((int)Add(source.Parent, source.Kind, source.Kind == "Channel" ? 1000000u : source.Kind == "Device" ? 10000u : 1u, null, null, ref errors));
+            CNode copy = Find((int)Add(parent ?? source.Parent, source.Kind, source.Kind == "Channel" ? 1000000u : source.Kind == "Device" ? 10000u : 1u, null, null, ref errors));
             foreach (var prop in source.Props.Where(x => x.Key != "Name" && x.Key != "DrvObjectID"))
                 copy.Props[prop.Key] = prop.Value;
             if (withChilds)
                 foreach (CNode child in source.Children.ToList())
-                {
-                    CNode childCopy = Duplicate(child, true);
-                    childCopy.Parent.Children.Remove(childCopy);
-                    childCopy.Parent = copy;
-                    copy.Children.Add(childCopy);
-                }
+                    Duplicate(child, true, copy);
             return copy;
         }
 
@@ -692,7 +757,7 @@ namespace RalbeMex
             if (name == "Address" && node.Kind == "Symbol")     // the driver's full address names the device the symbol belongs to
                 node.Props["FullAddress"] = (node.Parent.Kind == "Device" ? node.Parent.Name + ":" : "") + value;
             node.Props[name] = value;
-            saved = false;
+            saved &= onlineProps.Contains(name);
             foreach (IPropertyChangeSink sink in propSinks.Values.ToList())
                 sink.SendPropValueChangedMessage(objectName, name, 0, old, value);
             foreach (ILogViewerSink sink in logSinks.Values.ToList())
@@ -714,15 +779,15 @@ namespace RalbeMex
             {
                 int filter;
                 sink.GetFilterWord(out filter);
-                if ((filter & 1) != 0)  // infos
-                    sink.SendLogMessage(message);
+                if ((filter & 1) != 0)  // infos, as "level;sender;text" (level 0: information)
+                    sink.SendLogMessage("0;" + drv.Name + ";" + message);
             }
         }
 
         private static XElement ToXml(CNode node)
         {
             return new XElement(node.Kind, new XAttribute("Handle", node.Handle),
-                node.Props.Where(x => x.Value is IConvertible && !x.Key.StartsWith("License")).Select(x => new XElement("Property", new XAttribute("Name", x.Key),
+                node.Props.Where(x => x.Value is IConvertible && !x.Key.StartsWith("License") && !onlineProps.Contains(x.Key)).Select(x => new XElement("Property", new XAttribute("Name", x.Key),
                     new XAttribute("Type", x.Value.GetType().FullName), Convert.ToString(x.Value, CultureInfo.InvariantCulture))),
                 node.Children.Select(ToXml));
         }

@@ -97,14 +97,15 @@ namespace Userinterface
                             // emptied in one step after the windows and dictionary entries for
                             // every block are gone.
                             deviceObject.DataBlockList.Clear();
+                            // The device's window closes while the device is still known, as its
+                            // form validates on closing.
+                            docWindow = dock.DockWindows.DocumentWindows.FirstOrDefault(X => X.Name == deviceObject.Name);
+                            if (docWindow != null)
+                            {
+                                docWindow.Close();
+                            }
                             if (channelObject.RemoveDevice(deviceObject))
                             {
-                                docWindow = dock.DockWindows.DocumentWindows.FirstOrDefault(X => X.Name == deviceObject.Name);
-                                if (docWindow != null)
-                                {
-                                    docWindow.Close();
-                                }
-
                                 RadTreeNode treeNode = treeViewObjects.Find(channelObject.Name);
                                 if (treeNode != null)
                                 {
@@ -502,9 +503,15 @@ namespace Userinterface
                         CS7ADevice deviceObject = (CS7ADevice)GetObjectByID(dataBlockObject.Device.DrvObjectID);
                         if (deviceObject != null)
                         {
-                            // The tree node, the open document window and the local list entry are
+                            // The open document window closes while the block is still known (its
+                            // form validates on closing); the tree node and the local list entry are
                             // removed only after the driver accepted the removal. The node is
                             // found under the device node by the block's name.
+                            docWindow = dock.DockWindows.DocumentWindows.FirstOrDefault(X => X.Name == dataBlockObject.Name);
+                            if (docWindow != null)
+                            {
+                                docWindow.Close();
+                            }
                             if (deviceObject.RemoveDataBlock(dataBlockObject))
                             {
                                 RadTreeNode treeNode = treeViewObjects.Find(deviceObject.Name);
@@ -513,11 +520,6 @@ namespace Userinterface
                                     treeNode.Nodes.Remove(dataBlockObject.Name);
                                 }
 
-                                docWindow = dock.DockWindows.DocumentWindows.FirstOrDefault(X => X.Name == dataBlockObject.Name);
-                                if (docWindow != null)
-                                {
-                                    docWindow.Close();
-                                }
                                 deviceObject.DataBlockList.Remove(dataBlockObject);
                             }
                             else

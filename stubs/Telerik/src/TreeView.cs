@@ -101,19 +101,20 @@ namespace Telerik.WinControls.UI
         internal RadTreeNodeCollection(TreeNodeCollection nodes) { this.nodes = nodes; }
         public int Count { get { return nodes.Count; } }
         public RadTreeNode this[int index] { get { return (RadTreeNode)nodes[index]; } }
-        public RadTreeNode this[string name] { get { return nodes[name] as RadTreeNode; } }
+        public RadTreeNode this[string name] { get { int i = IndexOf(name); return i < 0 ? null : this[i]; } }
         public void Add(RadTreeNode node) { nodes.Add(node); }
         public RadTreeNode Add(string text) { var n = new RadTreeNode(text); nodes.Add(n); return n; }
         public RadTreeNode Add(string name, string text, int imageIndex) { var n = new RadTreeNode(text) { Name = name, ImageIndex = imageIndex, SelectedImageIndex = imageIndex }; nodes.Add(n); return n; }
         public void AddRange(params RadTreeNode[] list) { nodes.AddRange(list); }
         public void Insert(int index, RadTreeNode node) { nodes.Insert(index, node); }
         public void Remove(RadTreeNode node) { nodes.Remove(node); }
-        public void Remove(string name) { nodes.RemoveByKey(name); }
+        public void Remove(string name) { int i = IndexOf(name); if (i >= 0) nodes.RemoveAt(i); }
         public void RemoveAt(int index) { nodes.RemoveAt(index); }
         public bool Contains(RadTreeNode node) { return nodes.Contains(node); }
-        public bool Contains(string name) { return nodes.ContainsKey(name); }
+        public bool Contains(string name) { return IndexOf(name) >= 0; }
         public int IndexOf(RadTreeNode node) { return nodes.IndexOf(node); }
-        public int IndexOf(string name) { return nodes.IndexOfKey(name); }
+        // A node made from a text alone (no Name) is found by its text.
+        public int IndexOf(string name) { for (int i = 0; i < nodes.Count; i++) if ((string.IsNullOrEmpty(nodes[i].Name) ? nodes[i].Text : nodes[i].Name) == name) return i; return -1; }
         public void Clear() { nodes.Clear(); }
         public IEnumerator<RadTreeNode> GetEnumerator() { return nodes.Cast<RadTreeNode>().ToList().GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
@@ -205,17 +206,28 @@ namespace Telerik.WinControls.UI
         protected override void OnDragOver(DragEventArgs e)
         {
             base.OnDragOver(e);
+            e.Effect = CanDrop(e) ? DragDropEffects.Move : DragDropEffects.None;
+        }
+        bool CanDrop(DragEventArgs e)
+        {
             var target = GetNodeAt(PointToClient(new Point(e.X, e.Y)));
             var a = new RadDragOverEventArgs { DragInstance = e.Data.GetData(typeof(RadTreeNode)) is RadTreeNode dragged ? Element(dragged) : null, HitTarget = target == null ? null : Element(target), CanDrop = target != null };
             TreeViewElement.DragDropService.RaiseDragOver(a);
-            e.Effect = a.CanDrop ? DragDropEffects.Move : DragDropEffects.None;
+            return a.CanDrop;
         }
+        /// <summary>An allowed drop moves the dragged node to the target node's place among the target's siblings, then raises DragEnded.</summary>
         protected override void OnDragDrop(DragEventArgs e)
         {
             base.OnDragDrop(e);
             var node = e.Data.GetData(typeof(RadTreeNode)) as RadTreeNode;
             var target = GetNodeAt(PointToClient(new Point(e.X, e.Y)));
-            if (node != null) DragEnded?.Invoke(this, new RadTreeViewDragEventArgs(node, target));
+            if (node == null || target == null || target == node || !CanDrop(e)) return;
+            var siblings = target.Parent?.Nodes ?? Nodes;
+            int index = siblings.IndexOf(target);
+            var position = node.Index < index && node.Parent == target.Parent ? DropPosition.AfterNode : DropPosition.BeforeNode;
+            node.Remove();
+            siblings.Insert(index, node);
+            DragEnded?.Invoke(this, new RadTreeViewDragEventArgs(node, target) { DropPosition = position });
         }
 
         internal TreeNodeElement Element(RadTreeNode node) { return new TreeNodeElement { Data = node }; }
