@@ -513,6 +513,11 @@ namespace Userinterface
                 // were removed by the Clear above.
                 gridViewMessageList.AutoGenerateColumns = false;
 
+                // Hidden column of the entry type: the log type toggle buttons filter on it by its name.
+                GridViewTextBoxColumn typeColumn = new GridViewTextBoxColumn("columnMsgType", CExtensionMethods.GetPropertyName(gridViewMessageList, () => CMessageListGridItem.dummy.Type));
+                typeColumn.IsVisible = false;
+                gridViewMessageList.Columns.Add(typeColumn);
+
                 // The column name is taken from a property expression, so renaming the
                 // CMessageListGridItem property keeps the binding in step.
                 GridViewImageColumn imageColumn = new GridViewImageColumn(
