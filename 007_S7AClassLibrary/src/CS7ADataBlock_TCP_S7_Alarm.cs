@@ -8,7 +8,7 @@ namespace S7AClassLibrary
     public class CS7ADataBlock_TCP_S7_Alarm : BriraVan.CICSDrvDataBlockPolled
     {
         // Load of the alarm queue: one row per queue, read from the driver.
-        [Category("Statistics")]
+        [Category("QueueLoad")]
         public UInt16[,] QueueLoadWord { get { return queueLoadWord; } set { queueLoadWord = value; } }
         [Category("Configuration")]
         public int QueueSizeMax { get { return queueSizeMax; } set { queueSizeMax = value; } }

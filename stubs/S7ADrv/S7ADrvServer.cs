@@ -259,7 +259,7 @@ namespace RalbeMex
                 List<CTiaSymbol> level1 = set.Where(x => x.Name.StartsWith(prefix) && x.Name.Length > prefix.Length && !x.Name.Substring(prefix.Length).Contains('.')).ToList();
                 names = level1.Select(x => (object)(x.Comment == "" ? x.Name : x.Name + ";" + x.Comment)).ToArray();
                 branchOrLeaf = level1.Select(x => (object)(byte)(x.Leaf ? 2 : 1)).ToArray();
-                types = level1.Select(x => (object)x.Type).ToArray();
+                types = level1.Select(x => (object)(x.Type == "" ? "" : "S7_" + x.Type)).ToArray();        // the driver's type names: S7_Real, S7_String...
                 addresses = level1.Select(x => (object)x.Id).ToArray();
                 flags = level1.Select(x => (object)x.Flags).ToArray();
                 dbNos = level1.Select(x => (object)x.DBNo).ToArray();
@@ -379,7 +379,10 @@ namespace RalbeMex
         // The signal conditions by id (1 = none, 2 = linear scaling, 3 = access method, 4 = DLL, 5 = DBI DLL on the fly).
         public void GetSigCondList(ref object[] sigCondFuncs)
         {
-            sigCondFuncs = new object[] { "NONE", "SCALING_LINEAR", "ACCESS_METHOD", "DLL", "DBI_DLL_OTF" };
+            // "id;name;description;parameter set;data type numbers..." as CSigCondEntry reads it; linear scaling has EGU limits
+            const string numeric = ";1;2;3;6;7;8;10;11";
+            sigCondFuncs = new object[] { "1;NONE;No signal conditioning;none;4" + numeric, "2;SCALING_LINEAR;Linear scaling;egu" + numeric, "3;ACCESS_METHOD;Access method;none" + numeric,
+                                          "4;DLL;Signal conditioning DLL;none" + numeric, "5;DBI_DLL_OTF;DBI DLL on the fly;none" + numeric };
         }
 
         // The stand-in has no hardware options.

@@ -201,8 +201,8 @@ namespace Userinterface
                             }
                         }
 
-                        //  set the enable state of the watch check box
-                        symbolWatchHeaderCell.SetCheckBoxEnableState(datablockSimo.EnabledNum == 1 ? true : false);
+                        //  set the enable state of the watch check box (its header cell exists once the form has loaded)
+                        symbolWatchHeaderCell?.SetCheckBoxEnableState(datablockSimo.EnabledNum == 1 ? true : false);
 
                         //	display the memory pool statistics
                         DisplayMemPoolStatistics();

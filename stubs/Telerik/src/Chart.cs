@@ -1,10 +1,11 @@
-// Stand-in for Telerik RadChartView: the chart model (areas, axes, series bound to a data source, data points); it draws nothing.
+// Stand-in for Telerik RadChartView: the chart model (areas, axes, series bound to a data source, data points); it draws its bar series plainly.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Telerik.Charting
@@ -77,6 +78,7 @@ namespace Telerik.WinControls.UI
         public string CategoryMember { get; set; }
         public string LegendTitle { get; set; }
         public bool ShowLabels { get; set; }
+        internal Control Chart;
         void Reload(object sender, ListChangedEventArgs e)
         {
             DataPoints.Clear();
@@ -84,6 +86,7 @@ namespace Telerik.WinControls.UI
             if (list == null) return;
             foreach (object item in list)
                 DataPoints.Add(new DataPoint { DataItem = item, Value = Read(item, ValueMember), Category = Read(item, CategoryMember) });
+            Chart?.Invalidate();
         }
         static object Read(object item, string member) { return string.IsNullOrEmpty(member) ? null : TypeDescriptor.GetProperties(item)[member]?.GetValue(item); }
     }
@@ -102,7 +105,12 @@ namespace Telerik.WinControls.UI
     }
     public class LineSeries : CartesianSeries { }
     public class SteplineSeries : LineSeries { }
-    public class ChartSeriesCollection : Collection<ChartSeries> { public void AddRange(params ChartSeries[] series) { foreach (var s in series) Add(s); } }
+    public class ChartSeriesCollection : Collection<ChartSeries>
+    {
+        internal Control Chart;
+        public void AddRange(params ChartSeries[] series) { foreach (var s in series) Add(s); }
+        protected override void InsertItem(int index, ChartSeries item) { item.Chart = Chart; base.InsertItem(index, item); Chart?.Invalidate(); }
+    }
 
     public class CartesianGrid : LightVisualElement
     {
@@ -154,7 +162,33 @@ namespace Telerik.WinControls.UI
     {
         RootRadElement root;
         ChartArea area = new CartesianArea();
-        public RadChartView() { ChartElement = new RadChartElement(); area.View = View; }
+        public RadChartView() { ChartElement = new RadChartElement(); area.View = View; Series.Chart = this; DoubleBuffered = true; ResizeRedraw = true; }
+
+        // Draws the bar series on the chart's back colour: a bar a data point, as high as its value against the vertical axis'
+        // maximum, in the palette entry of the series' index; the first series on top.
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            e.Graphics.Clear(ChartElement.BackColor.IsEmpty ? BackColor : ChartElement.BackColor);
+            var bars = Series.OfType<BarSeries>().Where(x => x.DataPoints.Count > 0).ToList();
+            Rectangle r = Rectangle.Inflate(ClientRectangle, -10, -10);
+            for (int i = bars.Count - 1; i >= 0; i--)
+            {
+                double max = (bars[i].VerticalAxis as NumericalAxis)?.Maximum ?? double.PositiveInfinity;
+                if (double.IsInfinity(max) || max <= 0) max = Math.Max(1, bars[i].DataPoints.Max(p => Convert.ToDouble(p.Value ?? 0)));
+                int index = Series.IndexOf(bars[i]);
+                var entry = View.Palette != null && index < View.Palette.GlobalEntries.Count ? View.Palette.GlobalEntries[index] : new PaletteEntry(Color.SteelBlue, Color.Black);
+                float w = (float)r.Width / bars[i].DataPoints.Count;
+                using (var fill = new SolidBrush(entry.Fill))
+                using (var pen = new Pen(entry.Stroke))
+                    for (int j = 0; j < bars[i].DataPoints.Count; j++)
+                    {
+                        float h = (float)(Math.Min(1, Convert.ToDouble(bars[i].DataPoints[j].Value ?? 0) / max) * r.Height);
+                        if (h <= 0) continue;
+                        e.Graphics.FillRectangle(fill, r.X + j * w, r.Bottom - h, Math.Max(1, w - 1), h);
+                        e.Graphics.DrawRectangle(pen, r.X + j * w, r.Bottom - h, Math.Max(1, w - 1), h);
+                    }
+            }
+        }
         public RootRadElement RootElement { get { return root ?? (root = Roots.Make(this, ChartElement)); } }
         public RadChartElement ChartElement { get; }
         public ChartView View { get; } = new ChartView();

@@ -306,6 +306,7 @@ namespace Telerik.WinControls.UI
     public class GridViewHierarchyRowInfo : GridViewDataRowInfo
     {
         public GridViewHierarchyRowInfo(GridViewInfo viewInfo) : base(viewInfo) { }
+        internal GridViewHierarchyRowInfo(GridViewTemplate t, object item) : base(t, item) { }
     }
     public class GridViewSystemRowInfo : GridViewRowInfo { public GridViewSystemRowInfo(GridViewInfo v) : base(v) { } }
     public class GridViewFilteringRowInfo : GridViewSystemRowInfo { public GridViewFilteringRowInfo(GridViewInfo v) : base(v) { } }
@@ -447,12 +448,12 @@ namespace Telerik.WinControls.UI
 
         void GenerateColumns()
         {
-            PropertyDescriptorCollection props = BoundList is ITypedList tl ? tl.GetItemProperties(null)
-                : BoundList.Count > 0 ? TypeDescriptor.GetProperties(BoundList[0]) : null;
+            // the item type's properties, also while a typed list is still empty
+            PropertyDescriptorCollection props = System.Windows.Forms.ListBindingHelper.GetListItemProperties(BoundList);
             if (props == null) return;
             foreach (PropertyDescriptor p in props)
             {
-                GridViewDataColumn c = p.PropertyType == typeof(bool) ? new GridViewCheckBoxColumn(p.Name)
+                GridViewDataColumn c = (Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType) == typeof(bool) ? new GridViewCheckBoxColumn(p.Name)
                     : typeof(Image).IsAssignableFrom(p.PropertyType) ? new GridViewImageColumn(p.Name)
                     : (GridViewDataColumn)new GridViewTextBoxColumn(p.Name);
                 c.DataType = p.PropertyType;
@@ -478,7 +479,8 @@ namespace Telerik.WinControls.UI
                 foreach (object item in BoundList)
                 {
                     GridViewRowInfo r;
-                    if (item == null || !keep.TryGetValue(item, out r)) r = new GridViewDataRowInfo(this, item);
+                    // rows of a self-referencing (tree) template are hierarchy rows
+                    if (item == null || !keep.TryGetValue(item, out r)) r = Owner != null && Owner.Relations.Any(x => x.ParentTemplate == this && x.ChildTemplate == this) ? new GridViewHierarchyRowInfo(this, item) : new GridViewDataRowInfo(this, item);
                     Rows.Add(r);
                 }
             }

@@ -247,6 +247,8 @@ namespace Telerik.WinControls.UI
                 dc.SortMode = DataGridViewColumnSortMode.NotSortable;
                 if (c.WrapText) dc.DefaultCellStyle.WrapMode = DataGridViewTriState.True;
                 Inner.Columns.Add(dc);
+                // the header cell of each column is created here; a handler may put its own element in
+                CreateCell?.Invoke(this, new GridViewCreateCellEventArgs(new GridTableHeaderRowElement { GridControl = this }, c, typeof(GridHeaderCellElement)));
             }
         }
 
@@ -405,8 +407,9 @@ namespace Telerik.WinControls.UI
             var cell = (GridDataCellElement)MakeCell(r, c);
             ed.OwnerElement = cell; cell.Editor = ed;
             var ce = new GridViewCellCancelEventArgs(r, c, ed);
+            ActiveEditor = ed;      // a CellBeginEdit handler reads the editor there
             CellBeginEdit?.Invoke(this, ce);
-            if (ce.Cancel) return;
+            if (ce.Cancel) { ActiveEditor = null; return; }
             var combo = ed.EditorElement.List;
             var col = c as GridViewComboBoxColumn;
             if (col?.DataSource != null) { combo.DisplayMember = col.DisplayMember; combo.ValueMember = col.ValueMember; combo.DataSource = col.DataSource; }
@@ -436,9 +439,9 @@ namespace Telerik.WinControls.UI
             if (c is GridViewComboBoxColumn) { e.Cancel = true; BeginComboEdit(r, c, e.RowIndex, e.ColumnIndex); return; }
             var ed = MakeEditor(r, c);
             var ce = new GridViewCellCancelEventArgs(r, c, ed);
-            CellBeginEdit?.Invoke(this, ce);
-            if (ce.Cancel) { e.Cancel = true; return; }
             ActiveEditor = ed;
+            CellBeginEdit?.Invoke(this, ce);
+            if (ce.Cancel) { ActiveEditor = null; e.Cancel = true; return; }
             CellEditorInitialized?.Invoke(this, new GridViewCellEditorInitializedEventArgs(r, c, ed));
         }
 
