@@ -41,6 +41,7 @@ namespace Userinterface
         private const string EDA_GRPC_EXE_NAME = "EdaGrpcExeName";
         private const string EDA_GRPC_SERVER_ADDRESS = "EdaGrpcServerAddress";
         private const string EDA_GRPC_SERVER_PORT = "EdaGrpcServerPort";
+        private const string PN_TIAiFixAutoBlockGen = "TIAiFixAutoBlockGen";
 
         /// <summary>
         /// Stored in the file as the decimal value of the flag bits, so showSymTableLinking set is
@@ -92,6 +93,7 @@ namespace Userinterface
         private string edaGrpcExeName;
         private string edaGrpcServerAddress;
         private string edaGrpcServerPort;
+        private bool tiaiFixAutoBlockGen;
 
         private Exception lastException = null;
 
@@ -306,6 +308,11 @@ namespace Userinterface
             set { edaGrpcServerAddress = value; }
         }
 
+        public bool TIAiFixAutoBlockGen
+        {
+            get { return tiaiFixAutoBlockGen; }
+        }
+
         public string EdaGrpcServerPort
         {
             get { return edaGrpcServerPort; }
@@ -427,6 +434,7 @@ namespace Userinterface
                 edaGrpcExeName = ConfigurationManager.AppSettings[EDA_GRPC_EXE_NAME];
                 edaGrpcServerAddress = ConfigurationManager.AppSettings[EDA_GRPC_SERVER_ADDRESS];
                 edaGrpcServerPort = ConfigurationManager.AppSettings[EDA_GRPC_SERVER_PORT];
+                tiaiFixAutoBlockGen = ConfigurationManager.AppSettings[PN_TIAiFixAutoBlockGen] == "1";
 
                 // Whitespace-only entries count as missing, so " " falls back to the default as
                 // well.

@@ -261,6 +261,8 @@ namespace Userinterface
                     // in the installed UI culture; for example a rate of 1 gives "0.50" (or "0,50"
                     // with a comma culture).
                     symbol.ScanTime = (spinEditorPrimRate.Value / 2).ToString("N2", CultureInfo.InstalledUICulture);
+                    // A block not in the database has no field values to take over: the row keeps its defaults.
+                    fillValues = false;
                 }
                 else
                 {

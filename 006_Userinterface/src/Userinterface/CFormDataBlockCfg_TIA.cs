@@ -592,6 +592,7 @@ namespace Userinterface
             // A custom grid behavior replaces the standard one for this grid.
             gridView.GridViewElement.GridBehavior = new CMyGridBehavior();
             largeGridForm = new CFormLargeTiaSymbolTreeList();
+            largeGridForm.Initialize(this, collectionOfSymbols);
 
             // Remove-then-add keeps a single subscription to server property changes if the form
             // loads again.

@@ -360,6 +360,7 @@ namespace Userinterface
                 // EDA is only assigned in this branch. When symbol generation is off it stays
                 // null, and every user of EDA has to allow for that. As a get-only auto property
                 // it can't be set outside the constructor.
+                symbolGenEnabled = appConfig.TIAiFixAutoBlockGen;
                 if (symbolGenEnabled)
                 {
                     JalveRia.CEdaGrpcClient.GrpcServerParams grpcServerParams = new JalveRia.CEdaGrpcClient.GrpcServerParams()
