@@ -159,7 +159,7 @@ namespace RalbeMex
             if (n is string)
             {
                 object value;
-                int err = node.Props.TryGetValue((string)n, out value) ? 0 : DISP_E_UNKNOWNNAME;
+                int err = node.Props.TryGetValue((string)n, out value) || node.Kind == "DataBlock" && (value = Statistic(node, (string)n)) != null ? 0 : DISP_E_UNKNOWNNAME;
                 values = value;
                 return err;
             }
@@ -468,11 +468,14 @@ namespace RalbeMex
 
         // A polled data block's byte statistics: every byte is requested once when the driver starts; its access timer then counts
         // down from the block's access time, and a byte whose time ran out is polled at the secondary rate. No alarms arrive: every
-        // alarm queue of a block is empty.
+        // alarm queue of a block is empty. An alarm block's end id follows from its start id and length.
         private object Statistic(CNode block, string name)
         {
             bool polled = running && new[] { block.Parent.Parent, block.Parent, block }.All(x => Convert.ToInt32(Prop(x, "EnabledNum") ?? 0) == 1);
             int length = Convert.ToInt32(Prop(block, "Length") ?? 0);
+            int end = Convert.ToInt32(Prop(block, "StartAddressNum") ?? 0) + length - 1;
+            if (name == "EndAddressNum" || name == "EndAddressStr")
+                return name == "EndAddressNum" ? (object)end : end.ToString(CultureInfo.InvariantCulture);
             if (name == "QueueLoadWord")                // a word per alarm id: current load (low byte), maximum load (high byte)
                 return new ushort[length, 1];
             if (name != "AccessTimerList")              // a word per byte: access timer (bits 0-7), poll mode (8-15: 0 off, 1 primary, 2 secondary), quality (16-31)

@@ -23,6 +23,13 @@ namespace Userinterface
             {
                 base.Initialize(channelID, objectTreeViewNode);
                 initialization = true;
+                // The primary and backup timeout columns that each device row fills (SetCommonDeviceProperties).
+                columnGroupsView.ColumnGroups.Add(new GridViewColumnGroup("S7 TCP/IP Primary"));
+                columnGroupsView.ColumnGroups[1].Rows.Add(new GridViewColumnGroupRow());
+                AddTimeoutColumsToGridView(true);
+                columnGroupsView.ColumnGroups.Add(new GridViewColumnGroup("S7 TCP/IP Backup"));
+                columnGroupsView.ColumnGroups[2].Rows.Add(new GridViewColumnGroupRow());
+                AddTimeoutColumsToGridView(false);
                 gridViewDevices.Rows.Clear();
                 foreach (CS7ADevice device in channel.DeviceList)
                 {

@@ -84,9 +84,8 @@ namespace Userinterface
         {
             if (!initialization)
             {
-                // Casts to CS7ADevice_S7_TCP_IP here, while the program name, timestamp and alarm
-                // log handlers cast to CS7ADevice_Alarm. The device object must be usable as both
-                // types, or the lambda throws InvalidCastException.
+                // Every handler here names the property of CS7ADevice_Alarm, the device's class: a
+                // property of another class is not set on the device, and the value is refused.
                 GetCurrentObject();
 
                 if (device != null)     // Nur ausfÃ¼hren, wenn Daten korrekt im Formular angezeigt werden
@@ -94,7 +93,7 @@ namespace Userinterface
                     // Rack, slot and resource are numeric spins but are validated as strings, so
                     // the validator receives the ToString text of the new value, not a number.
                     if (device.ValidatePropertyValue<string>(true, () =>
-                        ((CS7ADevice_S7_TCP_IP)device).PrimaryRack, e.NewValue.ToString()))
+                        ((CS7ADevice_Alarm)device).PrimaryRack, e.NewValue.ToString()))
                     {
                         e.Cancel = false;
                     }
@@ -130,7 +129,7 @@ namespace Userinterface
                 if (device != null)     // Nur ausfÃ¼hren, wenn Daten korrekt im Formular angezeigt werden
                 {
                     if (device.ValidatePropertyValue<string>(true, () =>
-                        ((CS7ADevice_S7_TCP_IP)device).PrimarySlot, e.NewValue.ToString()))
+                        ((CS7ADevice_Alarm)device).PrimarySlot, e.NewValue.ToString()))
                     {
                         e.Cancel = false;
                     }
@@ -166,7 +165,7 @@ namespace Userinterface
                 if (device != null)     // Nur ausfÃ¼hren, wenn Daten korrekt im Formular angezeigt werden
                 {
                     if (device.ValidatePropertyValue<string>(true, () =>
-                        ((CS7ADevice_S7_TCP_IP)device).PrimaryResID, e.NewValue.ToString()))
+                        ((CS7ADevice_Alarm)device).PrimaryResID, e.NewValue.ToString()))
                     {
                         e.Cancel = false;
                     }
@@ -208,7 +207,7 @@ namespace Userinterface
                     if (args.NewValue == CheckState.Checked) hlpShort = 1;
                     else hlpShort = 0;
                     if (device.ValidatePropertyValue<short>(true, () =>
-                        ((CS7ADevice_S7_TCP_IP)device).TimeSyncNum, hlpShort))
+                        ((CS7ADevice_Alarm)device).TimeSyncNum, hlpShort))
                     {
                         args.Cancel = false;
                     }
@@ -256,7 +255,7 @@ namespace Userinterface
                     minTime = Convert.ToInt16(dtValue.Minute + 60 * dtValue.Hour);
 
                     if (device.ValidatePropertyValue<short>(true, () =>
-                        ((CS7ADevice_S7_TCP_IP)device).TimeSyncStartNum, minTime))
+                        ((CS7ADevice_Alarm)device).TimeSyncStartNum, minTime))
                     {
                         e.Cancel = false;
                     }
@@ -300,7 +299,7 @@ namespace Userinterface
                     short hlpValue = Convert.ToInt16(e.NewValue);
 
                     if (device.ValidatePropertyValue<short>(true, () =>
-                        ((CS7ADevice_S7_TCP_IP)device).TimeSyncInterval, hlpValue))
+                        ((CS7ADevice_Alarm)device).TimeSyncInterval, hlpValue))
                     {
                         e.Cancel = false;
                     }
@@ -464,7 +463,7 @@ namespace Userinterface
                     // The full current text is passed as it stands. An empty box is validated like
                     // any other value.
                     if (device.ValidatePropertyValue<string>(true, () =>
-                        ((CS7ADevice_S7_TCP_IP)device).BackupIPAddr, txtBackDestIPAddress.Text))
+                        ((CS7ADevice_Alarm)device).BackupIPAddr, txtBackDestIPAddress.Text))
                     {
                         e.Cancel = false;
                     }
@@ -505,7 +504,7 @@ namespace Userinterface
                 if (device != null)     // Nur ausfÃ¼hren, wenn Daten korrekt im Formular angezeigt werden
                 {
                     if (device.ValidatePropertyValue<string>(true, () =>
-                        ((CS7ADevice_S7_TCP_IP)device).BackupSrcIPAddr, txtBackSrcIPAddress.Text))
+                        ((CS7ADevice_Alarm)device).BackupSrcIPAddr, txtBackSrcIPAddress.Text))
                     {
                         e.Cancel = false;
                     }
