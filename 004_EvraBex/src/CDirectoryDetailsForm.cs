@@ -494,7 +494,7 @@ namespace EvraBex
 
                     // An authorization failure gets its own message so it can be told apart from a
                     // failure to connect.
-                    if ((error[EErrorLayer.UAServer] as CServerError).ServerStatus == EServerStatusCode.BadUnauthorized)
+                    if ((error[EErrorLayer.UAServer] as CServerError).ServerStatus == EServerStatusCode.GDSAccessDenied)
                     {
                         txtValidationResult.Text = EvraBex.Properties.Strings.UAServer_GDSAccessDenied;
                         txtValidationResult.ForeColor = Color.Red;

@@ -253,9 +253,9 @@ namespace EvraBex
                 //Handle no Certificate Error
                 else
                 {
-                    // BadNothingToDo means no certificate exists yet. Only self-signed generation
+                    // NoCertificateAvailable means no certificate exists yet. Only self-signed generation
                     // is then enabled, and every other failure goes to the common error handler.
-                    if ((uaError[EErrorLayer.UAServer] as CServerError).ServerStatus == EServerStatusCode.BadNothingToDo)
+                    if ((uaError[EErrorLayer.UAServer] as CServerError).ServerStatus == EServerStatusCode.NoCertificateAvailable)
                     {
                         txtApplicationCertificate.Text = Properties.Strings.UAServer_NoCertificateAvailable;
                         RadMessageBox.Show(parentInterface.OurParentForm, Properties.Strings.UAServer_NoCertificateAvailable, "Certificate Validation", MessageBoxButtons.OK, RadMessageIcon.Error, MessageBoxDefaultButton.Button1);
@@ -668,9 +668,9 @@ namespace EvraBex
                             // kept for the next opening.
                             switch ((uaError[EErrorLayer.UAServer] as CServerError).ServerStatus)
                             {
-                                case EServerStatusCode.GdsApplicationUnknown:
+                                case EServerStatusCode.GDSNotYetRegistered:
                                 case EServerStatusCode.GDSConnectFailed:
-                                case EServerStatusCode.CertificateRequestDenied:
+                                case EServerStatusCode.GDSIncomleteIdentity:
                                     {
                                         using (CSelectDirectoryForm selectGdsUri = new CSelectDirectoryForm(parentInterface, ldsPort))
                                         {
@@ -690,7 +690,7 @@ namespace EvraBex
                                         }
                                     }
                                     break;
-                                case EServerStatusCode.BadNothingToDo:
+                                case EServerStatusCode.NoCertificateAvailable:
                                     task.Result = string.Format(Properties.Strings.UAServer_NoCertificateAvailable);
                                     retVal = false;
                                     break;
@@ -749,10 +749,10 @@ namespace EvraBex
                             case EServerStatusCode.GDSConnectFailed:
                                 task.Result = string.Format(Properties.Strings.UAServer_GDSConnectFailed, parentInterface.OpcUASrv.CertificateAuthority.EndpointUrl);
                                 break;
-                            case EServerStatusCode.GdsApplicationUnknown:
+                            case EServerStatusCode.GDSNotYetRegistered:
                                 task.Result = (uaError[EErrorLayer.UAServer] as CServerError).AdditionalInfos;
                                 break;
-                            case EServerStatusCode.CertificateRequestDenied:
+                            case EServerStatusCode.GDSIncomleteIdentity:
                                 task.Result = string.Format(Properties.Strings.UAServer_GDSIncompleteIdentity);
                                 break;
                             default:
@@ -834,7 +834,7 @@ namespace EvraBex
                             parentInterface.OpcUASrv.SaveConfiguration(EUAConfigPropertiesGroupId.ApplicationSettings);
                             break;
                         case EBaseStatusCode.Uncertain:
-                            if ((uaError[EErrorLayer.UAServer] as CServerError).ServerStatus == EServerStatusCode.CertificateRequestQueueFull)
+                            if ((uaError[EErrorLayer.UAServer] as CServerError).ServerStatus == EServerStatusCode.GDSCertificateNotYetReady)
                             {
                                 // Thread.Sleep blocks whatever thread runs the sequence. From the
                                 // button handlers that is the UI thread.
@@ -931,7 +931,7 @@ namespace EvraBex
                     {
                         CGuiUtils.HandleOPCUAError(uaError, parentInterface.OurParentForm);
                         // A missing discovery endpoint is reported as no LDS being installed.
-                        if ((uaError[EErrorLayer.UAServer] as CServerError).ServerStatus == EServerStatusCode.BadDiscoveryEndpointNotFound)
+                        if ((uaError[EErrorLayer.UAServer] as CServerError).ServerStatus == EServerStatusCode.LDSStorePathInvalid)
                         {
                             task.Result = EvraBex.Properties.Strings.LdsNotInstalled;
                         }

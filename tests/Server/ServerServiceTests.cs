@@ -209,7 +209,7 @@ namespace Tests
                 string url = "opc.tcp://localhost:" + service.Port, policy = "http://opcfoundation.org/UA/SecurityPolicy#None";
                 Assert.Equal(EBaseStatusCode.Successful, srv.TestEndpoint(url, policy, COPCUASrv.OPC_UA_LU, COPCUASrv.OPC_UA_LP).Status);
                 CServiceError error = srv.TestEndpoint(url, policy, COPCUASrv.OPC_UA_LU, "wrong");
-                Assert.Equal(EServerStatusCode.gdsNotSufficientRights, ((CServerError)error[EErrorLayer.UAServer]).ServerStatus);
+                Assert.Equal(EServerStatusCode.GDSAccessDenied, ((CServerError)error[EErrorLayer.UAServer]).ServerStatus);
             }
             finally
             {

@@ -117,7 +117,7 @@ namespace Tests
         }
 
         // Request from GDS while the GDS chosen on the Edit dialog does not answer: the server cannot open a session to it,
-        // the request stops at its first GDS step with the server's error and the certificate stays as it was. Once the GDS
+        // the page offers to choose another GDS; cancelled, the request stops at its first GDS step and the certificate stays as it was. Once the GDS
         // answers, the same request has the GDS sign the server's certificate request; the server installs the signed
         // certificate, which the page shows as CA-issued.
         [Fact]
@@ -125,7 +125,7 @@ namespace Tests
         {
             string[] found = Run(nameof(SigningRequestJob)).Split('#');
             Assert.Matches("^Success:[^\n]+\nFailed:[^\n]+\n(Idle:\n){4}Idle:$", found[0]);
-            Assert.Contains("gdsOpenSession", found[1]);
+            Assert.Contains("\nFailed:Cancelled by user", found[0]);
             Assert.Equal(found[2], found[3]);
             Assert.Matches("^(Success:[^\n]+\n){6}Success:", found[4]);
             Assert.Contains("CA-Issued", found[5]);
@@ -140,6 +140,15 @@ namespace Tests
             GlobalDiscoveryServer gds = StartGds();
             ConfigureGds(page);
             gds.Stop();
+            var cancel = new Timer { Interval = 300 };
+            cancel.Tick += (s, e) =>
+            {
+                var dialog = Application.OpenForms.OfType<CSelectDirectoryForm>().SingleOrDefault(f => f.Visible);
+                if (dialog == null) return;
+                cancel.Stop();
+                Click(Find<RadButton>(dialog, "btnCancel"));
+            };
+            cancel.Start();
             Click(Find<RadButton>(page, "btnRequestFromGds"));
             string failed = string.Join("#", Tasks(page), Boxed(), before, Certificate(page));
             gds = StartGds();

@@ -570,7 +570,7 @@ namespace GalvaVan.GALSAREX
                                 }
                                 else
                                 {
-                                    methodResult = OPCUAErrors.EServerStatusCode.gdsCertificateDetails;
+                                    methodResult = OPCUAErrors.EServerStatusCode.CertificateDetailsFailed;
                                 }
 
                                 break;
@@ -744,7 +744,7 @@ namespace GalvaVan.GALSAREX
                 }
                 else
                 {
-                    methodResult = OPCUAErrors.EServerStatusCode.gdsPrivateKeyFilePath;
+                    methodResult = OPCUAErrors.EServerStatusCode.NoCertificateAvailable;
                     statusMessage = sCertPath;
                 }
             }
@@ -1038,11 +1038,11 @@ namespace GalvaVan.GALSAREX
                                 {
                                     if (se.StatusCode == StatusCodes.BadUserAccessDenied)
                                     {
-                                        methodResult = OPCUAErrors.EServerStatusCode.gdsNotSufficientRights;
+                                        methodResult = OPCUAErrors.EServerStatusCode.GDSAccessDenied;
                                     }
                                     else
                                     {
-                                        methodResult = OPCUAErrors.EServerStatusCode.gdsUpdateApplication;
+                                        methodResult = OPCUAErrors.EServerStatusCode.GDSRegisterAppFailed;
                                     }
                                     statusMessage = se.Message;
                                 }
@@ -1056,7 +1056,7 @@ namespace GalvaVan.GALSAREX
                 }
                 else
                 {
-                    methodResult = OPCUAErrors.EServerStatusCode.gdsCertificateAuthority;
+                    methodResult = OPCUAErrors.EServerStatusCode.GDSIncomleteIdentity;
                 }
             }
             catch (Exception ex)
@@ -1162,18 +1162,18 @@ namespace GalvaVan.GALSAREX
                                 {
                                     if (se.StatusCode == StatusCodes.BadUserAccessDenied)
                                     {
-                                        methodResult = OPCUAErrors.EServerStatusCode.gdsNotSufficientRights;
+                                        methodResult = OPCUAErrors.EServerStatusCode.GDSAccessDenied;
                                     }
                                     else
                                     {
-                                        methodResult = OPCUAErrors.EServerStatusCode.gdsUpdateApplication;
+                                        methodResult = OPCUAErrors.EServerStatusCode.GDSRegisterAppFailed;
                                     }
                                     statusMessage = se.Message;
                                 }
                             }
                             else
                             {
-                                methodResult = OPCUAErrors.EServerStatusCode.gdsGetApplication;
+                                methodResult = OPCUAErrors.EServerStatusCode.GDSNotYetRegistered;
                             }
                         }
                     }
@@ -1252,7 +1252,7 @@ namespace GalvaVan.GALSAREX
                 }
                 else
                 {
-                    methodResult = OPCUAErrors.EServerStatusCode.gdsLDSCommonStore;
+                    methodResult = OPCUAErrors.EServerStatusCode.LDSStorePathInvalid;
                 }
             }
             catch (Exception e)
@@ -1336,7 +1336,7 @@ namespace GalvaVan.GALSAREX
                                 }
                                 else
                                 {
-                                    methodResult = OPCUAErrors.EServerStatusCode.gdsGetApplication;
+                                    methodResult = OPCUAErrors.EServerStatusCode.GDSNotYetRegistered;
                                 }
                             }
                         }
@@ -1345,11 +1345,11 @@ namespace GalvaVan.GALSAREX
                     {
                         if (se.StatusCode == StatusCodes.BadUserAccessDenied)
                         {
-                            methodResult = OPCUAErrors.EServerStatusCode.gdsNotSufficientRights;
+                            methodResult = OPCUAErrors.EServerStatusCode.GDSAccessDenied;
                         }
                         else
                         {
-                            methodResult = OPCUAErrors.EServerStatusCode.gdsStartSigningRequest;
+                            methodResult = OPCUAErrors.EServerStatusCode.GDSStartSigningFailed;
                         }
                         statusMessage = se.Message;
                     }
@@ -1471,7 +1471,7 @@ namespace GalvaVan.GALSAREX
                                 {
                                     if (se.StatusCode == StatusCodes.BadNothingToDo)
                                     {
-                                        methodResult = OPCUAErrors.EServerStatusCode.gdsFinishRequest;
+                                        methodResult = OPCUAErrors.EServerStatusCode.GDSCertificateNotYetReady;
                                     }
                                     else
                                     {
@@ -1482,7 +1482,7 @@ namespace GalvaVan.GALSAREX
                             }
                             else
                             {
-                                methodResult = OPCUAErrors.EServerStatusCode.gdsGetApplication;
+                                methodResult = OPCUAErrors.EServerStatusCode.GDSNotYetRegistered;
                             }
                         }
                     }
@@ -2122,7 +2122,7 @@ namespace GalvaVan.GALSAREX
                             }
                             else
                             {
-                                methodResult = OPCUAErrors.EServerStatusCode.gdsSecurityPolicy;
+                                methodResult = OPCUAErrors.EServerStatusCode.GDSSecurityPolicyNotSupported;
                             }
                             discovery.Dispose();
                         }
@@ -2133,11 +2133,11 @@ namespace GalvaVan.GALSAREX
                         {
                             if (se.StatusCode == StatusCodes.BadUserAccessDenied)
                             {
-                                methodResult = OPCUAErrors.EServerStatusCode.gdsNotSufficientRights;
+                                methodResult = OPCUAErrors.EServerStatusCode.GDSAccessDenied;
                             }
                             else
                             {
-                                methodResult = OPCUAErrors.EServerStatusCode.gdsOpenSession;
+                                methodResult = OPCUAErrors.EServerStatusCode.GDSConnectFailed;
                             }
                         }
                         rts = se.Message;
@@ -2151,7 +2151,7 @@ namespace GalvaVan.GALSAREX
                 }
                 else
                 {
-                    methodResult = OPCUAErrors.EServerStatusCode.gdsPrivateKeyFilePath;
+                    methodResult = OPCUAErrors.EServerStatusCode.PrivateKeyFilePathEmpty;
                 }
             }
             catch (Exception e)
@@ -2463,12 +2463,12 @@ namespace GalvaVan.GALSAREX
                         }
                         else
                         {
-                            methodResult = OPCUAErrors.EServerStatusCode.gdsGetApplication;
+                            methodResult = OPCUAErrors.EServerStatusCode.GDSNotYetRegistered;
                         }
                     }
                     catch (StatusException)
                     {
-                        methodResult = OPCUAErrors.EServerStatusCode.gdsGetApplication;
+                        methodResult = OPCUAErrors.EServerStatusCode.GDSNotYetRegistered;
                     }
                 }
             }
