@@ -706,7 +706,7 @@ namespace Userinterface
                 // so the image always matches whether the button can be used.
                 switch (((CS7AChannel_TIA)this.channel).TCPTIASymbolSourceNum)
                 {
-                    case CS7AChannel_TIA.ESymbolSourceTCPNum_t.PLC_Online:
+                    case CS7AChannel_TIA.ESymbolSourceTCPNum_t.TIA_ProjectFile:
                         this.txtTIAProjectPath.Enabled = true;
                         this.btnBrowseTiaProject.Enabled = true;
                         this.btnReloadSymbolInfoFromTIAFile.Enabled = true;
@@ -722,7 +722,7 @@ namespace Userinterface
                         this.btnTransferSymbolInformationIntoS7AConfig.Enabled = true;
                         this.btnTransferSymbolInformationIntoS7AConfig.Image = IconsFormChanCfg_TCP_TIA.TIAtoS7A_32x32;
                         break;
-                    case CS7AChannel_TIA.ESymbolSourceTCPNum_t.TIA_ProjectFile:
+                    case CS7AChannel_TIA.ESymbolSourceTCPNum_t.PLC_Online:
                         this.txtTIAProjectPath.Enabled = false;
                         this.btnBrowseTiaProject.Enabled = false;
                         this.btnReloadSymbolInfoFromTIAFile.Enabled = false;
@@ -1071,7 +1071,7 @@ namespace Userinterface
 
                                 // When switching from INTERNAL to S7NETPLUS ask permission to delete symbol information
                                 if ((prevSrcNum == CS7AChannel_TIA.ESymbolSourceTCPNum_t.S7A_ConfigFile) &&
-                                    (symSrcTypeNum == CS7AChannel_TIA.ESymbolSourceTCPNum_t.PLC_Online))
+                                    (symSrcTypeNum == CS7AChannel_TIA.ESymbolSourceTCPNum_t.TIA_ProjectFile))
                                 {                                
                                     DialogResult dr = RadMessageBox.Show(this, "Do you want to delete the symbol information in the S7A config file?",
                                         "", MessageBoxButtons.YesNo, RadMessageIcon.Question, MessageBoxDefaultButton.Button1);

@@ -185,7 +185,7 @@ namespace Userinterface
                                 ScanTime = sym.ScanTime,
                                 OnScan = sym.OnScan,
                                 Description = sym.Description,
-                                SignalCond = sym.SignalCondName,
+                                SignalCond = sym.SignalCondName, EguMinStr = sym.EGUMin.ToString(CultureInfo.InvariantCulture), EguMaxStr = sym.EGUMax.ToString(CultureInfo.InvariantCulture),
                                 HardwareOption = (sym.HardwareOption != null ? sym.HardwareOption.HwoName : string.Empty),
                                 ReplaceOldBlock = sym.ReplaceOldBlock,
                                 OldBlock_TagName = sym.TagName_old,

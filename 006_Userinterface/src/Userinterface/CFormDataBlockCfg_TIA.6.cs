@@ -556,11 +556,11 @@ namespace Userinterface
                     if (curSymbolGridItem != null)
                     {
                         // Each dropdown item's Tag holds its CSigCondEntry. It is assigned
-                        // directly to the row, which also sets which popup container opens for
+                        // to the driver symbol and read back into the row, which sets which popup container opens for
                         // this row.
                         CSigCondEntry selectedSigCond = (sender as RadDropDownListEditorElement).SelectedItem.Tag as CSigCondEntry;
 
-                        curSymbolGridItem.SignalCond = selectedSigCond;
+                        ValidateSignalCond(curSymbolGridItem, selectedSigCond, ref newValue);
                         SetStatus_AllowToGenerate(curSymbolGridItem);
                     }
                 }
