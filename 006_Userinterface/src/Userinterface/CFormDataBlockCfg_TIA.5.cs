@@ -186,7 +186,7 @@ namespace Userinterface
                                 OnScan = sym.OnScan,
                                 Description = sym.Description,
                                 SignalCond = sym.SignalCondName, EguMinStr = sym.EGUMin.ToString(CultureInfo.InvariantCulture), EguMaxStr = sym.EGUMax.ToString(CultureInfo.InvariantCulture),
-                                HardwareOption = (sym.HardwareOption != null ? sym.HardwareOption.HwoName : string.Empty),
+                                HardwareOption = (sym.HardwareOption != null ? sym.HardwareOption.HwoName : sym.HwoString),
                                 ReplaceOldBlock = sym.ReplaceOldBlock,
                                 OldBlock_TagName = sym.TagName_old,
                                 OldBlock_BlockType = sym.BlockType_old

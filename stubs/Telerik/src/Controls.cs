@@ -625,6 +625,16 @@ namespace Telerik.WinControls.UI
         public ImageScaling IconScaling { get; set; }
         public FormControlBehavior FormBehavior { get; set; }
         public bool AllowResize { get; set; } = true;
+        // A modal form that is hidden (its close cancelled) ends ShowDialog and enables the forms ShowDialog disabled, as under .NET (Mono enables them only when the form closes).
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            if (!Visible && Modal && typeof(Form).GetField("disabled_by_showdialog", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(this) is System.Collections.ArrayList disabled)
+            {
+                foreach (Form form in disabled) form.Enabled = true;
+                disabled.Clear();
+            }
+        }
     }
 
     public class RadPopupContainerForm : Form, ISupportInitialize

@@ -1,0 +1,175 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Threading;
+using System.Windows.Forms;
+using S7AClassLibrary;
+using Telerik.WinControls.UI;
+using Userinterface;
+using Xunit;
+using static Tests.MainWindowJob;
+
+namespace Tests
+{
+    /// <summary>
+    /// The TIA data block form's hardware option (its "Hwo String" cell) in the generated iFIX block, and its full-screen symbol
+    /// tree, which hides itself instead of closing.
+    /// </summary>
+    public class UITia4Tests
+    {
+        private static string Root([CallerFilePath] string file = "") => Path.GetFullPath(Path.Combine(Path.GetDirectoryName(file), "../.."));
+
+        // A hardware option typed in the row's Hwo String cell: the row holds it, and the iFIX block generated from the row
+        // (PriviTia on port 5001 of App.config; a process named Fix stands for iFIX) has it.
+        [Fact]
+        public void HardwareOptionReachesTheGeneratedBlock()
+        {
+            string fix = Path.Combine(Path.GetTempPath(), "UITia4", "Fix");
+            Directory.CreateDirectory(Path.GetDirectoryName(fix));
+            File.Copy("/bin/sleep", fix, true);
+            Process fixProcess = Process.Start(new ProcessStartInfo(fix, "60") { UseShellExecute = false });
+            Process server = Process.Start(new ProcessStartInfo(Path.Combine(Root(), "010_PriviTia/bin/Debug/PriviTia"), "5001") { UseShellExecute = false });
+            try
+            {
+                Assert.True(SpinWait.SpinUntil(() => { try { new TcpClient("127.0.0.1", 5001).Close(); return true; } catch (SocketException) { return false; } }, 20000));
+                Assert.Equal("SCALE16 | Ok SCALE16", Window.Run(nameof(HardwareOptionJob), Root()));
+            }
+            finally
+            {
+                if (!server.WaitForExit(5000)) server.Kill();
+                fixProcess.Kill();
+            }
+        }
+
+        // The full-screen tree is a modal dialog that cancels its close and hides: closing it ends the dialog and the main window
+        // takes input again.
+        [Fact]
+        public void ClosedLargeTreeLeavesTheMainWindowEnabled()
+        {
+            Assert.Equal("True True", Window.Run(nameof(LargeTreeJob), Root()));
+        }
+
+        private static CFormDataBlockCfg_TIA TiaBlock(CFormMain form)
+        {
+            Drv(form).NewConfigurationOnline();
+            NewConfiguration(form, BriraVan.CICSDrvChannel.ECommWay_t.TCP_TIA);
+            var channel = Open<CFormChanCfg_TCP_TIA>(form, 1);
+            var list = Field<RadDropDownList>(channel, "dropDownListSymbolSrc");
+            list.SelectedIndex = list.Items.IndexOf(list.Items.First(i => i.Text == CS7AChannel_TIA.SymbolSourceName2EnumDictionary[CS7AChannel_TIA.ESymbolSourceTCPNum_t.S7A_ConfigFile]));
+            var dialog = Field<OpenFileDialog>(channel, "openFileDialog1");
+            dialog.FileName = Path.Combine((string)AppDomain.CurrentDomain.GetData("root"), "stubs/AGLink/samples/Plant.ap16");
+            Call(channel, "openFileDialog1_FileOk", dialog, new CancelEventArgs());
+            Call(channel, "btnTransferSymbolInformationIntoS7AConfig_Click", null, EventArgs.Empty);
+            return Open<CFormDataBlockCfg_TIA>(form, 3);
+        }
+
+        private static string HardwareOptionJob(CFormMain form)
+        {
+            var db = TiaBlock(form);
+            var grid = db.SmallGridView;
+            grid.Rows.Single(r => ((CSymbolGridItemTia)r.DataBoundItem).FullSymbolName == "Motor").IsExpanded = true;
+            var row = grid.Rows.Single(r => ((CSymbolGridItemTia)r.DataBoundItem).FullSymbolName == "Motor.Speed");
+            var symbol = (CSymbolGridItemTia)row.DataBoundItem;
+            Edit(grid, row, "Selected", true);
+            Edit(grid, row, "Generate", true);
+            Edit(grid, row, "HwoString", "SCALE16");
+            string found = symbol.HwoString;
+
+            // Generate: the validation dialog accepted, the block read back from iFIX
+            Window.Answer = box =>
+            {
+                if (!(box is CFormBlockValidationDlg)) return false;
+                Field<RadCheckBox>(box, "cbAcceptAll").Checked = true;
+                Call(box, "btnOk_Click", null, EventArgs.Empty);
+                return true;
+            };
+            Call(db, "btnGenerate_Click", null, EventArgs.Empty);
+            var block = new JalveRia.CIFIXBlock(symbol.TagName, symbol.IOAddress);
+            form.EDA.ReadBlock(block);
+            return found + " | " + symbol.BlockStatus + " " + block.HardwareOption + (symbol.BlockStatus == CSymbolGridItemTia.EBlockStatus.Ok ? "" : Log());
+        }
+
+        private static string LargeTreeJob(CFormMain form)
+        {
+            var db = TiaBlock(form);
+            bool shown = false;
+            Window.Answer = box => { shown |= box is CFormLargeTiaSymbolTreeList; return false; };
+            Call(db, "btnEnterFullScreen_Click", null, EventArgs.Empty);
+            string found = shown + " " + form.Enabled;
+            form.Enabled = true;
+            return found;
+        }
+
+        // The user ticks or types in the row's cell: the grid's editor changes the value (ValueChanging first).
+        private static void Edit(RadGridView grid, GridViewRowInfo row, string column, object value)
+        {
+            grid.CurrentRow = row;
+            grid.CurrentColumn = grid.Columns[column];
+            object editor = typeof(RadGridView).GetMethod("MakeEditor", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { row, grid.Columns[column] });
+            typeof(GridViewRowInfo).GetMethod("SetCellValue", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(row, new object[] { grid.Columns[column], value, editor });
+        }
+
+        // MainWindowJob.Run whose box timer first offers each modal dialog to Answer (the dialog the job expects); other boxes are
+        // closed. A job that does not end within 40 s gives null.
+        private static class Window
+        {
+            public static Func<Form, bool> Answer;
+
+            public static string Run(string job, string root)
+            {
+                string exe = new Uri(typeof(CFormMain).Assembly.CodeBase).LocalPath;
+                AppDomain domain = AppDomain.CreateDomain("Userinterface", null, new AppDomainSetup { ApplicationBase = Path.GetDirectoryName(exe), ConfigurationFile = exe + ".config" });
+                try
+                {
+                    domain.SetData("job", job);
+                    domain.SetData("root", root);
+                    domain.DoCallBack(Start);
+                    return domain.GetData("found") as string;
+                }
+                finally
+                {
+                    AppDomain.Unload(domain);
+                }
+            }
+
+            private static void Start()
+            {
+                MethodInfo method = typeof(UITia4Tests).GetMethod((string)AppDomain.CurrentDomain.GetData("job"), BindingFlags.NonPublic | BindingFlags.Static);
+                string found = null;
+                var thread = new Thread(() =>
+                {
+                    using (var form = new CFormMain())
+                    {
+                        var boxes = new System.Windows.Forms.Timer { Interval = 200 };
+                        boxes.Tick += (s, e) =>
+                        {
+                            foreach (var box in Application.OpenForms.OfType<Form>().Where(f => f.Modal && f.Visible).ToList())
+                                if (Answer == null || !Answer(box)) box.Close();
+                        };
+                        var run = new System.Windows.Forms.Timer { Interval = 500 };
+                        run.Tick += (s, e) =>
+                        {
+                            run.Stop();
+                            try { found = (string)method.Invoke(null, new object[] { form }); }
+                            catch (Exception ex) { found = ex.ToString(); }
+                            form.Close();
+                        };
+                        boxes.Start();
+                        form.Shown += (s, e) => run.Start();
+                        Application.Run(form);
+                    }
+                });
+                thread.SetApartmentState(ApartmentState.STA);
+                thread.IsBackground = true;
+                thread.Start();
+                thread.Join(40000);
+                AppDomain.CurrentDomain.SetData("found", found);
+            }
+        }
+    }
+}
