@@ -176,6 +176,8 @@ namespace RalbeMex
                     valueArray[i] = new string[0];                      // no PLC: no Step7 program names read from it
                 if (valueArray[i] == null && node.Kind == "DataBlock")
                     valueArray[i] = Statistic(node, nameArray[i].ToString());
+                if (valueArray[i] == null && node == drv)
+                    valueArray[i] = ProcessInfo(nameArray[i].ToString());
                 errors[i] = 0;
             }
             values = valueArray;
@@ -464,6 +466,14 @@ namespace RalbeMex
             SetProp(device, "TCPTIALastSymbolUploadTS", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture));
             SymbolSetChanged(device.Parent);
             return null;
+        }
+
+        // The driver process's own state (no part of the configuration): its program, the configuration file it holds, whether it
+        // runs and the rights it runs with.
+        private object ProcessInfo(string name)
+        {
+            return name == "ProgramPathAndName" ? FullName : name == "ConfigurationLoaded" ? configFile : name == "RuntimeModeCur" ? (running ? "Run" : "Stop")
+                : name == "IntegrityLevel" ? (Environment.UserName == "root" ? "High" : "Medium") : null;
         }
 
         // A polled data block's byte statistics: every byte is requested once when the driver starts; its access timer then counts

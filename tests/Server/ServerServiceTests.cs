@@ -248,6 +248,7 @@ namespace Tests
                 Assert.Contains("S7A OPC UA Server Service V", service.Log());
                 Assert.True(service.Stop());
                 Assert.Contains("S7A OPC UA Server stopped!", service.Log());
+                Assert.DoesNotContain("Exception", service.Log());
             }
         }
     }
