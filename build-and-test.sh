@@ -9,8 +9,11 @@ dotnet build S7A.sln -nodeReuse:false -v q
 runner=$(find ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472 -name xunit.console.exe | head -n 1)
 classes=$(grep -rlE '\[(Fact|Theory)' tests --include=*.cs | xargs sed -nE 's/^\s*public (sealed )?class ([A-Za-z0-9_]+).*/\2/p' | sort -u)
 total=0 errors=0 failed=0 skipped=0 status=0
+log=$(mktemp)
 for class in $classes; do
-  out=$(timeout 600 xvfb-run -a mono "$runner" tests/bin/Debug/Tests.dll -parallel none -class "Tests.$class" 2>&1) || status=1
+  # through a file: a server a test left running must not hold the output open
+  timeout 600 xvfb-run -a mono "$runner" tests/bin/Debug/Tests.dll -parallel none -class "Tests.$class" > "$log" 2>&1 || status=1
+  out=$(cat "$log")
   echo "$out" | grep -vE '^\s*Tests\s+Total:'
   line=$(echo "$out" | grep -E 'Total: [0-9]+' | tail -n 1)
   [ -n "$line" ] || { status=1; continue; }

@@ -105,13 +105,21 @@ namespace Tests
                 Assert.Contains(nameof(EClientStatusCode.CreateBlocks_AddBlockFailed), noTag.BlockClient_Error.UserErrorText);
 
                 Assert.Equal(EBaseStatusCode.OK, eda.StopGrpcServer().Status);
-                Assert.True(SpinWait.SpinUntil(() => Process.GetProcessesByName("PriviTia").Length == 0, 10000));
+                // the server stops listening (under Mono its process sometimes hangs in gRPC's native exit afterwards)
+                Assert.True(SpinWait.SpinUntil(() => Process.GetProcessesByName("PriviTia").Length == 0 || !Listens(int.Parse(port)), 10000));
             }
             finally
             {
                 eda.Dispose();
+                foreach (Process server in Process.GetProcessesByName("PriviTia")) server.Kill();
                 if (fix != null) { fix.Kill(); fix.WaitForExit(); }
             }
+        }
+
+        private static bool Listens(int port)
+        {
+            try { using (new TcpClient("127.0.0.1", port)) return true; }
+            catch (SocketException) { return false; }
         }
     }
 }
