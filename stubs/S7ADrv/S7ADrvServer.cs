@@ -481,7 +481,7 @@ namespace RalbeMex
         // alarm queue of a block is empty. An alarm block's end id follows from its start id and length.
         private object Statistic(CNode block, string name)
         {
-            bool polled = running && new[] { block.Parent.Parent, block.Parent, block }.All(x => Convert.ToInt32(Prop(x, "EnabledNum") ?? 0) == 1);
+            bool polled = Polled(block);
             int length = Convert.ToInt32(Prop(block, "Length") ?? 0);
             int end = Convert.ToInt32(Prop(block, "StartAddressNum") ?? 0) + length - 1;
             if (name == "EndAddressNum" || name == "EndAddressStr")
@@ -493,6 +493,12 @@ namespace RalbeMex
             double left = Convert.ToDouble(Prop(block, "AccessTimeAsMilliseconds") ?? 0) / 1000 - (DateTime.Now - started).TotalSeconds;
             uint entry = !polled ? 0u : Convert.ToBoolean(Prop(block, "AccessTimeDisabled") ?? false) ? 0x100u : left > 0 ? 0x100u | (uint)Math.Min(255, Math.Ceiling(left)) : 0x200u;
             return Enumerable.Repeat((object)entry, length).ToArray();
+        }
+
+        // A running driver polls a data block that is enabled, on an enabled device and channel.
+        private bool Polled(CNode block)
+        {
+            return running && new[] { block.Parent.Parent, block.Parent, block }.All(x => Convert.ToInt32(Prop(x, "EnabledNum") ?? 0) == 1);
         }
 
         private static object Prop(CNode node, string name)
@@ -602,7 +608,7 @@ namespace RalbeMex
                         bool failing = false;
                         foreach (CNode block in device.Children.Where(x => x.Kind == "DataBlock").ToList())
                         {
-                            bool polled = running && new[] { channel, device, block }.All(x => Convert.ToInt32(Prop(x, "EnabledNum") ?? 0) == 1);
+                            bool polled = Polled(block);
                             block.Props["QualityString"] = polled ? "Bad, Comm failure" : "Bad, Out of service";
                             block.Props["LastErrorNum"] = polled ? 1 : 0;
                             block.Props["LastErrorText"] = polled ? "No connection to the PLC" : "";
