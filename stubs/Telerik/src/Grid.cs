@@ -476,11 +476,12 @@ namespace Telerik.WinControls.UI
             try
             {
                 Rows.Clear();
+                // rows of a self-referencing (tree) template are hierarchy rows
+                bool tree = Owner != null && Owner.Relations.Any(x => x.ParentTemplate == this && x.ChildTemplate == this);
                 foreach (object item in BoundList)
                 {
                     GridViewRowInfo r;
-                    // rows of a self-referencing (tree) template are hierarchy rows
-                    if (item == null || !keep.TryGetValue(item, out r)) r = Owner != null && Owner.Relations.Any(x => x.ParentTemplate == this && x.ChildTemplate == this) ? new GridViewHierarchyRowInfo(this, item) : new GridViewDataRowInfo(this, item);
+                    if (item == null || !keep.TryGetValue(item, out r)) r = tree ? new GridViewHierarchyRowInfo(this, item) : new GridViewDataRowInfo(this, item);
                     Rows.Add(r);
                 }
             }
