@@ -196,7 +196,7 @@ namespace Tests
         }
 
         // The user ticks or types in the row's cell: the grid's editor changes the value (ValueChanging first).
-        private static void Edit(RadGridView grid, GridViewRowInfo row, string column, object value)
+        internal static void Edit(RadGridView grid, GridViewRowInfo row, string column, object value)
         {
             grid.CurrentRow = row;
             grid.CurrentColumn = grid.Columns[column];
@@ -205,7 +205,8 @@ namespace Tests
         }
     }
 
-    // MainWindowJob.Run whose box timer first offers each modal dialog to Answer (the dialog the job expects); other boxes are closed.
+    // MainWindowJob.Run whose box timer first offers each modal dialog to Answer (the dialog the job expects); other boxes are
+    // closed. A job that does not end within 40 s gives null.
     internal static class TiaWindow
     {
         public static Func<Form, bool> Answer;
@@ -256,8 +257,9 @@ namespace Tests
                 }
             });
             thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
             thread.Start();
-            thread.Join();
+            thread.Join(40000);
             AppDomain.CurrentDomain.SetData("found", found);
         }
     }

@@ -38,7 +38,7 @@ namespace Tests
             {
                 Assert.True(SpinWait.SpinUntil(() => { try { new TcpClient("127.0.0.1", 5001).Close(); return true; } catch (SocketException) { return false; } }, 20000));
                 Assert.Equal("SCALING_LINEAR 10 500 | Ok SCALING_LINEAR 10 500",
-                    Window.Run(nameof(PopUpJob), Root()));
+                    TiaWindow.Run(GetType(), nameof(PopUpJob), Root()));
             }
             finally
             {
@@ -52,7 +52,7 @@ namespace Tests
         [Fact]
         public void ReloadShowsTheChangedProjectsSymbols()
         {
-            Assert.Equal("True Motor Tank Valve | 2026-01-02 03:04:05 Motor Pump Tank Valve", Window.Run(nameof(ReloadJob), Root()));
+            Assert.Equal("True Motor Tank Valve | 2026-01-02 03:04:05 Motor Pump Tank Valve", TiaWindow.Run(GetType(), nameof(ReloadJob), Root()));
         }
 
         private static CFormChanCfg_TCP_TIA TiaChannel(CFormMain form, CS7AChannel_TIA.ESymbolSourceTCPNum_t source, string project)
@@ -99,8 +99,8 @@ namespace Tests
             row.IsExpanded = true;
             row = grid.Rows.Single(r => ((CSymbolGridItemTia)r.DataBoundItem).FullSymbolName == "Motor.Speed");
             var symbol = (CSymbolGridItemTia)row.DataBoundItem;
-            Edit(grid, row, "Selected", true);
-            Edit(grid, row, "Generate", true);
+            UITiaTests.Edit(grid, row, "Selected", true);
+            UITiaTests.Edit(grid, row, "Generate", true);
 
             // The signal conditioning list: linear scaling picked
             grid.CurrentRow = row;
@@ -121,7 +121,7 @@ namespace Tests
             string found = symbol.SignalCondName + " " + symbol.EGUMin + " " + symbol.EGUMax;
 
             // Generate: the validation dialog accepted, the block read back from iFIX
-            Window.Answer = box =>
+            TiaWindow.Answer = box =>
             {
                 if (!(box is CFormBlockValidationDlg)) return false;
                 Field<RadCheckBox>(box, "cbAcceptAll").Checked = true;
@@ -132,71 +132,6 @@ namespace Tests
             var block = new JalveRia.CIFIXBlock(symbol.TagName, symbol.IOAddress);
             form.EDA.ReadBlock(block);
             return found + " | " + symbol.BlockStatus + " " + block.SignalCond + " " + block.EguMinStr + " " + block.EguMaxStr + (symbol.BlockStatus == CSymbolGridItemTia.EBlockStatus.Ok ? "" : Log());
-        }
-
-        // The user ticks or types in the row's cell: the grid's editor changes the value (ValueChanging first).
-        private static void Edit(RadGridView grid, GridViewRowInfo row, string column, object value)
-        {
-            grid.CurrentRow = row;
-            grid.CurrentColumn = grid.Columns[column];
-            object editor = typeof(RadGridView).GetMethod("MakeEditor", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { row, grid.Columns[column] });
-            typeof(GridViewRowInfo).GetMethod("SetCellValue", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(row, new object[] { grid.Columns[column], value, editor });
-        }
-
-        // MainWindowJob.Run whose box timer first offers each modal dialog to Answer (the dialog the job expects); other boxes are closed.
-        private static class Window
-        {
-            public static Func<Form, bool> Answer;
-
-            public static string Run(string job, string root)
-            {
-                string exe = new Uri(typeof(CFormMain).Assembly.CodeBase).LocalPath;
-                AppDomain domain = AppDomain.CreateDomain("Userinterface", null, new AppDomainSetup { ApplicationBase = Path.GetDirectoryName(exe), ConfigurationFile = exe + ".config" });
-                try
-                {
-                    domain.SetData("job", job);
-                    domain.SetData("root", root);
-                    domain.DoCallBack(Start);
-                    return domain.GetData("found") as string;
-                }
-                finally
-                {
-                    AppDomain.Unload(domain);
-                }
-            }
-
-            private static void Start()
-            {
-                MethodInfo method = typeof(UITia3Tests).GetMethod((string)AppDomain.CurrentDomain.GetData("job"), BindingFlags.NonPublic | BindingFlags.Static);
-                string found = null;
-                var thread = new Thread(() =>
-                {
-                    using (var form = new CFormMain())
-                    {
-                        var boxes = new System.Windows.Forms.Timer { Interval = 200 };
-                        boxes.Tick += (s, e) =>
-                        {
-                            foreach (var box in Application.OpenForms.OfType<Form>().Where(f => f.Modal && f.Visible).ToList())
-                                if (Answer == null || !Answer(box)) box.Close();
-                        };
-                        var run = new System.Windows.Forms.Timer { Interval = 500 };
-                        run.Tick += (s, e) =>
-                        {
-                            run.Stop();
-                            try { found = (string)method.Invoke(null, new object[] { form }); }
-                            catch (Exception ex) { found = ex.ToString(); }
-                            form.Close();
-                        };
-                        boxes.Start();
-                        form.Shown += (s, e) => run.Start();
-                        Application.Run(form);
-                    }
-                });
-                thread.SetApartmentState(ApartmentState.STA);
-                thread.Start();
-                thread.Join();
-                AppDomain.CurrentDomain.SetData("found", found);
-            }
         }
     }
 }

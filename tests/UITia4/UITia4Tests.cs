@@ -37,7 +37,7 @@ namespace Tests
             try
             {
                 Assert.True(SpinWait.SpinUntil(() => { try { new TcpClient("127.0.0.1", 5001).Close(); return true; } catch (SocketException) { return false; } }, 20000));
-                Assert.Equal("SCALE16 | Ok SCALE16", Window.Run(nameof(HardwareOptionJob), Root()));
+                Assert.Equal("SCALE16 | Ok SCALE16", TiaWindow.Run(GetType(), nameof(HardwareOptionJob), Root()));
             }
             finally
             {
@@ -51,7 +51,7 @@ namespace Tests
         [Fact]
         public void ClosedLargeTreeLeavesTheMainWindowEnabled()
         {
-            Assert.Equal("True True", Window.Run(nameof(LargeTreeJob), Root()));
+            Assert.Equal("True True", TiaWindow.Run(GetType(), nameof(LargeTreeJob), Root()));
         }
 
         private static CFormDataBlockCfg_TIA TiaBlock(CFormMain form)
@@ -75,13 +75,13 @@ namespace Tests
             grid.Rows.Single(r => ((CSymbolGridItemTia)r.DataBoundItem).FullSymbolName == "Motor").IsExpanded = true;
             var row = grid.Rows.Single(r => ((CSymbolGridItemTia)r.DataBoundItem).FullSymbolName == "Motor.Speed");
             var symbol = (CSymbolGridItemTia)row.DataBoundItem;
-            Edit(grid, row, "Selected", true);
-            Edit(grid, row, "Generate", true);
-            Edit(grid, row, "HwoString", "SCALE16");
+            UITiaTests.Edit(grid, row, "Selected", true);
+            UITiaTests.Edit(grid, row, "Generate", true);
+            UITiaTests.Edit(grid, row, "HwoString", "SCALE16");
             string found = symbol.HwoString;
 
             // Generate: the validation dialog accepted, the block read back from iFIX
-            Window.Answer = box =>
+            TiaWindow.Answer = box =>
             {
                 if (!(box is CFormBlockValidationDlg)) return false;
                 Field<RadCheckBox>(box, "cbAcceptAll").Checked = true;
@@ -98,78 +98,11 @@ namespace Tests
         {
             var db = TiaBlock(form);
             bool shown = false;
-            Window.Answer = box => { shown |= box is CFormLargeTiaSymbolTreeList; return false; };
+            TiaWindow.Answer = box => { shown |= box is CFormLargeTiaSymbolTreeList; return false; };
             Call(db, "btnEnterFullScreen_Click", null, EventArgs.Empty);
             string found = shown + " " + form.Enabled;
             form.Enabled = true;
             return found;
-        }
-
-        // The user ticks or types in the row's cell: the grid's editor changes the value (ValueChanging first).
-        private static void Edit(RadGridView grid, GridViewRowInfo row, string column, object value)
-        {
-            grid.CurrentRow = row;
-            grid.CurrentColumn = grid.Columns[column];
-            object editor = typeof(RadGridView).GetMethod("MakeEditor", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { row, grid.Columns[column] });
-            typeof(GridViewRowInfo).GetMethod("SetCellValue", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(row, new object[] { grid.Columns[column], value, editor });
-        }
-
-        // MainWindowJob.Run whose box timer first offers each modal dialog to Answer (the dialog the job expects); other boxes are
-        // closed. A job that does not end within 40 s gives null.
-        private static class Window
-        {
-            public static Func<Form, bool> Answer;
-
-            public static string Run(string job, string root)
-            {
-                string exe = new Uri(typeof(CFormMain).Assembly.CodeBase).LocalPath;
-                AppDomain domain = AppDomain.CreateDomain("Userinterface", null, new AppDomainSetup { ApplicationBase = Path.GetDirectoryName(exe), ConfigurationFile = exe + ".config" });
-                try
-                {
-                    domain.SetData("job", job);
-                    domain.SetData("root", root);
-                    domain.DoCallBack(Start);
-                    return domain.GetData("found") as string;
-                }
-                finally
-                {
-                    AppDomain.Unload(domain);
-                }
-            }
-
-            private static void Start()
-            {
-                MethodInfo method = typeof(UITia4Tests).GetMethod((string)AppDomain.CurrentDomain.GetData("job"), BindingFlags.NonPublic | BindingFlags.Static);
-                string found = null;
-                var thread = new Thread(() =>
-                {
-                    using (var form = new CFormMain())
-                    {
-                        var boxes = new System.Windows.Forms.Timer { Interval = 200 };
-                        boxes.Tick += (s, e) =>
-                        {
-                            foreach (var box in Application.OpenForms.OfType<Form>().Where(f => f.Modal && f.Visible).ToList())
-                                if (Answer == null || !Answer(box)) box.Close();
-                        };
-                        var run = new System.Windows.Forms.Timer { Interval = 500 };
-                        run.Tick += (s, e) =>
-                        {
-                            run.Stop();
-                            try { found = (string)method.Invoke(null, new object[] { form }); }
-                            catch (Exception ex) { found = ex.ToString(); }
-                            form.Close();
-                        };
-                        boxes.Start();
-                        form.Shown += (s, e) => run.Start();
-                        Application.Run(form);
-                    }
-                });
-                thread.SetApartmentState(ApartmentState.STA);
-                thread.IsBackground = true;
-                thread.Start();
-                thread.Join(40000);
-                AppDomain.CurrentDomain.SetData("found", found);
-            }
         }
     }
 }
