@@ -261,6 +261,7 @@ namespace Tests
     {
         public readonly string Dir = Path.Combine(Path.GetTempPath(), "S7AServerDomain_" + Guid.NewGuid().ToString("N"));
         public readonly AppDomain Domain;
+        public readonly ushort Port;
 
         public ServerServiceDomain()
         {
@@ -276,7 +277,7 @@ namespace Tests
             symbol.ValidatePropertyValue(true, () => symbol.Address, "DB1.DBW0");
             drv.SaveConfigurationAsOnline(Path.Combine(Dir, "Plant.S7A"));
 
-            ServerServiceProcess.Copy(Dir);
+            Port = ServerServiceProcess.Copy(Dir);
             string config = Path.Combine(Dir, "ServerService.exe.config");
             File.WriteAllText(config, File.ReadAllText(config).Replace("value=\"Logs\"", "value=\"" + Path.Combine(Dir, "Logs") + "\""));
             Domain = AppDomain.CreateDomain("ServerService", null, new AppDomainSetup { ApplicationBase = Dir, ConfigurationFile = config });
@@ -315,9 +316,16 @@ namespace Tests
         }
     }
 
-    public class ServerServiceLayerTests : IClassFixture<ServerServiceDomain>
+    [Collection("UI OPC UA client")]
+    public class ServerServiceLayerTests : IParentInterface, IClassFixture<ServerServiceDomain>
     {
         private readonly ServerServiceDomain service;
+        private readonly List<string> log = new List<string>();
+
+        public DlgWriteToLogviewer WriteToLogViewerFromOPCUAClsLib =>
+            (type, txt, exception, supressDialog, msgWithTimestamp) => { lock (log) log.Add(type + " " + txt); };
+
+        private bool Logged(string text) { lock (log) return log.Any(l => l.Contains(text)); }
 
         public ServerServiceLayerTests(ServerServiceDomain service) { this.service = service; }
 
@@ -346,12 +354,29 @@ namespace Tests
             AppDomain.CurrentDomain.SetData("result", written.Code + " " + read.StatusCode.Code + " " + read.Value);
         }
 
-        // A message to the log viewer is reported as an event of type 1003 with the server node as its source.
+        // A message to the log viewer is reported as an event of type 1003 with the server node as its source;
+        // the UI's client (COPCUASrv) subscribes to these events and writes the message to its log viewer with its type.
         [Fact]
         public void ALogViewerMessageIsAnEventOfTheServerNode()
         {
-            service.Domain.DoCallBack(WriteToLogViewer);
+            var srv = new COPCUASrv();
+            Assert.Equal(0, srv.Initialize(this, "S7A", service.Port));
+            try
+            {
+                for (int i = 0; i < 200 && !Logged("client connected"); i++) Thread.Sleep(50);
+                // the client's event item gets the events reported once it exists: the message is written until it arrives
+                for (int i = 0; i < 10 && !Logged("WARNING Tank 3 level high"); i++)
+                {
+                    service.Domain.DoCallBack(WriteToLogViewer);
+                    for (int j = 0; j < 20 && !Logged("WARNING Tank 3 level high"); j++) Thread.Sleep(100);
+                }
+            }
+            finally
+            {
+                srv.Deinitialize();
+            }
             Assert.Equal("S7A-Server 1003", service.Domain.GetData("event"));
+            Assert.True(Logged("WARNING Tank 3 level high"));
         }
 
         private static void WriteToLogViewer()

@@ -1320,6 +1320,23 @@ namespace OPCUAClassLibrary
                     FindMethodNodeId(methodRefDescriptionList, "RemoveCertificateFrom", ref methodIdRemoveCertFrom);
                     FindMethodNodeId(methodRefDescriptionList, "TestEndpoint", ref methodIdTestEndpoint);
                 }
+
+                // the server reports each log viewer message as an ICSLogViewerEventType event of its node
+                eventSubscription?.Delete();
+                eventSubscription = new Subscription(session);
+                eventSubscription.NewEvents += Subscription_NewEvents;
+                eventSubscription.Create();
+                monitoredEventItem = new EventMonitoredItem(serverNode.NodeId.ToNodeId());
+                foreach (string field in new[] { BrowseNames.Message, BrowseNames.MessageType })
+                {
+                    var clause = new SimpleAttributeOperand { TypeDefinitionId = GalvaVan.GALSAREX.ObjectTypeIds.ICSLogViewerEventType.ToNodeId(session.NamespaceUris), AttributeId = Attributes.Value };
+                    clause.BrowsePath.Add(new QualifiedName(field, icsNamespaceIndex));
+                    monitoredEventItem.Filter.SelectClauses.Add(clause);
+                }
+                monitoredItemList.Add(monitoredEventItem);
+                eventSubscription.CreateMonitoredItems(monitoredItemList);
+                // no data items yet; DisconnectFromDriverService deletes it with the event subscription
+                dataMonitoringSubscription = new Subscription(session);
             }
             catch (Exception exc)
             {
@@ -2553,7 +2570,13 @@ namespace OPCUAClassLibrary
         #region event handling
         private void Subscription_NewEvents(Subscription subscription, NewEventsEventArgs e)
         {
-           
+            foreach (EventFieldList eventFields in e.Events)
+            {
+                // the server's message types error, warning and information have the values of LOG_ENTRY_TYPES; its debug types are debug messages
+                ushort messageType = eventFields.EventFields[1].ToUInt16();
+                parentInterface.WriteToLogViewerFromOPCUAClsLib(messageType >= 1 && messageType <= 3 ? (LOG_ENTRY_TYPES)messageType : LOG_ENTRY_TYPES.DEBUG1,
+                    eventFields.EventFields[0].ToString(), null, true, false);
+            }
         }
 
         #endregion event handling

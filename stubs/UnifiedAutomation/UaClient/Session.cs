@@ -1,4 +1,4 @@
-// Stand-in for the Unified Automation UA SDK (UaClient): discovery, sessions (user name and password), Browse and Call over the loopback transport.
+// Stand-in for the Unified Automation UA SDK (UaClient): discovery, sessions (user name and password), Browse, Call and event subscriptions (polled) over the loopback transport.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -223,16 +223,90 @@ namespace UnifiedAutomation.UaClient
         public Session Session { get; }
     }
 
+    public delegate void NewEventsEventHandler(Subscription subscription, NewEventsEventArgs e);
+
+    /// <summary>A subscription of a session: once created, it asks the server every publishing interval for its event items' new events.</summary>
     public class Subscription
     {
+        private Timer m_publish;
+        private int m_publishing;
+
+        public Subscription(Session session) { Session = session; }
+        public Session Session { get; }
+        public double PublishingInterval { get; set; } = 1000;
+        public event NewEventsEventHandler NewEvents;
+
         public List<MonitoredItem> MonitoredItems { get; } = new List<MonitoredItem>();
-        public List<StatusCode> DeleteMonitoredItems(IList<MonitoredItem> items) { foreach (var item in items) MonitoredItems.Remove(item); return items.Select(_ => new StatusCode(StatusCodes.Good)).ToList(); }
-        public void Delete() => MonitoredItems.Clear();
+
+        public void Create() => m_publish = new Timer(_ => Publish(), null, (int)PublishingInterval, (int)PublishingInterval);
+
+        /// <summary>Adds the items; an event item gets the events the server reports from now on.</summary>
+        public List<StatusCode> CreateMonitoredItems(IList<MonitoredItem> items)
+        {
+            foreach (EventMonitoredItem item in items.OfType<EventMonitoredItem>()) item.Poll(Session);
+            lock (MonitoredItems) MonitoredItems.AddRange(items);
+            return items.Select(_ => new StatusCode(StatusCodes.Good)).ToList();
+        }
+
+        public List<StatusCode> DeleteMonitoredItems(IList<MonitoredItem> items) { lock (MonitoredItems) foreach (var item in items) MonitoredItems.Remove(item); return items.Select(_ => new StatusCode(StatusCodes.Good)).ToList(); }
+
+        public void Delete()
+        {
+            m_publish?.Dispose();
+            m_publish = null;
+            lock (MonitoredItems) MonitoredItems.Clear();
+        }
+
+        private void Publish()
+        {
+            if (Interlocked.Exchange(ref m_publishing, 1) == 1) return;
+            try
+            {
+                List<EventMonitoredItem> items;
+                lock (MonitoredItems) items = MonitoredItems.OfType<EventMonitoredItem>().ToList();
+                List<EventFieldList> events = items.SelectMany(item => item.Poll(Session)).ToList();
+                if (events.Count > 0) NewEvents?.Invoke(this, new NewEventsEventArgs { Events = events });
+            }
+            catch (Exception) { } // not connected: the next interval asks again
+            finally { m_publishing = 0; }
+        }
     }
 
     public class MonitoredItem { public NodeId NodeId { get; set; } }
-    public class EventMonitoredItem : MonitoredItem { }
+
+    /// <summary>Monitors the events of a node; each event brings the fields the filter's select clauses name, in their order.</summary>
+    public class EventMonitoredItem : MonitoredItem
+    {
+        private int m_next = int.MaxValue;
+
+        public EventMonitoredItem(NodeId nodeId) { NodeId = nodeId; }
+        public EventFilter Filter { get; set; } = new EventFilter();
+
+        /// <summary>The node's events the server reported since the last poll (the first poll only learns where they stand).</summary>
+        internal List<EventFieldList> Poll(Session session)
+        {
+            BinaryDecoder decoder = session.Invoke(ServiceId.PublishEvents, e =>
+            {
+                e.WriteNodeId(null, NodeId);
+                e.WriteInt32(null, m_next);
+                e.WriteInt32(null, Filter.SelectClauses.Count);
+                foreach (SimpleAttributeOperand clause in Filter.SelectClauses) { e.WriteNodeId(null, clause.TypeDefinitionId); e.WriteString(null, AbsoluteName.ToString(clause.BrowsePath.ToArray())); }
+            });
+            m_next = decoder.ReadInt32(null);
+            return Enumerable.Range(0, decoder.ReadInt32(null)).Select(_ => new EventFieldList
+            {
+                MonitoredItem = this, EventFields = Filter.SelectClauses.Select(c => decoder.ReadVariant(null)).ToList(),
+            }).ToList();
+        }
+    }
+
+    public class EventFieldList
+    {
+        public MonitoredItem MonitoredItem { get; set; }
+        public List<Variant> EventFields { get; set; }
+    }
+
     public class DataChangedEventArgs : EventArgs { }
-    public class NewEventsEventArgs : EventArgs { }
+    public class NewEventsEventArgs : EventArgs { public List<EventFieldList> Events { get; set; } }
     public class SubscriptionStatusChangedEventArgs : EventArgs { }
 }

@@ -162,6 +162,29 @@ namespace UnifiedAutomation.UaServer
             ReportEvent(e);
         }
 
+        /// <summary>
+        /// An event monitored item's poll: the events of its node reported since its last poll (from that index on) whose type a select clause
+        /// names (or BaseEventType), each with the values of the clauses' fields; answers the index of the next event first.
+        /// </summary>
+        private void PublishEvents(BinaryDecoder request, BinaryEncoder response)
+        {
+            NodeId source = request.ReadNodeId(null);
+            int from = request.ReadInt32(null);
+            var clauses = Enumerable.Range(0, request.ReadInt32(null)).Select(_ => (type: request.ReadNodeId(null), path: request.ReadString(null))).ToList();
+            List<GenericEvent> events;
+            lock (m_events)
+            {
+                from = Math.Min(Math.Max(from, 0), m_events.Count);
+                events = m_events.GetRange(from, m_events.Count - from);
+            }
+            Func<NodeId, GenericEvent, bool> ofType = (type, e) => type == null || type == ObjectTypeIds.BaseEventType || type == e.EventType;
+            response.WriteInt32(null, from + events.Count);
+            events = events.Where(e => e.SourceNode == source && clauses.Any(c => ofType(c.type, e))).ToList();
+            response.WriteInt32(null, events.Count);
+            foreach (GenericEvent e in events)
+                foreach (var clause in clauses) response.WriteVariant(null, ofType(clause.type, e) ? e.Get(clause.path) : Variant.Null);
+        }
+
         /// <summary>Checks a data monitoring request: the node must be a variable and the item its Value attribute.</summary>
         public DataMonitoringResult ValidateDataMonitoringRequest(RequestContext context, NodeHandle nodeHandle, ReadValueId itemToMonitor, MonitoringParameters parameters, object filter) =>
             new DataMonitoringResult { StatusCode = nodeHandle?.Node is VariableNode && (itemToMonitor == null || itemToMonitor.AttributeId == Attributes.Value) ? StatusCodes.Good : StatusCodes.BadAttributeIdInvalid };
@@ -247,6 +270,9 @@ namespace UnifiedAutomation.UaServer
                     response.WriteVariant(null, new Variant(outputs.ToArray()));
                     break;
                 case ServiceId.Ping:
+                    break;
+                case ServiceId.PublishEvents:
+                    PublishEvents(request, response);
                     break;
                 default:
                     ProcessService(context, service, request, response);
