@@ -45,7 +45,7 @@ namespace Tests
             }
         }
 
-        // File > Open: the configuration file chosen in the open dialog is opened by the driver and its channel, device and data block fill the object tree.
+        // Builds CFormMain on its own STA thread and names the ribbon, object tree and log viewer it holds.
         private static void StartMainWindow()
         {
             string found = null;

@@ -186,6 +186,7 @@ namespace Userinterface
                                     dock.CloseWindow(docWin);
                                 }
 
+                                s7aDrv.ClearChannelList();
                                 s7aDrv.ObjectNameDictionary.Clear();
                                 s7aDrv.ObjectIdDictionary.Clear();
 
