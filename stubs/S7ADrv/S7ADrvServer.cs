@@ -210,8 +210,11 @@ namespace RalbeMex
                     reason = UploadTiaSymbols(node);
                 errors[i] = reason == null ? 0 : E_INVALIDARG;
                 errorParams[i] = reason;
+                Match dbAddress = Regex.Match(node.Kind == "DataBlock" && name == "StartAddress" ? values[i] as string ?? "" : "", @"^(\d+)\.(\d+)$");
+                if (reason == null && dbAddress.Success)      // a data block's "number.index" gives its DB (or object) number and its start index
+                    SetProp(node, "DB_or_OB_Number", int.Parse(dbAddress.Groups[1].Value));
                 if (reason == null)
-                    SetProp(node, name, values[i]);
+                    SetProp(node, name, dbAddress.Success ? dbAddress.Groups[2].Value : values[i]);
             }
             return errors;
         }
@@ -387,10 +390,11 @@ namespace RalbeMex
                                           "4;DLL;Signal conditioning DLL;none" + numeric, "5;DBI_DLL_OTF;DBI DLL on the fly;none" + numeric };
         }
 
-        // The stand-in has no hardware options.
+        // "id;name;max length;data type numbers..." as CHwoEntry reads it: no option (id 0), the separator "0;-", and the options the UI names by id
+        // (124 SCALE16, 128 PZD_SEND_WORD, 129 PZD_RECEIVE_WORD) for the 16-bit types they work on.
         public void GetHardwareOptionList(ref object[] hwos)
         {
-            hwos = new object[0];
+            hwos = new object[] { "0;NONE;0;0;1;2;3;4;6;7;8;10;11", "0;-;0;1;2", "124;SCALE16;0;1;2", "128;PZD_SEND_WORD;0;2", "129;PZD_RECEIVE_WORD;0;2" };
         }
 
         public void RegisterException(int processId, long exceptionQueue, bool register, long dataBlockHandle, long param1, long param2, long param3,
@@ -744,7 +748,7 @@ namespace RalbeMex
         }
 
         // Returns why the value is refused, or null. Names are unique and at most MaxNameLen long
-        // (data block names per device); a value must have the type the property already holds.
+        // (data block names per device); a symbol's EGU range needs min below max; a value must have the type the property already holds.
         private string Validate(CNode node, string name, object value)
         {
             object old;
@@ -759,6 +763,9 @@ namespace RalbeMex
                 if (others.Any(x => x != node && x.Kind == node.Kind && x.Name == newName))
                     return "The name " + newName + " is already in use";
             }
+            else if (node.Kind == "Symbol" && (name == "EGUMin" || name == "EGUMax") && node.Props.TryGetValue(name == "EGUMin" ? "EGUMax" : "EGUMin", out old) && old != null
+                     && (name == "EGUMin" ? Convert.ToDouble(value) >= Convert.ToDouble(old) : Convert.ToDouble(value) <= Convert.ToDouble(old)))
+                return "EGU min must be below EGU max";
             else if (node.Props.TryGetValue(name, out old) && old != null && value != null && old.GetType() != value.GetType())
             {
                 try { Convert.ChangeType(value, old.GetType(), CultureInfo.InvariantCulture); }

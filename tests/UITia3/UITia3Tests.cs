@@ -24,8 +24,9 @@ namespace Tests
     {
         private static string Root([CallerFilePath] string file = "") => Path.GetFullPath(Path.Combine(Path.GetDirectoryName(file), "../.."));
 
-        // Linear scaling picked in the signal conditioning cell, the EGU range typed in its pop-up: the row holds them, and the
-        // iFIX block generated from the row (PriviTia on port 5001 of App.config; a process named Fix stands for iFIX) has them.
+        // Linear scaling picked in the signal conditioning cell, the EGU range typed in its pop-up: the row holds them (a min above
+        // the max typed in the EGU min cell is refused with an error box), and the iFIX block generated from the row (PriviTia on
+        // port 5001 of App.config; a process named Fix stands for iFIX) has them.
         [Fact]
         public void PopUpValuesReachTheRowAndTheGeneratedBlock()
         {
@@ -37,7 +38,7 @@ namespace Tests
             try
             {
                 Assert.True(SpinWait.SpinUntil(() => { try { new TcpClient("127.0.0.1", 5001).Close(); return true; } catch (SocketException) { return false; } }, 20000));
-                Assert.Equal("SCALING_LINEAR 10 500 | Ok SCALING_LINEAR 10 500",
+                Assert.Equal("SCALING_LINEAR 10 500 Address Error 10 | Ok SCALING_LINEAR 10 500",
                     TiaWindow.Run(GetType(), nameof(PopUpJob), Root()));
             }
             finally
@@ -119,6 +120,12 @@ namespace Tests
             Call(popUps, "btnPopUpEditorOk_Click", null, EventArgs.Empty);
             grid.EndEdit();
             string found = symbol.SignalCondName + " " + symbol.EGUMin + " " + symbol.EGUMax;
+
+            // An EGU min at or above the max typed in its cell: the driver refuses it, the form says so and the row keeps its range
+            string box = null;
+            TiaWindow.Answer = b => { box = box ?? (b as Telerik.WinControls.RadMessageBoxForm)?.Text; return false; };
+            UITiaTests.Edit(grid, row, "EGUMin", 600m);
+            found += " " + box + " " + symbol.EGUMin;
 
             // Generate: the validation dialog accepted, the block read back from iFIX
             TiaWindow.Answer = box =>

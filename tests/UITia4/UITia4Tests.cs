@@ -17,8 +17,8 @@ using static Tests.MainWindowJob;
 namespace Tests
 {
     /// <summary>
-    /// The TIA data block form's hardware option (its "Hwo String" cell) in the generated iFIX block, and its full-screen symbol
-    /// tree, which hides itself instead of closing.
+    /// The TIA data block form's hardware option (its "Hwo String" cell) in the generated iFIX block, its full-screen symbol
+    /// tree, which hides itself instead of closing, and the hardware option drop-down of a device's symbol table.
     /// </summary>
     public class UITia4Tests
     {
@@ -52,6 +52,47 @@ namespace Tests
         public void ClosedLargeTreeLeavesTheMainWindowEnabled()
         {
             Assert.Equal("True True", TiaWindow.Run(GetType(), nameof(LargeTreeJob), Root()));
+        }
+
+        // A device's symbol table (S7 TCP device form): the hardware option drop-down of a Word symbol lists the driver's options
+        // for Word; SCALE16 picked there becomes the driver symbol's option and the row shows it.
+        [Fact]
+        public void SymbolTableHardwareOptionReachesTheDriver()
+        {
+            Assert.Equal("Word NONE,-,SCALE16,PZD_SEND_WORD,PZD_RECEIVE_WORD | SCALE16 124", TiaWindow.Run(GetType(), nameof(SymbolTableJob), Root()));
+        }
+
+        private static string SymbolTableJob(CFormMain form)
+        {
+            Drv(form).NewConfigurationOnline();
+            NewConfiguration(form, BriraVan.CICSDrvChannel.ECommWay_t.TCP_S7);
+            var grid = Field<RadGridView>(Field<CUserControlDrvSymbols>(Open<CFormDevCfg_S7_TCP>(form, 2), "userControlDrvSymbols"), "gridViewSymbols");
+            var inner = Field<DataGridView>(grid, "Inner");
+            inner.CurrentCell = inner.Rows[0].Cells[inner.Columns["SymbolNameColumn"].Index];
+            inner.BeginEdit(true);
+            inner.EditingControl.Text = "Sym1";
+            inner.NotifyCurrentCellDirty(true);
+            inner.EndEdit();
+            var symbol = (CSymbolGridItemPhys)grid.Rows[0].DataBoundItem;
+            Pick(grid, "EguTypeColumn", "Analog");
+            Pick(grid, "DataTypeColumn", "Word");
+            string found = symbol.DataTypeString + " " + string.Join(",", Pick(grid, "HardwareOptionColumn", "SCALE16").Select(i => ((BriraVan.CHwoEntry)i.Tag).HwoName));
+            var drvSymbol = new BriraVan.CICSDrvSymbol { Handle = (int)symbol.Handle };
+            drvSymbol.GetPropertyValues("Configuration");
+            return found + " | " + symbol.HardwareOptionName + " " + drvSymbol.HardwareOption;
+        }
+
+        // Opens the first row's drop-down cell as a click does and commits the item of that text; gives the items it offered.
+        private static System.Collections.Generic.List<RadListDataItem> Pick(RadGridView grid, string column, string text)
+        {
+            grid.CurrentRow = grid.Rows[0];
+            grid.CurrentColumn = grid.Columns[column];
+            grid.BeginEdit();
+            var list = (RadDropDownListEditorElement)((RadDropDownListEditor)grid.ActiveEditor).EditorElement;
+            var items = list.Items.ToList();
+            list.SelectedIndex = items.FindIndex(i => i.Text == text);
+            Call(grid, "EndComboEdit", true);
+            return items;
         }
 
         private static CFormDataBlockCfg_TIA TiaBlock(CFormMain form)
