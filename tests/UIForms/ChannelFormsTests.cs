@@ -13,12 +13,13 @@ namespace Tests
     [Collection("MainWindow")]
     public class ChannelFormsTests
     {
-        // Each way of communication opens its channel form with its device list; a description typed there is seen again when the form
-        // is opened anew from the driver; a name the driver refuses (too long) keeps the focus in the name box.
+        // Each way of communication opens its channel form with its device list; a description typed there (and a device's port typed
+        // into the list, where it has one) is seen again when the form is opened anew from the driver; a name the driver refuses (too
+        // long) keeps the focus in the name box.
         [Fact]
         public void ChannelFormOfEachWayShowsDevicesKeepsDescriptionRefusesLongName()
         {
-            Assert.Equal("MPI_PB_CIF_50 PG_PC_INTERFACE TCP_S5 TCP_S7 TCP_ALARM TCP_TIA SIMOTION", MainWindowJob.Run(GetType(), nameof(EditChannels)));
+            Assert.Equal("MPI_PB_CIF_50 PG_PC_INTERFACE TCP_S5 TCP_S7 TCP_ALARM2000 TCP_TIA2000 SIMOTION2000", MainWindowJob.Run(GetType(), nameof(EditChannels)));
         }
 
         // The S7 TCP alarm channel form: timeout, connection type, alarm ID format and STEP 7 project set there are seen again when the
@@ -73,15 +74,18 @@ namespace Tests
                 MainWindowJob.Drv(form).NewConfigurationOnline();
                 MainWindowJob.NewConfiguration(form, way);
                 var cfg = MainWindowJob.Open<CFormChanCfg_Common>(form, 1);
-                int devices = MainWindowJob.Field<RadGridView>(cfg, "gridViewDevices").Rows.Count;
+                var grid = MainWindowJob.Field<RadGridView>(cfg, "gridViewDevices");
+                int devices = grid.Rows.Count;
+                bool port = grid.Columns["Prim_Port"] != null && DriverAndDataBlockGridTests.Edit(grid, 0, "Prim_Port", "2000");
                 bool described = MainWindowJob.Type(MainWindowJob.Field<RadTextBox>(cfg, "txtChannelDesc"), "Line " + way);
                 bool refused = !MainWindowJob.Type(MainWindowJob.Field<RadTextBox>(cfg, "txtChannelName"), new string('C', 30)) && MainWindowJob.Boxes.Count > 0;
                 MainWindowJob.Field<RadTextBox>(cfg, "txtChannelName").Text = MainWindowJob.Field<string>(cfg, "channelName");
                 MainWindowJob.Close(form, cfg);
                 cfg = MainWindowJob.Open<CFormChanCfg_Common>(form, 1);
                 string desc = MainWindowJob.Field<RadTextBox>(cfg, "txtChannelDesc").Text;
+                string ports = port ? MainWindowJob.Field<RadGridView>(cfg, "gridViewDevices").Rows[0].Cells["Prim_Port"].Value + "" : "";
                 MainWindowJob.Close(form, cfg);
-                found += (devices == 1 && described && refused && desc == "Line " + way ? way.ToString() : way + "(devices " + devices + " described " + described + " refused " + refused + " desc " + desc + ")") + " ";
+                found += (devices == 1 && described && refused && desc == "Line " + way ? way.ToString() : way + "(devices " + devices + " described " + described + " refused " + refused + " desc " + desc + ")") + ports + " ";
                 MainWindowJob.Boxes.Clear();
             }
             return found.Trim();

@@ -10,12 +10,12 @@ namespace Tests
     [Collection("MainWindow")]
     public class DataBlockFormsTests
     {
-        // The physical and alarm data block forms: a description and a primary poll rate set there are seen again when the form is
-        // opened anew from the driver; a name the driver refuses (too long) keeps the focus in the name box.
+        // The physical, alarm and SIMOTION data block forms: a description, a primary poll rate and (physical) a DB number and start index
+        // set there are seen again when the form is opened anew from the driver; a name the driver refuses (too long) keeps the focus in the name box.
         [Fact]
         public void DataBlockFormOfEachKindKeepsRateAndDescriptionRefusesLongName()
         {
-            Assert.Equal("CFormDataBlockCfg_Phys CFormDataBlockCfg_Phys CFormDataBlockCfg_Phys CFormDataBlockCfg_Phys CFormDataBlockCfg_Alarm",
+            Assert.Equal("CFormDataBlockCfg_Phys CFormDataBlockCfg_Phys CFormDataBlockCfg_Phys CFormDataBlockCfg_Phys CFormDataBlockCfg_Alarm CFormDataBlockCfg_SIMO",
                 MainWindowJob.Run(GetType(), nameof(EditDataBlocks)));
         }
 
@@ -23,7 +23,7 @@ namespace Tests
         {
             string found = "";
             var ways = new[] { CICSDrvChannel.ECommWay_t.MPI_PB_CIF_50, CICSDrvChannel.ECommWay_t.PG_PC_INTERFACE, CICSDrvChannel.ECommWay_t.TCP_S5,
-                CICSDrvChannel.ECommWay_t.TCP_S7, CICSDrvChannel.ECommWay_t.TCP_ALARM };
+                CICSDrvChannel.ECommWay_t.TCP_S7, CICSDrvChannel.ECommWay_t.TCP_ALARM, CICSDrvChannel.ECommWay_t.SIMOTION };
             for (int i = 0; i < ways.Length; i++)
             {
                 MainWindowJob.Drv(form).NewConfigurationOnline();
@@ -31,15 +31,18 @@ namespace Tests
                 var cfg = MainWindowJob.Open<CFormDataBlockCfg_Common>(form, 3);
                 bool described = MainWindowJob.Type(MainWindowJob.Field<RadTextBox>(cfg, "txtDataBlockDesc"), "Block " + i);
                 MainWindowJob.Field<RadSpinEditor>(cfg, "spinEditorPrimRate").Value = 2.5m;
+                var address = new[] { "spinEditorDBorOB", "spinEditorStartIdx" }.Select(n => cfg.Controls.Find(n, true).OfType<RadSpinEditor>().SingleOrDefault()).ToList();
+                if (address[0] != null) { address[0].Value = 5; address[1].Value = 4; }
                 bool refused = !MainWindowJob.Type(MainWindowJob.Field<RadTextBox>(cfg, "txtDataBlockName"), new string('B', 30)) && MainWindowJob.Boxes.Count > 0;
                 MainWindowJob.Field<RadTextBox>(cfg, "txtDataBlockName").Text = "DataBlock1";
                 MainWindowJob.Close(form, cfg);
                 cfg = MainWindowJob.Open<CFormDataBlockCfg_Common>(form, 3);
                 string desc = MainWindowJob.Field<RadTextBox>(cfg, "txtDataBlockDesc").Text;
                 decimal rate = MainWindowJob.Field<RadSpinEditor>(cfg, "spinEditorPrimRate").Value;
+                string kept = address[0] == null ? "" : string.Join(".", new[] { "spinEditorDBorOB", "spinEditorStartIdx" }.Select(n => cfg.Controls.Find(n, true).OfType<RadSpinEditor>().Single().Value));
                 MainWindowJob.Close(form, cfg);
-                bool ok = described && refused && desc == "Block " + i && rate == 2.5m;
-                found += cfg.GetType().Name + (ok ? "" : "(described " + described + " refused " + refused + " desc " + desc + " rate " + rate + ")") + " ";
+                bool ok = described && refused && desc == "Block " + i && rate == 2.5m && kept == (address[0] == null ? "" : "5.4");
+                found += cfg.GetType().Name + (ok ? "" : "(described " + described + " refused " + refused + " desc " + desc + " rate " + rate + " address " + kept + ")") + " ";
                 MainWindowJob.Boxes.Clear();
             }
             return found.Trim();

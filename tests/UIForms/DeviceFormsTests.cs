@@ -13,8 +13,9 @@ namespace Tests
     [Collection("MainWindow")]
     public class DeviceFormsTests
     {
-        // Each kind of device opens its form with its data block list and statistics; a description and the backup switch set there are
-        // seen again when the form is opened anew from the driver; a name the driver refuses (too long) keeps the focus in the name box.
+        // Each kind of device opens its form with its data block list and statistics; a description, the backup switch, a TCP port
+        // and a data block's DB number and start index typed into the list (where the form shows them) set there are seen again when the
+        // form is opened anew from the driver; a name the driver refuses (too long) keeps the focus in the name box.
         [Fact]
         public void DeviceFormOfEachKindShowsDataBlocksStatisticsKeepsBackupRefusesLongName()
         {
@@ -37,9 +38,13 @@ namespace Tests
                     channel.ValidatePropertyValue(true, () => channel.ConnTypeTCPNum, EConnTypeTCPNum_t.OP);
                 }
                 var cfg = MainWindowJob.Open<CFormDevCfg_Common>(form, 2);
-                int dataBlocks = MainWindowJob.Field<RadGridView>(cfg, "gridViewDataBlocks").Rows.Count;
+                var grid = MainWindowJob.Field<RadGridView>(cfg, "gridViewDataBlocks");
+                int dataBlocks = grid.Rows.Count;
+                bool address = grid.Columns["DB_OB_Number"]?.IsVisible == true && grid.Rows[0].Cells["DB_OB_Number"].Value != null && DriverAndDataBlockGridTests.Edit(grid, 0, "DB_OB_Number", "5") && DriverAndDataBlockGridTests.Edit(grid, 0, "StartIndex", "4");
                 bool described = MainWindowJob.Type(MainWindowJob.Field<RadTextBox>(cfg, "txtDeviceDesc"), "Press " + i);
                 MainWindowJob.Field<RadCheckBox>(cfg, "cbBackupEnabled").Checked = true;
+                var port = cfg.Controls.Find("spinEditorPrimTCPPort", true).OfType<RadSpinEditor>().SingleOrDefault();
+                if (port != null) port.Value = 2000;
                 bool refused = !MainWindowJob.Type(MainWindowJob.Field<RadTextBox>(cfg, "txtDeviceName"), new string('D', 30)) && MainWindowJob.Boxes.Count > 0;
                 MainWindowJob.Field<RadTextBox>(cfg, "txtDeviceName").Text = "Device1";
                 MainWindowJob.Field<RadCollapsiblePanel>(cfg, "collapsiblePanelStatistics").IsExpanded = true;
@@ -50,9 +55,12 @@ namespace Tests
                 cfg = MainWindowJob.Open<CFormDevCfg_Common>(form, 2);
                 string desc = MainWindowJob.Field<RadTextBox>(cfg, "txtDeviceDesc").Text;
                 bool backup = MainWindowJob.Field<RadCheckBox>(cfg, "cbBackupEnabled").Checked;
+                grid = MainWindowJob.Field<RadGridView>(cfg, "gridViewDataBlocks");
+                string addressKept = address ? grid.Rows[0].Cells["DB_OB_Number"].Value + "." + grid.Rows[0].Cells["StartIndex"].Value : "";
+                decimal? portKept = cfg.Controls.Find("spinEditorPrimTCPPort", true).OfType<RadSpinEditor>().SingleOrDefault()?.Value;
                 MainWindowJob.Close(form, cfg);
-                bool ok = dataBlocks == 1 && described && refused && desc == "Press " + i && backup && requests.Text != "";
-                found += cfg.GetType().Name + (ok ? "" : "(blocks " + dataBlocks + " described " + described + " refused " + refused + " desc " + desc + " backup " + backup + " blocks in statistics " + requests.Text + ")") + " ";
+                bool ok = dataBlocks == 1 && described && refused && desc == "Press " + i && backup && requests.Text != "" && (port == null || portKept == 2000) && addressKept == (address ? "5.4" : "");
+                found += cfg.GetType().Name + (ok ? "" : "(blocks " + dataBlocks + " described " + described + " refused " + refused + " desc " + desc + " backup " + backup + " port " + portKept + " address " + addressKept + " blocks in statistics " + requests.Text + ")") + " ";
                 MainWindowJob.Boxes.Clear();
             }
             return found.Trim();

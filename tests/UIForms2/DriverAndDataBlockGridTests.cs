@@ -43,11 +43,12 @@ namespace Tests
         }
 
         // Driver symbol table: a name typed into the grid's row names the driver's symbol; a second row given a name in use is
-        // refused (the edit stays open, the driver keeps one symbol of that name); deleting the row removes its symbol.
+        // refused (the edit stays open, the driver keeps one symbol of that name); deleting the row removes its symbol; the
+        // symbol table shows the name again after the configuration is saved and opened anew.
         [Fact]
         public void SymbolTableNamesSymbolsInDriverRefusesNameInUseDeletes()
         {
-            Assert.Equal("Sym1 refused Sym1 deleted Sym1", MainWindowJob.Run(GetType(), nameof(EditSymbols)));
+            Assert.Equal("Sym1 refused Sym1 deleted Sym1 reopened Sym1", MainWindowJob.Run(GetType(), nameof(EditSymbols)));
         }
 
         private static string EditSymbols(CFormMain form)
@@ -69,7 +70,14 @@ namespace Tests
             var handles = new List<uint>();
             var names = new List<string>();
             drv.GetSymbols("", false, ref handles, ref names);
-            return found + " deleted " + (handles.Count == 1 ? Names(drv) : handles.Count + " symbols");
+            found += " deleted " + (handles.Count == 1 ? Names(drv) : handles.Count + " symbols");
+            string file = Path.Combine(Path.GetTempPath(), "UIForms2", "Symbols.S7A");
+            drv.SaveConfigurationAsOnline(file);
+            drv.NewConfigurationOnline();
+            drv.OpenConfigurationFile(file);
+            MainWindowJob.Call(form, "InitializeTreeViewAndStartDialog");
+            symbols = MainWindowJob.Field<CUserControlDrvSymbols>(MainWindowJob.Field<CFormDrvConfig>(form, "formDrvConfig"), "userControlDrvSymbols");
+            return found + " reopened " + string.Join(",", MainWindowJob.Field<RadGridView>(symbols, "gridViewSymbols").Rows.Select(r => r.Cells["SymbolNameColumn"].Value).Where(v => v as string != ""));
         }
 
         // SIMOTION data block: its grid shows the device's symbols (a branch with its placeholder child, a leaf) in the columns
@@ -141,7 +149,7 @@ namespace Tests
         }
 
         // Types the text into the grid's cell as a user does; false when the grid keeps the cell in edit (the value is refused).
-        private static bool Edit(RadGridView grid, int row, string column, string text)
+        internal static bool Edit(RadGridView grid, int row, string column, string text)
         {
             DataGridView inner = Inner(grid);
             inner.CurrentCell = inner.Rows[row].Cells[inner.Columns[column].Index];

@@ -440,9 +440,9 @@ namespace Userinterface
               // The port is checked here, before the value is committed, because CellEndEdit only
               // handles the two IP columns. Cancelling keeps the previous value in the editor.
               case CN_DEV_PRIM_PORT:
-                // The port is validated as a string. A null NewValue becomes an empty string
-                // through Convert.ToString.
-                if (!device.ValidatePropertyValue(true, () => device.PrimaryPortNum, Convert.ToString(e.NewValue)))
+                // The port is validated as an int. A null NewValue becomes 0 through
+                // Convert.ToInt32.
+                if (!device.ValidatePropertyValue(true, () => device.PrimaryPortNum, Convert.ToInt32(e.NewValue)))
                 {
                   s7adrvErrorMsg = parent.GetS7ADrvErrorMessage(device.PropertiesWithErrors[0]);
                   RadMessageBox.Show(this, s7adrvErrorMsg, _CAPTION_S7ADRV_REPORTS_FOLLOWING_ERROR, MessageBoxButtons.OK, RadMessageIcon.Error, MessageBoxDefaultButton.Button1);

@@ -608,9 +608,9 @@ namespace Userinterface
                         switch (columnName)
                         {
                             case CN_DEV_PRIM_PORT:
-                                // Ports are validated as strings. Convert.ToString turns a null
-                                // NewValue into an empty string, so a cleared cell is checked too.
-                                if (device.ValidatePropertyValue<int>(true, () => device.PrimaryPortNum, Convert.ToString(e.NewValue)))
+                                // Ports are validated as ints. Convert.ToInt32 turns a null
+                                // NewValue into 0, so a cleared cell is checked too.
+                                if (device.ValidatePropertyValue<int>(true, () => device.PrimaryPortNum, Convert.ToInt32(e.NewValue)))
                                 {
                                     // OK --> Do nothing
                                 }
@@ -624,7 +624,7 @@ namespace Userinterface
                                 }
                                 break;
                             case CN_DEV_BACK_PORT:
-                                if (device.ValidatePropertyValue<int>(true, () => device.BackupPortNum, Convert.ToString(e.NewValue)))
+                                if (device.ValidatePropertyValue<int>(true, () => device.BackupPortNum, Convert.ToInt32(e.NewValue)))
                                 {
                                     // OK --> Do nothing
                                 }

@@ -1299,7 +1299,7 @@ namespace Userinterface
             }
             else
             {
-              this.dataBlock.SetPropertyValue<int?>(() => dataBlock.DB_or_OB_Number, dataBlock.DB_or_OB_Number);
+              this.dataBlock.SetPropertyValue<int?>(() => dataBlock.DB_or_OB_Number, Convert.ToInt32(e.NewValue));
             }
           } 
           else 

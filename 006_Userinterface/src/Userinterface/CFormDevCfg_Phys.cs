@@ -600,7 +600,7 @@ namespace Userinterface
                                     }
                                     else
                                     {
-                                        dataBlock.SetPropertyValue<int?>( () => dataBlock.DB_or_OB_Number, dataBlock.DB_or_OB_Number);
+                                        dataBlock.SetPropertyValue<int?>( () => dataBlock.DB_or_OB_Number, Convert.ToInt32(e.NewValue));
                                     }
                                 }
                                 else if(dataBlock.MemArea == CS7ADataBlockPhys.EMemArea_t.MA_DS)

@@ -284,7 +284,7 @@ namespace Userinterface
                 return;
             }
 
-            if (device.ValidatePropertyValue<int>(true, () => (device as CS7ADevice_SIMO).PrimaryPortNum, e.NewValue.ToString()))
+            if (device.ValidatePropertyValue<int>(true, () => (device as CS7ADevice_SIMO).PrimaryPortNum, Convert.ToInt32(e.NewValue)))
             {
                 e.Cancel = false;
             }

@@ -381,9 +381,9 @@ namespace Userinterface
 				base.GetCurrentObject();
 				if (this.device != null)
 				{
-					// PrimaryPort is a string, so the new spin value is validated in text form,
-					// for example 102m becomes "102". The designer limits the editor to 1..65535.
-					if (this.device.ValidatePropertyValue<int>(true, () => (this.device as CS7ADevice_TIA).PrimaryPortNum, e.NewValue.ToString()))
+					// PrimaryPortNum is an int, so the new spin value is validated as one, for
+					// example 102m becomes 102. The designer limits the editor to 1..65535.
+					if (this.device.ValidatePropertyValue<int>(true, () => (this.device as CS7ADevice_TIA).PrimaryPortNum, Convert.ToInt32(e.NewValue)))
 					{
 						e.Cancel = false;
 						return;
@@ -575,7 +575,7 @@ namespace Userinterface
 				base.GetCurrentObject();
 				if (this.device != null)
 				{
-					if (this.device.ValidatePropertyValue<int>(true, () => (this.device as CS7ADevice_TIA).BackupPortNum, e.NewValue.ToString()))
+					if (this.device.ValidatePropertyValue<int>(true, () => (this.device as CS7ADevice_TIA).BackupPortNum, Convert.ToInt32(e.NewValue)))
 					{
 						e.Cancel = false;
 						return;
