@@ -521,6 +521,7 @@ namespace Telerik.WinControls.UI
                 var e = new PositionChangingCancelEventArgs(value);
                 SelectedIndexChanging?.Invoke(this, e);
                 if (e.Cancel || !DropDownListElement.RaiseChanging(e)) return;
+                accepted = value;
                 base.SelectedIndex = value;
             }
         }
@@ -559,8 +560,25 @@ namespace Telerik.WinControls.UI
         }
         object dataSource;
 
+        int accepted = -1;
+        bool reverting;
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
+            if (reverting) return;
+            // a pick in the open list changes the index without the setter: it is asked for as a set index is, and a refused one is undone
+            if (base.SelectedIndex != accepted && base.SelectedIndex >= 0)
+            {
+                var pc = new PositionChangingCancelEventArgs(base.SelectedIndex);
+                SelectedIndexChanging?.Invoke(this, pc);
+                if (pc.Cancel || !DropDownListElement.RaiseChanging(pc))
+                {
+                    reverting = true;
+                    base.SelectedIndex = accepted < Items.Count ? accepted : -1;
+                    reverting = false;
+                    return;
+                }
+            }
+            accepted = base.SelectedIndex;
             base.OnSelectedIndexChanged(e);
             var pe = new PositionChangedEventArgs(base.SelectedIndex);
             SelectedIndexChanged?.Invoke(this, pe);
