@@ -44,11 +44,12 @@ namespace Tests
         }
 
         // The ribbon's Action group acts on the tree once it has the focus: with nothing selected its buttons are off and
-        // Delete does nothing; on a device it adds a data block, appends and deletes; a double click opens the block's form.
+        // Delete does nothing; on a device it adds a data block, appends and deletes; a double click opens the block's form; a device
+        // added to a new channel is selected and opens its form.
         [Fact]
         public void RibbonActionGroupActsOnTheSelectedNode()
         {
-            Assert.Equal("off:True on:True DataBlockAdd:True Channel1(Device1(DataBlock1,DataBlock2)) form:DataBlock2", MainWindowJob.Run(GetType(), nameof(Ribbon)));
+            Assert.Equal("off:True on:True DataBlockAdd:True Channel1(Device1(DataBlock1,DataBlock2)) form:DataBlock2 Device2:True", MainWindowJob.Run(GetType(), nameof(Ribbon)));
         }
 
         private static string Ribbon(CFormMain form)
@@ -69,7 +70,14 @@ namespace Tests
             MainWindowJob.Call(form, "treeViewObjects_NodeMouseDoubleClick", tree, new RadTreeViewEventArgs(tree.Find("DataBlock2")));
             var dock = MainWindowJob.Field<RadDock>(form, "dock");
             string opened = string.Join(",", dock.DockWindows.Where(w => w.Controls.OfType<CFormDataBlockCfg_Common>().Any()).Select(w => w.Name));
-            return "off:" + off + " on:" + on + " DataBlockAdd:" + add + " " + Compare(form) + " form:" + opened;
+            string found = "off:" + off + " on:" + on + " DataBlockAdd:" + add + " " + Compare(form) + " form:" + opened;
+            // a device added to a new channel, still collapsed, is selected and its form opened
+            tree.SelectedNode = tree.Nodes[0];
+            MainWindowJob.Call(form, "buttonElementRibbonActionChannelAdd_Click", null, EventArgs.Empty);
+            MainWindowJob.Field<RadDropDownList>(dock.DockWindows.First(w => w.Name == "Channel2").Controls[0], "dropDownListCommWay").SelectedIndex = 0;
+            tree.SelectedNode = tree.Find("Channel2");
+            MainWindowJob.Call(form, "buttonElementRibbonActionDeviceAdd_Click", null, EventArgs.Empty);
+            return found + " " + tree.SelectedNode?.Text + ":" + dock.DockWindows.Any(w => w.Name == tree.SelectedNode?.Text && w.Controls.OfType<CFormDevCfg_Common>().Any());
         }
 
         // Dragging a channel onto another, or a device onto another, reorders the tree and the driver's list; a drop on a

@@ -83,7 +83,7 @@ namespace Telerik.WinControls.UI
         public new RadTreeNode PrevNode { get { return base.PrevNode as RadTreeNode; } }
         public new RadContextMenu ContextMenu { get; set; }
         public RadTreeViewElement TreeViewElement { get { return (TreeView as RadTreeView)?.TreeViewElement; } }
-        public bool Selected { get { return IsSelected; } set { if (value && TreeView != null) TreeView.SelectedNode = this; } }
+        public bool Selected { get { return IsSelected; } set { if (value && TreeView is RadTreeView tree) tree.SelectedNode = this; } }
         public bool Expanded { get { return IsExpanded; } set { if (value) Expand(); else Collapse(); } }
         public object Value { get; set; }
         public bool Enabled { get; set; } = true;
@@ -143,7 +143,9 @@ namespace Telerik.WinControls.UI
         public bool MultiSelect { get; set; }
         public new RadTreeNodeCollection Nodes { get { return new RadTreeNodeCollection(base.Nodes); } }
         // Mono's TreeView selects first and then scrolls to the node; that scroll can fail on a branch just filled (NullReferenceException in EnsureVisible).
-        public new RadTreeNode SelectedNode { get { return base.SelectedNode as RadTreeNode; } set { try { base.SelectedNode = value; } catch (NullReferenceException) { } } }
+        // Selecting a node leaves its collapsed parents collapsed (WinForms expands them, and the expand handlers reload the children, the selected node among them).
+        public new RadTreeNode SelectedNode { get { return base.SelectedNode as RadTreeNode; } set { selecting = true; try { base.SelectedNode = value; } catch (NullReferenceException) { } finally { selecting = false; } } }
+        bool selecting;
         public IList<RadTreeNode> SelectedNodes { get { return SelectedNode == null ? new List<RadTreeNode>() : new List<RadTreeNode> { SelectedNode }; } }
         public new RadTreeNode GetNodeAt(Point p) { return base.GetNodeAt(p) as RadTreeNode; }
         public new RadTreeNode GetNodeAt(int x, int y) { return base.GetNodeAt(x, y) as RadTreeNode; }
@@ -167,7 +169,7 @@ namespace Telerik.WinControls.UI
         }
         public RadTreeNode GetNodeByName(string name) { return Find(n => n.Name == name); }
 
-        protected override void OnBeforeExpand(TreeViewCancelEventArgs e) { RaiseExpandChanging(e); base.OnBeforeExpand(e); }
+        protected override void OnBeforeExpand(TreeViewCancelEventArgs e) { if (selecting) { e.Cancel = true; return; } RaiseExpandChanging(e); base.OnBeforeExpand(e); }
         protected override void OnBeforeCollapse(TreeViewCancelEventArgs e) { RaiseExpandChanging(e); base.OnBeforeCollapse(e); }
         void RaiseExpandChanging(TreeViewCancelEventArgs e)
         {
