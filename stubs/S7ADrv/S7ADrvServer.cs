@@ -243,6 +243,7 @@ namespace RalbeMex
             CNode symbol = new CNode { Handle = nextHandle++, Kind = "Symbol", Parent = parent };
             symbol.Props["Name"] = symbolName;
             symbol.Props["Address"] = symbol.Props["FullAddress"] = "";     // no address given yet
+            symbol.Props["SigCond"] = 1u;                                       // no signal conditioning (WR_SIGNALPROC_NONE)
             int index = parent.Children.FindIndex(x => x.Handle == handleBehind);
             parent.Children.Insert(index >= 0 ? index + 1 : parent.Children.Count, symbol);
             Changed(parent, "Symbols", symbolName, EListAction.Add);

@@ -55,11 +55,11 @@ namespace Tests
         }
 
         // A device's symbol table (S7 TCP device form): the hardware option drop-down of a Word symbol lists the driver's options
-        // for Word; SCALE16 picked there becomes the driver symbol's option and the row shows it.
+        // for Word; SCALE16 picked there becomes the driver symbol's option and the row shows it; a new symbol has no signal conditioning.
         [Fact]
         public void SymbolTableHardwareOptionReachesTheDriver()
         {
-            Assert.Equal("Word NONE,-,SCALE16,PZD_SEND_WORD,PZD_RECEIVE_WORD | SCALE16 124", TiaWindow.Run(GetType(), nameof(SymbolTableJob), Root()));
+            Assert.Equal("Word NONE,-,SCALE16,PZD_SEND_WORD,PZD_RECEIVE_WORD | SCALE16 124 NONE", TiaWindow.Run(GetType(), nameof(SymbolTableJob), Root()));
         }
 
         private static string SymbolTableJob(CFormMain form)
@@ -79,7 +79,7 @@ namespace Tests
             string found = symbol.DataTypeString + " " + string.Join(",", Pick(grid, "HardwareOptionColumn", "SCALE16").Select(i => ((BriraVan.CHwoEntry)i.Tag).HwoName));
             var drvSymbol = new BriraVan.CICSDrvSymbol { Handle = (int)symbol.Handle };
             drvSymbol.GetPropertyValues("Configuration");
-            return found + " | " + symbol.HardwareOptionName + " " + drvSymbol.HardwareOption;
+            return found + " | " + symbol.HardwareOptionName + " " + drvSymbol.HardwareOption + " " + symbol.SignalCondName;
         }
 
         // Opens the first row's drop-down cell as a click does and commits the item of that text; gives the items it offered.
