@@ -19,9 +19,9 @@ namespace Tests
     public class FileJobsTests
     {
         // File > New, Save as, Open, Save and Exit from the backstage: New starts the standard configuration; a channel added and a
-        // description typed are saved as a file through the save dialog; New asks to save the changed configuration (Yes: into that
-        // file) and starts anew; the file chosen in the open dialog brings the channels and the description back into the tree and the
-        // channel form; Save writes a channel added then; Exit asks to save the next change (No) and leaves the file as it was.
+        // description typed are saved as a file through the save dialog; New asks to save the next change (No: it is dropped) and
+        // starts anew; the file chosen in the open dialog brings the channels and the description back into the tree and the channel
+        // form; Save writes a channel added then; Exit asks to save the next change (Yes: into that file).
         [Fact]
         public void SaveAsNewOpenAndExitKeepTheConfiguration()
         {
@@ -29,9 +29,8 @@ namespace Tests
             Directory.CreateDirectory(Path.GetDirectoryName(file));
             try
             {
-                Assert.Equal("saved:" + file + " new:Channel1 [Yes] opened:Channel1,Channel2,Channel3 Line 5 [No]", FileWindow.Run(GetType(), nameof(FileJobs), file));
+                Assert.Equal("saved:" + file + " new:Channel1 [No] opened:Channel1,Channel2 Line 5 save:True [Yes]", FileWindow.Run(GetType(), nameof(FileJobs), file));
                 Assert.Contains("Channel4", File.ReadAllText(file));
-                Assert.DoesNotContain("Channel5", File.ReadAllText(file));
             }
             finally
             {
@@ -50,18 +49,19 @@ namespace Tests
             Click(form, "backstageButtonItemSaveAsOnline");
             string found = "saved:" + (File.Exists(file) ? MainWindowJob.Field<RadRibbonBar>(form, "ribbonBar").Text : "none");
             MainWindowJob.NewConfiguration(form, CICSDrvChannel.ECommWay_t.TCP_TIA);
-            FileWindow.Reply = "Yes";
+            FileWindow.Reply = "No";
             Click(form, "backstageButtonItemNewOnline");
             found += " new:" + Channels(form) + Replies() + " opened:";
             Click(form, "backstageButtonItemOpenOnline");
-            for (var watch = Stopwatch.StartNew(); Channels(form) != "Channel1,Channel2,Channel3" && watch.ElapsedMilliseconds < 10000;) Application.DoEvents();
+            for (var watch = Stopwatch.StartNew(); Channels(form) != "Channel1,Channel2" && watch.ElapsedMilliseconds < 10000;) Application.DoEvents();
             cfg = MainWindowJob.Open<CFormChanCfg_Common>(form, 1);
             found += Channels(form) + " " + MainWindowJob.Field<RadTextBox>(cfg, "txtChannelDesc").Text;
             MainWindowJob.Close(form, cfg);
             MainWindowJob.NewConfiguration(form, CICSDrvChannel.ECommWay_t.TCP_S7);
             Click(form, "backstageButtonItemSaveOnline");
+            found += " save:" + File.ReadAllText(file).Contains("Channel3");
             MainWindowJob.NewConfiguration(form, CICSDrvChannel.ECommWay_t.TCP_S7);
-            FileWindow.Reply = "No";
+            FileWindow.Reply = "Yes";
             Click(form, "backstageButtonItemExit");
             return found + Replies();
         }

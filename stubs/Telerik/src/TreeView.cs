@@ -85,6 +85,9 @@ namespace Telerik.WinControls.UI
         public RadTreeViewElement TreeViewElement { get { return (TreeView as RadTreeView)?.TreeViewElement; } }
         public bool Selected { get { return IsSelected; } set { if (value && TreeView is RadTreeView tree) tree.SelectedNode = this; } }
         public bool Expanded { get { return IsExpanded; } set { if (value) Expand(); else Collapse(); } }
+        // The whole branch is expanded in one update of the tree: Mono scrolls the window for each node and waits for its expose
+        // event, which a second UI thread (a wait form) takes away.
+        public new void ExpandAll() { var tree = TreeView; tree?.BeginUpdate(); try { base.ExpandAll(); } finally { tree?.EndUpdate(); } }
         public object Value { get; set; }
         public bool Enabled { get; set; } = true;
         public RadTreeNode Find(Predicate<RadTreeNode> match)
