@@ -518,9 +518,7 @@ namespace Telerik.WinControls.UI
             set
             {
                 if (value == base.SelectedIndex) return;
-                var e = new PositionChangingCancelEventArgs(value);
-                SelectedIndexChanging?.Invoke(this, e);
-                if (e.Cancel || !DropDownListElement.RaiseChanging(e)) return;
+                if (!Allowed(value)) return;
                 accepted = value;
                 base.SelectedIndex = value;
             }
@@ -562,21 +560,23 @@ namespace Telerik.WinControls.UI
 
         int accepted = -1;
         bool reverting;
+        // SelectedIndexChanging of the list, then of its element: false when either cancels
+        bool Allowed(int index)
+        {
+            var e = new PositionChangingCancelEventArgs(index);
+            SelectedIndexChanging?.Invoke(this, e);
+            return !e.Cancel && DropDownListElement.RaiseChanging(e);
+        }
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
             if (reverting) return;
             // a pick in the open list changes the index without the setter: it is asked for as a set index is, and a refused one is undone
-            if (base.SelectedIndex != accepted && base.SelectedIndex >= 0)
+            if (base.SelectedIndex != accepted && base.SelectedIndex >= 0 && !Allowed(base.SelectedIndex))
             {
-                var pc = new PositionChangingCancelEventArgs(base.SelectedIndex);
-                SelectedIndexChanging?.Invoke(this, pc);
-                if (pc.Cancel || !DropDownListElement.RaiseChanging(pc))
-                {
-                    reverting = true;
-                    base.SelectedIndex = accepted < Items.Count ? accepted : -1;
-                    reverting = false;
-                    return;
-                }
+                reverting = true;
+                base.SelectedIndex = accepted < Items.Count ? accepted : -1;
+                reverting = false;
+                return;
             }
             accepted = base.SelectedIndex;
             base.OnSelectedIndexChanged(e);
