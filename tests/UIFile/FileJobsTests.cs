@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using BriraVan;
 using S7AClassLibrary;
@@ -29,7 +28,7 @@ namespace Tests
             Directory.CreateDirectory(Path.GetDirectoryName(file));
             try
             {
-                Assert.Equal("saved:" + file + " new:Channel1 [No] opened:Channel1,Channel2 Line 5 save:True [Yes]", FileWindow.Run(GetType(), nameof(FileJobs), file));
+                Assert.Equal("saved:" + file + " new:Channel1 [No] opened:Channel1,Channel2 Line 5 save:True [Yes]", TiaWindow.Run(GetType(), nameof(FileJobs), file));
                 Assert.Contains("Channel4", File.ReadAllText(file));
             }
             finally
@@ -38,8 +37,10 @@ namespace Tests
             }
         }
 
-        private static string FileJobs(CFormMain form, string file)
+        private static string FileJobs(CFormMain form)
         {
+            string file = (string)AppDomain.CurrentDomain.GetData("root");
+            TiaWindow.Answer = box => Answer(form, box, file);
             MainWindowJob.Drv(form).NewConfigurationOnline();
             Click(form, "backstageButtonItemNewOnline");
             MainWindowJob.NewConfiguration(form, CICSDrvChannel.ECommWay_t.TCP_S5);
@@ -49,7 +50,7 @@ namespace Tests
             Click(form, "backstageButtonItemSaveAsOnline");
             string found = "saved:" + (File.Exists(file) ? MainWindowJob.Field<RadRibbonBar>(form, "ribbonBar").Text : "none");
             MainWindowJob.NewConfiguration(form, CICSDrvChannel.ECommWay_t.TCP_TIA);
-            FileWindow.Reply = "No";
+            Reply = "No";
             Click(form, "backstageButtonItemNewOnline");
             found += " new:" + Channels(form) + Replies() + " opened:";
             Click(form, "backstageButtonItemOpenOnline");
@@ -61,7 +62,7 @@ namespace Tests
             Click(form, "backstageButtonItemSaveOnline");
             found += " save:" + File.ReadAllText(file).Contains("Channel3");
             MainWindowJob.NewConfiguration(form, CICSDrvChannel.ECommWay_t.TCP_S7);
-            FileWindow.Reply = "Yes";
+            Reply = "Yes";
             Click(form, "backstageButtonItemExit");
             return found + Replies();
         }
@@ -79,89 +80,36 @@ namespace Tests
         // The save prompts answered since the last call, each with the answer given.
         private static string Replies()
         {
-            string replies = string.Concat(FileWindow.Boxes.Select(b => " [" + b + "]"));
-            FileWindow.Boxes.Clear();
+            string replies = string.Concat(Boxes.Select(b => " [" + b + "]"));
+            Boxes.Clear();
             return replies;
         }
-    }
 
-    // Runs a job in CFormMain as CProgram shows it; its box timer fills the file name into the program's open or save dialog
-    // (Mono's own dialog form) and presses its Open/Save button, answers the save prompt with Reply, and closes other boxes.
-    // A window that does not close after the job is disconnected and its loop ended; a job that does not end within 40 s gives null.
-    internal static class FileWindow
-    {
-        public static string Reply;
-        public static readonly List<string> Boxes = new List<string>();
+        private static string Reply;
+        private static readonly List<string> Boxes = new List<string>();
 
-        public static string Run(System.Type owner, string job, string file)
+        // Fills the file name into the program's open or save dialog (Mono's own dialog form) and presses its Open/Save button, and
+        // answers the save prompt with Reply; other boxes are noted and closed.
+        private static bool Answer(CFormMain form, Form box, string file)
         {
-            string exe = new Uri(typeof(CFormMain).Assembly.CodeBase).LocalPath;
-            AppDomain domain = AppDomain.CreateDomain("Userinterface", null, new AppDomainSetup { ApplicationBase = Path.GetDirectoryName(exe), ConfigurationFile = exe + ".config" });
-            try
+            string prompt = (string)typeof(CFormMain).Assembly.GetType("Userinterface.Properties.Strings").GetProperty("IODrvConfNotSaved", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            FileDialog dialog = new[] { "saveFileDialog", "openFileDialog" }.Select(name => MainWindowJob.Field<FileDialog>(form, name))
+                .FirstOrDefault(d => MainWindowJob.Field<Form>(d, "form") == box);
+            Button reply = box.Controls.Cast<Control>().SelectMany(c => c.Controls.OfType<Button>()).FirstOrDefault(b => b.Text == Reply);
+            if (dialog != null)
             {
-                domain.SetData("job", owner.AssemblyQualifiedName + "|" + job + "|" + file);
-                domain.DoCallBack(Start);
-                return domain.GetData("found") as string;
+                MainWindowJob.Field<ComboBox>(dialog, "fileNameComboBox").Text = file;
+                MainWindowJob.Field<Button>(dialog, "openSaveButton").PerformClick();
+                return true;
             }
-            finally
+            if (box is RadMessageBoxForm && box.Controls.OfType<Label>().First().Text == prompt && reply != null)
             {
-                AppDomain.Unload(domain);
+                Boxes.Add(Reply);
+                reply.PerformClick();
+                return true;
             }
-        }
-
-        private static void Start()
-        {
-            string[] job = ((string)AppDomain.CurrentDomain.GetData("job")).Split('|');
-            MethodInfo method = System.Type.GetType(job[0]).GetMethod(job[1], BindingFlags.NonPublic | BindingFlags.Static);
-            string found = null, prompt = (string)typeof(CFormMain).Assembly.GetType("Userinterface.Properties.Strings").GetProperty("IODrvConfNotSaved", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            var thread = new Thread(() =>
-            {
-                using (var form = new CFormMain())
-                {
-                    var boxes = new System.Windows.Forms.Timer { Interval = 200 };
-                    boxes.Tick += (s, e) =>
-                    {
-                        foreach (var box in Application.OpenForms.OfType<Form>().Where(f => f.Modal && f.Visible).ToList())
-                        {
-                            FileDialog dialog = new[] { "saveFileDialog", "openFileDialog" }.Select(name => MainWindowJob.Field<FileDialog>(form, name))
-                                .FirstOrDefault(d => MainWindowJob.Field<Form>(d, "form") == box);
-                            Button reply = box.Controls.Cast<Control>().SelectMany(c => c.Controls.OfType<Button>()).FirstOrDefault(b => b.Text == Reply);
-                            if (dialog != null)
-                            {
-                                MainWindowJob.Field<ComboBox>(dialog, "fileNameComboBox").Text = job[2];
-                                MainWindowJob.Field<Button>(dialog, "openSaveButton").PerformClick();
-                            }
-                            else if (box is RadMessageBoxForm && box.Controls.OfType<Label>().First().Text == prompt && reply != null)
-                            {
-                                Boxes.Add(Reply);
-                                reply.PerformClick();
-                            }
-                            else
-                            {
-                                Boxes.Add(box.GetType().Name + ": " + string.Join(" ", box.Controls.OfType<Label>().Select(l => l.Text)));
-                                box.Close();
-                            }
-                        }
-                    };
-                    var run = new System.Windows.Forms.Timer { Interval = 500 };
-                    run.Tick += (s, e) =>
-                    {
-                        run.Stop();
-                        try { found = (string)method.Invoke(null, new object[] { form, job[2] }); }
-                        catch (Exception ex) { found = ex.ToString(); }
-                        if (!form.IsDisposed) form.Close();
-                        if (!form.IsDisposed) { form.StopAndDisconnect(true, true, true); Application.ExitThread(); }
-                    };
-                    boxes.Start();
-                    form.Shown += (s, e) => run.Start();
-                    Application.Run(form);
-                }
-            });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.IsBackground = true;
-            thread.Start();
-            thread.Join(40000);
-            AppDomain.CurrentDomain.SetData("found", found);
+            Boxes.Add(box.GetType().Name + ": " + string.Join(" ", box.Controls.OfType<Label>().Select(l => l.Text)));
+            return false;
         }
     }
 }

@@ -249,7 +249,7 @@ namespace Tests
                         run.Stop();
                         try { found = (string)method.Invoke(null, new object[] { form }); }
                         catch (Exception ex) { found = ex.ToString(); }
-                        form.Close();
+                        if (!form.IsDisposed) form.Close();     // a job may have closed the window itself (File > Exit)
                     };
                     boxes.Start();
                     form.Shown += (s, e) => run.Start();
