@@ -1,4 +1,4 @@
-using S7AClassLibrary.ConfigObject.Alarm;
+using Userinterface;
 using S7AUserinterface;
 using Telerik.WinControls.Data;
 using Telerik.WinControls.UI;

@@ -1,3 +1,4 @@
+using Userinterface;
 using S7AUserinterface.Properties;
 using System;
 using System.Collections.Generic;

@@ -47,9 +47,9 @@ namespace S7AUserinterface
 
       try
       {
-        // Only the peer store is filled here. Every other store id returns false without adding
+        // Only the trusted store (the device's peer certificates) is filled here. Every other store id returns false without adding
         // items.
-        if (storeId == CCertificateStore.EStoreId.Peer)
+        if (storeId == CCertificateStore.EStoreId.Trusted)
         {
           // This refreshes the configuration properties so that TCPTIACertList reflects the
           // device's current state before it is read.

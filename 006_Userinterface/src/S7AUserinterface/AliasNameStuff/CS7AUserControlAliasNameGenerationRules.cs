@@ -1,3 +1,4 @@
+using Userinterface;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
