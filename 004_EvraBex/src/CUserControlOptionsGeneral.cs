@@ -21,6 +21,8 @@ namespace EvraBex
 		#endregion //consts
 		#region functions
 		// ==============================
+		public CUserControlOptionsGeneral() { InitializeComponent(); }
+		// ==============================
 		public CUserControlOptionsGeneral(IParentInterface parentInterface, ISharedSettings sharedSettings)
 			: base(parentInterface, true)
 		{
@@ -146,7 +148,7 @@ namespace EvraBex
 
 		#region drivercontrol
 		// ==============================
-		private void pnlBase_SizeChanged(object sender, EventArgs e)
+		protected virtual void pnlBase_SizeChanged(object sender, EventArgs e)
 		{
 			lblSelectLanguage.Width = pnlBase.Width;
 			lblWindowSettings.Width = pnlBase.Width;
@@ -534,7 +536,7 @@ namespace EvraBex
 		private Telerik.WinControls.UI.RadLabel lblSelectLanguage;
 		private Telerik.WinControls.UI.RadLabel lblLogFilePeriod;
 		private RadDropDownList dropDownListLanguage;
-		private Telerik.WinControls.UI.RadButton btnSave;
+		protected Telerik.WinControls.UI.RadButton btnSave;
 		private System.Windows.Forms.HelpProvider helpProvider;
 		private Telerik.WinControls.UI.RadLabel lblWindowSettings;
 		private Telerik.WinControls.UI.RadToggleSwitch toggleSwitchStartFullscreen;
@@ -544,7 +546,7 @@ namespace EvraBex
 		private RadSpinEditor spinEditorWindowWidth;
 		private Telerik.WinControls.UI.RadLabel lblTIALoadWaitTime;
 		private Telerik.WinControls.UI.RadButton btnApplyWindowSize;
-		private RadButton btnSaveAndRestart;
+		protected RadButton btnSaveAndRestart;
 		/// <summary>
 		/// Each Disable call is paired with a Revert call on the same thread, passing back the
 		/// value that Disable returned.

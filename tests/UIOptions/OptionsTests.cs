@@ -23,6 +23,30 @@ namespace Tests
             Assert.Equal("Plant7.S7A 77 7 user-process | DE 600 de-DE", found);
         }
 
+        // General: the iFIX block generation switch is saved with the page into App.config and read by the
+        // next start's CAppConfig, which the TIA data block form asks.
+        [Fact]
+        public void GenerationSwitchIsReadAtTheNextStart()
+        {
+            Assert.Equal("True | False False", Run(new[] { nameof(SwitchGenerationJob), nameof(GenerationReadJob) }));
+        }
+
+        public static string SwitchGenerationJob(CFormMain form)
+        {
+            Control page = Open(form, "toggleButtonOptionsGeneral");
+            var toggle = Find<RadToggleSwitch>(page, "toggleSwitchOptioniFixBlockGen");
+            bool before = toggle.Value;
+            Click(toggle);
+            Click(Find<RadButton>(page, "btnSave"));
+            return before + string.Concat(Boxes.Select(b => " [" + b + "]"));
+        }
+
+        public static string GenerationReadJob(CFormMain form)
+        {
+            return Field<CAppConfig>(form, "appConfig").TIAiFixAutoBlockGen + " "
+                + Find<RadToggleSwitch>(Open(form, "toggleButtonOptionsGeneral"), "toggleSwitchOptioniFixBlockGen").Value;
+        }
+
         private static Control Open(CFormMain form, string toggle)
         {
             Click(Field<Control>(form, toggle));

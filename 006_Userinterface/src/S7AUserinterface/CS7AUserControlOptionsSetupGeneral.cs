@@ -1,10 +1,9 @@
 using EvraBex;
-using ICSUserinterface;
 using Telerik.WinControls.UI;
 
 namespace S7AUserinterface
 {
-    public partial class CS7AUserControlOptionsSetupGeneral : CICSUserControlOptionsSetupGeneral
+    public partial class CS7AUserControlOptionsSetupGeneral : CUserControlOptionsGeneral
     {
         private IS7AConfigSharedSettings sharedSettings;
 

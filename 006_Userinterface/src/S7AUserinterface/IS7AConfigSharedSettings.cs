@@ -1,6 +1,6 @@
 namespace S7AUserinterface
 {
-    public interface IS7AConfigSharedSettings : ICSUserinterface.ISharedSettings
+    public interface IS7AConfigSharedSettings : EvraBex.ISharedSettings
     {
         /// <summary>
         /// Shared setting flag read and written through the shared settings interface for automatic

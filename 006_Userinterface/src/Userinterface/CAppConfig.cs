@@ -8,7 +8,7 @@ namespace Userinterface
     /// Holds every setting of the tool in memory; ReadAppConfig fills it from appSettings and
     /// WriteAppConfig writes it back to the executable's configuration file.
     /// </summary>
-    public class CAppConfig : EvraBex.ISharedSettings
+    public class CAppConfig : S7AUserinterface.IS7AConfigSharedSettings
     {
         private const string PN_MainWindowWidth = "WindowWidth";
         private const string PN_MainWindowHeight = "WindowHeight";
@@ -311,6 +311,7 @@ namespace Userinterface
         public bool TIAiFixAutoBlockGen
         {
             get { return tiaiFixAutoBlockGen; }
+            set { tiaiFixAutoBlockGen = value; }
         }
 
         public string EdaGrpcServerPort
@@ -512,6 +513,7 @@ namespace Userinterface
                 configuration.AppSettings.Settings[LANGUAGE].Value = language;
 
                 configuration.AppSettings.Settings[FIX_NODE_NAME].Value = fixNodeName;
+                configuration.AppSettings.Settings[PN_TIAiFixAutoBlockGen].Value = tiaiFixAutoBlockGen ? "1" : "0";
 
                 // Modified saves only changed entries; RefreshSection then makes the next
                 // ReadAppConfig see the new values instead of the cached ones.

@@ -702,7 +702,7 @@ namespace Userinterface
                 ToggleButtonOptionsClearSelection();
                 CheckOptionsDirtyStateAndClearUserControl();
 
-                CUserControlOptionsGeneral ulc = new CUserControlOptionsGeneral(this, this.appConfig);
+                S7AUserinterface.CS7AUserControlOptionsSetupGeneral ulc = new S7AUserinterface.CS7AUserControlOptionsSetupGeneral(this, this.appConfig);
                 // Only the control's pnlBase is placed in the panel. Initialize runs after it is
                 // added.
                 this.splitPanelOptionsRight.Controls.Add(ulc.pnlBase);
