@@ -50,6 +50,7 @@ namespace Userinterface
 			{
 				if (parent.EDA != null)
 				{
+					parent.EDA.ConnectionStateChanged -= OnIFixConnectionStateChanged;
 					var error = parent.EDA.StopGrpcServer();
 					if (error.Status != JalveRia.EBaseStatusCode.OK)
 					{
