@@ -199,8 +199,8 @@ namespace JalveRia
                         if (clientError.ClientStatus == EClientStatusCode.OK)
                         {
                             // The channel created above is reused for the started service;
-                            // registration follows at once, without waiting for the service to
-                            // come up.
+                            // registration waits up to 5 s for the service to listen.
+                            channel.ConnectAsync().Wait(5000);
                             gRPCClient = new EdaWrapper.EdaWrapperClient(channel);
 
                             // try connecting to just started grpc server
@@ -219,8 +219,6 @@ namespace JalveRia
                                 }
                                 // can not connect to just started server by gRPC
                                 // No such interface supported
-                                // This exception occurs when we try to connect directly just after Process.Start()
-                                // but if we add Thread.Sleep(1000 or 2000) before connection atempt this exception is not occures
                                 else
                                 {
                                     clientError.ClientStatus = EClientStatusCode.EdaGrpcServerStartFailed;

@@ -7,8 +7,6 @@ using System.Net;
 using System.Net.Sockets;
 using System.Runtime.CompilerServices;
 using System.Threading;
-using System.Threading.Tasks;
-using Grpc.Core;
 using JalveRia;
 using Xunit;
 
@@ -38,7 +36,7 @@ namespace Tests
         };
 
         [Fact]
-        public async Task ClientStartsServerGeneratesReadsRegeneratesBlocksAndStopsServer()
+        public void ClientStartsServerGeneratesReadsRegeneratesBlocksAndStopsServer()
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
@@ -51,16 +49,8 @@ namespace Tests
             eda.ConnectionStateChanged += (sender, state) => seenRunning |= state == EIFixConnectionState.Connected;
             try
             {
-                // the first call starts the server and finds it not yet up: the caller tries again once it listens
-                CClientError start = eda.StartGrpcServer();
-                if (start.ClientStatus == EClientStatusCode.EdaGrpcServerUnavailable)
-                {
-                    var probe = new Channel("127.0.0.1:" + port, ChannelCredentials.Insecure);
-                    await probe.ConnectAsync(DateTime.UtcNow.AddSeconds(20));
-                    await probe.ShutdownAsync();
-                    start = eda.StartGrpcServer();
-                }
-                Assert.Equal(EBaseStatusCode.OK, start.Status);
+                // the call starts the server and registers once it listens
+                Assert.Equal(EBaseStatusCode.OK, eda.StartGrpcServer().Status);
                 Assert.Equal(EBaseStatusCode.OK, eda.FixIsRunning(out bool running).Status);
                 Assert.True(running);
                 Assert.True(SpinWait.SpinUntil(() => seenRunning, 3000));
@@ -111,7 +101,7 @@ namespace Tests
             finally
             {
                 eda.Dispose();
-                foreach (Process server in Process.GetProcessesByName("PriviTia")) server.Kill();
+                TiaWindow.KillOwnServers();
                 if (fix != null) { fix.Kill(); fix.WaitForExit(); }
             }
         }
