@@ -20,7 +20,7 @@ namespace Tests
     /// <summary>
     /// The TIA jobs of the configuration UI from its main window: a TIA project's symbols taken into the configuration,
     /// filtered and uploaded from a PLC; iFIX blocks generated, reloaded and checked through the EDA client on the
-    /// PriviTia server (port 5001 of App.config), which the test starts; a process named Fix stands for iFIX.
+    /// PriviTia server (port 5001 of App.config), which the test or the client starts; a process named Fix stands for iFIX.
     /// </summary>
     public class UITiaTests
     {
@@ -59,6 +59,34 @@ namespace Tests
                 fixProcess.Kill();
             }
         }
+
+        // Only iFIX runs (a process named Fix): the data block form's EDA client starts PriviTia itself; the form closed (the
+        // last client leaves, the server ends) leaves the program running, and the form opened again starts the server anew.
+        [Fact]
+        public void ReopenedFormGeneratesThroughTheServerItsClientStarts()
+        {
+            string fix = Path.Combine(Path.GetTempPath(), "UITiaReopen", "Fix");
+            Directory.CreateDirectory(Path.GetDirectoryName(fix));
+            File.Copy("/bin/sleep", fix, true);
+            Process fixProcess = Process.Start(new ProcessStartInfo(fix, "120") { UseShellExecute = false });
+            try
+            {
+                Assert.Equal("Ok flow | Disconnected | Ok again", TiaWindow.Run(GetType(), nameof(ReopenJob), Root()));
+            }
+            finally
+            {
+                fixProcess.Kill();
+            }
+        }
+
+        // The validation dialog's blocks are accepted.
+        private static readonly Func<Form, bool> Accept = box =>
+        {
+            if (!(box is CFormBlockValidationDlg)) return false;
+            Field<RadCheckBox>(box, "cbAcceptAll").Checked = true;
+            Call(box, "btnOk_Click", null, EventArgs.Empty);
+            return true;
+        };
 
         // A TIA channel whose symbols come from the configuration, with the sample project taken in as the browse dialog does.
         private static CFormChanCfg_TCP_TIA TiaConfiguration(CFormMain form)
@@ -135,14 +163,7 @@ namespace Tests
             found += state("Motor.Speed");
 
             // Generate: the validation dialog's blocks are accepted, then they are made in iFIX
-            Func<Form, bool> accept = box =>
-            {
-                if (!(box is CFormBlockValidationDlg)) return false;
-                Field<RadCheckBox>(box, "cbAcceptAll").Checked = true;
-                Call(box, "btnOk_Click", null, EventArgs.Empty);
-                return true;
-            };
-            TiaWindow.Answer = accept;
+            TiaWindow.Answer = Accept;
             Call(db, "btnGenerate_Click", null, EventArgs.Empty);
             found += " | " + state("Motor.Speed");
 
@@ -167,7 +188,7 @@ namespace Tests
             };
             Call(db, "ShowTagNamePrefixDlg_Click", null, EventArgs.Empty);
             Edit(grid, row("Motor.Running"), "Generate", true);
-            TiaWindow.Answer = accept;
+            TiaWindow.Answer = Accept;
             Call(db, "btnGenerate_Click", null, EventArgs.Empty);
             found += " | " + state("Motor.Running");
 
@@ -184,7 +205,7 @@ namespace Tests
             found += " | " + state("Motor.Speed") + " " + state("Motor.Running");
 
             // A block without tag name: iFIX refuses it, the error list shows it
-            TiaWindow.Answer = accept;
+            TiaWindow.Answer = Accept;
             foreach (string name in new[] { "Motor.Speed", "Motor.Running" })
                 Edit(grid, row(name), "Selected", false);
             Edit(grid, row("Tank.Level"), "Generate", true);
@@ -193,6 +214,44 @@ namespace Tests
             Call(db, "btnShowBlockErrors_Click", null, EventArgs.Empty);
             var errors = Field<BindingList<CFormBlockErrorList.CBlockError>>(Field<CFormBlockErrorList>(db, "blockErrorListForm"), "blockErrors");
             return found + " | " + string.Join(" ", errors.Select(x => x.SymbolName + ": " + ((JalveRia.CEdaError)x.Symbol.GeneralClientError[JalveRia.EErrorLayer.Server]).EdaStatus));
+        }
+
+        private static string ReopenJob(CFormMain form)
+        {
+            // the program starts in the repository's root, where App.config's EdaGrpcExePath points from
+            string cwd = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = (string)AppDomain.CurrentDomain.GetData("root");
+            try
+            {
+                TiaConfiguration(form);
+                string found = GenerateAndReadBack(form, "flow");
+                // within a second the client's poll reports the server gone; the closed form no longer listens
+                SpinWait.SpinUntil(() => { Application.DoEvents(); return form.EDA.IFixConnectionState == JalveRia.EIFixConnectionState.Disconnected; }, 10000);
+                return found + " | " + form.EDA.IFixConnectionState + " | " + GenerateAndReadBack(form, "again");
+            }
+            finally
+            {
+                Environment.CurrentDirectory = cwd;
+            }
+        }
+
+        // Opens the data block, generates Motor.Speed's block with the description, reads it back from iFIX and closes the form.
+        private static string GenerateAndReadBack(CFormMain form, string description)
+        {
+            var db = Open<CFormDataBlockCfg_TIA>(form, 3);
+            var grid = db.SmallGridView;
+            grid.Rows.Single(r => ((CSymbolGridItemTia)r.DataBoundItem).FullSymbolName == "Motor").IsExpanded = true;
+            var row = grid.Rows.Single(r => ((CSymbolGridItemTia)r.DataBoundItem).FullSymbolName == "Motor.Speed");
+            var symbol = (CSymbolGridItemTia)row.DataBoundItem;
+            Edit(grid, row, "Selected", true);
+            Edit(grid, row, "Generate", true);
+            Edit(grid, row, "Description", description);
+            TiaWindow.Answer = Accept;
+            Call(db, "btnGenerate_Click", null, EventArgs.Empty);
+            var block = new JalveRia.CIFIXBlock(symbol.TagName);
+            form.EDA.ReadBlock(block);
+            Close(form, db);
+            return symbol.BlockStatus + " " + block.Description;
         }
 
         // The user ticks or types in the row's cell: the grid's editor changes the value (ValueChanging first).
@@ -225,7 +284,17 @@ namespace Tests
             finally
             {
                 AppDomain.Unload(domain);
+                KillOwnServers();
             }
+        }
+
+        // Ends the EDA servers the program's client started: children of this process (one may hang in gRPC's native exit).
+        public static void KillOwnServers()
+        {
+            string own = Process.GetCurrentProcess().Id.ToString();
+            foreach (Process server in Process.GetProcessesByName("PriviTia"))
+                try { if (File.ReadAllText("/proc/" + server.Id + "/stat").Split(' ')[3] == own) server.Kill(); }
+                catch (Exception) { }   // gone meanwhile
         }
 
         private static void Start()
