@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -114,6 +115,34 @@ namespace Tests
             answer.Start();
             Click(Field<object>(form, "buttonElementRibbonActionOPCUARestart"));
             return found + string.Concat(Boxes.Select(b => " [" + b + "]"));
+        }
+
+        // The backstage at the window's default size: the page buttons of Options and Help lie inside the window and
+        // apart; each options page, server page and the About panel starts inside the backstage and is as wide as its
+        // designer makes it (707 the options panels' base, 626 About) or wider, all of that width inside.
+        [Fact]
+        public void BackstagePageButtonsLieApartAndThePagesWhole()
+        {
+            Assert.Equal("", Run(nameof(BackstageJob), service.Port, true));
+        }
+
+        public static string BackstageJob(CFormMain form)
+        {
+            string[] pages = { "toggleButtonOptionsGeneral", "toggleButtonOptionsSetupRunMode", "toggleButtonOptionsSetupPaths", "toggleButtonOptionsSetupAdvanced",
+                "toggleButtonOptionsSetupLogging", "toggleButtonOptionsDriver", "toggleButtonOptionsCertificate", "toggleButtonOptionsTrustList" };
+            var backstage = Field<Control>(form, "ribbonBarBackstageView");
+            ToolStripMenuItem file = Field<Control>(form, "ribbonBar").Controls.OfType<MenuStrip>().Single().Items.OfType<ToolStripMenuItem>().First();
+            Func<Control, Rectangle> shown = c => form.RectangleToClient(c.RectangleToScreen(c.ClientRectangle));
+            Func<string, Control, int, string> whole = (page, c, width) => shown(backstage).Contains(new Rectangle(shown(c).Location, new Size(c.Width, 1))) && c.Width >= width ? "" : " " + page + ":" + shown(c);
+            Func<string[], string> apart = names => string.Concat(names.Select(n => Field<Control>(form, n)).Select((b, i) =>
+                !b.Visible || !form.ClientRectangle.Contains(shown(b)) || names.Take(i).Any(o => shown(Field<Control>(form, o)).IntersectsWith(shown(b))) ? " " + b.Name + ":" + shown(b) : ""));
+
+            file.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "Options").PerformClick();
+            string found = apart(pages) + string.Concat(pages.Select(p => whole(p, Open(form, p), 707)));
+            file.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "Help").PerformClick();
+            Click(Field<Control>(form, "btnHelpAbout"));
+            return found + apart(new[] { "btnHelpAbout", "btnHelpSupport" }) + whole("About", Field<Control>(form, "splitPanelHelpRight").Controls.Cast<Control>().Single(), 626)
+                + string.Concat(Boxes.Select(b => " [" + b + "]"));
         }
 
         // ListType column: 0 trusted, 1 issuers, 2 rejected (EListType of the trust list panel).
