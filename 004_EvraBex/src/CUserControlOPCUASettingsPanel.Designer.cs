@@ -320,9 +320,10 @@ namespace EvraBex
             this.btnSaveAndRestart.Name = "btnSaveAndRestart";
             this.btnSaveAndRestart.Text = "Save And Restart";
             this.btnSaveAndRestart.Location = new System.Drawing.Point(10, 622);
-            this.btnSaveAndRestart.Size = new System.Drawing.Size(100, 24);
+            this.btnSaveAndRestart.Size = new System.Drawing.Size(130, 24);
             this.btnSaveAndRestart.Click += new System.EventHandler(this.btnSaveAndRestart_Click);
             this.pnlBase.Controls.Add(this.btnSaveAndRestart);
+            this.pnlBase.AutoScroll = true;
             this.pnlBase.SizeChanged += new System.EventHandler(this.panelBase_SizeChanged);
             this.pnlBase.HelpRequested += new System.Windows.Forms.HelpEventHandler(this.HelpRequested);
             this.Name = "CUserControlOPCUASettingsPanel";
