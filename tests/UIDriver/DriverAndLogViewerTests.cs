@@ -4,6 +4,7 @@ using System.Threading;
 using System.Windows.Forms;
 using BriraVan;
 using ICSErrorLogger;
+using Telerik.WinControls;
 using Telerik.WinControls.Enumerations;
 using Telerik.WinControls.UI;
 using Userinterface;
@@ -71,6 +72,36 @@ namespace Tests
             stop.PerformClick();
             WaitFor(() => block.QualityString == "Bad, Out of service" && stop.ToggleState == ToggleState.On);
             return started + " | " + state();
+        }
+
+        // At the window's default size, with a device selected (the Action group at its widest), every ribbon command
+        // shown lies inside the ribbon; Start and Stop clicked there reach the driver.
+        [Fact]
+        public void RibbonCommandsLieInsideTheRibbonAtTheDefaultSize()
+        {
+            Assert.Equal("1100x800 Add Data Block On Off | Off On", MainWindowJob.Run(GetType(), nameof(RibbonJob)));
+        }
+
+        private static string RibbonJob(CFormMain form)
+        {
+            EnabledConfiguration(form);
+            var tree = MainWindowJob.Field<RadTreeView>(form, "treeViewObjects");
+            MainWindowJob.Call(form, "treeViewObjects_Enter", tree, EventArgs.Empty);
+            tree.SelectedNode = tree.Find(n => n.Level == 2);
+            var row = MainWindowJob.Field<RadRibbonBar>(form, "ribbonBar").Controls.OfType<ToolStrip>().Single(s => !(s is MenuStrip));
+            Func<string, ToolStripItem> item = name => row.Items.Cast<ToolStripItem>().Single(i => i.Tag == MainWindowJob.Field<object>(form, name));
+            WaitFor(() => item("buttonElementRibbonActionDataBlockAdd").Visible);
+            string found = form.Width + "x" + form.Height + " " + string.Join(",", row.Items.Cast<ToolStripItem>()
+                .Where(i => i.Tag is RadItem e && e.Visibility == ElementVisibility.Visible && (!i.Visible || !row.ClientRectangle.Contains(i.Bounds)))
+                .Select(i => i.Text + ":" + i.Bounds)) + item("buttonElementRibbonActionDataBlockAdd").Text;
+            var start = MainWindowJob.Field<RadToggleButtonElement>(form, "toggleButtonElementRibbonActionDriverStart");
+            var stop = MainWindowJob.Field<RadToggleButtonElement>(form, "toggleButtonElementRibbonActionDriverStop");
+            item("toggleButtonElementRibbonActionDriverStart").PerformClick();
+            WaitFor(() => stop.ToggleState == ToggleState.Off);
+            found += " " + start.ToggleState + " " + stop.ToggleState;
+            item("toggleButtonElementRibbonActionDriverStop").PerformClick();
+            WaitFor(() => start.ToggleState == ToggleState.Off);
+            return found + " | " + start.ToggleState + " " + stop.ToggleState;
         }
 
         // Reset Counters is offered while the statistics panel of the open data block is expanded; it clears the driver's

@@ -100,8 +100,9 @@ namespace Telerik.WinControls.UI
     }
 
     /// <summary>
-    /// The ribbon: a top row with a "File" menu from the backstage items, the tab headers and the
-    /// quick access items, and under it the selected tab's commands as buttons, group by group;
+    /// The ribbon: a top row with a "File" menu from the backstage items, the tab headers (a click
+    /// closes the backstage) and the quick access items, and under it the selected tab's commands
+    /// as buttons, visible group by group, in rows that wrap where the window is too narrow;
     /// each entry raises its element's Click. The entries follow the elements' Text, Enabled,
     /// Visibility and ToggleState.
     /// </summary>
@@ -109,7 +110,7 @@ namespace Telerik.WinControls.UI
     {
         RootRadElement root;
         readonly MenuStrip tabRow = new MenuStrip { Dock = DockStyle.Top };
-        readonly ToolStrip commandRow = new ToolStrip { Dock = DockStyle.Fill, GripStyle = ToolStripGripStyle.Hidden, ImageScalingSize = new Size(32, 32) };
+        readonly ToolStrip commandRow = new ToolStrip { Dock = DockStyle.Fill, GripStyle = ToolStripGripStyle.Hidden, ImageScalingSize = new Size(32, 32), LayoutStyle = ToolStripLayoutStyle.Flow };
         readonly Timer refresh = new Timer { Interval = 300 };
         RibbonTab shown;
         public RadRibbonBar()
@@ -160,7 +161,7 @@ namespace Telerik.WinControls.UI
             foreach (RadItem tab in CommandTabs)
             {
                 var header = new ToolStripMenuItem(tab.Text) { Tag = tab };
-                header.Click += (s, e) => { foreach (var t in CommandTabs.OfType<RibbonTab>()) t.IsSelected = t == tab; ShowSelectedTab(); };
+                header.Click += (s, e) => { backstage?.Hide(); foreach (var t in CommandTabs.OfType<RibbonTab>()) t.IsSelected = t == tab; ShowSelectedTab(); };
                 tabRow.Items.Add(header);
             }
             foreach (RadItem item in QuickAccessToolBarItems) tabRow.Items.Add(Entry(item, true));
@@ -181,7 +182,7 @@ namespace Telerik.WinControls.UI
             commandRow.Items.Clear();
             if (tab == null) return;
             foreach (ToolStripItem h in tabRow.Items) if (h is ToolStripMenuItem m && h.Tag is RibbonTab) m.Checked = h.Tag == tab;
-            foreach (RadItem group in tab.Items)
+            foreach (RadItem group in tab.Items.Cast<RadItem>().Where(g => g.Visibility == ElementVisibility.Visible))
             {
                 if (commandRow.Items.Count > 0) commandRow.Items.Add(new ToolStripSeparator());
                 foreach (var element in Commands(group)) commandRow.Items.Add(Entry(element, true));
