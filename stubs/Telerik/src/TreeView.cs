@@ -193,6 +193,8 @@ namespace Telerik.WinControls.UI
         {
             base.OnNodeMouseClick(e);
             var node = e.Node as RadTreeNode;
+            // A click on the expand glyph only expands or collapses the node: no NodeMouseClick, as in Telerik's tree.
+            if (e.Button == MouseButtons.Left && HitTest(e.Location).Location == TreeViewHitTestLocations.PlusMinus) return;
             NodeMouseClick?.Invoke(this, new RadTreeViewEventArgs(node));
             if (e.Button == MouseButtons.Right && node != null)
             {
