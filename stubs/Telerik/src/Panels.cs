@@ -137,6 +137,7 @@ namespace Telerik.WinControls.UI
     /// <summary>
     /// Lays its SplitPanels out in a row (Vertical) or a column (Horizontal): Absolute panels take
     /// their AbsoluteSize, the others share the rest (see OnLayout); again on every size or SizeInfo change.
+    /// With AutoScroll on, it scrolls where the Absolute panels do not fit.
     /// </summary>
     public class RadSplitContainer : SplitPanel
     {
@@ -164,10 +165,12 @@ namespace Telerik.WinControls.UI
             if (panels.Count == 0) return;
             SyncSplitters();
             bool row = orientation == Orientation.Vertical;
-            Rectangle area = DisplayRectangle;
-            int total = row ? area.Width : area.Height;
             int gaps = splitterWidth * (panels.Count - 1);
             Func<SplitPanel, bool> isFixed = p => p.SizeInfo.SizeMode == SplitPanelSizeMode.Absolute || p.SizeInfo.SizeMode == SplitPanelSizeMode.Fixed;
+            int need = gaps + panels.Where(isFixed).Sum(p => row ? p.SizeInfo.AbsoluteSize.Width : p.SizeInfo.AbsoluteSize.Height);
+            if (AutoScroll) AutoScrollMinSize = row ? new Size(need, 0) : new Size(0, need);
+            Rectangle area = DisplayRectangle;
+            int total = row ? area.Width : area.Height;
             Func<SplitPanel, int> extent = p => Math.Max(1, row ? p.Width : p.Height);
             // With a Fill panel the Auto panels keep their size and the Fill panels share the rest;
             // else the Auto panels share it in proportion to their sizes.
