@@ -1,4 +1,6 @@
 // Stand-in for the S7A driver's COM server (ProgID GalvaVan.S7ADrv): keeps the configuration, answers the late-bound calls, no PLC communication, no licence.
+// Each process that connects gets its own instance; the driver's settings (its options) are kept between them in a settings file
+// (S7ADRV_SETTINGS, default <LocalApplicationData>/GalvaVan/S7ADrv/S7ADrv.settings), and at connect the startup configuration is opened.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -39,16 +41,21 @@ namespace RalbeMex
         private readonly object pollLock = new object();
         private bool saved = true;
         private string configFile = "";
-        private string defaultConfigFilePath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "GalvaVan", "S7ADrv");
-        private string defaultConfigFileName = "S7ADrv.S7A";
+        private readonly string defaultConfigFilePath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "GalvaVan", "S7ADrv");
+        private readonly string settingsFile = Environment.GetEnvironmentVariable("S7ADRV_SETTINGS")
+            ?? Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "GalvaVan", "S7ADrv", "S7ADrv.settings");
         private readonly Dictionary<uint, ILogViewerSink> logSinks = new Dictionary<uint, ILogViewerSink>();
         private readonly Dictionary<uint, IPropertyChangeSink> propSinks = new Dictionary<uint, IPropertyChangeSink>();
         private readonly List<object[]> exceptionRegistrations = new List<object[]>();
         private uint nextCookie;
 
+        // As the driver at its start: its settings, then the startup configuration file when one is set and exists.
         public S7ADrvServer()
         {
             FileNew();
+            ReadSettings();
+            if (Prop(drv, "DefaultConfigFileName") as string != null && File.Exists(Path.Combine(DefaultConfigFilePath, DefaultConfigFileName)))
+                FileOpen(Path.Combine(DefaultConfigFilePath, DefaultConfigFileName));
         }
 
         #region properties
@@ -58,13 +65,14 @@ namespace RalbeMex
         public string ServiceLogOnUser { get { return Environment.UserName; } }
         public string FullName { get { return typeof(S7ADrvServer).Assembly.Location; } }
         public string FullConfigFileName { get { return configFile; } }
-        public string DefaultConfigFilePath { get { return defaultConfigFilePath; } set { defaultConfigFilePath = value; } }
-        public string DefaultConfigFileName { get { return defaultConfigFileName; } set { defaultConfigFileName = value; } }
+        public string DefaultConfigFilePath { get { return Prop(drv, "DefaultConfigFilePath") as string ?? defaultConfigFilePath; } set { SetProp(drv, "DefaultConfigFilePath", value); } }
+        public string DefaultConfigFileName { get { return Prop(drv, "DefaultConfigFileName") as string ?? "S7ADrv.S7A"; } set { SetProp(drv, "DefaultConfigFileName", value); } }
         #endregion
 
         #region file, start, stop
         public void FileNew()
         {
+            CNode old = drv;
             drv = new CNode { Handle = 0, Kind = "Driver" };
             drv.Props["Name"] = "S7A";
             drv.Props["DrvObjectID"] = 0u;
@@ -73,6 +81,8 @@ namespace RalbeMex
             drv.Props["LicenseDemoMode"] = false;
             drv.Props["LicenseForOPCUA"] = false;
             drv.Props["LicenseInfo"] = "No licence";
+            foreach (var setting in old != null ? old.Props.Where(x => IsSetting(old, x.Key)) : new KeyValuePair<string, object>[0])      // the settings stay
+                drv.Props[setting.Key] = setting.Value;
             nextHandle = 1;
             configFile = "";
             saved = true;
@@ -82,7 +92,7 @@ namespace RalbeMex
         public void FileSave()
         {
             if (configFile == "")
-                configFile = Path.Combine(defaultConfigFilePath, defaultConfigFileName);
+                configFile = Path.Combine(DefaultConfigFilePath, DefaultConfigFileName);
             FileSaveAs(configFile);
         }
 
@@ -101,16 +111,22 @@ namespace RalbeMex
             FileNew();
             CNode fresh = drv;
             drv = FromXml(root, null);
-            foreach (var licence in fresh.Props.Where(x => x.Key.StartsWith("License")))
-                drv.Props[licence.Key] = licence.Value;
+            foreach (var kept in fresh.Props.Where(x => x.Key.StartsWith("License") || IsSetting(fresh, x.Key)))
+                drv.Props[kept.Key] = kept.Value;
             configFile = fileName;
             Log("Configuration opened: " + fileName);
         }
 
         public void Start() { Poll(); lastPoll = started = DateTime.Now; running = true; Poll(); Log("Driver started"); }
         public void Stop() { Poll(); running = false; Poll(); Log("Driver stopped"); }
-        // The options are kept with the driver object; there is no separate option store to read or write.
-        public void ReadWriteOptionValues(string objectName, long operation) { }
+        // The options are the driver object's settings: operation 0 reads them from the settings file, 1 writes them there.
+        public void ReadWriteOptionValues(string objectName, long operation)
+        {
+            if (operation == 0)
+                ReadSettings();
+            else
+                WriteSettings();
+        }
         #endregion
 
         #region channels, devices, data blocks
@@ -787,7 +803,9 @@ namespace RalbeMex
             if (name == "Address" && node.Kind == "Symbol")     // the driver's full address names the device the symbol belongs to
                 node.Props["FullAddress"] = (node.Parent.Kind == "Device" ? node.Parent.Name + ":" : "") + value;
             node.Props[name] = value;
-            saved &= onlineProps.Contains(name);
+            saved &= onlineProps.Contains(name) || IsSetting(node, name);
+            if (IsSetting(node, name))
+                WriteSettings();
             foreach (IPropertyChangeSink sink in propSinks.Values.ToList())
                 sink.SendPropValueChangedMessage(objectName, name, 0, old, value);
             foreach (ILogViewerSink sink in logSinks.Values.ToList())
@@ -814,11 +832,40 @@ namespace RalbeMex
             }
         }
 
+        // The driver's settings are the driver object's properties other than its name, id, licence and online state; they are no part of a configuration.
+        private static bool IsSetting(CNode node, string name)
+        {
+            return node.Kind == "Driver" && name != "Name" && name != "DrvObjectID" && !name.StartsWith("License") && !onlineProps.Contains(name);
+        }
+
+        private void ReadSettings()
+        {
+            if (File.Exists(settingsFile))
+                foreach (XElement prop in XDocument.Load(settingsFile).Root.Elements("Property"))
+                    drv.Props[(string)prop.Attribute("Name")] = Value(prop);
+        }
+
+        private void WriteSettings()
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(settingsFile)));
+            new XElement("Settings", drv.Props.Where(x => x.Value is IConvertible && IsSetting(drv, x.Key)).Select(Property)).Save(settingsFile);
+        }
+
+        private static XElement Property(KeyValuePair<string, object> property)
+        {
+            return new XElement("Property", new XAttribute("Name", property.Key), new XAttribute("Type", property.Value.GetType().FullName),
+                Convert.ToString(property.Value, CultureInfo.InvariantCulture));
+        }
+
+        private static object Value(XElement property)
+        {
+            return Convert.ChangeType(property.Value, Type.GetType((string)property.Attribute("Type")), CultureInfo.InvariantCulture);
+        }
+
         private static XElement ToXml(CNode node)
         {
             return new XElement(node.Kind, new XAttribute("Handle", node.Handle),
-                node.Props.Where(x => x.Value is IConvertible && !x.Key.StartsWith("License") && !onlineProps.Contains(x.Key)).Select(x => new XElement("Property", new XAttribute("Name", x.Key),
-                    new XAttribute("Type", x.Value.GetType().FullName), Convert.ToString(x.Value, CultureInfo.InvariantCulture))),
+                node.Props.Where(x => x.Value is IConvertible && !x.Key.StartsWith("License") && !onlineProps.Contains(x.Key) && !IsSetting(node, x.Key)).Select(Property),
                 node.Children.Select(ToXml));
         }
 
@@ -826,8 +873,8 @@ namespace RalbeMex
         {
             CNode node = new CNode { Handle = (int)element.Attribute("Handle"), Kind = element.Name.LocalName, Parent = parent };
             nextHandle = Math.Max(nextHandle, node.Handle + 1);
-            foreach (XElement prop in element.Elements("Property").Where(x => !((string)x.Attribute("Name")).StartsWith("License")))
-                node.Props[(string)prop.Attribute("Name")] = Convert.ChangeType(prop.Value, Type.GetType((string)prop.Attribute("Type")), CultureInfo.InvariantCulture);
+            foreach (XElement prop in element.Elements("Property").Where(x => !((string)x.Attribute("Name")).StartsWith("License") && !IsSetting(node, (string)x.Attribute("Name"))))
+                node.Props[(string)prop.Attribute("Name")] = Value(prop);
             foreach (XElement child in element.Elements().Where(x => x.Name != "Property"))
                 node.Children.Add(FromXml(child, node));
             return node;
