@@ -175,7 +175,7 @@ namespace RalbeMex
             if (n is string)
             {
                 object value;
-                int err = node.Props.TryGetValue((string)n, out value) || node.Kind == "DataBlock" && (value = Statistic(node, (string)n)) != null ? 0 : DISP_E_UNKNOWNNAME;
+                int err = node.Props.TryGetValue((string)n, out value) || (value = Unset(node, (string)n)) != null ? 0 : DISP_E_UNKNOWNNAME;
                 values = value;
                 return err;
             }
@@ -184,16 +184,9 @@ namespace RalbeMex
             object[] errors = new object[nameArray.Length];
             for (int i = 0; i < nameArray.Length; i++)
             {
-                // Properties the configuration has not set yet read as their default (null).
                 node.Props.TryGetValue(nameArray[i].ToString(), out valueArray[i]);
-                if (valueArray[i] == null && nameArray[i].ToString() == "PCCPAccessPointList")
-                    valueArray[i] = "";                                 // this PC offers no PG/PC access points
-                if (valueArray[i] == null && nameArray[i].ToString() == "TCPS7AlarmStep7ProgList")
-                    valueArray[i] = new string[0];                      // no PLC: no Step7 program names read from it
-                if (valueArray[i] == null && node.Kind == "DataBlock")
-                    valueArray[i] = Statistic(node, nameArray[i].ToString());
-                if (valueArray[i] == null && node == drv)
-                    valueArray[i] = ProcessInfo(nameArray[i].ToString());
+                if (valueArray[i] == null)
+                    valueArray[i] = Unset(node, nameArray[i].ToString());
                 errors[i] = 0;
             }
             values = valueArray;
@@ -208,7 +201,7 @@ namespace RalbeMex
             for (int i = 0; i < handles.Length; i++)
             {
                 CNode node = Find(Convert.ToInt32(handles[i]));
-                errors[i] = (node != null && node.Props.TryGetValue(names[i].ToString(), out values[i])) ? 0 : DISP_E_UNKNOWNNAME;
+                errors[i] = (node != null && (node.Props.TryGetValue(names[i].ToString(), out values[i]) || (values[i] = Unset(node, names[i].ToString())) != null)) ? 0 : DISP_E_UNKNOWNNAME;
             }
             return errors;
         }
@@ -487,6 +480,33 @@ namespace RalbeMex
             SetProp(device, "TCPTIALastSymbolUploadTS", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture));
             SymbolSetChanged(device.Parent);
             return null;
+        }
+
+        // The driver's text, enumeration and list properties (the others are numbers and flags, whose default the caller takes for null).
+        private static readonly HashSet<string> texts = new HashSet<string>(("IntegrityLevel ProgramPathAndName ConfigurationLoaded RuntimeModeCur RuntimeModeStr LicenseInfo "
+            + "LicenseOptionsStr SerialNoStr EmbryonicConns DrvRuntime DefaultConfigFileName DefaultConfigFilePath DefaultSymbolFileName Language LogFilePath "
+            + "LogIOAddrFilter Name Description RegOffsetAsc LastErrorText Phase ReadTime WriteTime ErrorTime QualityString PollTimeSet StartAddress EndAddress "
+            + "PrimaryReplyTimeout PrimaryDelay BackupReplyTimeout BackupDelay DeviceInUseStr ConnStateText FullAddress Address HwoString ConnTypeMPICif "
+            + "PCCPAccessPoint PCCPAccessPointList TCPStep7ProjectPath TCPS7AlarmIDFormat TCPTIAProjectPath TCPTIAProjectTSCurrent TCPTIAProjectTSSaved "
+            + "TCPTIASymbolFilterExpr UnsolTime AlarmTexts StartAddressStr EndAddressStr AlarmTime IFixTagNamingRules PrimaryStation BackupStation PrimaryRack "
+            + "PrimarySlot BackupRack BackupSlot PrimaryIPAddr PrimarySrcIPAddr SIMOProjectFilePath PrimaryLocalReadTSAP PrimaryLocalWriteTSAP "
+            + "PrimaryRemoteReadTSAP PrimaryRemoteWriteTSAP BackupIPAddr BackupLocalReadTSAP BackupLocalWriteTSAP BackupRemoteReadTSAP BackupRemoteWriteTSAP "
+            + "PrimaryPort PrimaryPLCType PrimaryResID PrimarySubnetIPAddr TimeSyncStart BackupSrcIPAddr BackupPort BackupResID BackupSubnetIPAddr "
+            + "RHSeriesRedStatusAddress TCPS7AlarmStep7Prog TCPTIAPLCType TCPTIAPLCNameOffline TCPTIAPLCNameOnline TCPTIAPLCNameInUse TCPTIAPassword "
+            + "TCPTIALastProjDownloadTS TCPTIALastSymbolUploadTS TCPTiaAlarmPLCType TCPTiaAlarmPLCNameOffline TCPTiaAlarmPLCNameOnline TCPTiaAlarmPLCNameInUse").Split(' '));
+        private static readonly HashSet<string> enumerations = new HashSet<string>(("CommWay IOAddrSyntaxNum BlockWriteModeNum Log2FileNum MemArea DataTypeNum "
+            + "ByteOrderNum AddressType DataType EguType ValueType ConnTypeMPICifNum BoardMPICif MPIBaudMPICif HSAMPICif ProfileMPICifNum PCCPConnTypeNum "
+            + "ConnTypeTCPNum TCPTIASymbolSourceNum TCPTIAConnTypeNum PrimaryPLCTypeNum PrimarySubnetTypeNum PrimaryConnTypeNum BackupSubnetTypeNum "
+            + "BackupConnTypeNum TCPS7AlarmTimestampSrcNum TCPTIAPLCTypeNum TCPTIASymbolLoadMode TCPTIASymbolUpdateMode TCPTiaAlarmPLCTypeNum "
+            + "TCPTiaAlarmTimestmpSrcNum").Split(' '));
+        private static readonly HashSet<string> lists = new HashSet<string> { "TCPS7AlarmStep7ProgList", "TCPTIACertList", "TIAPLCList", "TCPTiaAlarmPLCList" };
+
+        // A property the configuration has not set: a data block's statistic, the driver process's state, else the driver's default
+        // (an empty text, the first value of an enumeration, an empty list: this PC offers no PG/PC access points, no PLC gives names).
+        private object Unset(CNode node, string name)
+        {
+            return (node.Kind == "DataBlock" ? Statistic(node, name) : node == drv ? ProcessInfo(name) : null)
+                ?? (texts.Contains(name) ? "" : enumerations.Contains(name) ? (object)0 : lists.Contains(name) ? new object[0] : null);
         }
 
         // The driver process's own state (no part of the configuration): its program, the configuration file it holds, whether it

@@ -131,7 +131,8 @@ namespace UnifiedAutomation.UaServer
         private void AddNode(RequestContext context, Node node, NodeId parentId, NodeId referenceTypeId)
         {
             Nodes.Add(node, this);
-            node.References.Add(new ReferenceNode { ReferenceTypeId = ReferenceTypeIds.HasTypeDefinition, TargetId = ((InstanceNode)node).TypeDefinitionId });
+            if (((InstanceNode)node).TypeDefinitionId != null)      // a method has no type definition
+                node.References.Add(new ReferenceNode { ReferenceTypeId = ReferenceTypeIds.HasTypeDefinition, TargetId = ((InstanceNode)node).TypeDefinitionId });
             if (parentId != null) AddReference(context, parentId, referenceTypeId, node.NodeId);
         }
 
