@@ -167,6 +167,9 @@ namespace UnifiedAutomation.UaBase
         public void Start(UaServer.ServerManager server, System.Threading.WaitCallback callback, object callbackData, bool runAsService)
         {
             if (ApplicationSettings.FilePath == null && ApplicationSettings.ApplicationUri == null) LoadConfiguration(AutoCreateCertificate);
+            // the certificate stores of the configuration exist from the start (each with its certs folder)
+            foreach (CertificateIdentifier store in new[] { ApplicationSettings.ApplicationCertificate, ApplicationSettings.TrustedCertificateStore, ApplicationSettings.IssuerCertificateStore, ApplicationSettings.RejectedCertificatesStore }.Where(x => x.StorePath != null))
+                new DirectoryCertificateStore(SecurityProvider, store.StorePath, true).Dispose();
             server.Start(this);
             callback?.Invoke(callbackData);
         }
