@@ -482,18 +482,20 @@ namespace RalbeMex
             return null;
         }
 
-        // The driver's text, enumeration and list properties (the others are numbers and flags, whose default the caller takes for null).
+        // The driver's text, number-as-text, enumeration and list properties (the others are numbers and flags, whose default the caller takes for null).
         private static readonly HashSet<string> texts = new HashSet<string>(("IntegrityLevel ProgramPathAndName ConfigurationLoaded RuntimeModeCur RuntimeModeStr LicenseInfo "
             + "LicenseOptionsStr SerialNoStr EmbryonicConns DrvRuntime DefaultConfigFileName DefaultConfigFilePath DefaultSymbolFileName Language LogFilePath "
             + "LogIOAddrFilter Name Description RegOffsetAsc LastErrorText Phase ReadTime WriteTime ErrorTime QualityString PollTimeSet StartAddress EndAddress "
             + "PrimaryReplyTimeout PrimaryDelay BackupReplyTimeout BackupDelay DeviceInUseStr ConnStateText FullAddress Address HwoString ConnTypeMPICif "
             + "PCCPAccessPoint PCCPAccessPointList TCPStep7ProjectPath TCPS7AlarmIDFormat TCPTIAProjectPath TCPTIAProjectTSCurrent TCPTIAProjectTSSaved "
-            + "TCPTIASymbolFilterExpr UnsolTime AlarmTexts StartAddressStr EndAddressStr AlarmTime IFixTagNamingRules PrimaryStation BackupStation PrimaryRack "
-            + "PrimarySlot BackupRack BackupSlot PrimaryIPAddr PrimarySrcIPAddr SIMOProjectFilePath PrimaryLocalReadTSAP PrimaryLocalWriteTSAP "
+            + "TCPTIASymbolFilterExpr UnsolTime AlarmTexts StartAddressStr EndAddressStr AlarmTime IFixTagNamingRules "
+            + "PrimaryIPAddr PrimarySrcIPAddr SIMOProjectFilePath PrimaryLocalReadTSAP PrimaryLocalWriteTSAP "
             + "PrimaryRemoteReadTSAP PrimaryRemoteWriteTSAP BackupIPAddr BackupLocalReadTSAP BackupLocalWriteTSAP BackupRemoteReadTSAP BackupRemoteWriteTSAP "
-            + "PrimaryPort PrimaryPLCType PrimaryResID PrimarySubnetIPAddr TimeSyncStart BackupSrcIPAddr BackupPort BackupResID BackupSubnetIPAddr "
+            + "PrimaryPLCType PrimarySubnetIPAddr TimeSyncStart BackupSrcIPAddr BackupSubnetIPAddr "
             + "RHSeriesRedStatusAddress TCPS7AlarmStep7Prog TCPTIAPLCType TCPTIAPLCNameOffline TCPTIAPLCNameOnline TCPTIAPLCNameInUse TCPTIAPassword "
             + "TCPTIALastProjDownloadTS TCPTIALastSymbolUploadTS TCPTiaAlarmPLCType TCPTiaAlarmPLCNameOffline TCPTiaAlarmPLCNameOnline TCPTiaAlarmPLCNameInUse").Split(' '));
+        private static readonly HashSet<string> numberTexts = new HashSet<string>(("PrimaryPort PrimaryRack PrimarySlot PrimaryStation PrimaryResID BackupPort "
+            + "BackupRack BackupSlot BackupStation BackupResID").Split(' '));
         private static readonly HashSet<string> enumerations = new HashSet<string>(("CommWay IOAddrSyntaxNum BlockWriteModeNum Log2FileNum MemArea DataTypeNum "
             + "ByteOrderNum AddressType DataType EguType ValueType ConnTypeMPICifNum BoardMPICif MPIBaudMPICif HSAMPICif ProfileMPICifNum PCCPConnTypeNum "
             + "ConnTypeTCPNum TCPTIASymbolSourceNum TCPTIAConnTypeNum PrimaryPLCTypeNum PrimarySubnetTypeNum PrimaryConnTypeNum BackupSubnetTypeNum "
@@ -502,11 +504,11 @@ namespace RalbeMex
         private static readonly HashSet<string> lists = new HashSet<string> { "TCPS7AlarmStep7ProgList", "TCPTIACertList", "TIAPLCList", "TCPTiaAlarmPLCList" };
 
         // A property the configuration has not set: a data block's statistic, the driver process's state, else the driver's default
-        // (an empty text, the first value of an enumeration, an empty list: this PC offers no PG/PC access points, no PLC gives names).
+        // (an empty text, 0 as text, the first value of an enumeration, an empty list: this PC offers no PG/PC access points, no PLC gives names).
         private object Unset(CNode node, string name)
         {
             return (node.Kind == "DataBlock" ? Statistic(node, name) : node == drv ? ProcessInfo(name) : null)
-                ?? (texts.Contains(name) ? "" : enumerations.Contains(name) ? (object)0 : lists.Contains(name) ? new object[0] : null);
+                ?? (texts.Contains(name) ? "" : numberTexts.Contains(name) ? "0" : enumerations.Contains(name) ? (object)0 : lists.Contains(name) ? new object[0] : null);
         }
 
         // The driver process's own state (no part of the configuration): its program, the configuration file it holds, whether it
