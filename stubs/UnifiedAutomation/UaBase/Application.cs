@@ -42,6 +42,8 @@ namespace UnifiedAutomation.UaBase
             path = path ?? "";
             foreach (Environment.SpecialFolder folder in Enum.GetValues(typeof(Environment.SpecialFolder)))
                 path = path.Replace("%" + folder + "%", Environment.GetFolderPath(folder));
+            if (Environment.GetEnvironmentVariable("ALLUSERSPROFILE") == null)      // Windows' folder of all users' application data
+                path = path.Replace("%ALLUSERSPROFILE%", Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData));
             path = Environment.ExpandEnvironmentVariables(path).Replace('\\', Path.DirectorySeparatorChar);
             return Path.GetFullPath(Path.IsPathRooted(path) ? path : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, path));
         }

@@ -113,9 +113,13 @@ namespace UnifiedAutomation.UaGds
 
         public ICertificate CaCertificate => m_caCertificate;
 
-        /// <summary>Starts the GDS on its own endpoint (Basic256Sha256 and None advertised), with its CA certificate as its own.</summary>
+        /// <summary>
+        /// Starts the GDS on its own endpoint (Basic256Sha256 and None advertised), with its CA certificate as its own; as the local
+        /// discovery server of this machine it keeps its trusted certificates where servers put theirs (the LDS's pki/trusted).
+        /// </summary>
         public void Start(string endpointUrl)
         {
+            FilePathUtils.GetAbsoluteDirectoryPath("%ALLUSERSPROFILE%\\OPC Foundation\\UA\\pki\\trusted\\certs", new FilePathSettings { CreateAlways = true });
             var settings = new UaSchema.SecuredApplication { ApplicationName = "GDS", ApplicationUri = "urn:localhost:GDS", ApplicationType = ApplicationType.DiscoveryServer, BaseAddresses = { endpointUrl } };
             settings.SecurityProfiles = new UaSchema.ListOfSecurityProfiles { new UaSchema.SecurityProfile { ProfileUri = SecurityProfiles.Basic256Sha256, Enabled = true }, new UaSchema.SecurityProfile { ProfileUri = SecurityProfiles.None, Enabled = true } };
             Start(new ApplicationInstance { ApplicationSettings = settings, ApplicationCertificate = m_caCertificate });
