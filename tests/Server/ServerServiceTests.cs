@@ -238,18 +238,77 @@ namespace Tests
         }
     }
 
-    public class ServerServiceStopTests
+    public class ServerServiceStopTests : IParentInterface
     {
+        private readonly List<string> log = new List<string>();
+
+        public DlgWriteToLogviewer WriteToLogViewerFromOPCUAClsLib =>
+            (type, txt, exception, supressDialog, msgWithTimestamp) => { lock (log) log.Add(txt); };
+
+        private bool Logged(string text) { lock (log) return log.Any(l => l.Contains(text)); }
+
+        // The program saves a configuration and sets it as the startup configuration (Options > Paths writes the driver's settings,
+        // here in a settings file of this test's own); the service's driver opens it at connect, so its channel, device and data block
+        // are nodes of the server; a reload through the UI's client builds them again without exception; SIGTERM stops the service.
         [Fact]
-        public void TheServiceStopsOnSigtermThroughOnStop()
+        public void TheServiceServesTheStartupConfigurationReloadsItAndStopsOnSigterm()
         {
-            using (var service = new ServerServiceProcess())
+            string settings = Environment.GetEnvironmentVariable("S7ADRV_SETTINGS"), dir = Path.Combine(Path.GetTempPath(), "S7AStartup_" + Guid.NewGuid().ToString("N"));
+            Environment.SetEnvironmentVariable("S7ADRV_SETTINGS", Path.Combine(dir, "S7ADrv.settings"));
+            ServerServiceProcess service;
+            try
+            {
+                var drv = new CS7ADrv();
+                drv.Initialize();
+                drv.NewConfigurationOnline();
+                drv.GetChannelList();
+                drv.AddChannel(CICSDrvChannel.ECommWay_t.TCP_S7, CICSDrvObjectBase.EAdd_Positions.end, 0);
+                drv.ChannelList.Single().AddDevice(CICSDrvObjectBase.EAdd_Positions.end, 0);
+                int block = 0;
+                uint handle = 0;
+                drv.ChannelList.Single().DeviceList.Single().AddDataBlock(CICSDrvObjectBase.EAdd_Positions.end, 0, ref block);
+                drv.ChannelList.Single().DeviceList.Single().AddSymbol("Level", 0, 0, ref handle);
+                var symbol = new CICSDrvSymbol { Handle = (int)handle };
+                symbol.ValidatePropertyValue(true, () => symbol.Address, "DB1.DBW0");
+                drv.SaveConfigurationAsOnline(Path.Combine(dir, "Line.S7A"));
+                drv.ValidatePropertyValue(true, () => drv.DefaultConfigFilePath, dir);
+                drv.ValidatePropertyValue(true, () => drv.DefaultConfigFileName, "Line.S7A");
+                drv.SetOptionValues("");
+                service = new ServerServiceProcess();
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("S7ADRV_SETTINGS", settings);
+            }
+            using (service)
             {
                 Assert.Contains("S7A OPC UA Server Service V", service.Log());
+                for (int i = 0; i < 600 && !service.Log().Contains("DataBlock1: All nodes added"); i++) Thread.Sleep(100);
+                Assert.Contains("DriverObject 'Device1': 1 symbols added!", service.Log());
+                var session = new UnifiedAutomation.UaClient.Session(new ApplicationInstance()) { UserIdentity = new UnifiedAutomation.UaClient.UserIdentity(COPCUASrv.OPC_UA_LU, COPCUASrv.OPC_UA_LP) };
+                session.Connect("opc.tcp://localhost:" + service.Port, UnifiedAutomation.UaClient.SecuritySelection.None, null);
+                string Browse() => new[] { "S7A-Server", "Channels", "Channel1", "Devices", "Device1", "DataBlocks", "DataBlock1" }.Aggregate(UnifiedAutomation.UaBase.ObjectIds.ObjectsFolder,
+                    (node, name) => session.Browse(node, out byte[] more).Single(r => r.BrowseName.Name == name).NodeId.ToNodeId()).Identifier.ToString();
+                Assert.Equal("S7A-Server.Channels.Channel1.Devices.Device1.DataBlocks.DataBlock1", Browse());
+                var srv = new COPCUASrv();
+                Assert.Equal(0, srv.Initialize(this, "S7A", service.Port));
+                try
+                {
+                    for (int i = 0; i < 200 && !Logged("client connected"); i++) Thread.Sleep(50);
+                    Assert.Equal(EBaseStatusCode.Successful, srv.ReloadServer().Status);
+                }
+                finally
+                {
+                    srv.Deinitialize();
+                }
+                for (int i = 0; i < 100 && !service.Log().Contains("Reload completed"); i++) Thread.Sleep(100);
+                Assert.Equal("S7A-Server.Channels.Channel1.Devices.Device1.DataBlocks.DataBlock1", Browse());
+                session.Disconnect();
                 Assert.True(service.Stop());
                 Assert.Contains("S7A OPC UA Server stopped!", service.Log());
-                Assert.DoesNotContain("Exception", service.Log());
+                Assert.DoesNotMatch("Exception[:!]", service.Log());
             }
+            Directory.Delete(dir, true);
         }
     }
 

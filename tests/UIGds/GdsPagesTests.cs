@@ -75,8 +75,8 @@ namespace Tests
 
         // Directory details ("..." on the Edit dialog) show the GDS's application and policies as its endpoints tell them,
         // and Test opens a session to it through the server. Update trust list then registers the server at that GDS: the
-        // server keeps its application id (but not the GDS password) and takes the GDS's trust list into its stores (no LDS
-        // update: the server's configuration names no endpoint URL).
+        // server keeps its application id (but not the GDS password) and takes the GDS's trust list into its stores, and
+        // puts its certificate into the trust list of the local discovery server (the GDS stand-in's).
         [Fact]
         public void DirectoryDetailsAndUpdateTrustListRegisterTheServerAtTheGds()
         {
