@@ -483,6 +483,7 @@ namespace RalbeMex
         }
 
         // The driver's text, number-as-text, enumeration and list properties (the others are numbers and flags, whose default the caller takes for null).
+        // A symbol's types follow from its address, and a device's PLC name in use from the symbol set that names it: they stay unset till then.
         private static readonly HashSet<string> texts = new HashSet<string>(("IntegrityLevel ProgramPathAndName ConfigurationLoaded RuntimeModeCur RuntimeModeStr LicenseInfo "
             + "LicenseOptionsStr SerialNoStr EmbryonicConns DrvRuntime DefaultConfigFileName DefaultConfigFilePath DefaultSymbolFileName Language LogFilePath "
             + "LogIOAddrFilter Name Description RegOffsetAsc LastErrorText Phase ReadTime WriteTime ErrorTime QualityString PollTimeSet StartAddress EndAddress "
@@ -492,12 +493,12 @@ namespace RalbeMex
             + "PrimaryIPAddr PrimarySrcIPAddr SIMOProjectFilePath PrimaryLocalReadTSAP PrimaryLocalWriteTSAP "
             + "PrimaryRemoteReadTSAP PrimaryRemoteWriteTSAP BackupIPAddr BackupLocalReadTSAP BackupLocalWriteTSAP BackupRemoteReadTSAP BackupRemoteWriteTSAP "
             + "PrimaryPLCType PrimarySubnetIPAddr TimeSyncStart BackupSrcIPAddr BackupSubnetIPAddr "
-            + "RHSeriesRedStatusAddress TCPS7AlarmStep7Prog TCPTIAPLCType TCPTIAPLCNameOffline TCPTIAPLCNameOnline TCPTIAPLCNameInUse TCPTIAPassword "
+            + "RHSeriesRedStatusAddress TCPS7AlarmStep7Prog TCPTIAPLCType TCPTIAPLCNameOffline TCPTIAPLCNameOnline TCPTIAPassword "
             + "TCPTIALastProjDownloadTS TCPTIALastSymbolUploadTS TCPTiaAlarmPLCType TCPTiaAlarmPLCNameOffline TCPTiaAlarmPLCNameOnline TCPTiaAlarmPLCNameInUse").Split(' '));
         private static readonly HashSet<string> numberTexts = new HashSet<string>(("PrimaryPort PrimaryRack PrimarySlot PrimaryStation PrimaryResID BackupPort "
             + "BackupRack BackupSlot BackupStation BackupResID").Split(' '));
         private static readonly HashSet<string> enumerations = new HashSet<string>(("CommWay IOAddrSyntaxNum BlockWriteModeNum Log2FileNum MemArea DataTypeNum "
-            + "ByteOrderNum AddressType DataType EguType ValueType ConnTypeMPICifNum BoardMPICif MPIBaudMPICif HSAMPICif ProfileMPICifNum PCCPConnTypeNum "
+            + "ByteOrderNum ConnTypeMPICifNum BoardMPICif MPIBaudMPICif HSAMPICif ProfileMPICifNum PCCPConnTypeNum "
             + "ConnTypeTCPNum TCPTIASymbolSourceNum TCPTIAConnTypeNum PrimaryPLCTypeNum PrimarySubnetTypeNum PrimaryConnTypeNum BackupSubnetTypeNum "
             + "BackupConnTypeNum TCPS7AlarmTimestampSrcNum TCPTIAPLCTypeNum TCPTIASymbolLoadMode TCPTIASymbolUpdateMode TCPTiaAlarmPLCTypeNum "
             + "TCPTiaAlarmTimestmpSrcNum").Split(' '));
