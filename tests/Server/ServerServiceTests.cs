@@ -287,9 +287,13 @@ namespace Tests
                 Assert.Contains("DriverObject 'Device1': 1 symbols added!", service.Log());
                 var session = new UnifiedAutomation.UaClient.Session(new ApplicationInstance()) { UserIdentity = new UnifiedAutomation.UaClient.UserIdentity(COPCUASrv.OPC_UA_LU, COPCUASrv.OPC_UA_LP) };
                 session.Connect("opc.tcp://localhost:" + service.Port, UnifiedAutomation.UaClient.SecuritySelection.None, null);
+                var path = new List<NodeId>();
                 string Browse() => new[] { "S7A-Server", "Channels", "Channel1", "Devices", "Device1", "DataBlocks", "DataBlock1" }.Aggregate(UnifiedAutomation.UaBase.ObjectIds.ObjectsFolder,
-                    (node, name) => session.Browse(node, out byte[] more).Single(r => r.BrowseName.Name == name).NodeId.ToNodeId()).Identifier.ToString();
+                    (node, name) => { path.Add(session.Browse(node, out byte[] more).Single(r => r.BrowseName.Name == name).NodeId.ToNodeId()); return path.Last(); }).Identifier.ToString();
                 Assert.Equal("S7A-Server.Channels.Channel1.Devices.Device1.DataBlocks.DataBlock1", Browse());
+                string Read(NodeId node, string name) => session.Read(new List<ReadValueId> { new ReadValueId { AttributeId = Attributes.Value,
+                    NodeId = session.Browse(node, out byte[] more).Single(r => r.BrowseName.Name == name).NodeId.ToNodeId() } }).Single().ToString();
+                Assert.Equal("TCP S7 Good [0x00000000] | False Good [0x00000000] | False Good [0x00000000]", string.Join(" | ", Read(path[2], "CommunicationWay"), Read(path[4], "Enabled"), Read(path[6], "Enabled")));
                 var srv = new COPCUASrv();
                 Assert.Equal(0, srv.Initialize(this, "S7A", service.Port));
                 try

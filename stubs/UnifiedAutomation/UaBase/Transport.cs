@@ -8,7 +8,7 @@ using System.Threading;
 
 namespace UnifiedAutomation.UaBase
 {
-    internal enum ServiceId : byte { GetEndpoints = 1, CreateSession = 2, CloseSession = 3, Browse = 4, Call = 5, Ping = 6, PublishEvents = 7,
+    internal enum ServiceId : byte { GetEndpoints = 1, CreateSession = 2, CloseSession = 3, Browse = 4, Call = 5, Ping = 6, PublishEvents = 7, Read = 8,
         FindServersOnNetwork = 20, GdsFindApplications, GdsGetApplication, GdsRegisterApplication, GdsUpdateApplication, GdsGetTrustList, GdsStartSigningRequest, GdsFinishRequest }
 
     internal static class Wire

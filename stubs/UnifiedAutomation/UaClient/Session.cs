@@ -1,4 +1,4 @@
-// Stand-in for the Unified Automation UA SDK (UaClient): discovery, sessions (user name and password), Browse, Call and event subscriptions (polled) over the loopback transport.
+// Stand-in for the Unified Automation UA SDK (UaClient): discovery, sessions (user name and password), Browse, Read, Call and event subscriptions (polled) over the loopback transport.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -182,6 +182,10 @@ namespace UnifiedAutomation.UaClient
             int count = decoder.ReadInt32(null);
             return Enumerable.Range(0, count).Select(_ => ReferenceDescription.Decode(decoder)).ToList();
         }
+
+        /// <summary>The attribute of each node, one request a node.</summary>
+        public List<DataValue> Read(List<ReadValueId> nodesToRead) =>
+            nodesToRead.Select(r => Channel.Invoke(ServiceId.Read, e => { e.WriteNodeId(null, r.NodeId); e.WriteUInt32(null, r.AttributeId); }, DefaultRequestSettings.OperationTimeout).ReadDataValue(null)).ToList();
 
         public StatusCode Call(NodeId objectId, NodeId methodId, List<Variant> inputArguments, RequestSettings settings, out List<StatusCode> inputArgumentResults, out List<Variant> outputArguments)
         {

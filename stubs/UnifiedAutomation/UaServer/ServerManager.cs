@@ -269,6 +269,9 @@ namespace UnifiedAutomation.UaServer
                     response.WriteVariant(null, new Variant(inputResults.Select(s => s.Code).ToArray()));
                     response.WriteVariant(null, new Variant(outputs.ToArray()));
                     break;
+                case ServiceId.Read:
+                    response.WriteDataValue(null, Read(context, request.ReadNodeId(null), request.ReadUInt32(null)));
+                    break;
                 case ServiceId.Ping:
                     break;
                 case ServiceId.PublishEvents:
