@@ -45,7 +45,13 @@ namespace Telerik.WinControls.UI
         public int Width { get; set; } = 100;
         public int MinWidth { get; set; }
         public int MaxWidth { get; set; }
-        public bool IsVisible { get; set; } = true;
+        bool isVisible = true;
+        // shown or hidden at once in the grid that holds the column
+        public bool IsVisible
+        {
+            get { return isVisible; }
+            set { isVisible = value; var shown = OwnerTemplate?.Owner?.Inner.Columns[Name]; if (shown != null) shown.Visible = value; }
+        }
         public bool ReadOnly { get; set; }
         public bool WrapText { get; set; }
         public bool AllowResize { get; set; } = true;

@@ -48,7 +48,8 @@ namespace Telerik.WinControls.UI
         public GridDataCellElement(GridViewColumn column, GridRowElement row) : base(column, row) { }
         public IInputEditor Editor { get; internal set; }
     }
-    public class GridHeaderCellElement : GridCellElement { public GridHeaderCellElement(GridViewColumn column, GridRowElement row) : base(column, row) { } }
+    // a header cell is named by its column's header text
+    public class GridHeaderCellElement : GridCellElement { public GridHeaderCellElement(GridViewColumn column, GridRowElement row) : base(column, row) { AccessibleName = column?.HeaderText; } }
     // the cell hosts its check box editor; its element is the cell's first child
     public class GridCheckBoxCellElement : GridDataCellElement { public GridCheckBoxCellElement(GridViewColumn column, GridRowElement row) : base(column, row) { var ed = new RadCheckBoxEditor(); Editor = ed; Children.Add(ed.EditorElement); } }
     public class GridComboBoxCellElement : GridDataCellElement { public GridComboBoxCellElement(GridViewColumn column, GridRowElement row) : base(column, row) { } }

@@ -542,6 +542,7 @@ namespace Telerik.WinControls.UI
         /// <summary>Left click on a header: ascending, descending, unsorted; then SortChanged.</summary>
         void Inner_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
+            if (e.Button == MouseButtons.Right) ShowContextMenu(-1, e.ColumnIndex);
             var c = ColumnAt(e.ColumnIndex);
             if (e.Button != MouseButtons.Left || c == null || !c.AllowSort || !MasterTemplate.EnableSorting || SelfReference != null) return;
             var t = MasterTemplate;
@@ -563,10 +564,15 @@ namespace Telerik.WinControls.UI
             e.ToolTipText = te.ToolTipText;
         }
 
+        // A right click opens the context menu, on a header from its click (Mono raises no CellMouseUp on headers)
         void Inner_CellMouseUp(object sender, DataGridViewCellMouseEventArgs e)
         {
-            if (e.Button != MouseButtons.Right) return;
-            var r = RowAt(e.RowIndex); var c = ColumnAt(e.ColumnIndex);
+            if (e.Button == MouseButtons.Right && e.RowIndex >= 0) ShowContextMenu(e.RowIndex, e.ColumnIndex);
+        }
+
+        void ShowContextMenu(int rowIndex, int columnIndex)
+        {
+            var r = RowAt(rowIndex); var c = ColumnAt(columnIndex);
             if (r != null) CurrentRow = r;
             object provider = r == null ? (object)new GridHeaderCellElement(c, new GridTableHeaderRowElement()) : c == null ? null : MakeCell(r, c);
             var ce = new ContextMenuOpeningEventArgs(provider, new ContextMenuStrip());
