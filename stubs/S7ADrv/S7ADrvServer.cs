@@ -137,7 +137,12 @@ namespace RalbeMex
 
         public object AddDevice(long channelHandle, object[] properties, object[] propertyData, ref object[] errors)
         {
-            return Add(Get(channelHandle, "Channel"), "Device", 10000, properties, propertyData, ref errors);
+            CNode channel = Get(channelHandle, "Channel");
+            object handle = Add(channel, "Device", 10000, properties, propertyData, ref errors);
+            // a device added after the channel's TIA project was taken knows the project's PLC, as the devices taken with it do
+            if (!string.IsNullOrEmpty(Prop(channel, "TIASymbolInfo") as string))
+                TakeProjectPlc(Find((int)handle), Prop(channel, "TCPTIAProjectPath") as string);
+            return handle;
         }
 
         public object AddDataBlock(long deviceHandle, object[] properties, object[] propertyData, ref object[] errors)
@@ -451,13 +456,16 @@ namespace RalbeMex
                     SetProp(channel, "TCPTIAProjectTSSaved", timeStamp);
                 }
                 foreach (CNode device in channel.Children.Where(x => x.Kind == "Device"))
-                {
-                    string plc = Path.GetFileNameWithoutExtension(project);
-                    SetProp(device, "TIAPLCList", new object[] { plc });
-                    SetProp(device, "TCPTIAPLCNameOffline", plc);
-                }
+                    TakeProjectPlc(device, project);
             }
             SymbolSetChanged(channel);
+        }
+
+        private void TakeProjectPlc(CNode device, string project)
+        {
+            string plc = Path.GetFileNameWithoutExtension(project);
+            SetProp(device, "TIAPLCList", new object[] { plc });
+            SetProp(device, "TCPTIAPLCNameOffline", plc);
         }
 
         // Applies the channel's symbol filter expression (patterns separated by ';', '*' any run of characters, '?' one; empty: all) to its symbols.
