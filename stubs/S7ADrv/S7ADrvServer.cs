@@ -139,8 +139,8 @@ namespace RalbeMex
         {
             CNode channel = Get(channelHandle, "Channel");
             object handle = Add(channel, "Device", 10000, properties, propertyData, ref errors);
-            // a device added after the channel's TIA project was taken knows the project's PLC, as the devices taken with it do
-            if (!string.IsNullOrEmpty(Prop(channel, "TIASymbolInfo") as string))
+            // a device added after the channel's TIA project was taken (Transfer) or read (Reload) knows the project's PLC, as the channel's devices at that time do
+            if (!string.IsNullOrEmpty(Prop(channel, "TIASymbolInfo") as string) || !string.IsNullOrEmpty(Prop(channel, "TCPTIAProjectTSCurrent") as string))
                 TakeProjectPlc(Find((int)handle), Prop(channel, "TCPTIAProjectPath") as string);
             return handle;
         }
