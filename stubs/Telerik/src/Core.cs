@@ -197,11 +197,19 @@ namespace Telerik.WinControls
         public int BorderHighlightThickness { get; set; }
     }
 
-    /// <summary>Hosts a WinForms control inside an element tree.</summary>
+    /// <summary>Hosts a WinForms control inside an element tree; docked into a grid's element panel, the control docks at that side of the grid with the item's size.</summary>
     public class RadHostItem : RadItem
     {
         public RadHostItem(Control c) { HostedControl = c; }
         public Control HostedControl { get; }
+        protected override void OnPropertyChanged(RadProperty property)
+        {
+            var grid = (Parent?.Parent as UI.RadGridViewElement)?.Grid;
+            if (property != Layouts.DockLayoutPanel.DockProperty || grid == null) return;
+            HostedControl.Size = Size;
+            HostedControl.Dock = (DockStyle)Enum.Parse(typeof(DockStyle), GetValue(property).ToString());
+            grid.Controls.Add(HostedControl);
+        }
     }
 }
 

@@ -111,7 +111,7 @@ namespace Telerik.WinControls.UI
     public class RadGridViewElement : LightVisualElement
     {
         internal RadGridView Grid;
-        public RadGridViewElement() { Panel.Children.Add(new LightVisualElement()); Panel.Children.Add(new GridTableElement()); }
+        public RadGridViewElement() { Panel.Parent = this; Panel.Children.Add(new LightVisualElement()); Panel.Children.Add(new GridTableElement()); }
         // group panel and table, as the code inserts its own elements after them (index 2 and 3)
         public LightVisualElement Panel { get; } = new LightVisualElement();
         public IGridBehavior GridBehavior { get { return Grid?.GridBehavior; } set { if (Grid != null) { Grid.GridBehavior = value; if (value is BaseGridBehavior b) b.GridControl = Grid; } } }
