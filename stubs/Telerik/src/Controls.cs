@@ -347,7 +347,8 @@ namespace Telerik.WinControls.UI
             ToggleStateChanged?.Invoke(this, new StateChangedEventArgs(ToggleState));
             CheckStateChanged?.Invoke(this, EventArgs.Empty);
         }
-        protected override void OnClick(EventArgs e) { SetChecked(true); base.OnClick(e); }
+        // Mono's RadioButton toggles on a click when AutoCheck is off: it sees AutoCheck for this click and keeps the state set here
+        protected override void OnClick(EventArgs e) { SetChecked(true); AutoCheck = true; base.OnClick(e); AutoCheck = false; }
         public void BeginInit() { }
         public void EndInit() { }
     }
