@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
@@ -101,7 +102,8 @@ namespace Telerik.WinControls.UI
     public class LayoutControlItemBase : LightVisualElement { }
     public class LayoutControlLabelItem : LayoutControlItemBase { public bool DrawText { get; set; } = true; }
 
-    /// <summary>A layout item places its associated control at its bounds.</summary>
+    /// <summary>A layout item places its associated control at its bounds; in a layout control its x and width scale with
+    /// the control's width, so the items fill the control as they filled it in the designer.</summary>
     public class LayoutControlItem : LayoutControlItemBase
     {
         internal RadLayoutControl Owner;
@@ -111,13 +113,19 @@ namespace Telerik.WinControls.UI
         public int TextFixedSize { get; set; }
         public int TextMinSize { get; set; }
         public new Rectangle Bounds { get { return base.Bounds; } set { base.Bounds = value; Place(); } }
-        internal void Place() { if (associated != null && Bounds.Size != Size.Empty) associated.Bounds = Bounds; }
+        internal void Place()
+        {
+            if (associated == null || Bounds.Size == Size.Empty) return;
+            int full = Owner == null ? 0 : Owner.Items.Max(i => i.Bounds.Right), width = Owner?.ClientSize.Width ?? 0;
+            associated.Bounds = full <= 0 || width <= 0 ? Bounds : new Rectangle(Bounds.X * width / full, Bounds.Y, Bounds.Width * width / full, Bounds.Height);
+        }
     }
 
     public class RadLayoutControl : Panel, ISupportInitialize
     {
         RootRadElement root;
         public RadLayoutControl() { Items.Inserted = (i, item) => { if (item is LayoutControlItem l) { l.Owner = this; l.Place(); } }; }
+        protected override void OnLayout(LayoutEventArgs e) { foreach (var l in Items.OfType<LayoutControlItem>()) l.Place(); base.OnLayout(e); }
         public RootRadElement RootElement { get { return root ?? (root = Roots.Make(this)); } }
         public RadItemOwnerCollection Items { get; } = new RadItemOwnerCollection();
         public string ThemeName { get; set; }
