@@ -120,6 +120,7 @@ namespace Tests
         // The backstage at the window's default size: the page buttons of Options and Help lie inside the window and
         // apart; each options page, server page and the About panel starts inside the backstage and is as wide as its
         // designer makes it (707 the options panels' base, 626 About) or wider, all of that width inside.
+        // The buttons of the certificate and trust list pages lie inside their pages, in view.
         [Fact]
         public void BackstagePageButtonsLieApartAndThePagesWhole()
         {
@@ -137,8 +138,28 @@ namespace Tests
             Func<string[], string> apart = names => string.Concat(names.Select(n => Field<Control>(form, n)).Select((b, i) =>
                 !b.Visible || !form.ClientRectangle.Contains(shown(b)) || names.Take(i).Any(o => shown(Field<Control>(form, o)).IntersectsWith(shown(b))) ? " " + b.Name + ":" + shown(b) : ""));
 
+            // a click at the centre of each button of the certificate and trust list pages reaches it through the page's
+            // topmost children; a clicked trust list filter stays checked
+            Func<string, string[], string> hidden = (toggle, names) =>
+            {
+                Control page = Open(form, toggle);
+                return string.Concat(names.Select(n => Find<Control>(page, n)).Where(b =>
+                {
+                    Point at = b.PointToScreen(new Point(b.Width / 2, b.Height / 2));
+                    Control c = page;
+                    while (c != null && c != b) c = c.GetChildAtPoint(c.PointToClient(at), GetChildAtPointSkip.Invisible);
+                    return c != b || !page.RectangleToScreen(page.ClientRectangle).Contains(b.RectangleToScreen(b.ClientRectangle));
+                }).Select(b => " " + b.Name + ":hidden"));
+            };
+
             file.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "Options").PerformClick();
-            string found = apart(pages) + string.Concat(pages.Select(p => whole(p, Open(form, p), 707)));
+            string found = apart(pages) + string.Concat(pages.Select(p => whole(p, Open(form, p), 707)))
+                + hidden("toggleButtonOptionsCertificate", new[] { "btnApplicationCertificate", "btnGenerateSelfSigned", "btnRequestFromGds", "btnUpdateTrustList", "btnConfigureGds" })
+                + hidden("toggleButtonOptionsTrustList", new[] { "radioButtonTrustListAll", "radioButtonTrustListTrusted", "radioButtonTrustListIssuers",
+                    "radioButtonTrustListRejected", "btnReloadLists", "btnAddCertificate", "btnTrustCertificate", "btnMakeCertificateIssuer", "btnRejectCertificate", "btnDeleteCertificate" });
+            var issuers = Find<RadRadioButton>(Field<Control>(form, "splitPanelOptionsRight"), "radioButtonTrustListIssuers");
+            Click(issuers);
+            found += issuers.IsChecked ? "" : " Issuers:unchecked";
             file.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "Help").PerformClick();
             Click(Field<Control>(form, "btnHelpAbout"));
             return found + apart(new[] { "btnHelpAbout", "btnHelpSupport" }) + whole("About", Field<Control>(form, "splitPanelHelpRight").Controls.Cast<Control>().Single(), 626)
