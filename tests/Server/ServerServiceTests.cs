@@ -142,6 +142,11 @@ namespace Tests
                 Assert.Equal(EBaseStatusCode.Successful, srv.GetCurrentCertificate(ref own).Status);
                 Assert.Contains("CN=S7A OPC UA Server", own.Subject);
 
+                var result = ECertificateValidationResults.Untrusted;
+                uint code = 0;
+                Assert.Equal(EBaseStatusCode.Successful, srv.ValidateCertificate(own, true, false, ref result, ref code).Status);
+                Assert.Equal(ECertificateValidationResults.Trusted, result);
+
                 byte[] raw = own.RawData;
                 var certs = new List<byte[]>(); var crls = new List<bool>(); var states = new List<uint>();
                 srv.GetCertsFromStore(CCertificateStore.EStoreId.Rejected, ref certs, ref crls, ref states);

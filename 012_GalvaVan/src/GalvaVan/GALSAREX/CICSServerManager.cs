@@ -2566,6 +2566,12 @@ namespace GalvaVan.GALSAREX
                                 certificateState |= OPCUAErrors.ECertificateValidationResults.PrivateKeyNotAccessible;
                             }
                         }
+
+                        // A certificate the validator accepts, with no warning, is trusted: the panels read Trusted for it.
+                        if (certificateState == OPCUAErrors.ECertificateValidationResults.Unknown)
+                        {
+                            certificateState = OPCUAErrors.ECertificateValidationResults.Trusted;
+                        }
                     }
                     else
                     {
