@@ -54,8 +54,9 @@ namespace RalbeMex
         {
             FileNew();
             ReadSettings();
-            if (Prop(drv, "DefaultConfigFileName") as string != null && File.Exists(Path.Combine(DefaultConfigFilePath, DefaultConfigFileName)))
-                FileOpen(Path.Combine(DefaultConfigFilePath, DefaultConfigFileName));
+            string startup = Path.Combine(DefaultConfigFilePath, DefaultConfigFileName);
+            if (Prop(drv, "DefaultConfigFileName") as string != null && File.Exists(startup))
+                FileOpen(startup);
         }
 
         #region properties
