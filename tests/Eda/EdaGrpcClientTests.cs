@@ -24,10 +24,7 @@ namespace Tests
         {
             if (Process.GetProcessesByName("Fix").Length > 0)
                 return null;
-            string fix = Path.Combine(Path.GetTempPath(), "eda-tests", "Fix");
-            Directory.CreateDirectory(Path.GetDirectoryName(fix));
-            File.Copy("/bin/sleep", fix, true);
-            return Process.Start(new ProcessStartInfo(fix, "600") { UseShellExecute = false });
+            return TiaWindow.StartFix("eda-tests", 600);
         }
 
         private static CIFIXBlock Block(string tag, EBlockType type, string description) => new CIFIXBlock(tag, "PLC1:DB1." + tag)

@@ -263,18 +263,9 @@ namespace Tests
             ServerServiceProcess service;
             try
             {
-                var drv = new CS7ADrv();
-                drv.Initialize();
-                drv.NewConfigurationOnline();
-                drv.GetChannelList();
-                drv.AddChannel(CICSDrvChannel.ECommWay_t.TCP_S7, CICSDrvObjectBase.EAdd_Positions.end, 0);
-                drv.ChannelList.Single().AddDevice(CICSDrvObjectBase.EAdd_Positions.end, 0);
+                CS7ADrv drv = ServerServiceDomain.LevelConfiguration();
                 int block = 0;
-                uint handle = 0;
                 drv.ChannelList.Single().DeviceList.Single().AddDataBlock(CICSDrvObjectBase.EAdd_Positions.end, 0, ref block);
-                drv.ChannelList.Single().DeviceList.Single().AddSymbol("Level", 0, 0, ref handle);
-                var symbol = new CICSDrvSymbol { Handle = (int)handle };
-                symbol.ValidatePropertyValue(true, () => symbol.Address, "DB1.DBW0");
                 drv.SaveConfigurationAsOnline(Path.Combine(dir, "Line.S7A"));
                 drv.ValidatePropertyValue(true, () => drv.DefaultConfigFilePath, dir);
                 drv.ValidatePropertyValue(true, () => drv.DefaultConfigFileName, "Line.S7A");
@@ -331,7 +322,8 @@ namespace Tests
         public readonly AppDomain Domain;
         public readonly ushort Port;
 
-        public ServerServiceDomain()
+        /// <summary>A new configuration in this process's driver: a TCP S7 channel with Device1 and its symbol Level on DB1.DBW0.</summary>
+        public static CS7ADrv LevelConfiguration()
         {
             var drv = new CS7ADrv();
             drv.Initialize();
@@ -343,7 +335,12 @@ namespace Tests
             drv.ChannelList.Single().DeviceList.Single().AddSymbol("Level", 0, 0, ref handle);
             var symbol = new CICSDrvSymbol { Handle = (int)handle };
             symbol.ValidatePropertyValue(true, () => symbol.Address, "DB1.DBW0");
-            drv.SaveConfigurationAsOnline(Path.Combine(Dir, "Plant.S7A"));
+            return drv;
+        }
+
+        public ServerServiceDomain()
+        {
+            LevelConfiguration().SaveConfigurationAsOnline(Path.Combine(Dir, "Plant.S7A"));
 
             Port = ServerServiceProcess.Copy(Dir);
             string config = Path.Combine(Dir, "ServerService.exe.config");

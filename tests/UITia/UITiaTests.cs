@@ -42,10 +42,7 @@ namespace Tests
         [Fact]
         public void IFixBlocksAreGeneratedReloadedRenamedAndFailuresListed()
         {
-            string fix = Path.Combine(Path.GetTempPath(), "UITia", "Fix");
-            Directory.CreateDirectory(Path.GetDirectoryName(fix));
-            File.Copy("/bin/sleep", fix, true);
-            Process fixProcess = Process.Start(new ProcessStartInfo(fix, "120") { UseShellExecute = false });
+            Process fixProcess = TiaWindow.StartFix("UITia", 120);
             Process server = Process.Start(new ProcessStartInfo(Path.Combine(Root(), "010_PriviTia/bin/Debug/PriviTia"), "5001") { UseShellExecute = false });
             try
             {
@@ -65,10 +62,7 @@ namespace Tests
         [Fact]
         public void ReopenedFormGeneratesThroughTheServerItsClientStarts()
         {
-            string fix = Path.Combine(Path.GetTempPath(), "UITiaReopen", "Fix");
-            Directory.CreateDirectory(Path.GetDirectoryName(fix));
-            File.Copy("/bin/sleep", fix, true);
-            Process fixProcess = Process.Start(new ProcessStartInfo(fix, "120") { UseShellExecute = false });
+            Process fixProcess = TiaWindow.StartFix("UITiaReopen", 120);
             try
             {
                 Assert.Equal("Ok flow | Disconnected | Ok again", TiaWindow.Run(GetType(), nameof(ReopenJob), Root()));
@@ -268,6 +262,15 @@ namespace Tests
     // closed. A job that does not end within 40 s gives null.
     internal static class TiaWindow
     {
+        // iFIX as the EDA client sees it: a process named Fix (a copy of sleep in a folder of the test's own) for the given seconds
+        public static Process StartFix(string folder, int seconds)
+        {
+            string fix = Path.Combine(Path.GetTempPath(), folder, "Fix");
+            Directory.CreateDirectory(Path.GetDirectoryName(fix));
+            File.Copy("/bin/sleep", fix, true);
+            return Process.Start(new ProcessStartInfo(fix, seconds.ToString()) { UseShellExecute = false });
+        }
+
         public static Func<Form, bool> Answer;
 
         public static string Run(System.Type owner, string job, string root)

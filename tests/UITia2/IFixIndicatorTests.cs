@@ -21,10 +21,7 @@ namespace Tests
         [Fact]
         public void IFixIndicatorShowsTheEdaClientsConnection()
         {
-            string fix = Path.Combine(Path.GetTempPath(), "UITia2", "Fix");
-            Directory.CreateDirectory(Path.GetDirectoryName(fix));
-            File.Copy("/bin/sleep", fix, true);
-            Process fixProcess = Process.Start(new ProcessStartInfo(fix, "60") { UseShellExecute = false });
+            Process fixProcess = TiaWindow.StartFix("UITia2", 60);
             Process server = Process.Start(new ProcessStartInfo(Path.Combine(Root(), "010_PriviTia/bin/Debug/PriviTia"), "5001") { UseShellExecute = false });
             try
             {
