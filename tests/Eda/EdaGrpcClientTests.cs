@@ -51,6 +51,7 @@ namespace Tests
                 Assert.Equal(EBaseStatusCode.OK, eda.FixIsRunning(out bool running).Status);
                 Assert.True(running);
                 Assert.True(SpinWait.SpinUntil(() => seenRunning, 3000));
+                Process server = TiaWindow.OwnServers().Single();
 
                 var blocks = new List<CIFIXBlock> { Block("EDA_AI1", EBlockType.AI, "flow"), Block("EDA_TX1", EBlockType.TX, "name") };
                 Assert.Equal(EBaseStatusCode.OK, eda.GenerateBlocks(blocks).Status);
@@ -91,9 +92,10 @@ namespace Tests
                 Assert.Equal(EEdaStatusCode.InvalidTagName, ((CEdaError)noTag.BlockClient_Error[EErrorLayer.Server]).EdaStatus);
                 Assert.Contains(nameof(EClientStatusCode.CreateBlocks_AddBlockFailed), noTag.BlockClient_Error.UserErrorText);
 
+                // the last client left: the server process ends at once and cleanly
                 Assert.Equal(EBaseStatusCode.OK, eda.StopGrpcServer().Status);
-                // the server stops listening (under Mono its process sometimes hangs in gRPC's native exit afterwards)
-                Assert.True(SpinWait.SpinUntil(() => Process.GetProcessesByName("PriviTia").Length == 0 || !Listens(int.Parse(port)), 10000));
+                Assert.True(server.WaitForExit(2000));
+                Assert.Equal(0, server.ExitCode);
             }
             finally
             {
@@ -101,12 +103,6 @@ namespace Tests
                 TiaWindow.KillOwnServers();
                 if (fix != null) { fix.Kill(); fix.WaitForExit(); }
             }
-        }
-
-        private static bool Listens(int port)
-        {
-            try { using (new TcpClient("127.0.0.1", port)) return true; }
-            catch (SocketException) { return false; }
         }
     }
 }

@@ -291,12 +291,22 @@ namespace Tests
             }
         }
 
-        // Ends the EDA servers the program's client started: children of this process (one may hang in gRPC's native exit).
-        public static void KillOwnServers()
+        // The EDA servers the program's client started: children of this process.
+        public static Process[] OwnServers()
         {
             string own = Process.GetCurrentProcess().Id.ToString();
-            foreach (Process server in Process.GetProcessesByName("PriviTia"))
-                try { if (File.ReadAllText("/proc/" + server.Id + "/stat").Split(' ')[3] == own) server.Kill(); }
+            return Process.GetProcessesByName("PriviTia").Where(server =>
+            {
+                try { return File.ReadAllText("/proc/" + server.Id + "/stat").Split(' ')[3] == own; }
+                catch (Exception) { return false; }   // gone meanwhile
+            }).ToArray();
+        }
+
+        // Ends those still running after a job (a form left open keeps its client registered).
+        public static void KillOwnServers()
+        {
+            foreach (Process server in OwnServers())
+                try { server.Kill(); }
                 catch (Exception) { }   // gone meanwhile
         }
 

@@ -129,9 +129,11 @@ namespace JalveRia
                     // finish.
                     manualResetEvent.Set();
                     checkClientPIdsThread.Join();
-                    // The shutdown is not awaited, so the reply for this call can still be
-                    // returned while the server drains.
-                    CGrpcServer.Server.ShutdownAsync();
+                    // The shutdown is awaited on a thread of its own, so the reply for this call can
+                    // still be returned while the server drains. Main returns once ShutdownTask is
+                    // done, before gRPC has released its environment; the process waits for this
+                    // (foreground) thread, so it exits only after gRPC has shut down.
+                    new Thread(() => CGrpcServer.Server.ShutdownAsync().Wait()).Start();
                 }
             }
             catch (Exception exc)
