@@ -182,11 +182,12 @@ namespace Tests
             return shown + " / " + cleared + " / " + Shown(form) + " #" + rows.Rows[0].Cells["LogLineCount"].Value;
         }
 
-        // Pause holds new entries back; Play shows them, in their order, before the next ones.
+        // Pause holds new entries back; Play shows them, in their order, before the next ones. A list scrolled down keeps
+        // its first shown row when entries come.
         [Fact]
         public void PauseHoldsNewEntriesAndPlayShowsThem()
         {
-            Assert.Equal(" / info 1|info 2 / info 1|info 2|info 3", MainWindowJob.Run(GetType(), nameof(PauseJob)));
+            Assert.Equal(" / info 1|info 2 / info 1|info 2|info 3 / stays", MainWindowJob.Run(GetType(), nameof(PauseJob)));
         }
 
         private static string PauseJob(CFormMain form)
@@ -200,7 +201,16 @@ namespace Tests
             Click(pause);
             string played = Shown(form);
             CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.INFORMATION, "info 3");
-            return paused + " / " + played + " / " + Shown(form);
+            string shown = Shown(form);
+            for (int i = 0; i < 30; i++) CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.INFORMATION, "more");
+            DataGridView rows = MainWindowJob.Field<RadGridView>(form, "gridViewMessageList").Controls.OfType<DataGridView>().Single();
+            Application.DoEvents();
+            MainWindowJob.Call(rows, "OnMouseWheel", new MouseEventArgs(MouseButtons.None, 0, 5, 5, -120));
+            Func<int> top = () => rows.HitTest(5, rows.ColumnHeadersHeight + 2).RowIndex;
+            int scrolled = top();
+            CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.INFORMATION, "more");
+            Application.DoEvents();
+            return paused + " / " + played + " / " + shown + " / " + (scrolled > 0 && top() == scrolled ? "stays" : scrolled + " to " + top());
         }
     }
 }

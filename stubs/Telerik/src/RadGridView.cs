@@ -302,6 +302,7 @@ namespace Telerik.WinControls.UI
                 }
                 if (ok) visibleRows.Add(r);
             }
+            var bar = VerticalScroll; int top = bar?.Value ?? 0;
             Inner.RowCount = 0;
             // A DataGridView without columns holds no rows; they come back with the columns.
             if (Inner.ColumnCount > 0) Inner.RowCount = visibleRows.Count;
@@ -309,6 +310,12 @@ namespace Telerik.WinControls.UI
             if (currentRow != null && !visibleRows.Contains(currentRow)) currentRow = null;
             if (currentRow == null && visibleRows.Count > 0 && Inner.CurrentCell != null) SyncCurrentFromInner();
             else if (currentRow != null) { var c = currentRow; currentRow = null; CurrentRow = c; }
+            // the user's scroll position stays; Mono's DataGridView takes it only from its scroll bar's Scroll event
+            if (top > 0 && Inner.RowCount > Inner.DisplayedRowCount(false))
+            {
+                bar.Value = Math.Min(top, bar.Maximum);
+                typeof(DataGridView).GetMethod("OnVScrollBarScroll", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.Invoke(Inner, new object[] { bar, new ScrollEventArgs(ScrollEventType.ThumbPosition, bar.Value) });
+            }
             Inner.Invalidate();
         }
 
