@@ -25,7 +25,8 @@ namespace Tests
         private static string Root([CallerFilePath] string file = "") => Path.GetFullPath(Path.Combine(Path.GetDirectoryName(file), "../.."));
 
         // A hardware option typed in the row's Hwo String cell: the row holds it, and the iFIX block generated from the row
-        // (PriviTia on port 5001 of App.config; a process named Fix stands for iFIX) has it.
+        // (PriviTia on port 5001 of App.config; a process named Fix stands for iFIX) has it. A row of no block status shows a
+        // blank status cell.
         [Fact]
         public void HardwareOptionReachesTheGeneratedBlock()
         {
@@ -34,7 +35,7 @@ namespace Tests
             try
             {
                 Assert.True(SpinWait.SpinUntil(() => { try { new TcpClient("127.0.0.1", 5001).Close(); return true; } catch (SocketException) { return false; } }, 20000));
-                Assert.Equal("SCALE16 | Ok SCALE16", TiaWindow.Run(GetType(), nameof(HardwareOptionJob), Root()));
+                Assert.Equal("SCALE16 blank | Ok SCALE16", TiaWindow.Run(GetType(), nameof(HardwareOptionJob), Root()));
             }
             finally
             {
@@ -116,7 +117,7 @@ namespace Tests
             UITiaTests.Edit(grid, row, "Selected", true);
             UITiaTests.Edit(grid, row, "Generate", true);
             UITiaTests.Edit(grid, row, "HwoString", "SCALE16");
-            string found = symbol.HwoString;
+            string found = symbol.HwoString + (Field<DataGridView>(grid, "Inner").Rows[0].Cells["BlockStatusIcon"].FormattedValue is System.Drawing.Image ? " blank" : " error image");
 
             // Generate: the validation dialog accepted, the block read back from iFIX
             TiaWindow.Answer = box =>

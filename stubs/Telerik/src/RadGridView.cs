@@ -462,10 +462,14 @@ namespace Telerik.WinControls.UI
             if (ve.Cancel) e.Cancel = true;
         }
 
+        static readonly Bitmap NoImage = new Bitmap(1, 1);
+
         void Inner_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             var r = RowAt(e.RowIndex); var c = ColumnAt(e.ColumnIndex);
             if (r == null || c == null) return;
+            // an image cell without image shows nothing (Mono draws its error image for a null value)
+            if (c is GridViewImageColumn && e.Value == null) { e.Value = NoImage; e.FormattingApplied = true; }
             if (c is GridViewDataColumn fc && !string.IsNullOrEmpty(fc.FormatString) && e.Value != null)
             {
                 // "{0:X}"/"{0:D}" on a whole decimal value format its integer
