@@ -86,11 +86,12 @@ namespace Tests
 
         // Restart of the OPC UA server (ribbon): the restart dialog has the server save its configuration, then stops
         // the Windows service "S7AOPCUAServer" through the service control manager, which this machine does not have.
+        // Its status icon and progress columns are as wide as their MaxWidth; Task and Result fill the rest.
         [Fact]
         public void RestartSavesTheServerConfigurationThenStopsAtTheServiceControl()
         {
             string found = Run(nameof(RestartJob), service.Port, true);
-            Assert.Equal("Success,Failed,Idle", found);
+            Assert.Equal("Success,Failed,Idle 25 70", found);
         }
 
         public static string RestartJob(CFormMain form)
@@ -107,8 +108,9 @@ namespace Tests
                 else if (close.Enabled)
                 {
                     answer.Stop();
+                    var columns = Find<RadGridView>(dialog, "gridViewTasksData").Controls.OfType<DataGridView>().Single().Columns;
                     found = string.Join(",", Field<System.Collections.IEnumerable>(dialog, "tasks").Cast<object>()
-                        .Select(t => t.GetType().GetProperty("State").GetValue(t)));
+                        .Select(t => t.GetType().GetProperty("State").GetValue(t))) + " " + columns["StatusIcon"].Width + " " + columns["Progress"].Width;
                     Click(close);
                 }
             };

@@ -243,7 +243,10 @@ namespace Telerik.WinControls.UI
                     : c is GridViewImageColumn ? new DataGridViewImageColumn { DefaultCellStyle = { NullValue = null } }
                     : (DataGridViewColumn)new DataGridViewTextBoxColumn();
                 dc.Name = c.Name; dc.HeaderText = c.HeaderText ?? c.Name; dc.Visible = c.IsVisible; dc.ReadOnly = c.ReadOnly;
-                dc.Width = Math.Max(c.Width, 5); dc.FillWeight = Math.Max(c.Width, 1); if (c.MinWidth > 0) dc.MinimumWidth = Math.Max(2, c.MinWidth);
+                // a column is at least MinWidth and at most MaxWidth wide; one with a MaxWidth takes it instead of filling
+                bool capped = c.MaxWidth > 0 && (Inner.AutoSizeColumnsMode == DataGridViewAutoSizeColumnsMode.Fill || c.Width > c.MaxWidth);
+                dc.Width = Math.Max(Math.Max(capped ? c.MaxWidth : c.Width, c.MinWidth), 5); dc.FillWeight = Math.Max(c.Width, 1); if (c.MinWidth > 0) dc.MinimumWidth = Math.Max(2, c.MinWidth);
+                if (c.MaxWidth > 0) dc.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
                 dc.SortMode = DataGridViewColumnSortMode.NotSortable;
                 if (c.WrapText) dc.DefaultCellStyle.WrapMode = DataGridViewTriState.True;
                 Inner.Columns.Add(dc);
