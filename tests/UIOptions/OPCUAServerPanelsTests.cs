@@ -122,7 +122,9 @@ namespace Tests
         // The backstage at the window's default size: the page buttons of Options and Help lie inside the window and
         // apart; each options page, server page and the About panel starts inside the backstage and is as wide as its
         // designer makes it (707 the options panels' base, 626 About) or wider, all of that width inside.
-        // The buttons of the certificate and trust list pages lie inside their pages, in view.
+        // The buttons of the certificate and trust list pages lie inside their pages, in view. On the General page
+        // each control lies inside the page and above Save, each label on its control's row left of it, each button
+        // text fits, and Save And Restart stands in view beside Save.
         [Fact]
         public void BackstagePageButtonsLieApartAndThePagesWhole()
         {
@@ -154,6 +156,19 @@ namespace Tests
                 }).Select(b => " " + b.Name + ":hidden"));
             };
 
+            // pairs: label, control, label, control, ...
+            Func<string, string[], string> rows = (toggle, pairs) =>
+            {
+                string cut = hidden(toggle, new[] { "btnSaveAndRestart" });
+                Control page = Open(form, toggle), save = Find<Control>(page, "btnSave"), restart = Find<Control>(page, "btnSaveAndRestart");
+                return cut + string.Concat(page.Controls.Cast<Control>().Where(c => c.Visible && c.Width > 0 && (!shown(page).Contains(shown(c))
+                        || c != save && c != restart && !c.Contains(restart) && shown(c).Bottom > shown(save).Top
+                        || c is ButtonBase && TextRenderer.MeasureText(c.Text, c.Font).Width > c.Width)).Select(c => " " + c.Name + ":" + shown(c)))
+                    + (shown(restart).Top == shown(save).Top && shown(restart).Left > shown(save).Right ? "" : " " + restart.Name + ":" + shown(restart))
+                    + string.Concat(Enumerable.Range(0, pairs.Length / 2).Select(i => new[] { Find<Control>(page, pairs[2 * i]), Find<Control>(page, pairs[2 * i + 1]) })
+                        .Where(p => p[0].Top != p[1].Top || p[0].Right > p[1].Left).Select(p => " " + p[0].Name + ":" + p[1].Name));
+            };
+
             file.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "Options").PerformClick();
             string found = apart(pages) + string.Concat(pages.Select(p => whole(p, Open(form, p), 707)))
                 + hidden("toggleButtonOptionsCertificate", new[] { "btnApplicationCertificate", "btnGenerateSelfSigned", "btnRequestFromGds", "btnUpdateTrustList", "btnConfigureGds" })
@@ -161,7 +176,9 @@ namespace Tests
                     "radioButtonTrustListRejected", "btnReloadLists", "btnAddCertificate", "btnTrustCertificate", "btnMakeCertificateIssuer", "btnRejectCertificate", "btnDeleteCertificate" });
             var issuers = Find<RadRadioButton>(Field<Control>(form, "splitPanelOptionsRight"), "radioButtonTrustListIssuers");
             Click(issuers);
-            found += issuers.IsChecked ? "" : " Issuers:unchecked";
+            found += (issuers.IsChecked ? "" : " Issuers:unchecked")
+                + rows("toggleButtonOptionsGeneral", new[] { "lblLogFilePeriod", "dropDownListLanguage", "lblTIADBNameIsPartOfIOAddress", "toggleSwitchStartFullscreen",
+                    "lblTIAMaxCollectiveSymbols", "spinEditorWindowHeight", "lblTIALoadWaitTime", "spinEditorWindowWidth", "lblOptioniFixBlockGen", "toggleSwitchOptioniFixBlockGen" });
             file.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "Help").PerformClick();
             Click(Field<Control>(form, "btnHelpAbout"));
             return found + apart(new[] { "btnHelpAbout", "btnHelpSupport" }) + whole("About", Field<Control>(form, "splitPanelHelpRight").Controls.Cast<Control>().Single(), 626)
