@@ -122,8 +122,8 @@ namespace Tests
         // The backstage at the window's default size: the page buttons of Options and Help lie inside the window and
         // apart; each options page, server page and the About panel starts inside the backstage and is as wide as its
         // designer makes it (707 the options panels' base, 626 About) or wider, all of that width inside.
-        // The buttons of the certificate and trust list pages lie inside their pages, in view. On the General page
-        // each control lies inside the page and above Save, each label on its control's row left of it, each button
+        // The buttons of the certificate and trust list pages lie inside their pages, in view. On the General and Paths
+        // pages each control lies inside the page and above Save, each label on its control's row left of it, each button
         // text fits, and Save And Restart stands in view beside Save.
         [Fact]
         public void BackstagePageButtonsLieApartAndThePagesWhole()
@@ -178,7 +178,8 @@ namespace Tests
             Click(issuers);
             found += (issuers.IsChecked ? "" : " Issuers:unchecked")
                 + rows("toggleButtonOptionsGeneral", new[] { "lblLogFilePeriod", "dropDownListLanguage", "lblTIADBNameIsPartOfIOAddress", "toggleSwitchStartFullscreen",
-                    "lblTIAMaxCollectiveSymbols", "spinEditorWindowHeight", "lblTIALoadWaitTime", "spinEditorWindowWidth", "lblOptioniFixBlockGen", "toggleSwitchOptioniFixBlockGen" });
+                    "lblTIAMaxCollectiveSymbols", "spinEditorWindowHeight", "lblTIALoadWaitTime", "spinEditorWindowWidth", "lblOptioniFixBlockGen", "toggleSwitchOptioniFixBlockGen" })
+                + rows("toggleButtonOptionsSetupPaths", new[] { "lblSymbolFile", "txtSymbolFile", "lblStartupConfigFile", "txtStartupConfigFile", "lblStartupConfigPath", "txtStartupConfigPath" });
             file.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "Help").PerformClick();
             Click(Field<Control>(form, "btnHelpAbout"));
             return found + apart(new[] { "btnHelpAbout", "btnHelpSupport" }) + whole("About", Field<Control>(form, "splitPanelHelpRight").Controls.Cast<Control>().Single(), 626)
