@@ -38,7 +38,8 @@ namespace Telerik.WinControls
             }
             for (int i = results.Count - 1; i >= 0; i--)
             {
-                var b = new Button { Text = results[i].ToString(), DialogResult = results[i] };
+                // the buttons keep their own colours, as their theme draws them, not the box's ForeColor and BackColor
+                var b = new Button { Text = results[i].ToString(), DialogResult = results[i], ForeColor = SystemColors.ControlText, BackColor = SystemColors.Control };
                 Buttons.Controls.Add(b);
                 if (i == (int)def / 256) AcceptButton = b;
             }
