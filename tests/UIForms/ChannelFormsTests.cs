@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using BriraVan;
@@ -13,9 +14,9 @@ namespace Tests
     [Collection("MainWindow")]
     public class ChannelFormsTests
     {
-        // Each way of communication opens its channel form with its device list; a description typed there (and a device's port typed
-        // into the list, where it has one) is seen again when the form is opened anew from the driver; a name the driver refuses (too
-        // long) keeps the focus in the name box.
+        // Each way of communication opens its channel form with its device list, which the form scrolls to at the main window's default
+        // size; a description typed there (and a device's port typed into the list, where it has one) is seen again when the form is
+        // opened anew from the driver; a name the driver refuses (too long) keeps the focus in the name box.
         [Fact]
         public void ChannelFormOfEachWayShowsDevicesKeepsDescriptionRefusesLongName()
         {
@@ -76,6 +77,11 @@ namespace Tests
                 var cfg = MainWindowJob.Open<CFormChanCfg_Common>(form, 1);
                 var grid = MainWindowJob.Field<RadGridView>(cfg, "gridViewDevices");
                 int devices = grid.Rows.Count;
+                var split = MainWindowJob.Field<RadSplitContainer>(cfg, "splitContainer");
+                var list = MainWindowJob.Field<RadGroupBox>(cfg, "gbDeviceList");
+                Func<int> below = () => split.PointToClient(list.PointToScreen(new Point(0, list.Height))).Y - split.ClientSize.Height;
+                split.AutoScrollPosition = new Point(0, Math.Max(0, below() - split.AutoScrollPosition.Y));
+                bool reached = below() <= 0;
                 bool port = grid.Columns["Prim_Port"] != null && DriverAndDataBlockGridTests.Edit(grid, 0, "Prim_Port", "2000");
                 bool described = MainWindowJob.Type(MainWindowJob.Field<RadTextBox>(cfg, "txtChannelDesc"), "Line " + way);
                 bool refused = !MainWindowJob.Type(MainWindowJob.Field<RadTextBox>(cfg, "txtChannelName"), new string('C', 30)) && MainWindowJob.Boxes.Count > 0;
@@ -85,7 +91,7 @@ namespace Tests
                 string desc = MainWindowJob.Field<RadTextBox>(cfg, "txtChannelDesc").Text;
                 string ports = port ? MainWindowJob.Field<RadGridView>(cfg, "gridViewDevices").Rows[0].Cells["Prim_Port"].Value + "" : "";
                 MainWindowJob.Close(form, cfg);
-                found += (devices == 1 && described && refused && desc == "Line " + way ? way.ToString() : way + "(devices " + devices + " described " + described + " refused " + refused + " desc " + desc + ")") + ports + " ";
+                found += (devices == 1 && reached && described && refused && desc == "Line " + way ? way.ToString() : way + "(devices " + devices + " reached " + reached + " described " + described + " refused " + refused + " desc " + desc + ")") + ports + " ";
                 MainWindowJob.Boxes.Clear();
             }
             return found.Trim();
