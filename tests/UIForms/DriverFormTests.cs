@@ -11,11 +11,12 @@ namespace Tests
     [Collection("MainWindow")]
     public class DriverFormTests
     {
-        // The driver form the main window shows for the root node lists the driver's channels; its symbol button docks the driver symbol table window.
+        // The driver form the main window shows for the root node lists the driver's channels; its symbol button docks the driver symbol table window;
+        // its statistics tabs name what they show.
         [Fact]
         public void DriverFormListsChannelsAndOpensDriverSymbolTable()
         {
-            Assert.Equal("Channel1 CFormDrvSymbols", MainWindowJob.Run(GetType(), nameof(ShowDriver)));
+            Assert.Equal("Channel1 CFormDrvSymbols Configuration and communication,Background process and clients", MainWindowJob.Run(GetType(), nameof(ShowDriver)));
         }
 
         private static string ShowDriver(CFormMain form)
@@ -27,7 +28,8 @@ namespace Tests
             MainWindowJob.Call(cfg, "btnSymbolDocWindow_Click", null, EventArgs.Empty);
             var dock = MainWindowJob.Field<RadDock>(form, "dock");
             string symbols = string.Join(",", dock.DockWindows.SelectMany(w => w.Controls.OfType<CFormDrvSymbols>()).Select(f => f.GetType().Name));
-            return channels + " " + symbols;
+            string tabs = string.Join(",", MainWindowJob.Field<RadPageView>(cfg, "pageViewStat").TabPages.Cast<System.Windows.Forms.TabPage>().Select(p => p.Text));
+            return channels + " " + symbols + " " + tabs;
         }
     }
 }
