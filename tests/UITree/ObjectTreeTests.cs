@@ -44,12 +44,12 @@ namespace Tests
         }
 
         // The ribbon's Action group acts on the tree once it has the focus: with nothing selected its buttons are off and
-        // Delete does nothing; on a device it adds a data block, appends and deletes; a double click opens the block's form; a device
-        // added to a new channel is selected and opens its form.
+        // Delete does nothing; on a device it adds a data block, appends and deletes; a double click opens the block's form, and a node
+        // selected then is shown selected while the focus is in that form; a device added to a new channel is selected and opens its form.
         [Fact]
         public void RibbonActionGroupActsOnTheSelectedNode()
         {
-            Assert.Equal("off:True on:True DataBlockAdd:True Channel1(Device1(DataBlock1,DataBlock2)) form:DataBlock2 Device2:True", MainWindowJob.Run(GetType(), nameof(Ribbon)));
+            Assert.Equal("off:True on:True DataBlockAdd:True Channel1(Device1(DataBlock1,DataBlock2)) form:DataBlock2 shown:True Device2:True", MainWindowJob.Run(GetType(), nameof(Ribbon)));
         }
 
         private static string Ribbon(CFormMain form)
@@ -71,8 +71,9 @@ namespace Tests
             var dock = MainWindowJob.Field<RadDock>(form, "dock");
             string opened = string.Join(",", dock.DockWindows.Where(w => w.Controls.OfType<CFormDataBlockCfg_Common>().Any()).Select(w => w.Name));
             string found = "off:" + off + " on:" + on + " DataBlockAdd:" + add + " " + Compare(form) + " form:" + opened;
-            // a device added to a new channel, still collapsed, is selected and its form opened
             tree.SelectedNode = tree.Nodes[0];
+            found += " shown:" + SelectionShown(tree);
+            // a device added to a new channel, still collapsed, is selected and its form opened
             MainWindowJob.Call(form, "buttonElementRibbonActionChannelAdd_Click", null, EventArgs.Empty);
             MainWindowJob.Field<RadDropDownList>(dock.DockWindows.First(w => w.Name == "Channel2").Controls[0], "dropDownListCommWay").SelectedIndex = 0;
             tree.SelectedNode = tree.Find("Channel2");
@@ -106,6 +107,17 @@ namespace Tests
             view.SelectedIndex = 1;
             bool expanded = tree.Nodes[0].Nodes.All(n => n.IsExpanded);
             return order + " collapsed:" + collapsed + " expanded:" + expanded + " index:" + view.SelectedIndex;
+        }
+
+        // The selected node is drawn on a colour of its own while the focus is elsewhere (in the form the double click opened).
+        private static bool SelectionShown(RadTreeView tree)
+        {
+            using (var bitmap = new Bitmap(tree.Width, tree.Height))
+            {
+                tree.DrawToBitmap(bitmap, new Rectangle(Point.Empty, tree.Size));
+                Rectangle node = tree.SelectedNode.Bounds;
+                return !tree.Focused && bitmap.GetPixel(node.Left + 1, node.Top + 1).ToArgb() != tree.BackColor.ToArgb();
+            }
         }
 
         private static RadTreeView Tree(CFormMain form)

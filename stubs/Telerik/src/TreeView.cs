@@ -136,7 +136,8 @@ namespace Telerik.WinControls.UI
         public delegate void DragEndedHandler(object sender, RadTreeViewDragEventArgs e);
 
         RootRadElement root;
-        public RadTreeView() { TreeViewElement = new RadTreeViewElement(this); }
+        // The tree stood in for keeps its selected node shown while the focus is elsewhere.
+        public RadTreeView() { TreeViewElement = new RadTreeViewElement(this); HideSelection = false; }
         public RootRadElement RootElement { get { return root ?? (root = Roots.Make(this, TreeViewElement)); } }
         public RadTreeViewElement TreeViewElement { get; }
         public string ThemeName { get; set; }
