@@ -102,7 +102,8 @@ namespace Userinterface
 
         /// <summary>
         /// Registers a group box whose collapsible panel can be opened and closed. The group box
-        /// follows the panel's height; the statistics panel also starts and stops its timer.
+        /// follows the panel's height, and its grid, which the forms hide while they load, shows
+        /// when the panel opens; the statistics panel also starts and stops its timer.
         /// </summary>
         protected void AddGroupBoxExpander(CGroupBoxExpander expander)
         {
@@ -114,6 +115,8 @@ namespace Userinterface
             {
                 if (expander.GroupBox != null)
                     expander.GroupBox.Height = expander.CollapsiblePanel.Height + diff;
+                if (expander.GridView != null && expander.CollapsiblePanel.IsExpanded)
+                    expander.GridView.Show();
                 if (expander.Statistics && StatisticsTimer != null)
                     StatisticsTimer.Enabled = expander.CollapsiblePanel.IsExpanded;
                 UpdateHeight(expander.Statistics);
