@@ -137,7 +137,8 @@ namespace Telerik.WinControls.UI
     /// <summary>
     /// Lays its SplitPanels out in a row (Vertical) or a column (Horizontal): Absolute panels take
     /// their AbsoluteSize, the others share the rest (see OnLayout); again on every size or SizeInfo change.
-    /// With AutoScroll on, it scrolls where the Absolute panels do not fit.
+    /// An Absolute panel is not made smaller than its MinimumSize. With AutoScroll on, it scrolls where
+    /// the Absolute panels do not fit.
     /// </summary>
     public class RadSplitContainer : SplitPanel
     {
@@ -167,7 +168,8 @@ namespace Telerik.WinControls.UI
             bool row = orientation == Orientation.Vertical;
             int gaps = splitterWidth * (panels.Count - 1);
             Func<SplitPanel, bool> isFixed = p => p.SizeInfo.SizeMode == SplitPanelSizeMode.Absolute || p.SizeInfo.SizeMode == SplitPanelSizeMode.Fixed;
-            int need = gaps + panels.Where(isFixed).Sum(p => row ? p.SizeInfo.AbsoluteSize.Width : p.SizeInfo.AbsoluteSize.Height);
+            Func<SplitPanel, int> absolute = p => Math.Max(row ? p.SizeInfo.AbsoluteSize.Width : p.SizeInfo.AbsoluteSize.Height, row ? p.MinimumSize.Width : p.MinimumSize.Height);
+            int need = gaps + panels.Where(isFixed).Sum(absolute);
             if (AutoScroll) AutoScrollMinSize = row ? new Size(need, 0) : new Size(0, need);
             Rectangle area = DisplayRectangle;
             int total = row ? area.Width : area.Height;
@@ -176,7 +178,7 @@ namespace Telerik.WinControls.UI
             // else the Auto panels share it in proportion to their sizes.
             bool hasFill = panels.Any(p => p.SizeInfo.SizeMode == SplitPanelSizeMode.Fill);
             Func<SplitPanel, bool> keeps = p => isFixed(p) || (hasFill && p.SizeInfo.SizeMode != SplitPanelSizeMode.Fill);
-            var sizes = panels.ToDictionary(p => p, p => isFixed(p) ? (row ? p.SizeInfo.AbsoluteSize.Width : p.SizeInfo.AbsoluteSize.Height) : extent(p));
+            var sizes = panels.ToDictionary(p => p, p => isFixed(p) ? absolute(p) : extent(p));
             int rest = Math.Max(0, total - gaps - panels.Where(keeps).Sum(p => sizes[p]));
             var flexible = panels.Where(p => !keeps(p)).ToList();
             int weights = flexible.Sum(p => sizes[p]), given = 0;
@@ -194,6 +196,7 @@ namespace Telerik.WinControls.UI
                     pos += splitterWidth;
                 }
             }
+            if (AutoScroll) base.OnLayout(e); // again, so the scroll range takes the panels where they now are
         }
         protected void OnSplitterMoved(SplitterEventArgs e) { SplitterMoved?.Invoke(this, e); }
     }
