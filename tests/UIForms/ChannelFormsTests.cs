@@ -14,9 +14,10 @@ namespace Tests
     [Collection("MainWindow")]
     public class ChannelFormsTests
     {
-        // Each way of communication opens its channel form with its device list, which the form scrolls to at the main window's default
-        // size; a description typed there (and a device's port typed into the list, where it has one) is seen again when the form is
-        // opened anew from the driver; a name the driver refuses (too long) keeps the focus in the name box.
+        // Each way of communication opens its channel form with its device list, which opened shows its rows clear of the other groups
+        // and which the form scrolls to at the main window's default size; a description typed there (and a device's port typed into the
+        // list, where it has one) is seen again when the form is opened anew from the driver; a name the driver refuses (too long) keeps
+        // the focus in the name box.
         [Fact]
         public void ChannelFormOfEachWayShowsDevicesKeepsDescriptionRefusesLongName()
         {
@@ -79,9 +80,12 @@ namespace Tests
                 int devices = grid.Rows.Count;
                 var split = MainWindowJob.Field<RadSplitContainer>(cfg, "splitContainer");
                 var list = MainWindowJob.Field<RadGroupBox>(cfg, "gbDeviceList");
+                MainWindowJob.Field<RadCollapsiblePanel>(cfg, "collapsiblePanelDevices").IsExpanded = true;
+                var boxes = new System.Collections.Generic.List<RadGroupBox>();
+                cfg.GetAllGroupBoxesOfForm(ref boxes);
                 Func<int> below = () => split.PointToClient(list.PointToScreen(new Point(0, list.Height))).Y - split.ClientSize.Height;
                 split.AutoScrollPosition = new Point(0, Math.Max(0, below() - split.AutoScrollPosition.Y));
-                bool reached = below() <= 0;
+                bool reached = below() <= 0 && grid.Visible && !boxes.Any(b => b != list && b.Visible && b.RectangleToScreen(b.ClientRectangle).IntersectsWith(list.RectangleToScreen(list.ClientRectangle)));
                 bool port = grid.Columns["Prim_Port"] != null && DriverAndDataBlockGridTests.Edit(grid, 0, "Prim_Port", "2000");
                 bool described = MainWindowJob.Type(MainWindowJob.Field<RadTextBox>(cfg, "txtChannelDesc"), "Line " + way);
                 bool refused = !MainWindowJob.Type(MainWindowJob.Field<RadTextBox>(cfg, "txtChannelName"), new string('C', 30)) && MainWindowJob.Boxes.Count > 0;
