@@ -17,7 +17,7 @@ namespace Tests
         // Each way of communication opens its channel form with its device list, which opened shows its rows clear of the other groups
         // and which the form scrolls to at the main window's default size; a description typed there (and a device's port typed into the
         // list, where it has one) is seen again when the form is opened anew from the driver; a name the driver refuses (too long) keeps
-        // the focus in the name box.
+        // the focus in the name box. The opened statistics show their labels and values apart from each other, inside the statistics panel.
         [Fact]
         public void ChannelFormOfEachWayShowsDevicesKeepsDescriptionRefusesLongName()
         {
@@ -86,6 +86,10 @@ namespace Tests
                 Func<int> below = () => split.PointToClient(list.PointToScreen(new Point(0, list.Height))).Y - split.ClientSize.Height;
                 split.AutoScrollPosition = new Point(0, Math.Max(0, below() - split.AutoScrollPosition.Y));
                 bool reached = below() <= 0 && grid.Visible && !boxes.Any(b => b != list && b.Visible && b.RectangleToScreen(b.ClientRectangle).IntersectsWith(list.RectangleToScreen(list.ClientRectangle)));
+                var stat = MainWindowJob.Field<RadCollapsiblePanel>(cfg, "collapsiblePanelStatistics");
+                stat.IsExpanded = true;
+                var shown = stat.PanelContainer.Controls.Cast<Control>().Where(c => c.Visible).ToList();
+                bool apart = shown.Count > 0 && shown.All(c => stat.PanelContainer.ClientRectangle.Contains(c.Bounds) && !shown.Any(d => d != c && d.Bounds.IntersectsWith(c.Bounds)));
                 bool port = grid.Columns["Prim_Port"] != null && DriverAndDataBlockGridTests.Edit(grid, 0, "Prim_Port", "2000");
                 bool described = MainWindowJob.Type(MainWindowJob.Field<RadTextBox>(cfg, "txtChannelDesc"), "Line " + way);
                 bool refused = !MainWindowJob.Type(MainWindowJob.Field<RadTextBox>(cfg, "txtChannelName"), new string('C', 30)) && MainWindowJob.Boxes.Count > 0;
@@ -95,7 +99,7 @@ namespace Tests
                 string desc = MainWindowJob.Field<RadTextBox>(cfg, "txtChannelDesc").Text;
                 string ports = port ? MainWindowJob.Field<RadGridView>(cfg, "gridViewDevices").Rows[0].Cells["Prim_Port"].Value + "" : "";
                 MainWindowJob.Close(form, cfg);
-                found += (devices == 1 && reached && described && refused && desc == "Line " + way ? way.ToString() : way + "(devices " + devices + " reached " + reached + " described " + described + " refused " + refused + " desc " + desc + ")") + ports + " ";
+                found += (devices == 1 && reached && apart && described && refused && desc == "Line " + way ? way.ToString() : way + "(devices " + devices + " reached " + reached + " apart " + apart + " described " + described + " refused " + refused + " desc " + desc + ")") + ports + " ";
                 MainWindowJob.Boxes.Clear();
             }
             return found.Trim();
