@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using BriraVan;
@@ -13,7 +14,8 @@ namespace Tests
     [Collection("MainWindow")]
     public class DeviceFormsTests
     {
-        // Each kind of device opens its form with its data block list and statistics; a description, the backup switch, a TCP port
+        // Each kind of device opens its form with its data block list, which opened shows its rows clear of the other groups and which
+        // the form scrolls to at the main window's default size, and its statistics; a description, the backup switch, a TCP port
         // and a data block's DB number and start index typed into the list (where the form shows them) set there are seen again when the
         // form is opened anew from the driver; a name the driver refuses (too long) keeps the focus in the name box.
         [Fact]
@@ -40,6 +42,14 @@ namespace Tests
                 var cfg = MainWindowJob.Open<CFormDevCfg_Common>(form, 2);
                 var grid = MainWindowJob.Field<RadGridView>(cfg, "gridViewDataBlocks");
                 int dataBlocks = grid.Rows.Count;
+                var split = MainWindowJob.Field<RadSplitContainer>(cfg, "splitContainer");
+                var list = MainWindowJob.Field<RadGroupBox>(cfg, "gbDataBlockList");
+                MainWindowJob.Field<RadCollapsiblePanel>(cfg, "collapsiblePanelDataBlocks").IsExpanded = true;
+                var boxes = new System.Collections.Generic.List<RadGroupBox>();
+                cfg.GetAllGroupBoxesOfForm(ref boxes);
+                Func<int> below = () => split.PointToClient(list.PointToScreen(new Point(0, list.Height))).Y - split.ClientSize.Height;
+                split.AutoScrollPosition = new Point(0, Math.Max(0, below() - split.AutoScrollPosition.Y));
+                bool reached = below() <= 0 && grid.Visible && !boxes.Any(b => b != list && b.Visible && b.RectangleToScreen(b.ClientRectangle).IntersectsWith(list.RectangleToScreen(list.ClientRectangle)));
                 bool address = grid.Columns["DB_OB_Number"]?.IsVisible == true && grid.Rows[0].Cells["DB_OB_Number"].Value != null && DriverAndDataBlockGridTests.Edit(grid, 0, "DB_OB_Number", "5") && DriverAndDataBlockGridTests.Edit(grid, 0, "StartIndex", "4");
                 bool described = MainWindowJob.Type(MainWindowJob.Field<RadTextBox>(cfg, "txtDeviceDesc"), "Press " + i);
                 MainWindowJob.Field<RadCheckBox>(cfg, "cbBackupEnabled").Checked = true;
@@ -59,8 +69,8 @@ namespace Tests
                 string addressKept = address ? grid.Rows[0].Cells["DB_OB_Number"].Value + "." + grid.Rows[0].Cells["StartIndex"].Value : "";
                 decimal? portKept = cfg.Controls.Find("spinEditorPrimTCPPort", true).OfType<RadSpinEditor>().SingleOrDefault()?.Value;
                 MainWindowJob.Close(form, cfg);
-                bool ok = dataBlocks == 1 && described && refused && desc == "Press " + i && backup && requests.Text != "" && (port == null || portKept == 2000) && addressKept == (address ? "5.4" : "");
-                found += cfg.GetType().Name + (ok ? "" : "(blocks " + dataBlocks + " described " + described + " refused " + refused + " desc " + desc + " backup " + backup + " port " + portKept + " address " + addressKept + " blocks in statistics " + requests.Text + ")") + " ";
+                bool ok = dataBlocks == 1 && reached && described && refused && desc == "Press " + i && backup && requests.Text != "" && (port == null || portKept == 2000) && addressKept == (address ? "5.4" : "");
+                found += cfg.GetType().Name + (ok ? "" : "(blocks " + dataBlocks + " reached " + reached + " described " + described + " refused " + refused + " desc " + desc + " backup " + backup + " port " + portKept + " address " + addressKept + " blocks in statistics " + requests.Text + ")") + " ";
                 MainWindowJob.Boxes.Clear();
             }
             return found.Trim();

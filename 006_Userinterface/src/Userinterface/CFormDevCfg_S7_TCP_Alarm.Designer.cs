@@ -259,7 +259,7 @@ namespace Userinterface
             resources.ApplyResources(this.splitPanel1, "splitPanel1");
             this.splitPanel1.SizeInfo.AbsoluteSize = new System.Drawing.Size(914, 421);
             this.splitPanel1.SizeInfo.AutoSizeScale = new System.Drawing.SizeF(0F, -0.07279237F);
-            this.splitPanel1.SizeInfo.SizeMode = Telerik.WinControls.UI.Docking.SplitPanelSizeMode.FitToSpace;
+            this.splitPanel1.SizeInfo.SizeMode = Telerik.WinControls.UI.Docking.SplitPanelSizeMode.Absolute;
             this.splitPanel1.SizeInfo.SplitterCorrection = new System.Drawing.Size(0, -94);
             // 
             // splitPanel2
