@@ -66,6 +66,19 @@ namespace Tests
             return found + string.Concat(MainWindowJob.Boxes.Select(b => " [" + b + "]"));
         }
 
+        // Opens the form's list group and scrolls the form to its end: true when the list's grid shows there, clear of the other groups.
+        internal static bool ListReached(CBaseCfgForm cfg, RadGridView grid, string groupBox, string panel)
+        {
+            var split = MainWindowJob.Field<RadSplitContainer>(cfg, "splitContainer");
+            var list = MainWindowJob.Field<RadGroupBox>(cfg, groupBox);
+            MainWindowJob.Field<RadCollapsiblePanel>(cfg, panel).IsExpanded = true;
+            var boxes = new System.Collections.Generic.List<RadGroupBox>();
+            cfg.GetAllGroupBoxesOfForm(ref boxes);
+            Func<int> below = () => split.PointToClient(list.PointToScreen(new Point(0, list.Height))).Y - split.ClientSize.Height;
+            split.AutoScrollPosition = new Point(0, Math.Max(0, below() - split.AutoScrollPosition.Y));
+            return below() <= 0 && grid.Visible && !boxes.Any(b => b != list && b.Visible && b.RectangleToScreen(b.ClientRectangle).IntersectsWith(list.RectangleToScreen(list.ClientRectangle)));
+        }
+
         private static string EditChannels(CFormMain form)
         {
             string found = "";
@@ -78,14 +91,7 @@ namespace Tests
                 var cfg = MainWindowJob.Open<CFormChanCfg_Common>(form, 1);
                 var grid = MainWindowJob.Field<RadGridView>(cfg, "gridViewDevices");
                 int devices = grid.Rows.Count;
-                var split = MainWindowJob.Field<RadSplitContainer>(cfg, "splitContainer");
-                var list = MainWindowJob.Field<RadGroupBox>(cfg, "gbDeviceList");
-                MainWindowJob.Field<RadCollapsiblePanel>(cfg, "collapsiblePanelDevices").IsExpanded = true;
-                var boxes = new System.Collections.Generic.List<RadGroupBox>();
-                cfg.GetAllGroupBoxesOfForm(ref boxes);
-                Func<int> below = () => split.PointToClient(list.PointToScreen(new Point(0, list.Height))).Y - split.ClientSize.Height;
-                split.AutoScrollPosition = new Point(0, Math.Max(0, below() - split.AutoScrollPosition.Y));
-                bool reached = below() <= 0 && grid.Visible && !boxes.Any(b => b != list && b.Visible && b.RectangleToScreen(b.ClientRectangle).IntersectsWith(list.RectangleToScreen(list.ClientRectangle)));
+                bool reached = ListReached(cfg, grid, "gbDeviceList", "collapsiblePanelDevices");
                 var stat = MainWindowJob.Field<RadCollapsiblePanel>(cfg, "collapsiblePanelStatistics");
                 stat.IsExpanded = true;
                 var shown = stat.PanelContainer.Controls.Cast<Control>().Where(c => c.Visible).ToList();

@@ -42,14 +42,7 @@ namespace Tests
                 var cfg = MainWindowJob.Open<CFormDevCfg_Common>(form, 2);
                 var grid = MainWindowJob.Field<RadGridView>(cfg, "gridViewDataBlocks");
                 int dataBlocks = grid.Rows.Count;
-                var split = MainWindowJob.Field<RadSplitContainer>(cfg, "splitContainer");
-                var list = MainWindowJob.Field<RadGroupBox>(cfg, "gbDataBlockList");
-                MainWindowJob.Field<RadCollapsiblePanel>(cfg, "collapsiblePanelDataBlocks").IsExpanded = true;
-                var boxes = new System.Collections.Generic.List<RadGroupBox>();
-                cfg.GetAllGroupBoxesOfForm(ref boxes);
-                Func<int> below = () => split.PointToClient(list.PointToScreen(new Point(0, list.Height))).Y - split.ClientSize.Height;
-                split.AutoScrollPosition = new Point(0, Math.Max(0, below() - split.AutoScrollPosition.Y));
-                bool reached = below() <= 0 && grid.Visible && !boxes.Any(b => b != list && b.Visible && b.RectangleToScreen(b.ClientRectangle).IntersectsWith(list.RectangleToScreen(list.ClientRectangle)));
+                bool reached = ChannelFormsTests.ListReached(cfg, grid, "gbDataBlockList", "collapsiblePanelDataBlocks");
                 bool address = grid.Columns["DB_OB_Number"]?.IsVisible == true && grid.Rows[0].Cells["DB_OB_Number"].Value != null && DriverAndDataBlockGridTests.Edit(grid, 0, "DB_OB_Number", "5") && DriverAndDataBlockGridTests.Edit(grid, 0, "StartIndex", "4");
                 bool described = MainWindowJob.Type(MainWindowJob.Field<RadTextBox>(cfg, "txtDeviceDesc"), "Press " + i);
                 MainWindowJob.Field<RadCheckBox>(cfg, "cbBackupEnabled").Checked = true;
