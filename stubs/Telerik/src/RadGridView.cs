@@ -317,7 +317,7 @@ namespace Telerik.WinControls.UI
             if (top > 0 && Inner.RowCount > Inner.DisplayedRowCount(false))
             {
                 bar.Value = Math.Min(top, bar.Maximum);
-                typeof(DataGridView).GetMethod("OnVScrollBarScroll", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.Invoke(Inner, new object[] { bar, new ScrollEventArgs(ScrollEventType.ThumbPosition, bar.Value) });
+                VScrollBarScroll?.Invoke(Inner, new object[] { bar, new ScrollEventArgs(ScrollEventType.ThumbPosition, bar.Value) });
             }
             Inner.Invalidate();
         }
@@ -466,6 +466,7 @@ namespace Telerik.WinControls.UI
         }
 
         static readonly Bitmap NoImage = new Bitmap(1, 1);
+        static readonly System.Reflection.MethodInfo VScrollBarScroll = typeof(DataGridView).GetMethod("OnVScrollBarScroll", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
 
         void Inner_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
