@@ -79,6 +79,15 @@ namespace Tests
             return below() <= 0 && grid.Visible && !boxes.Any(b => b != list && b.Visible && b.RectangleToScreen(b.ClientRectangle).IntersectsWith(list.RectangleToScreen(list.ClientRectangle)));
         }
 
+        // Opens the form's statistics: true when their shown labels and values lie inside the statistics panel and apart from each other.
+        internal static bool StatisticsApart(CBaseCfgForm cfg)
+        {
+            var stat = MainWindowJob.Field<RadCollapsiblePanel>(cfg, "collapsiblePanelStatistics");
+            stat.IsExpanded = true;
+            var shown = stat.PanelContainer.Controls.Cast<Control>().Where(c => c.Visible).ToList();
+            return shown.Count > 0 && shown.All(c => stat.PanelContainer.ClientRectangle.Contains(c.Bounds) && !shown.Any(d => d != c && d.Bounds.IntersectsWith(c.Bounds)));
+        }
+
         private static string EditChannels(CFormMain form)
         {
             string found = "";
@@ -92,10 +101,7 @@ namespace Tests
                 var grid = MainWindowJob.Field<RadGridView>(cfg, "gridViewDevices");
                 int devices = grid.Rows.Count;
                 bool reached = ListReached(cfg, grid, "gbDeviceList", "collapsiblePanelDevices");
-                var stat = MainWindowJob.Field<RadCollapsiblePanel>(cfg, "collapsiblePanelStatistics");
-                stat.IsExpanded = true;
-                var shown = stat.PanelContainer.Controls.Cast<Control>().Where(c => c.Visible).ToList();
-                bool apart = shown.Count > 0 && shown.All(c => stat.PanelContainer.ClientRectangle.Contains(c.Bounds) && !shown.Any(d => d != c && d.Bounds.IntersectsWith(c.Bounds)));
+                bool apart = StatisticsApart(cfg);
                 bool port = grid.Columns["Prim_Port"] != null && DriverAndDataBlockGridTests.Edit(grid, 0, "Prim_Port", "2000");
                 bool described = MainWindowJob.Type(MainWindowJob.Field<RadTextBox>(cfg, "txtChannelDesc"), "Line " + way);
                 bool refused = !MainWindowJob.Type(MainWindowJob.Field<RadTextBox>(cfg, "txtChannelName"), new string('C', 30)) && MainWindowJob.Boxes.Count > 0;

@@ -17,7 +17,8 @@ namespace Tests
         // Each kind of device opens its form with its data block list, which opened shows its rows clear of the other groups and which
         // the form scrolls to at the main window's default size, and its statistics; a description, the backup switch, a TCP port
         // and a data block's DB number and start index typed into the list (where the form shows them) set there are seen again when the
-        // form is opened anew from the driver; a name the driver refuses (too long) keeps the focus in the name box.
+        // form is opened anew from the driver; a name the driver refuses (too long) keeps the focus in the name box. The opened statistics
+        // show their labels and values apart from each other, inside the statistics panel.
         [Fact]
         public void DeviceFormOfEachKindShowsDataBlocksStatisticsKeepsBackupRefusesLongName()
         {
@@ -54,6 +55,7 @@ namespace Tests
                 MainWindowJob.Call(cfg, "timer1_Tick", cfg, EventArgs.Empty);
                 var requests = MainWindowJob.Field<RadTextBox>(cfg, "txtStatNoOfBlocks");
                 for (var watch = Stopwatch.StartNew(); requests.Text == "" && watch.ElapsedMilliseconds < 3000;) Application.DoEvents();
+                bool apart = ChannelFormsTests.StatisticsApart(cfg);
                 MainWindowJob.Close(form, cfg);
                 cfg = MainWindowJob.Open<CFormDevCfg_Common>(form, 2);
                 string desc = MainWindowJob.Field<RadTextBox>(cfg, "txtDeviceDesc").Text;
@@ -62,8 +64,8 @@ namespace Tests
                 string addressKept = address ? grid.Rows[0].Cells["DB_OB_Number"].Value + "." + grid.Rows[0].Cells["StartIndex"].Value : "";
                 decimal? portKept = cfg.Controls.Find("spinEditorPrimTCPPort", true).OfType<RadSpinEditor>().SingleOrDefault()?.Value;
                 MainWindowJob.Close(form, cfg);
-                bool ok = dataBlocks == 1 && reached && described && refused && desc == "Press " + i && backup && requests.Text != "" && (port == null || portKept == 2000) && addressKept == (address ? "5.4" : "");
-                found += cfg.GetType().Name + (ok ? "" : "(blocks " + dataBlocks + " reached " + reached + " described " + described + " refused " + refused + " desc " + desc + " backup " + backup + " port " + portKept + " address " + addressKept + " blocks in statistics " + requests.Text + ")") + " ";
+                bool ok = dataBlocks == 1 && reached && apart && described && refused && desc == "Press " + i && backup && requests.Text != "" && (port == null || portKept == 2000) && addressKept == (address ? "5.4" : "");
+                found += cfg.GetType().Name + (ok ? "" : "(blocks " + dataBlocks + " reached " + reached + " apart " + apart + " described " + described + " refused " + refused + " desc " + desc + " backup " + backup + " port " + portKept + " address " + addressKept + " blocks in statistics " + requests.Text + ")") + " ";
                 MainWindowJob.Boxes.Clear();
             }
             return found.Trim();
