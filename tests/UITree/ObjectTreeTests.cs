@@ -45,11 +45,12 @@ namespace Tests
 
         // The ribbon's Action group acts on the tree once it has the focus: with nothing selected its buttons are off and
         // Delete does nothing; on a device it adds a data block, appends and deletes; a double click opens the block's form, and a node
-        // selected then is shown selected while the focus is in that form; a device added to a new channel is selected and opens its form.
+        // selected then is shown selected while the focus is in that form; a device added to a new channel is selected and opens its form,
+        // and a double click on the block's node brings its open form to the front again.
         [Fact]
         public void RibbonActionGroupActsOnTheSelectedNode()
         {
-            Assert.Equal("off:True on:True DataBlockAdd:True Channel1(Device1(DataBlock1,DataBlock2)) form:DataBlock2 shown:True Device2:True", MainWindowJob.Run(GetType(), nameof(Ribbon)));
+            Assert.Equal("off:True on:True DataBlockAdd:True Channel1(Device1(DataBlock1,DataBlock2)) form:DataBlock2 shown:True Device2:True front:DataBlock2", MainWindowJob.Run(GetType(), nameof(Ribbon)));
         }
 
         private static string Ribbon(CFormMain form)
@@ -78,7 +79,9 @@ namespace Tests
             MainWindowJob.Field<RadDropDownList>(dock.DockWindows.First(w => w.Name == "Channel2").Controls[0], "dropDownListCommWay").SelectedIndex = 0;
             tree.SelectedNode = tree.Find("Channel2");
             MainWindowJob.Call(form, "buttonElementRibbonActionDeviceAdd_Click", null, EventArgs.Empty);
-            return found + " " + tree.SelectedNode?.Text + ":" + dock.DockWindows.Any(w => w.Name == tree.SelectedNode?.Text && w.Controls.OfType<CFormDevCfg_Common>().Any());
+            found += " " + tree.SelectedNode?.Text + ":" + dock.DockWindows.Any(w => w.Name == tree.SelectedNode?.Text && w.Controls.OfType<CFormDevCfg_Common>().Any());
+            MainWindowJob.Call(form, "treeViewObjects_NodeMouseDoubleClick", tree, new RadTreeViewEventArgs(tree.Find("DataBlock2")));
+            return found + " front:" + dock.DocumentManager.ActiveDocument?.Name;
         }
 
         // Dragging a channel onto another, or a device onto another, reorders the tree and the driver's list; a drop on a

@@ -74,6 +74,8 @@ namespace Telerik.WinControls.UI.Docking
         public RadDock DockManager { get { Control c = Parent; while (c != null && !(c is RadDock)) c = c.Parent; return c as RadDock; } }
         public void Close() { var dock = DockManager; if (dock != null) dock.CloseWindow(this); else Dispose(); }
         public void EnsureVisible() { DockTabStrip?.Activate(this); }
+        // Select() of an open window brings its tab to the front
+        protected override void Select(bool directed, bool forward) { EnsureVisible(); base.Select(directed, forward); }
     }
     public class DocumentWindow : DockWindow
     {
