@@ -586,6 +586,9 @@ namespace Telerik.WinControls.UI
             DropDownListElement.RaiseChanged(pe);
         }
         protected override void OnDropDown(EventArgs e) { PopupOpening?.Invoke(this, new RadPopupOpeningEventArgs()); base.OnDropDown(e); }
+        // Mono's edit box of a DropDown list is as tall as the font and cuts the letters' lower part; multi-line, it takes the height the list gives it
+        static readonly System.Reflection.FieldInfo EditBox = typeof(ComboBox).GetField("textbox_ctrl", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+        protected override void OnDropDownStyleChanged(EventArgs e) { if (EditBox?.GetValue(this) is TextBox box) { box.Multiline = true; box.WordWrap = false; } base.OnDropDownStyleChanged(e); }
         public RadElement GetChildAt(int index) { return RootElement.GetChildAt(index); }
         public void BeginInit() { }
         public void EndInit() { }
