@@ -468,6 +468,22 @@ namespace Telerik.WinControls.UI
         static readonly Bitmap NoImage = new Bitmap(1, 1);
         static readonly System.Reflection.MethodInfo VScrollBarScroll = typeof(DataGridView).GetMethod("OnVScrollBarScroll", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
 
+        // Mono sends the wheel to the focused control: the grid under the pointer takes it and scrolls, as in Windows
+        static RadGridView() { Application.AddMessageFilter(new WheelToGrid()); }
+        static readonly System.Reflection.MethodInfo GridMouseWheel = typeof(DataGridView).GetMethod("OnMouseWheel", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+        sealed class WheelToGrid : IMessageFilter
+        {
+            public bool PreFilterMessage(ref Message m)
+            {
+                Control c = m.Msg == 0x20A ? Control.FromChildHandle(m.HWnd)?.TopLevelControl : null, under;
+                while (c != null && !(c is RadGridView) && (under = c.GetChildAtPoint(c.PointToClient(Control.MousePosition), GetChildAtPointSkip.Invisible | GetChildAtPointSkip.Disabled)) != null) c = under;
+                var grid = c as RadGridView;
+                if (grid == null || grid.Inner.ContainsFocus) return false;
+                GridMouseWheel.Invoke(grid.Inner, new object[] { new MouseEventArgs(MouseButtons.None, 0, 0, 0, (int)((long)m.WParam >> 16)) });
+                return true;
+            }
+        }
+
         void Inner_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             var r = RowAt(e.RowIndex); var c = ColumnAt(e.ColumnIndex);
