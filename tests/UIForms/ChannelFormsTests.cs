@@ -66,8 +66,9 @@ namespace Tests
             return found + string.Concat(MainWindowJob.Boxes.Select(b => " [" + b + "]"));
         }
 
-        // Opens the form's list group and scrolls the form to its end: true when the list's grid shows there, clear of the other groups.
-        internal static bool ListReached(CBaseCfgForm cfg, RadGridView grid, string groupBox, string panel)
+        // Opens the form's list group (or its statistics) and scrolls the form to its end: true when the list's grid (the statistics' tabs) shows
+        // there, clear of the other groups.
+        internal static bool ListReached(CBaseCfgForm cfg, Control grid, string groupBox, string panel)
         {
             var split = MainWindowJob.Field<RadSplitContainer>(cfg, "splitContainer");
             var list = MainWindowJob.Field<RadGroupBox>(cfg, groupBox);
@@ -84,8 +85,14 @@ namespace Tests
         {
             var stat = MainWindowJob.Field<RadCollapsiblePanel>(cfg, "collapsiblePanelStatistics");
             stat.IsExpanded = true;
-            var shown = stat.PanelContainer.Controls.Cast<Control>().Where(c => c.Visible).ToList();
-            return shown.Count > 0 && shown.All(c => stat.PanelContainer.ClientRectangle.Contains(c.Bounds) && !shown.Any(d => d != c && d.Bounds.IntersectsWith(c.Bounds)));
+            return Apart(stat.PanelContainer);
+        }
+
+        // True when the panel's shown controls lie inside it and apart from each other.
+        internal static bool Apart(Control panel)
+        {
+            var shown = panel.Controls.Cast<Control>().Where(c => c.Visible).ToList();
+            return shown.Count > 0 && shown.All(c => panel.ClientRectangle.Contains(c.Bounds) && !shown.Any(d => d != c && d.Bounds.IntersectsWith(c.Bounds)));
         }
 
         private static string EditChannels(CFormMain form)

@@ -12,7 +12,8 @@ namespace Tests
     public class DriverFormTests
     {
         // The driver form the main window shows for the root node lists the driver's channels; its symbol button docks the driver symbol table window;
-        // its statistics tabs name what they show.
+        // its statistics tabs name what they show. The opened statistics are reached with the form's scroll bar at the main window's default
+        // size and show each tab's labels and values apart from each other, inside the tab and the statistics panel.
         [Fact]
         public void DriverFormListsChannelsAndOpensDriverSymbolTable()
         {
@@ -25,11 +26,18 @@ namespace Tests
             MainWindowJob.NewConfiguration(form, CICSDrvChannel.ECommWay_t.TCP_S5);
             var cfg = MainWindowJob.Field<CFormDrvConfig>(form, "formDrvConfig");
             string channels = string.Join(",", MainWindowJob.Field<RadGridView>(cfg, "gridViewChannels").Rows.Select(r => ((CICSDrvObjectBase)r.Tag).Name));
+            var pages = MainWindowJob.Field<RadPageView>(cfg, "pageViewStat");
+            bool reached = ChannelFormsTests.ListReached(cfg, pages, "gbStatistics", "collapsiblePanelStatistics");
+            var stat = MainWindowJob.Field<RadCollapsiblePanel>(cfg, "collapsiblePanelStatistics");
+            string tabs = string.Join(",", pages.TabPages.Cast<System.Windows.Forms.TabPage>().Select(p =>
+            {
+                pages.SelectedTab = p;
+                return p.Text + (ChannelFormsTests.Apart(p) && ChannelFormsTests.Apart(stat.PanelContainer) ? "" : " (not apart)");
+            }));
             MainWindowJob.Call(cfg, "btnSymbolDocWindow_Click", null, EventArgs.Empty);
             var dock = MainWindowJob.Field<RadDock>(form, "dock");
             string symbols = string.Join(",", dock.DockWindows.SelectMany(w => w.Controls.OfType<CFormDrvSymbols>()).Select(f => f.GetType().Name));
-            string tabs = string.Join(",", MainWindowJob.Field<RadPageView>(cfg, "pageViewStat").TabPages.Cast<System.Windows.Forms.TabPage>().Select(p => p.Text));
-            return channels + " " + symbols + " " + tabs;
+            return channels + " " + symbols + " " + tabs + (reached ? "" : " (statistics not reached)");
         }
     }
 }
