@@ -136,11 +136,11 @@ namespace Telerik.WinControls.UI
         public delegate void DragEndedHandler(object sender, RadTreeViewDragEventArgs e);
 
         RootRadElement root;
-        // The tree stood in for keeps its selected node shown while the focus is elsewhere (Mono draws it on the window colour: drawn here in the highlight colours).
+        // The tree stood in for keeps its selected node shown while the focus is elsewhere (Mono draws it on the window colour, and with the focus in the tree draws no text: drawn here in the highlight colours).
         public RadTreeView() { TreeViewElement = new RadTreeViewElement(this); HideSelection = false; DrawMode = TreeViewDrawMode.OwnerDrawText; }
         protected override void OnDrawNode(DrawTreeNodeEventArgs e)
         {
-            if (Focused || e.Node != base.SelectedNode || e.Bounds.IsEmpty) { e.DrawDefault = true; base.OnDrawNode(e); return; }
+            if (e.Node != base.SelectedNode || e.Bounds.IsEmpty) { e.DrawDefault = true; base.OnDrawNode(e); return; }
             // where Mono draws a selected node (e.Bounds lies 3,1 further)
             e.Graphics.FillRectangle(SystemBrushes.Highlight, e.Node.Bounds);
             TextRenderer.DrawText(e.Graphics, e.Node.Text, e.Node.NodeFont ?? Font, e.Node.Bounds, SystemColors.HighlightText, TextFormatFlags.VerticalCenter);
