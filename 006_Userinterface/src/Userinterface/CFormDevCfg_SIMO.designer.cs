@@ -133,6 +133,7 @@ namespace Userinterface
             this.gbPrimDevSettings.Controls.Add(this.txtPrimSrcIPAddress);
             this.gbPrimDevSettings.Controls.Add(this.spinEditorPrimTCPPort);
             this.gbPrimDevSettings.Controls.Add(this.lblPrimTCPPort);
+            resources.ApplyResources(this.gbPrimDevSettings, "gbPrimDevSettings");
             this.gbPrimDevSettings.Controls.SetChildIndex(this.lblPrimTCPPort, 0);
             this.gbPrimDevSettings.Controls.SetChildIndex(this.spinEditorPrimTCPPort, 0);
             this.gbPrimDevSettings.Controls.SetChildIndex(this.txtPrimSrcIPAddress, 0);
