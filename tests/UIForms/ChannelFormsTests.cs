@@ -21,7 +21,7 @@ namespace Tests
         [Fact]
         public void ChannelFormOfEachWayShowsDevicesKeepsDescriptionRefusesLongName()
         {
-            Assert.Equal("MPI_PB_CIF_50 PG_PC_INTERFACE TCP_S5 TCP_S7 TCP_ALARM2000 TCP_TIA2000 SIMOTION2000", MainWindowJob.Run(GetType(), nameof(EditChannels)));
+            Assert.Equal("MPI_PB_CIF_50 PG_PC_INTERFACE TCP_S5 TCP_S7 TCP_ALARM2000 TCP_TIA2000 SIMOTION2000", MainWindowJob.Run(GetType(), nameof(EditChannels)), StringComparer.Ordinal);
         }
 
         // The S7 TCP alarm channel form: timeout, connection type, alarm ID format and STEP 7 project set there are seen again when the
