@@ -1449,8 +1449,8 @@ namespace GalvaVan.GALSAREX
 
                                     using (DirectoryCertificateStore storeWrite = new DirectoryCertificateStore(Application.SecurityProvider, storePath, false))
                                     {
-                                        storeWrite.Add(certificateWithPrivateKey, true, true);
                                         storeWrite.Remove(newPublicKey.Thumbprint);
+                                        storeWrite.Add(certificateWithPrivateKey, true, true);
                                     }
 
                                     // update the server's certificate configuration
