@@ -129,8 +129,7 @@ namespace Tests
             Assert.Equal(found[2], found[3]);
             Assert.Matches("^(Success:[^\n]+\n){6}Success:", found[4]);
             Assert.Contains("CA-Issued", found[5]);
-            string own = Directory.GetFiles(Path.Combine(Dir, "pki", "own", "certs")).Single();
-            Assert.Equal("CN=GDS CA", new System.Security.Cryptography.X509Certificates.X509Certificate2(own).Issuer);
+            Assert.Equal(new[] { "CN=GDS CA" }, Directory.GetFiles(Path.Combine(Dir, "pki", "own", "certs")).Select(f => new System.Security.Cryptography.X509Certificates.X509Certificate2(f).Issuer));
         }
 
         public static string SigningRequestJob(CFormMain form)
