@@ -80,8 +80,9 @@ namespace Tests
         private static string SimoRows(Form cfg, bool type)
         {
             if (!(cfg is CFormDevCfg_SIMO)) return "";
-            var shown = MainWindowJob.Field<Control>(cfg, "gbPrimDevSettings").Controls.Cast<Control>().Where(c => c.Visible).ToList();
-            string wrong = shown.Count < 15 || shown.Any(c => c.Top < 16 || shown.Any(d => d != c && c.Bounds.IntersectsWith(d.Bounds))) ? " rows overlap" : "";
+            var group = MainWindowJob.Field<Control>(cfg, "gbPrimDevSettings");
+            var shown = group.Controls.Cast<Control>().Where(c => c.Visible).ToList();
+            string wrong = shown.Count < 15 || shown.Any(c => c.Top < 16) || !ChannelFormsTests.Apart(group) ? " rows overlap" : "";
             string[] rows = { "lblPrimDestIPAddr", "txtPrimDestIPAddress", "10.0.0.5", "lblPrimSrcIPAddr", "txtPrimSrcIPAddress", "10.0.0.6",
                 "lblPrimTCPPort", "spinEditorPrimTCPPort", null, "lblPrimSTIProjectPath", "txtPrimSTIProjectPath", "/tmp/Line.sti" };
             for (int i = 0; i < rows.Length; i += 3)

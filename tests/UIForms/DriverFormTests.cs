@@ -28,11 +28,11 @@ namespace Tests
             string channels = string.Join(",", MainWindowJob.Field<RadGridView>(cfg, "gridViewChannels").Rows.Select(r => ((CICSDrvObjectBase)r.Tag).Name));
             var pages = MainWindowJob.Field<RadPageView>(cfg, "pageViewStat");
             bool reached = ChannelFormsTests.ListReached(cfg, pages, "gbStatistics", "collapsiblePanelStatistics");
-            var stat = MainWindowJob.Field<RadCollapsiblePanel>(cfg, "collapsiblePanelStatistics");
+            bool inPanel = ChannelFormsTests.Apart(MainWindowJob.Field<RadCollapsiblePanel>(cfg, "collapsiblePanelStatistics").PanelContainer);
             string tabs = string.Join(",", pages.TabPages.Cast<System.Windows.Forms.TabPage>().Select(p =>
             {
                 pages.SelectedTab = p;
-                return p.Text + (ChannelFormsTests.Apart(p) && ChannelFormsTests.Apart(stat.PanelContainer) ? "" : " (not apart)");
+                return p.Text + (inPanel && ChannelFormsTests.Apart(p) ? "" : " (not apart)");
             }));
             MainWindowJob.Call(cfg, "btnSymbolDocWindow_Click", null, EventArgs.Empty);
             var dock = MainWindowJob.Field<RadDock>(form, "dock");
