@@ -118,7 +118,7 @@ namespace Tests
                 string desc = MainWindowJob.Field<RadTextBox>(cfg, "txtChannelDesc").Text;
                 string ports = port ? MainWindowJob.Field<RadGridView>(cfg, "gridViewDevices").Rows[0].Cells["Prim_Port"].Value + "" : "";
                 MainWindowJob.Close(form, cfg);
-                found += (devices == 1 && reached && apart && described && refused && desc == "Line " + way ? way.ToString() : way + "(devices " + devices + " reached " + reached + " apart " + apart + " described " + described + " refused " + refused + " desc " + desc + ")") + ports + " ";
+                found += (devices == 1 && reached && apart && described && refused && desc == "Line " + way ? way.ToString() : way + "(devices " + devices + " reached " + reached + " apart " + apart + " described " + described + " refused " + refused + " desc " + desc + " boxes [" + string.Join("] [", MainWindowJob.Boxes) + "] log " + MainWindowJob.Log() + ")") + ports + " ";
                 MainWindowJob.Boxes.Clear();
             }
             return found.Trim();
