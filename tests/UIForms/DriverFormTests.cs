@@ -28,7 +28,7 @@ namespace Tests
             string channels = string.Join(",", MainWindowJob.Field<RadGridView>(cfg, "gridViewChannels").Rows.Select(r => ((CICSDrvObjectBase)r.Tag).Name));
             var pages = MainWindowJob.Field<RadPageView>(cfg, "pageViewStat");
             bool reached = ChannelFormsTests.ListReached(cfg, pages, "gbStatistics", "collapsiblePanelStatistics");
-            bool inPanel = ChannelFormsTests.Apart(MainWindowJob.Field<RadCollapsiblePanel>(cfg, "collapsiblePanelStatistics").PanelContainer);
+            bool inPanel = ChannelFormsTests.StatisticsApart(cfg);
             string tabs = string.Join(",", pages.TabPages.Cast<System.Windows.Forms.TabPage>().Select(p =>
             {
                 pages.SelectedTab = p;
