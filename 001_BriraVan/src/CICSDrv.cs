@@ -1202,7 +1202,7 @@ namespace BriraVan
         {
             // The getter returns a fresh object[] copy. Changing it does not change the stored
             // list; use UnresIOAddressesAsStringList for the live list.
-            get { return unresIOAddresses.Cast<object>().ToArray<object>(); }
+            get { return unresIOAddresses == null ? new object[0] : unresIOAddresses.Cast<object>().ToArray<object>(); }
             set
             {
                 // A null assignment keeps the previous list instead of clearing it. Any other
