@@ -544,7 +544,7 @@ namespace BriraVan
             /// 0xDF0000 is 0x9F0000 plus FDL (0x400000).
             /// </summary>
             HFB_ALL_BUT_FMS  = 0xDF0000,
-            HFB_ALL                 = 0x7F0000
+            HFB_ALL                 = 0xFF0000
         }
 
         /// <summary>
@@ -632,6 +632,7 @@ namespace BriraVan
             {ECommWay_t.TCP_TIA, ECommWayFlags_t.TCP_TIA},
             {ECommWay_t.TCP_ALARM, ECommWayFlags_t.TCP_ALARM},
             {ECommWay_t.SIMOTION, ECommWayFlags_t.SIMOTION},
+            {ECommWay_t.TCP_TIA_ALARM, ECommWayFlags_t.TCP_TIA_ALARM},
             {ECommWay_t.FMS_CIF_50, ECommWayFlags_t.FMS_CIF_50},
             {ECommWay_t.FDL_CIFX, ECommWayFlags_t.FDL_CIFX},
             {ECommWay_t.DP_CIFX_CIF50, ECommWayFlags_t.DP_CIFX_CIF50},
@@ -639,6 +640,7 @@ namespace BriraVan
             {ECommWay_t.ETHERCAT_CIFX, ECommWayFlags_t.ETHERCAT_CIFX},
             {ECommWay_t.CCLINK_CIFX, ECommWayFlags_t.CCLINK_CIFX},
             {ECommWay_t.DN_CIFX, ECommWayFlags_t.DN_CIFX},
+            {ECommWay_t.ETHERNETIP_CIFX, ECommWayFlags_t.ETHERNETIP_CIFX},
         };
 
     } // class CICSDrvChannel
