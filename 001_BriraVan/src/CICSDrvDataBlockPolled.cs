@@ -180,9 +180,9 @@ namespace BriraVan
 			// 250 ms is stored as 0.25 s. This setter can never store null, so it cannot express
 			// the disabled state.
 			set { primaryPollTimeInSeconds = value / (decimal)1000; }
-			// If the seconds value is null (disabled), the cast throws InvalidOperationException.
+			// If the seconds value is null (disabled), 0 is returned.
 			// Fractions of a millisecond are truncated, so 0.0015 s reads as 1 ms.
-			get { return (uint)((primaryPollTimeInSeconds) * 1000); }
+			get { return (uint)((primaryPollTimeInSeconds.GetValueOrDefault()) * 1000); }
 		}
 
 		[System.ComponentModel.Category("Configuration")]
@@ -237,8 +237,8 @@ namespace BriraVan
 		public uint SecondaryPollTimeAsMilliseconds
 		{
 			set { secondaryPollTimeInSeconds = value / (decimal)1000; }
-			// Throws when the secondary time is null, and truncates fractions of a millisecond.
-			get { return (uint)((secondaryPollTimeInSeconds) * 1000); }
+			// Returns 0 when the secondary time is null, and truncates fractions of a millisecond.
+			get { return (uint)((secondaryPollTimeInSeconds.GetValueOrDefault()) * 1000); }
 		}
 
 		[System.ComponentModel.Category("Configuration")]
@@ -298,8 +298,8 @@ namespace BriraVan
 		public uint AccessTimeAsMilliseconds
 		{
 			set { accessTimeInSeconds = value / (decimal)1000; }
-			// Throws when the access time is null, and truncates fractions of a millisecond.
-			get { return (uint)((accessTimeInSeconds) * 1000); }
+			// Returns 0 when the access time is null, and truncates fractions of a millisecond.
+			get { return (uint)((accessTimeInSeconds.GetValueOrDefault()) * 1000); }
 		}
 
 		[System.ComponentModel.Category("Configuration")]
