@@ -16,6 +16,7 @@ namespace BriraVan
         public CICSDrvObjectsWhSymbolList(CICSDrvObjectsWhSymbolList source)
             :base(source)
         {
+            symbolStructure = source.symbolStructure;
         }
 
         public ESymbolStruct SymbolStructure
