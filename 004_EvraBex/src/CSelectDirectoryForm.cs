@@ -284,7 +284,7 @@ namespace EvraBex
 			string password = m_parentInterface.OpcUASrv.CertificateAuthority.Password;
 
 			if (m_passwordChanged) {
-				password = txtPassword.Text.Trim();
+				password = m_password;
 			}
 
 			using (CDirectoryDetailsForm dlg = new CDirectoryDetailsForm(m_parentInterface)) {
