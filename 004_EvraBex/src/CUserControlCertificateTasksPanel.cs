@@ -849,13 +849,22 @@ namespace EvraBex
                                 else
                                 {
                                     isFinished = true;
+                                    retVal = false;
                                 }
+                            }
+                            else
+                            {
+                                TaskTimerEnable(false);
+                                CGuiUtils.HandleOPCUAError(uaError, parentInterface.OurParentForm);
+                                isFinished = true;
+                                retVal = false;
                             }
                             break;
                         default:
                             TaskTimerEnable(false);
                             CGuiUtils.HandleOPCUAError(uaError, parentInterface.OurParentForm);
                             isFinished = true;
+                            retVal = false;
                             break;
                     }
                 } while (!isFinished);
