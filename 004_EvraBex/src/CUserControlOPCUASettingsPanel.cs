@@ -869,7 +869,7 @@ namespace EvraBex
 			// Saving happens only when the restart dialog returns OK.
 			if (restartForm.ShowDialog() == DialogResult.OK)
 			{
-				base.btnSave_Click(sender, e);
+				btnSave_Click(sender, e);
 			}
 		}
 
