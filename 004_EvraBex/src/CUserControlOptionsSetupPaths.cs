@@ -22,10 +22,12 @@ namespace EvraBex
             this.InitializeComponent();
 
             //vyrovnani tlacitka Save & Restart pod tlacitko Save
-            this.pnlToHostBtnSaveAndRestart.Top = this.btnSaveAndRestart.Top = this.btnSave.Top;
-            // The hosting panel and the button get the same position, 10 px right of Save. The
-            // button is a child of the panel.
-            this.pnlToHostBtnSaveAndRestart.Left = this.btnSaveAndRestart.Left = this.btnSave.Left + this.btnSave.Width + 10;
+            this.pnlToHostBtnSaveAndRestart.Top = this.btnSave.Top;
+            this.btnSaveAndRestart.Top = 0;
+            // The hosting panel is placed 10 px right of Save. The button is a child of the panel,
+            // so it sits at the panel's origin.
+            this.pnlToHostBtnSaveAndRestart.Left = this.btnSave.Left + this.btnSave.Width + 10;
+            this.btnSaveAndRestart.Left = 0;
             this.btnSaveAndRestart.ImageAlignment = ContentAlignment.MiddleLeft;
             this.btnSaveAndRestart.TextImageRelation = TextImageRelation.ImageBeforeText;
 
