@@ -71,7 +71,7 @@ namespace EvraBex
                 base.Initialize(areWeRunningElevated);
 
                 btnApply.Enabled = false;
-                inititalization = true;
+                initialization = true;
 
                 if (parentInterface.ICSDrv != null)
                 {
@@ -155,13 +155,13 @@ namespace EvraBex
                 btnExeAsUserProcess.Text = string.Format(btnExeAsUserProcess.Text, CICSDrv.DrvAcronym);
                 btnExeAsService.Text = string.Format(btnExeAsService.Text, CICSDrv.DrvAcronym);
 
-                inititalization = false;
+                initialization = false;
             }
             catch (Exception ex)
             {
                 CErrorLogger.LogException(ex, string.Empty);
                 RadMessageBox.Show(this, CErrorLogger.GetGenericError(true), "", MessageBoxButtons.OK, RadMessageIcon.Error, MessageBoxDefaultButton.Button1);
-                inititalization = false;
+                initialization = false;
             }
 
         }
@@ -318,6 +318,7 @@ namespace EvraBex
                     btnUserValidate.Enabled = false;
                 }
                 ClearAllAccountCheckButtons();
+                EnableApplyButton(false);
             }
         }
 
@@ -357,7 +358,7 @@ namespace EvraBex
                     initialization = true;
                     txtServiceLogOnUser.Text = NetBIOSuser;
                     initialization = false;
-                    if (CUserCheck.CheckMembership(token, sysID, out isMember, ref lastError))
+                    if (CUserCheck.CheckMembership(token, sysID, out isMember, ref lastError) && isMember)
                     {
                         this.chkAccountIsAdmin.Visible = true;
                         this.chkAccountIsAdmin.Image = IconsOptionsSetupRunMode.thumb_up;
