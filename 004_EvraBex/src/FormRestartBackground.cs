@@ -238,11 +238,15 @@ namespace EvraBex
             {
                 // activeRow must be assigned before the timer is switched on, because
                 // TaskTimer_Tick reads the start time and timeout from this row.
-                activeRow = gridViewTasksData.Rows[index];          // must be set in order for timer to do it's job
-                CTaskGridItem gridItem = activeRow.DataBoundItem as CTaskGridItem;
-                gridItem.StartTime = DateTime.UtcNow;
-                gridItem.State = ETaskState.Running;
-                SetTaskStateIcon(gridItem);
+                CTaskGridItem gridItem = null;
+                this.Invoke((MethodInvoker)delegate
+                {
+                    activeRow = gridViewTasksData.Rows[index];          // must be set in order for timer to do it's job
+                    gridItem = activeRow.DataBoundItem as CTaskGridItem;
+                    gridItem.StartTime = DateTime.UtcNow;
+                    gridItem.State = ETaskState.Running;
+                    SetTaskStateIcon(gridItem);
+                });
 
                 CTaskGridItem task = tasks[index];
 
@@ -289,7 +293,7 @@ namespace EvraBex
 
                 gridItem.Progress = 100;
 
-                activeRow.InvalidateRow();
+                this.Invoke((MethodInvoker)delegate { activeRow.InvalidateRow(); });
             }
             catch (Exception ex)
             {
@@ -1039,8 +1043,8 @@ namespace EvraBex
         //function to enable/ disable timer in a safe manner
         private delegate void TaskTimerEnableHelper(bool enable);
         /// <summary>
-        /// Can be called from any thread. Off the UI thread it re-posts itself with BeginInvoke and
-        /// returns at once, so the timer change happens later, on the UI thread.
+        /// Can be called from any thread. Off the UI thread it runs itself through Invoke and
+        /// waits, so the timer change is done on the UI thread before it returns.
         /// </summary>
         private void TaskTimerEnable(bool enable)
         {
@@ -1048,7 +1052,7 @@ namespace EvraBex
             {
                 if (this.InvokeRequired)
                 {
-                    this.BeginInvoke(new TaskTimerEnableHelper(TaskTimerEnable), new object[] { enable });
+                    this.Invoke(new TaskTimerEnableHelper(TaskTimerEnable), new object[] { enable });
                     return;
                 }
                 taskTimer.Enabled = enable;
