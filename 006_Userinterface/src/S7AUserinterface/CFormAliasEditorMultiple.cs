@@ -300,9 +300,10 @@ namespace S7AUserinterface
             cpExpandedHeight = cpAliasGenSettings.Height;
             int delta = cpExpandedHeight - cpCollapsedHeight;
 
-            // Only the Close button is moved. The form height is not grown here, but Collapsed
-            // does shrink it by the same delta.
+            // The Close button is moved down and the form height grown by the delta. Collapsed
+            // shrinks both back by the same delta.
             this.btnClose.Top += delta;
+            this.Height = this.Height + delta;
         }
 
         /// <summary>
