@@ -475,6 +475,7 @@ namespace S7AUserinterface
         private void btnValidateAtBGS_Click(object sender, EventArgs e)
         {
             bool ret = false;
+            bool allOk = true;
             string errMsg = "";
 
             try
@@ -531,6 +532,7 @@ namespace S7AUserinterface
                                 // The service's error text is shown in the grid next to the alias.
                                 aliasItem.DrvErrorMessage = errMsg;
                                 aliasItem.Valid = false;
+                                allOk = false;
                             }
                         }
                         //New alias --> Insert
@@ -572,6 +574,7 @@ namespace S7AUserinterface
                                 {
                                     aliasItem.DrvErrorMessage = errMsg;
                                     aliasItem.Valid = false;
+                                    allOk = false;
                                 }
                             }
                         }
@@ -579,7 +582,7 @@ namespace S7AUserinterface
                 }
 
                 //If no error occured delete the removed ones
-                if (ret == true)
+                if (allOk == true)
                 {
                     foreach (var aliasItem in bgsItemsSolely)
                     {
