@@ -189,6 +189,9 @@ namespace S7AUserinterface
                     CBlockError symbolError = e.CurrentRow.DataBoundItem as CBlockError;
 
                     this.SetDetailView(symbolError);
+                    this.vScrollBarErrorDetails.Value = 0;
+                    this.pnlErrorDetailsContent.Top = 0;
+                    this.UpdateErrorDetailsSize();
 
                     // Rows are matched by reference on the bound symbol object; if the symbol is
                     // no longer in the main grid, only the detail view is updated.
