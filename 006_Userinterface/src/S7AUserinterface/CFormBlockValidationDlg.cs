@@ -487,6 +487,7 @@ namespace S7AUserinterface
 
                     // The choices depend on the symbol's data type. They are added every time
                     // editing starts, so the list is built per row.
+                    radDropDownListEditorElement.Items.Clear();
                     radDropDownListEditorElement.Items.AddRange(
                         CBlockTypeCollection.GetBlockTypes(validationItem.Symbol.DataType).Select(
                             x => Enum.GetName(typeof(EBlockType), x.Type)));
