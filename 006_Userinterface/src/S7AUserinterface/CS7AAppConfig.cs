@@ -43,7 +43,12 @@ namespace S7AUserinterface
     public CS7AAppConfig() : base()
       { tiaiFixAutoBlockGen = false; }
     public CS7AAppConfig(CS7AAppConfig srcConfig) : base(srcConfig)
-      { tiaiFixAutoBlockGen = srcConfig.tiaiFixAutoBlockGen; }
+      { tiaiFixAutoBlockGen = srcConfig.tiaiFixAutoBlockGen;
+        fixNodeName = srcConfig.fixNodeName;
+        edaGrpcExePath = srcConfig.edaGrpcExePath;
+        edaGrpcExeName = srcConfig.edaGrpcExeName;
+        edaGrpcServerAddress = srcConfig.edaGrpcServerAddress;
+        edaGrpcServerPort = srcConfig.edaGrpcServerPort; }
 
     /// <summary>
     /// Opens block editors when the blocks in a tia lib are generated automatically during fix compile.
