@@ -383,6 +383,11 @@ namespace S7AUserinterface
                                 }
                                 break;
                             }
+                        case CN_DEV_PRIM_PORT:
+                            {
+                                device.PrimaryPortNum = Convert.ToInt32(e.Value);
+                                break;
+                            }
                     }
                 }
                 else
@@ -583,6 +588,7 @@ namespace S7AUserinterface
                 else
                 {
                     e.Cancel = false;
+                    (this.channel as S7AClassLibrary.CS7AChannel_SIMO).SIMOTmo = Convert.ToInt32(e.NewValue);
                 }
             }
         }
