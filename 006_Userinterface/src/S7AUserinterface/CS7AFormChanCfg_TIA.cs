@@ -799,7 +799,7 @@ namespace S7AUserinterface
         #endregion Methods: Helper
 
         #region Methods: Handle device specific properties
-        private Boolean Device_PropertyValueChanged(Object sender, CPropertyValueChangedEventArgs e)
+        protected override Boolean Device_PropertyValueChanged(Object sender, CPropertyValueChangedEventArgs e)
         {
             try
             {
