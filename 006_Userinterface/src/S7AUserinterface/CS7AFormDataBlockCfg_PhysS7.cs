@@ -167,7 +167,7 @@ namespace S7AUserinterface
             {
                 lblDb.Visible = true;
                 spinEditorDB.Visible = true;
-                spinEditorDB.Value = Convert.ToDecimal((dataBlock as CS7ADataBlock_PhysS7).DBNumber);
+                spinEditorDB.Value = Convert.ToDecimal((dataBlock as CS7ADataBlock_PhysS7).TransferDB);
             }
             else
             {
@@ -216,7 +216,7 @@ namespace S7AUserinterface
                             e.Cancel = true;
                         }
                         else
-                            dataBlock.SetPropertyValue(() => (dataBlock as CS7ADataBlock_PhysS7).DBNumber, (dataBlock as CS7ADataBlock_PhysS7).DBNumber);
+                            dataBlock.SetPropertyValue(() => (dataBlock as CS7ADataBlock_PhysS7).DBNumber, Convert.ToUInt16(e.NewValue));
                     }
                     else if (((CS7ADataBlock_PhysS7)dataBlock).MemArea == EMemArea_t.eS7AMemAreaTransfer)
                     {
