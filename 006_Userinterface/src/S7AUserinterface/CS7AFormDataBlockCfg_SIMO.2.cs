@@ -130,6 +130,13 @@ namespace S7AUserinterface
                     }
                     else // nicht-leaf-node
                     {
+                        if (!((e.CellElement as GridCheckBoxCellElement).Editor as RadCheckBoxEditor).ThreeState)
+                        {
+                            initialization = true;
+                            ((e.CellElement as GridCheckBoxCellElement).Editor as RadCheckBoxEditor).ThreeState = true;
+                            initialization = false;
+                        }
+                        (e.CellElement.Children[0] as RadCheckBoxEditorElement).Checkmark.Visibility = ElementVisibility.Visible;
                         if ((e.Row.DataBoundItem as CSymbolGridItemTia).HasSelectedChildren)
                         {
                         }
