@@ -259,6 +259,7 @@ namespace S7AUserinterface
             string parentNode;
             int numSymbols;
             UInt32 bgsId, bgsSubId, bgsDataBlockId;
+            bool updateBegun = false;
 
             try
             {
@@ -298,6 +299,7 @@ namespace S7AUserinterface
                         {
                             Trace.WriteLine(string.Format("ChildViewExpanding(BeginUpdate) at {0}", DateTime.Now.Millisecond));
                             gridView.MasterTemplate.BeginUpdate();
+                            updateBegun = true;
                             RadScrollBarElement scrollbar = gridView.TableElement.VScrollBar;
                             // The scroll position is saved before rows change and restored after
                             // EndUpdate.
@@ -356,6 +358,7 @@ namespace S7AUserinterface
                             gridView.MasterTemplate.Refresh();
                             Trace.WriteLine(string.Format("ChildViewExpanding(vor EndUpdate) at {0}", DateTime.Now.Millisecond));
                             gridView.MasterTemplate.EndUpdate();
+                            updateBegun = false;
                             Trace.WriteLine(string.Format("ChildViewExpanding(nach EndUpdate) at {0}", DateTime.Now.Millisecond));
 
                             // This runs after EndUpdate so the scroll range includes the added
@@ -394,6 +397,11 @@ namespace S7AUserinterface
             }
             finally
             {
+                if (updateBegun)
+                {
+                    gridView.MasterTemplate.EndUpdate();
+                }
+                Cursor = Cursors.Default;
                 initialization = false;
             }
         }
@@ -832,7 +840,7 @@ namespace S7AUserinterface
                 if (e.Property.Name == CICSDrvObjectBase.GetPropertyName(() => dataBlock.EnabledNum))
                 {
                     // The watch checkbox is enabled only while the data block is enabled.
-                    symbolWatchHeaderCell.SetCheckBoxEnableState((((CICSDrvDataBlock)dataBlock).EnabledNum == (short)CICSDrvDataBlock.EEnabledNum.Enabled));
+                    symbolWatchHeaderCell?.SetCheckBoxEnableState((((CICSDrvDataBlock)dataBlock).EnabledNum == (short)CICSDrvDataBlock.EEnabledNum.Enabled));
                 }
             }
             initialization = (bool)ourStack.Pop();
@@ -1090,10 +1098,13 @@ namespace S7AUserinterface
                         item.CurrentValue = Strings.QualBad;
                     }
                 }
-                timerWatch.Start();
             }
             catch (Exception)
             {
+            }
+            finally
+            {
+                timerWatch.Start();
             }
         }
         #endregion
