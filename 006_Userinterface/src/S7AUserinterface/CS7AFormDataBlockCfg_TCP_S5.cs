@@ -232,7 +232,7 @@ namespace S7AUserinterface
 						}
 						else
 						{
-							dataBlock.SetPropertyValue(() => (dataBlock as CS7ADataBlock_PhysS5).DBNumber, (dataBlock as CS7ADataBlock_PhysS5).DBNumber);
+							dataBlock.SetPropertyValue(() => (dataBlock as CS7ADataBlock_PhysS5).DBNumber, Convert.ToUInt16(e.NewValue));
 						}
 					}
 				}
