@@ -211,9 +211,9 @@ namespace S7AUserinterface
 					int wordIdx2Total = (s7aObject as S7AClassLibrary.CS7ADataBlock_TCP_S7_Alarm).QueueLoadWord.GetLength(0) / 2;
 
 					chartIdAscIdx = 0; //Q values of the 1st chart
-					// The lower index starts one past the half count; lowerIdx below subtracts
+					// The lower index starts at the half count; lowerIdx below subtracts
 					// that again, so lower list slots start at 0.
-					chartIdDescIdx = wordIdx2Total + 1; //Q values of the 2nd chart
+					chartIdDescIdx = wordIdx2Total; //Q values of the 2nd chart
 					wordIdx2mid = 0; //counts from word of data start to mid word
 					foreach (ushort wordOfData in (s7aObject as S7AClassLibrary.CS7ADataBlock_TCP_S7_Alarm).QueueLoadWord)
 					{
@@ -240,9 +240,9 @@ namespace S7AUserinterface
 						else
 						{
 							// With 30 words and start ID 100: upper entries are labelled 100 to
-							// 114, lower entries use chartIdDescIdx from 16, giving labels 116 to
-							// 130 in slots 0 to 14.
-							int lowerIdx = chartIdDescIdx - wordIdx2Total - 1;
+							// 114, lower entries use chartIdDescIdx from 15, giving labels 115 to
+							// 129 in slots 0 to 14.
+							int lowerIdx = chartIdDescIdx - wordIdx2Total;
 							if (chartDataSourceLower.Count > lowerIdx)
 							{
 								chartDataSourceLower[lowerIdx].QueueLoadCurrent = queueLoadCurrent;
@@ -263,9 +263,13 @@ namespace S7AUserinterface
 				}
 
 				//make sure to remove that "last value freezed" Q, if too much!
-				while (chartDataSourceUpper.Count > (s7aObject as S7AClassLibrary.CS7ADataBlock_TCP_S7_Alarm).QueueLoadWord.GetLength(0))
+				while (chartDataSourceUpper.Count > chartIdAscIdx)
 				{
 					chartDataSourceUpper.RemoveAt(chartDataSourceUpper.Count - 1);
+				}
+				while (chartDataSourceLower.Count > Math.Max(chartIdDescIdx - chartIdAscIdx, 0))
+				{
+					chartDataSourceLower.RemoveAt(chartDataSourceLower.Count - 1);
 				}
 
 				break;
