@@ -276,8 +276,8 @@ namespace S7AUserinterface {
                                         // The selected row and its expanded state are captured
                                         // before InitializeRootSymbols rebuilds the grid.
                                         // Afterwards SelectRowWhPassedSymbols uses them to
-                                        // re-select the row. With no row selected, no rebuild
-                                        // happens here.
+                                        // re-select the row. With no row selected, the grid is
+                                        // rebuilt without re-selecting a row.
                                         if ( this.gridView.SelectedRows.Count > 0 ) {
                                             bool isExpanded = this.gridView.SelectedRows[0].IsExpanded;
 
@@ -295,6 +295,9 @@ namespace S7AUserinterface {
 
                                                 this.SelectRowWhPassedSymbols( ref foundSymbol, symbolGridItem_SelectedGridRow, isExpanded, ref rootLevelSymbolsFoundSoFar );
                                             }
+                                        }
+                                        else {
+                                            this.InitializeRootSymbols();
                                         }
                                     }
 
@@ -600,13 +603,14 @@ namespace S7AUserinterface {
 
                                 CSymbolGridItemTia symbolGridItem_Root = null;
                                 // After a select, states are refreshed from the clicked item.
-                                // After a deselect, they are refreshed from its parent item, and
-                                // the item's children are deselected first.
+                                // After a deselect, they are refreshed from its parent item (or the
+                                // item itself when it has none), and the item's children are
+                                // deselected first.
                                 if ( isChildOfParentSelected ) {
                                     symbolGridItem_Root = symbolGridItem;
                                 }
                                 else {
-                                    symbolGridItem_Root = collectionOfSymbolGridItems.FirstOrDefault( X => X.BgsId == symbolGridItem.BgsParentId );
+                                    symbolGridItem_Root = collectionOfSymbolGridItems.FirstOrDefault( X => X.BgsId == symbolGridItem.BgsParentId ) ?? symbolGridItem;
 
                                     // Since a parent is deselected, all its children are deselected as well.
                                     // Thus, deselect all children of this parent.
