@@ -497,7 +497,7 @@ namespace S7AUserinterface
                             {
                                 // The aliases are read again after OK, so HasAlias reflects what
                                 // the server holds after the editor's changes.
-                                if ((driverErrorCode = ((CS7ADrv)dataBlock.Device.Channel.DrvObject).GetAliasesFromSymbolPath(dataBlock.Device.Channel.Handle, fullQualifiedSymbolName, ref aliasHandlePresent, ref aliasNamePresent, ref aliasCount)) == 0)
+                                if ((driverErrorCode = ((CS7ADrv)dataBlock.Device.Channel.DrvObject).GetAliasesFromSymbolPath(dataBlock.Device.Handle, fullQualifiedSymbolName, ref aliasHandlePresent, ref aliasNamePresent, ref aliasCount)) == 0)
                                 {
                                     if (aliasCount == 0)
                                     {
