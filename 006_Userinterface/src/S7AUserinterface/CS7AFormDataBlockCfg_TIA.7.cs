@@ -78,6 +78,12 @@ namespace S7AUserinterface
                             // for unsigned values.
                             textBoxEditor.EditorElement.Visibility = ElementVisibility.Hidden;
                         }
+                        else
+                        {
+                            RadTextBoxEditor textBoxEditor = gridView.ActiveEditor as RadTextBoxEditor;
+                            if (textBoxEditor != null)
+                                textBoxEditor.EditorElement.Visibility = ElementVisibility.Visible;
+                        }
                     }
                     else
                     {
@@ -101,6 +107,7 @@ namespace S7AUserinterface
 
                     // Only block types valid for the symbol's data type are offered, listed by
                     // their EBlockType names.
+                    dropDownListEditorElement.Items.Clear();
                     dropDownListEditorElement.Items.AddRange(CBlockTypeCollection.GetBlockTypes(selectedSymbolGriditem.DataType).Select(x => Enum.GetName(typeof(EBlockType), x.Type)));
 
                     // Strings also get the length popup. Its handlers and cell child are removed
