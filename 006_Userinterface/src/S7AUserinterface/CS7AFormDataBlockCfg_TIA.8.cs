@@ -138,10 +138,10 @@ namespace S7AUserinterface
                             gridDataItem.IFixBlockType_old = EBlockType.UNDEFINED;
 						}
 
-						// This runs before the new type is assigned below, so it still sees the
-						// previous IFixBlockType and only the updated _old value.
-						SetStatus_AllowToGenerate(gridDataItem);
+						// This runs after the new type is assigned, so it sees the new
+						// IFixBlockType and the updated _old value.
                         gridDataItem.IFixBlockType = newBlockType;
+						SetStatus_AllowToGenerate(gridDataItem);
 
                         if(CBlockTypeCollection.GetBlockType(gridDataItem.IFixBlockType).Has_ScanTime)
                         {
@@ -386,7 +386,7 @@ namespace S7AUserinterface
                     case (CSigCondEntry.EParamSetId.SIGCOND_EGU_ONLY):
                         gridDataItem.EGUMin = Convert.ToDouble(popUpEditors.txtEguOnly1EguMin.Text);
                         gridDataItem.IFixEguMin = popUpEditors.txtEguOnly1EguMin.Text;
-                        gridDataItem.EGUMax = Convert.ToDouble(popUpEditors.spinEditorEguOnly2EguMax.Value);
+                        gridDataItem.EGUMax = Convert.ToDouble(popUpEditors.txtEguOnly1EguMax.Text);
                         gridDataItem.IFixEguMax = popUpEditors.txtEguOnly1EguMax.Text;
                         break;
                     case (CSigCondEntry.EParamSetId.SIGCOND_RAW_VALUES):
