@@ -214,8 +214,11 @@ namespace S7AUserinterface {
 
                 // This drops trailing upper entries left over from an earlier, longer reading. In
                 // the single-chart case, the upper list then holds exactly one entry per word.
-                while (chartDataSourceUpper.Count > ((s7aObject as CS7ADataBlock_S7_Alarm_TIA) as CS7ADataBlock_S7_Alarm).QueueLoadWord.GetLength(0)) {
+                while (chartDataSourceUpper.Count > x) {
                     chartDataSourceUpper.RemoveAt(chartDataSourceUpper.Count - 1);
+                }
+                while (chartDataSourceLower.Count > Math.Max(y - x, 0)) {
+                    chartDataSourceLower.RemoveAt(chartDataSourceLower.Count - 1);
                 }
             }
         }
