@@ -126,6 +126,7 @@ namespace S7AUserinterface
                         | CUserControlDrvSymbols.EGridColumns.COL_MARKED | CUserControlDrvSymbols.EGridColumns.COL_NAME 
                         | CUserControlDrvSymbols.EGridColumns.COL_AIN_ICON | CUserControlDrvSymbols.EGridColumns.COL_SELECTED;
                     this.userControlDrvSymbols.InitializeData(parent, device.Channel.DrvObject, dwCols, device, null);
+                    this.userControlDrvSymbols.Show();
                 }
             }
             catch (Exception exc)
