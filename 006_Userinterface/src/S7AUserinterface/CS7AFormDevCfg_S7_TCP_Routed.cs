@@ -1420,6 +1420,7 @@ namespace S7AUserinterface
             }
             else
             {
+                InitializeSubnetAddressFields(true);
                 e.Cancel = false;
             }
         }
