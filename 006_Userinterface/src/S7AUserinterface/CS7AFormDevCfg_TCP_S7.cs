@@ -92,7 +92,13 @@ namespace S7AUserinterface
                 // sets the flag to false even after an exception, not back to an earlier value.
                 initialization = true;
 
-                // Call the base initialization first.
+                // Detach from the channel of the previously shown device, if any.
+                if (device != null && device.Channel != null)
+                {
+                    device.Channel.PropertyValueChanged -= Channel_PropertyValueChanged;
+                }
+
+                // Call the base initialization next.
                 base.Initialize(deviceID, objectTreeViewNode, collapsiblePanelBackupDevice);
                 // Both settings controls edit the same device object through the TCP settings
                 // interface; a failed cast is caught and logged below.
@@ -460,6 +466,10 @@ namespace S7AUserinterface
         /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
+            if (disposing && device != null && device.Channel != null)
+            {
+                device.Channel.PropertyValueChanged -= Channel_PropertyValueChanged;
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();
