@@ -142,7 +142,7 @@ namespace S7AUserinterface
                     ServerAddress = (appConfig as CS7AAppConfig).EdaGrpcServerAddress,
                     ServerPort = (appConfig as CS7AAppConfig).EdaGrpcServerPort
                 };
-                eda = new CEdaGrpcClient(string.Empty, S7ADrv.DrvAcronym, p);
+                eda = new CEdaGrpcClient(string.Empty, CS7ADrv.DrvAcronym, p);
                 bool fixRunning = false;
                 // Get state of gRPC Server:
                 var state = eda.FixIsRunning(out fixRunning);
