@@ -202,6 +202,7 @@ namespace S7AUserinterface.DeviceForms
             }
             else if (e.Property.Name == CICSDrvObjectBase.GetPropertyName(() => deviceSettings.PrimaryPLCTypeNum))
             {
+                EnableDisablePLCTypeSpecificFields();
                 Initialize1550RHStatusAddressControls();
             }
             else
