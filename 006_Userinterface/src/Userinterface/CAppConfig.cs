@@ -417,6 +417,14 @@ namespace Userinterface
                 gp_log = ConfigurationManager.AppSettings[PN_GP_Log];
                 gp_debugmode = ConfigurationManager.AppSettings[PN_GP_DebugMode];
                 gp_options_pw = ConfigurationManager.AppSettings[PN_GP_Options_PW];
+                try
+                {
+                    gp_auto_logout_sekunden = ConfigurationManager.AppSettings[PN_GP_AutoLogoutSekunden] == null ? 0 : Convert.ToInt32(ConfigurationManager.AppSettings[PN_GP_AutoLogoutSekunden]);
+                }
+                catch (Exception)
+                {
+                    gp_auto_logout_sekunden = 0;
+                }
                 gp_res_2 = ConfigurationManager.AppSettings[PN_GP_Res_2];
                 gp_res_3 = ConfigurationManager.AppSettings[PN_GP_Res_3];
                 gp_res_4 = ConfigurationManager.AppSettings[PN_GP_Res_4];
@@ -479,6 +487,14 @@ namespace Userinterface
             return rval;
         }
 
+        private static void SetSetting(Configuration configuration, string key, string value)
+        {
+            if (configuration.AppSettings.Settings[key] == null)
+                configuration.AppSettings.Settings.Add(key, value);
+            else
+                configuration.AppSettings.Settings[key].Value = value;
+        }
+
         // Speichere neue Anwendungseinstellungen
         public bool WriteAppConfig()
         {
@@ -489,31 +505,31 @@ namespace Userinterface
                 // that folder.
                 Configuration configuration = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
 
-                configuration.AppSettings.Settings[PN_MainWindowWidth].Value =  mainWindowWidth.ToString();
-                configuration.AppSettings.Settings[PN_MainWindowHeight].Value = MainWindowHeight.ToString();
-                configuration.AppSettings.Settings[PN_StartFullscreen].Value = startFullscreen ? "1" : "0";
-                configuration.AppSettings.Settings[PN_ServiceFlags].Value = ((uint)serviceFlags).ToString();
-                configuration.AppSettings.Settings[PN_FP_Debug].Value = fp_debug;
-                configuration.AppSettings.Settings[PN_FP_DebugOPC].Value = fp_debupOPC;
-                configuration.AppSettings.Settings[PN_FP_Fehler].Value = fp_fehler;
-                configuration.AppSettings.Settings[PN_FP_Information].Value = fp_information;
-                configuration.AppSettings.Settings[PN_FP_Warnung].Value = fp_warnung;
-                configuration.AppSettings.Settings[PN_GP_View_MaxLines].Value = gp_view_maxlines.ToString();
-                configuration.AppSettings.Settings[PN_GP_LogPath].Value = gp_logpath;
-                configuration.AppSettings.Settings[PN_GP_Log].Value = gp_log;
-                configuration.AppSettings.Settings[PN_GP_DebugMode].Value = gp_debugmode;
+                SetSetting(configuration, PN_MainWindowWidth, mainWindowWidth.ToString());
+                SetSetting(configuration, PN_MainWindowHeight, MainWindowHeight.ToString());
+                SetSetting(configuration, PN_StartFullscreen, startFullscreen ? "1" : "0");
+                SetSetting(configuration, PN_ServiceFlags, ((uint)serviceFlags).ToString());
+                SetSetting(configuration, PN_FP_Debug, fp_debug);
+                SetSetting(configuration, PN_FP_DebugOPC, fp_debupOPC);
+                SetSetting(configuration, PN_FP_Fehler, fp_fehler);
+                SetSetting(configuration, PN_FP_Information, fp_information);
+                SetSetting(configuration, PN_FP_Warnung, fp_warnung);
+                SetSetting(configuration, PN_GP_View_MaxLines, gp_view_maxlines.ToString());
+                SetSetting(configuration, PN_GP_LogPath, gp_logpath);
+                SetSetting(configuration, PN_GP_Log, gp_log);
+                SetSetting(configuration, PN_GP_DebugMode, gp_debugmode);
                 // The options password is stored in the file as plain text, exactly as held in
                 // memory.
-                configuration.AppSettings.Settings[PN_GP_Options_PW].Value = gp_options_pw;
+                SetSetting(configuration, PN_GP_Options_PW, gp_options_pw);
                 // Auto-logout, the Res_2 to Res_6 values and the helper server settings are not
                 // written back; edits to them are lost on restart.
-                configuration.AppSettings.Settings[OPCUASRV_PORT].Value = opcUASrv_Port.ToString();
-                configuration.AppSettings.Settings[LDS_PORT].Value = lds_Port.ToString();
+                SetSetting(configuration, OPCUASRV_PORT, opcUASrv_Port.ToString());
+                SetSetting(configuration, LDS_PORT, lds_Port.ToString());
 
-                configuration.AppSettings.Settings[LANGUAGE].Value = language;
+                SetSetting(configuration, LANGUAGE, language);
 
-                configuration.AppSettings.Settings[FIX_NODE_NAME].Value = fixNodeName;
-                configuration.AppSettings.Settings[PN_TIAiFixAutoBlockGen].Value = tiaiFixAutoBlockGen ? "1" : "0";
+                SetSetting(configuration, FIX_NODE_NAME, fixNodeName);
+                SetSetting(configuration, PN_TIAiFixAutoBlockGen, tiaiFixAutoBlockGen ? "1" : "0");
 
                 // Modified saves only changed entries; RefreshSection then makes the next
                 // ReadAppConfig see the new values instead of the cached ones.
