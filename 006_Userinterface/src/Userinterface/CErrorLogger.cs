@@ -47,10 +47,12 @@ namespace Userinterface
                     string saveFileName = basePathAndNamePrefix + "S7ADIDW" + "_" + dateFormattedName + ".log";
                     try
                     {
-                        StreamWriter w = File.AppendText(saveFileName);
-                        w.WriteLine("{0} {1} {2}", dateFormattedText, timeFormattedText, logMessage);
-                        w.Flush();
-                        w.Close();
+                        using (StreamWriter w = File.AppendText(saveFileName))
+                        {
+                            w.WriteLine("{0} {1} {2}", dateFormattedText, timeFormattedText, logMessage);
+                            w.Flush();
+                            w.Close();
+                        }
                         hResult = 0;                    
                     }
                     catch (System.IO.IOException E)
