@@ -697,7 +697,7 @@ namespace Userinterface
                     // The display text is "<access point>--><rest>", built in Initialize from a
                     // tab-separated entry, so everything before the first "-->" is the access
                     // point name. Example: "X\tY" is shown as "X-->Y" and validated as "X".
-                    accessPoint = accessPoint.Substring(0, accessPoint.IndexOf("-->"));
+                    accessPoint = accessPoint.IndexOf("-->") >= 0 ? accessPoint.Substring(0, accessPoint.IndexOf("-->")) : accessPoint;
 
                     if (((CS7AObjectBase)channel).ValidatePropertyValue<string>(true, () => ((CS7AChannel_PG_PC_Interface)channel).PCCPAccessPoint, accessPoint))
                     {
