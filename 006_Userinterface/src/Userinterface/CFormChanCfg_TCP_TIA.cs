@@ -886,7 +886,7 @@ namespace Userinterface
         /// Mirrors a changed device property into the matching grid row. The row is found by its
         /// Tag referencing the device; if no row matches, nothing is updated.
         /// </summary>
-        private bool Device_PropertyValueChanged(object sender, CPropertyValueChangedEventArgs e)
+        protected override bool Device_PropertyValueChanged(object sender, CPropertyValueChangedEventArgs e)
         {
             try
             {
