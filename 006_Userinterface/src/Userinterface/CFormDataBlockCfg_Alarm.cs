@@ -199,6 +199,10 @@ namespace Userinterface
                             qlo = new CQueueLoadObject(chartDataIndex + startValue, currentQueueLoad, maxQueueLoad);
                             chartDataSourceUpper.Add(qlo);
                         }
+                        else if (chartDataSourceUpper[chartDataIndex].AlarmID != chartDataIndex + startValue)
+                        {
+                            chartDataSourceUpper[chartDataIndex] = new CQueueLoadObject(chartDataIndex + startValue, currentQueueLoad, maxQueueLoad);
+                        }
                         else
                         {
                             chartDataSourceUpper[chartDataIndex].QueueLoadCurrent = currentQueueLoad;
@@ -228,6 +232,10 @@ namespace Userinterface
                                 qlo = new CQueueLoadObject(chartDataIndex + startValue, currentQueueLoad, maxQueueLoad);
                                 chartDataSourceUpper.Add(qlo);
                             }
+                            else if (chartDataSourceUpper[chartDataIndex].AlarmID != chartDataIndex + startValue)
+                            {
+                                chartDataSourceUpper[chartDataIndex] = new CQueueLoadObject(chartDataIndex + startValue, currentQueueLoad, maxQueueLoad);
+                            }
                             else
                             {
                                 chartDataSourceUpper[chartDataIndex].QueueLoadCurrent = currentQueueLoad;
@@ -244,6 +252,10 @@ namespace Userinterface
                                 qlo = new CQueueLoadObject(chartDataIndexLower + startValue, currentQueueLoad, maxQueueLoad);
                                 chartDataSourceLower.Add(qlo);
                             }
+                            else if (chartDataSourceLower[chartDataIndexLower - qlHalfLength].AlarmID != chartDataIndexLower + startValue)
+                            {
+                                chartDataSourceLower[chartDataIndexLower - qlHalfLength] = new CQueueLoadObject(chartDataIndexLower + startValue, currentQueueLoad, maxQueueLoad);
+                            }
                             else
                             {
                                 chartDataSourceLower[chartDataIndexLower - qlHalfLength].QueueLoadCurrent = currentQueueLoad;
@@ -255,11 +267,17 @@ namespace Userinterface
                     }
                 }
 
-                // This drops trailing upper entries beyond the current word count, for example
-                // after a read returns 12 words where an earlier one returned 20.
-                while (chartDataSourceUpper.Count > (s7aObject as CS7ADataBlock_Alarm).QueueLoadWord.GetLength(0))
+                // This drops trailing entries beyond each chart's share of the current word count,
+                // for example after a read returns 12 words where an earlier one returned 20.
+                int wordCount = (s7aObject as CS7ADataBlock_Alarm).QueueLoadWord.GetLength(0);
+                int upperCount = (wordCount <= 25) ? wordCount : wordCount / 2;
+                while (chartDataSourceUpper.Count > upperCount)
                 {
                     chartDataSourceUpper.RemoveAt(chartDataSourceUpper.Count - 1);
+                }
+                while (wordCount > 25 && chartDataSourceLower.Count > wordCount - upperCount)
+                {
+                    chartDataSourceLower.RemoveAt(chartDataSourceLower.Count - 1);
                 }
             }
         }
