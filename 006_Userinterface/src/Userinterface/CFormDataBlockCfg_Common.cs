@@ -367,7 +367,8 @@ namespace Userinterface
         {
             // Unsubscribes so the data block, which can outlive this dialog, no longer calls into
             // a closed form and does not keep it reachable.
-            this.dataBlock.PropertyValueChanged -= new PropertyValueChangedEventHandler(DataBlock_PropertyValueChanged);
+            if (this.dataBlock != null)
+                this.dataBlock.PropertyValueChanged -= new PropertyValueChangedEventHandler(DataBlock_PropertyValueChanged);
         }
 
 
@@ -524,6 +525,7 @@ namespace Userinterface
                 {
                     RadListDataItem item = new RadListDataItem();
                     item.Text = pair.Key;
+                    item.Value = pair.Key;
                     item.Tag = (Int32)pair.Value;
                     this.dropDownListBlockWriteMode.Items.Add(item);
                 }
