@@ -397,15 +397,15 @@ namespace Userinterface
                 accessChart1SeriesAccessTime.RemoveAt(accessChart1SeriesAccessTime.Count - 1);
               }
 
-              while (this.accessChart2SeriesPrimaryPoll.Count > noOfBytesAccessedInDataBlockHalf)
+              while (this.accessChart2SeriesPrimaryPoll.Count > noOfBytesAccessedInDataBlock - noOfBytesAccessedInDataBlockHalf)
               {
                 accessChart2SeriesPrimaryPoll.RemoveAt(accessChart2SeriesPrimaryPoll.Count - 1);
               }
-              while (accessChart2SeriesSecondaryPoll.Count > noOfBytesAccessedInDataBlockHalf)
+              while (accessChart2SeriesSecondaryPoll.Count > noOfBytesAccessedInDataBlock - noOfBytesAccessedInDataBlockHalf)
               {
                 accessChart2SeriesSecondaryPoll.RemoveAt(accessChart2SeriesSecondaryPoll.Count - 1);
               }
-              while (accessChart2SeriesAccessTime.Count > noOfBytesAccessedInDataBlockHalf)
+              while (accessChart2SeriesAccessTime.Count > noOfBytesAccessedInDataBlock - noOfBytesAccessedInDataBlockHalf)
               {
                 accessChart2SeriesAccessTime.RemoveAt(accessChart2SeriesAccessTime.Count - 1);
               }
@@ -839,6 +839,14 @@ namespace Userinterface
 
     private void FormDataBlockCfg_Phys_FormClosed(object sender, FormClosedEventArgs e)
     {
+      if (this.dataBlock == null)
+        return;
+      if (this.dataBlock.Device != null)
+      {
+        if (this.dataBlock.Device.Channel != null)
+          this.dataBlock.Device.Channel.PropertyValueChanged -= Channel_PropertyValueChanged;
+        this.dataBlock.Device.PropertyValueChanged -= Device_PropertyValueChanged;
+      }
       this.dataBlock.PropertyValueChanged -= DataBlock_PropertyValueChanged;
     }
 
