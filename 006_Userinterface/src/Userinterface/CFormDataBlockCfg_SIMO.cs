@@ -340,6 +340,7 @@ namespace Userinterface
 
             string[] selectedSymbols = new string[0];
             int fullCollectionSize = 0;
+            bool gridUpdateStarted = false;
 
             try
             {
@@ -379,6 +380,7 @@ namespace Userinterface
                         {
                             Trace.WriteLine(string.Format("ChildViewExpanding(BeginUpdate) at {0}", DateTime.Now.Millisecond));
                             gridView.MasterTemplate.BeginUpdate();
+                            gridUpdateStarted = true;
 
                             //	save the geometry for the scroll bar
                             RadScrollBarElement vScrollBar = gridView.TableElement.VScrollBar;
@@ -456,6 +458,7 @@ namespace Userinterface
                             largeGridForm.LargeGridView.MasterTemplate.Refresh();
 
                             Trace.WriteLine(string.Format("ChildViewExpanding(vor EndUpdate) at {0}", DateTime.Now.Millisecond));
+                            gridUpdateStarted = false;
                             gridView.MasterTemplate.EndUpdate();
                             Trace.WriteLine(string.Format("ChildViewExpanding(nach EndUpdate) at {0}", DateTime.Now.Millisecond));
 
@@ -498,6 +501,9 @@ namespace Userinterface
             }
             finally
             {
+                if (gridUpdateStarted)
+                    gridView.MasterTemplate.EndUpdate();
+                this.Cursor = Cursors.Default;
                 initialization = false;
             }
         }
