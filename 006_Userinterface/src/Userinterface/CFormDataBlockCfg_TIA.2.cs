@@ -145,7 +145,7 @@ namespace Userinterface
             columnFull.FilterDescriptor = desc;
 
             // The tag-generation columns and both column groups exist only when block generation
-            // is enabled. When it is off, no ViewDefinition is assigned and blockGenColumnGroup is
+            // is enabled. When it is off, the plain table view is assigned and blockGenColumnGroup is
             // not set here.
             if (this.iFIXBlockGenEnabled)
             {
@@ -278,6 +278,10 @@ namespace Userinterface
                 // Assigning the view definition replaces the plain table view with the two-group
                 // header layout.
                 this.gridView.ViewDefinition = colViewDefinition;
+            }
+            else
+            {
+                this.gridView.ViewDefinition = new TableViewDefinition();
             }
 
             // Fill is applied last, after every column and the view definition exist, so the
