@@ -359,6 +359,8 @@ namespace Userinterface
             // message boxes.
             this.initialization = true;
 
+            bool handled = true;
+
             // Names are taken from expressions rather than literals, so a renamed property still
             // matches the event.
             if (e.Property.Name == CS7AObjectBase.GetPropertyName<string>(() => this.device.BackupReplyTimeout))
@@ -389,14 +391,18 @@ namespace Userinterface
             {
                 this.spinEditorBackSlot.Value = Convert.ToDecimal((this.device as CS7ADevice_PG_PC).BackupSlot);
             }
+            else
+            {
+                handled = false;
+            }
 
             // This must pair with the Push above, or the flag stays true and all later edits skip
             // validation.
             this.initialization = (bool)this.ourStack.Pop();
 
-            // This returns true even when no branch matched, so callers treat every change
-            // reaching this form as handled.
-            return true;
+            // This returns true only when a branch matched, so derived forms can process other
+            // changes.
+            return handled;
         }
 
         #endregion
