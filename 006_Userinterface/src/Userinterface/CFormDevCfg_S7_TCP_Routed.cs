@@ -117,6 +117,8 @@ namespace Userinterface {
 			    this.txtBackDestIPAddress.Text = (device as CS7ADevice_S7_TCP_IP).BackupIPAddr;
 			    this.txtBackSrcIPAddress.Text = (device as CS7ADevice_S7_TCP_IP).BackupSrcIPAddr;
 			    this.spinEditorBackTCPPort.Value = Convert.ToDecimal((device as CS7ADevice_S7_TCP_IP).BackupPort);
+			    this.txtBackSubnetIdLeftPart.Text = string.Format("{0:X4}", (((device as CS7ADevice_S7_TCP_IP).BackupSubnetIDNum >> 16) & 0xFFFF));
+			    this.txtBackSubnetIdRightPart.Text = string.Format("{0:X4}", ((device as CS7ADevice_S7_TCP_IP).BackupSubnetIDNum & 0xFFFF));
 			    this.txtBackSubnetIPAddr.Text = (device as CS7ADevice_S7_TCP_IP).BackupSubnetIPAddr;
 			    this.spinEditorBackMPI_PB_Address.Value = Convert.ToDecimal((device as CS7ADevice_S7_TCP_IP).BackupStation);
 			    this.spinEditorBackRack.Value = Convert.ToDecimal((device as CS7ADevice_S7_TCP_IP).BackupRack);
