@@ -406,6 +406,7 @@ namespace Userinterface
                         {
                             RadDropDownListEditor editor = gridViewChannels.ActiveEditor as RadDropDownListEditor;
                             RadDropDownListEditorElement element = editor.EditorElement as RadDropDownListEditorElement;
+                            element.Items.Clear();
                             switch (e.Column.Name)
                             {
                                 case CN_CHAN_COMM_WAY:
