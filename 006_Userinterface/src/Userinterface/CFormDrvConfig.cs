@@ -458,7 +458,7 @@ namespace Userinterface
         /// </summary>
         protected override void EditObject(uint objectID)
         {
-            if (gridViewChannels.SelectedRows != null)
+            if (gridViewChannels.SelectedRows.Count > 0)
             {
                 //Call edit
                 parent.EditChannel(((gridViewChannels.SelectedRows[0]).Tag as CS7AObjectBase).DrvObjectID);
@@ -468,7 +468,7 @@ namespace Userinterface
         protected override void DuplicateObject(uint objectID)
         {
             // As with edit, the ID is taken from the first selected row and not from the argument.
-            if (gridViewChannels.SelectedRows != null)
+            if (gridViewChannels.SelectedRows.Count > 0)
             {
                 //Call dup
                 DialogResult result = Telerik.WinControls.RadMessageBox.Show(this, "Do you want to duplicate the device AND the underlying device and data blocks?\n(When selecting NO only the channel will be duplicated)", "", MessageBoxButtons.YesNoCancel, Telerik.WinControls.RadMessageIcon.Question, MessageBoxDefaultButton.Button1);
@@ -495,7 +495,7 @@ namespace Userinterface
         protected override void AppendObject(uint objectID)
         {
             // The selected channel's ID is passed as the position to append after.
-            if (gridViewChannels.SelectedRows != null)
+            if (gridViewChannels.SelectedRows.Count > 0)
             {
                 //Call add
                 parent.AddChannel(((gridViewChannels.SelectedRows[0]).Tag as CS7AObjectBase).DrvObjectID);
@@ -512,7 +512,7 @@ namespace Userinterface
         {
             // The new channel goes above the selected row's channel. With no selection, 0 is
             // passed.
-            if (gridViewChannels.SelectedRows != null)
+            if (gridViewChannels.SelectedRows.Count > 0)
             {
                 //Call insert
                 parent.InsertChannel(CS7AObjectBase.EAdd_Positions.above, ((gridViewChannels.SelectedRows[0]).Tag as CS7AObjectBase).DrvObjectID);
@@ -527,7 +527,7 @@ namespace Userinterface
         protected override void InsertObjectBelow(uint objectID)
         {
             // Same as InsertObjectAbove, but the new channel is placed below.
-            if (gridViewChannels.SelectedRows != null)
+            if (gridViewChannels.SelectedRows.Count > 0)
             {
                 //Call insert
                 parent.InsertChannel(CS7AObjectBase.EAdd_Positions.below, ((gridViewChannels.SelectedRows[0]).Tag as CS7AObjectBase).DrvObjectID);
