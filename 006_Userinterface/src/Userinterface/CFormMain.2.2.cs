@@ -56,10 +56,10 @@ namespace Userinterface
                         else
                         if (answerSave == DialogResult.Cancel)
                         {
-                            backstageButtonItemSaveOnline_Click(sender, e);
+                            return;
                         }
                     }
-                    // Reached after any answer, and directly when the configuration was already
+                    // Reached after Yes or No, and directly when the configuration was already
                     // saved.
                     s7aDrv.NewConfigurationOnline();
 
