@@ -31,6 +31,7 @@ namespace Userinterface
             timerDoubleClick.Interval = DOUBLE_CLICK_TIME;
             // The tick handler is attached on each click and detached when it fires or when a
             // double click arrives.
+            timerDoubleClick.Tick -= new EventHandler(DoubleClickTimer_PerformeSingleClick);
             timerDoubleClick.Tick += new EventHandler(DoubleClickTimer_PerformeSingleClick);
             timerDoubleClick.Start();
         }
