@@ -110,7 +110,12 @@ namespace Userinterface
       newCfgForm.ObjectNameChanged += Object_NameChanged;
       newCfgForm.ObjectEnableStateChanged += Object_EnableStateChanged;
       newCfgForm.ChildListOrderChanged += ChildListOrderChanged;
-      newCfgForm.ReloadDockWindow += ChannelCfgForm_ReloadDockWindow;
+      if (newCfgForm is CFormDevCfg_Common) {
+        newCfgForm.ReloadDockWindow += DeviceCfgForm_ReloadDockWindow;
+      }
+      else {
+        newCfgForm.ReloadDockWindow += ChannelCfgForm_ReloadDockWindow;
+      }
       newCfgForm.StatisticPanelDisplayStateChanged += StatisticsPanelDisplayStateChanged;
     
       newDocumentWindow.Show();
@@ -125,6 +130,7 @@ namespace Userinterface
         DockWindow previewWindow = null;
         CheckPreviewedDockWindow(r, preview, out previewWindow);
         dock.BeginUpdate();
+        try {
 
         if (null == r) {
           DocumentWindow newDocumentWindow = null;
@@ -156,7 +162,10 @@ namespace Userinterface
           }
           r.Select();
         }
-        dock.EndUpdate();
+        }
+        finally {
+          dock.EndUpdate();
+        }
       }
       catch (Exception Ex) {
         Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), Ex, false);
@@ -443,6 +452,7 @@ namespace Userinterface
         DockWindow previewWindow = null;
         CheckPreviewedDockWindow(r, preview, out previewWindow);
         dock.BeginUpdate();
+        try {
 
         if (null == r) {
           DocumentWindow newDocumentWindow = null;
@@ -473,7 +483,10 @@ namespace Userinterface
           }
           r.Select();
         }
-        dock.EndUpdate();
+        }
+        finally {
+          dock.EndUpdate();
+        }
       }
       catch (Exception Ex) {
         Write2LogViewer(LOG_ENTRY_TYPES.ERROR, CErrorLogger.GetGenericError(true), Ex, false);
