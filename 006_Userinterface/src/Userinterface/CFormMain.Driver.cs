@@ -18,6 +18,7 @@ namespace Userinterface
 		{
 			try
 			{
+				timerStatusUpdate.Tick -= new EventHandler(timerStatusUpdate_Tick);
 				timerStatusUpdate.Tick += new EventHandler(timerStatusUpdate_Tick);
 				timerStatusUpdate.Start();
 			}
