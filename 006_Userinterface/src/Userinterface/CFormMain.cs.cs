@@ -797,6 +797,7 @@ namespace Userinterface
             catch (Exception ex)
             {
                 CErrorLogger.LogException(ex);
+                success = false;
             }
             return success;
         }
