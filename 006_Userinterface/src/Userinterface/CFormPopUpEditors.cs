@@ -202,9 +202,9 @@ namespace Userinterface
             // The popup is pulled back to the left so its right edge lines up with the screen
             // width when it would otherwise stick out past the right border. Only the horizontal
             // position changes.
-            if (PopupEditor.Popup.Right > screen.Bounds.Width)
+            if (PopupEditor.Popup.Right > screen.Bounds.Right)
             {
-                PopupEditor.Popup.Location = new System.Drawing.Point(screen.Bounds.Width - PopupEditor.Popup.Width, 
+                PopupEditor.Popup.Location = new System.Drawing.Point(screen.Bounds.Right - PopupEditor.Popup.Width, 
                                                                       PopupEditor.Popup.Location.Y);
             }
         }
@@ -427,7 +427,7 @@ namespace Userinterface
         private void UpdateMaskValue()
         {
             String error = String.Empty;
-            string maskTemp = txtMaskHex4.Text + txtMaskHex3.Text + txtMaskHex2.Text + txtMaskHex1.Text;
+            string maskTemp = txtMaskHex4.Text.PadLeft(1, '0') + txtMaskHex3.Text.PadLeft(1, '0') + txtMaskHex2.Text.PadLeft(1, '0') + txtMaskHex1.Text.PadLeft(1, '0');
             // The mask string is built before the Initialization check, but it is only parsed when
             // not initializing.
             if (Initialization) { return; }
