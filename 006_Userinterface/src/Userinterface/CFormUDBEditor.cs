@@ -275,6 +275,7 @@ namespace Userinterface
                 // The name is cleared so the copy does not duplicate the source's name. A null
                 // name leaves the field to be named before it can pass validation.
                 newItem.Name = null;
+                newItem.IsValid = false;
                 // The grid row index is used directly as the list index. This relies on the grid
                 // showing the rows in list order.
                 gridItemList.Insert(gridView.CurrentRow.Index + 1, newItem);
