@@ -51,7 +51,7 @@ namespace Userinterface
             mtx.ReleaseMutex();
         }
         /// <summary>
-        /// Returns null when empty, in which case the caller should reset the event and wait again.
+        /// Returns null when empty, in which case the event is reset under the lock and the caller should wait again.
         /// </summary>
         public COLEServerMessageIndication Remove()
         {
@@ -62,6 +62,10 @@ namespace Userinterface
             {
                 msg = queue[0];
                 queue.RemoveAt(0);
+            }
+            else
+            {
+                eventHandle.Reset();
             }
             mtx.ReleaseMutex();
 
