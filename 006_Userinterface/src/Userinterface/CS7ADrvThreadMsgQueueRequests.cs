@@ -124,12 +124,13 @@ namespace Userinterface
             return containing;
         }
         /// <summary>
-        /// Unlike ContainsReqOfType this takes no mutex, so it must not run while another thread
+        /// Like ContainsReqOfType this takes the mutex, so it may run while another thread
         /// adds or removes.
         /// </summary>
         public bool ContainsReqOfTypeAndForm(COnlineRequest.EOnlineRequestType requestType, Telerik.WinControls.UI.RadForm form)
         {
             bool containing = false;
+            mtx.WaitOne();
             if (queue != null && queue.Count > 0)
             {
                 // The form is matched by reference, not by contents.
@@ -139,6 +140,7 @@ namespace Userinterface
                     containing = true;
                 }
             }
+            mtx.ReleaseMutex();
             return containing;
         }
     }
