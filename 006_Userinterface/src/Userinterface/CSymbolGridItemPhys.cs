@@ -43,9 +43,10 @@ namespace Userinterface
         this.ChannelObject = parentObject as CS7AChannel;
       }
       // The ArraySize setter already runs the DataTypeNum setter at this point, so
-      // dataTypeIsDefined becomes true here. IsFullyDefined then no longer depends on the data
-      // type having been chosen.
+      // dataTypeIsDefined is cleared again right after it, and IsFullyDefined still depends on the
+      // data type having been chosen.
       ArraySize = 1;
+      dataTypeIsDefined = false;
       byteIndexMin = 0;
       byteIndexMax = 65535;
       bitNoMax = 31;
