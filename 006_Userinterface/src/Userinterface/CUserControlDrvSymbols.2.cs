@@ -351,7 +351,7 @@ namespace Userinterface
                     // 5 puts them at 5 and 6. Removing a row above the drop point shifts the rows
                     // below it up, so the final position can differ from dropIndex.
                     symbolTable.Remove(symbolGridItemPhys);
-                    symbolTable.Insert(dropIndex++, symbolGridItemPhys);
+                    symbolTable.Insert(Math.Min(dropIndex++, symbolTable.Count), symbolGridItemPhys);
                     // A moved symbol is validated again and written back to the backend, because
                     // its position, and so its link order, changed.
                     ValidatePhysAddress(symbolGridItemPhys, symbolGridItemPhys.FullAddress);
@@ -361,7 +361,7 @@ namespace Userinterface
                 AdaptOurHeightToHeightOfGridView();
                 // nextInsertPos is the first place written; the current row moves there so the
                 // focus follows the moved block.
-                gridViewSymbols.CurrentRow = gridViewSymbols.Rows[nextInsertPos]; // set back together with the focus
+                gridViewSymbols.CurrentRow = gridViewSymbols.Rows[Math.Min(nextInsertPos, gridViewSymbols.Rows.Count - 1)]; // set back together with the focus
             }
         }
 
