@@ -266,7 +266,7 @@ namespace Userinterface
 
         private void ListAction_Duplicate(object sender, EventArgs e)
         {
-            if (gridViewSymbols.SelectedRows != null)
+            if (gridViewSymbols.SelectedRows != null && gridViewSymbols.SelectedRows.Count > 0)
             {
                 // New copies go right after the last selected row and keep the order of the
                 // selection.
@@ -408,6 +408,7 @@ namespace Userinterface
                     if (lastClipboardAction == EClipboardActions.copy)
                     {
                         newSymbol = ListActionHelper_DuplicateSymbol(symbol);
+                        newSymbol.PropertyChanged += symbolEntry_PropertyChanged;
                     }
                     else if (lastClipboardAction == EClipboardActions.cut)
                     {
