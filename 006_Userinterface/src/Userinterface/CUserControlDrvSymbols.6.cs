@@ -273,7 +273,7 @@ namespace Userinterface
 					{
 						CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.WARNING, Strings.SymbolEditorValidationFailed, null, false);
 						symbolEntry.TooltipText = Strings.SymbolEditorValidationFailed;
-						e.Cancel = false;
+						e.Cancel = true;
 					}
 					gridViewSymbols.CurrentRow.InvalidateRow();
 				}
