@@ -608,10 +608,18 @@ namespace Userinterface
             {
                 foreach (CSymbolGridItemPhys symbolEntry in SymbolTable)
                 {
-                    // Every symbol's address is rebuilt by replacing each occurrence of the old
-                    // device name in its text, so a name that also appears elsewhere in the
-                    // address is replaced there too.
-                    symbolEntry.FullAddress = symbolEntry.PhysAddress.Replace(e.ObjectNameOld, e.ObjectNameNew);
+                    // Only symbols on the renamed device are rebuilt, and only the first
+                    // occurrence of the old device name in the address text is replaced.
+                    if (symbolEntry.DeviceName != e.ObjectNameOld && symbolEntry.DeviceName != e.ObjectNameNew)
+                    {
+                        continue;
+                    }
+                    string physAddress = symbolEntry.PhysAddress;
+                    int nameIndex = (null == physAddress || string.IsNullOrEmpty(e.ObjectNameOld)) ? -1 : physAddress.IndexOf(e.ObjectNameOld, StringComparison.Ordinal);
+                    if (nameIndex >= 0)
+                    {
+                        symbolEntry.FullAddress = physAddress.Remove(nameIndex, e.ObjectNameOld.Length).Insert(nameIndex, e.ObjectNameNew);
+                    }
                 }
             }
             catch (Exception ex)
