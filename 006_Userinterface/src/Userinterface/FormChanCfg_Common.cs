@@ -335,7 +335,7 @@ namespace Userinterface
                 // The drop-down is set by name. A value of -1 means no way has been chosen yet;
                 // any other unmapped value is shown as unsupported.
                 if (CS7AChannel.CommWayEnum2NameDictionary.TryGetValue(this.channel.CommWay, out commWay))
-                    this.dropDownListCommWay.SelectedValue = commWay;
+                    this.dropDownListCommWay.SelectedIndex = this.dropDownListCommWay.FindStringExact(commWay);
                 else if ((int)this.channel.CommWay == -1)
                     this.dropDownListCommWay.SelectedText = "not yet specified";
                 else
@@ -1525,10 +1525,11 @@ namespace Userinterface
 
         protected override void EditObject(uint objectID)
         {
-            // SelectedRows is checked for null but not for being empty; the first selected row's
-            // Tag must be a driver object.
-            if (this.radGridViewDevices.SelectedRows != null)
-                this.parent.EditDevice((this.radGridViewDevices.SelectedRows[0].Tag as CS7AObjectBase).DrvObjectID);
+            // The current row is used because the grid works in cell selection mode; its Tag
+            // must be a driver object.
+            GridViewRowInfo currentRow = this.radGridViewDevices.CurrentRow;
+            if (currentRow != null && currentRow.Tag is CS7AObjectBase)
+                this.parent.EditDevice((currentRow.Tag as CS7AObjectBase).DrvObjectID);
         }
 
         protected override void AddObject(uint deviceObjectID)
