@@ -76,7 +76,7 @@ namespace Userinterface
                 // previous selection.
                 if (CS7AChannel_DP_CIFX_CIF50.BoardEnum2NameDictionary.TryGetValue(((CS7AChannel_DP_CIFX_CIF50)channel).BoardDPCifX, out strBoardDPCifX))
                 {
-                    dropDownListCifBoard.SelectedValue = strBoardDPCifX;
+                    dropDownListCifBoard.SelectedIndex = dropDownListCifBoard.FindStringExact(strBoardDPCifX);
                 }
 
                 checkBoxBusStartup.CheckState = ((((CS7AChannel_DP_CIFX_CIF50)channel).BusStartupDPCifX == 1) ? CheckState.Checked : CheckState.Unchecked);
