@@ -973,6 +973,7 @@ namespace Userinterface
                             // The list items are added each time editing begins, and the current
                             // device's PLC type name is then selected. If the flag has no name,
                             // enumName is null and nothing is selected.
+                            elem1.Items.Clear();
                             foreach (var plcType in CS7ADevice_TIA.PlcType_Name2FlagDictionary)
                             {
                                 RadListDataItem item = new RadListDataItem();
