@@ -438,17 +438,17 @@ namespace Userinterface
 							// current 3 and max 10.
 							byte queueLoadCurrent = (byte)((int)num3 & 255);
 							byte queueLoadMax = (byte)(((int)num3 & 65280) >> 8);
-							// Existing entries are updated in place rather than rebuilt, so the
-							// bound series keep their points between ticks. A new entry is
-							// appended only when the list is shorter than the current index.
+							// Existing entries are replaced at their index rather than the list
+							// being rebuilt, so the bound series keep their points between ticks.
+							// A new entry is appended only when the list is shorter than the
+							// current index.
 							if (this.chartDataSourceUpper.Count <= num)
 							{
 								this.chartDataSourceUpper.Add(new QueueLoadObject(num + startAddressNum, queueLoadCurrent, queueLoadMax));
 							}
 							else
 							{
-								this.chartDataSourceUpper[num].QueueLoadCurrent = queueLoadCurrent;
-								this.chartDataSourceUpper[num].QueueLoadMax = queueLoadMax;
+								this.chartDataSourceUpper[num] = new QueueLoadObject(num + startAddressNum, queueLoadCurrent, queueLoadMax);
 							}
 							num++;
 						}
@@ -478,8 +478,7 @@ namespace Userinterface
 								}
 								else
 								{
-									this.chartDataSourceUpper[num].QueueLoadCurrent = queueLoadCurrent2;
-									this.chartDataSourceUpper[num].QueueLoadMax = queueLoadMax2;
+									this.chartDataSourceUpper[num] = new QueueLoadObject(num + startAddressNum, queueLoadCurrent2, queueLoadMax2);
 								}
 								num++;
 							}
@@ -494,21 +493,24 @@ namespace Userinterface
 								}
 								else
 								{
-									this.chartDataSourceLower[num2 - num4].QueueLoadCurrent = queueLoadCurrent2;
-									this.chartDataSourceLower[num2 - num4].QueueLoadMax = queueLoadMax2;
+									this.chartDataSourceLower[num2 - num4] = new QueueLoadObject(num2 + startAddressNum, queueLoadCurrent2, queueLoadMax2);
 								}
 								num2++;
 							}
 							num5++;
 						}
 					}
-					// Only the upper list is trimmed, and it is trimmed against the full word
-					// count rather than the half the split path fills, so surplus upper entries
-					// from a longer earlier read are not dropped down to num4. The lower list is
-					// never trimmed here.
-					while (this.chartDataSourceUpper.Count > (s7aObject as CS7ADataBlock_Alarm).QueueLoadWord.GetLength(0))
+					// Both lists are trimmed to the number of entries filled by this read, so
+					// surplus entries from a longer earlier read are dropped.
+					int queueLoadLength = (s7aObject as CS7ADataBlock_Alarm).QueueLoadWord.GetLength(0);
+					int upperCount = (queueLoadLength <= 25) ? queueLoadLength : queueLoadLength / 2;
+					while (this.chartDataSourceUpper.Count > upperCount)
 					{
 						this.chartDataSourceUpper.RemoveAt(this.chartDataSourceUpper.Count - 1);
+					}
+					while (this.chartDataSourceLower.Count > queueLoadLength - upperCount)
+					{
+						this.chartDataSourceLower.RemoveAt(this.chartDataSourceLower.Count - 1);
 					}
 				}
 			}
