@@ -104,6 +104,8 @@ namespace Userinterface
 
                                 string name = string.Empty;
 
+                                editorElement.Items.Clear();
+
                                 if (dataBlock.Device != null)
                                 {
                                     if (dataBlock.Device.Channel != null)
