@@ -275,7 +275,10 @@ namespace Userinterface
             {
                 UnsubsribeForDataBlockEvents(Convert.ToUInt32(row.Cells[CN_DB_ID].Value));
             }
-            UnsubscribeEvents();
+            if (device != null)
+            {
+                UnsubscribeEvents();
+            }
         }
         #endregion ---------- form load/closed -----------------------------------------------------------------
 
