@@ -59,10 +59,10 @@ namespace Userinterface
         spinEditorPrimCommRef.Value = Convert.ToDecimal((device as CS7ADevice_FMS_CIF_50).PrimaryStation);
         checkBoxS5FDL.CheckState = ((device as CS7ADevice_FMS_CIF_50).ProfibusFDL == 1) ? CheckState.Checked : CheckState.Unchecked;
 
-        // A device whose channel is not the FMS type gets a new MPI/PB channel built from the old
+        // A device whose channel is not the FMS type gets a new FMS channel built from the old
         // driver object and handle.
         if (!(device.Channel is CS7AChannel_FMS_CIF_50))
-          device.Channel = new CS7AChannel_MPI_PB_CIF50(device.Channel.DrvObject, device.Channel.Handle);
+          device.Channel = new CS7AChannel_FMS_CIF_50(device.Channel.DrvObject, device.Channel.Handle);
 
         // make a check, because old devices don't know about the backup partner entry
         if (((device as CS7ADevice_FMS_CIF_50).BackupStation == "None") || ((device as CS7ADevice_FMS_CIF_50).BackupStation == "-1"))
