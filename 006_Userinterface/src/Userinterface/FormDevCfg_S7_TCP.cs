@@ -111,6 +111,10 @@ namespace Userinterface
 
         private void FormDevCfg_S7_TCP_FormClosed(object sender, FormClosedEventArgs e)
         {
+            if ((this.device != null) && (this.device.Channel != null))
+            {
+                this.device.Channel.PropertyValueChanged -= new PropertyValueChangedEventHandler(this.Channel_PropertyValueChanged);
+            }
         }
 
         public override void Initialize(uint deviceID, Telerik.WinControls.RadControl dummy)
