@@ -263,12 +263,12 @@ namespace Userinterface
 
         /// <summary>
         /// This runs after the change was accepted and writes the checkbox state straight to the
-        /// device. It does not call GetCurrentObject or check for null, so it uses whatever device
-        /// the CheckStateChanging handler last loaded.
+        /// device. It does not call GetCurrentObject, so it uses whatever device the
+        /// CheckStateChanging handler last loaded, and does nothing when none is loaded.
         /// </summary>
         private void checkBoxBack_H_AutoConnToMaster_CheckStateChanged(object sender, EventArgs e)
         {
-            if (!initialization)
+            if (!initialization && device != null)
             {
                 (device as CS7ADevice_Alarm).H_Series = (checkBoxBack_H_AutoConnToMaster.CheckState == CheckState.Checked ? (short)1 : (short)0);
             }
@@ -311,7 +311,7 @@ namespace Userinterface
         /// </summary>
         private void checkBoxBack_H_AutoBackToMaster_CheckStateChanged(object sender, EventArgs e)
         {
-            if (!initialization)
+            if (!initialization && device != null)
             {
                 (device as CS7ADevice_Alarm).H_SeriesASB = (checkBoxBack_H_AutoBackToMaster.CheckState == CheckState.Checked ? (short)1 : (short)0);
             }
