@@ -145,6 +145,8 @@ namespace Userinterface
 
         private void FormDevCfg_S7_TCP_Alarm_FormClosed(object sender, FormClosedEventArgs e)
 		{
+			if ((device != null) && (device.Channel != null))
+				device.Channel.PropertyValueChanged -= Channel_PropertyValueChanged;
         }  // FormDevCfg_S7_TCP_Alarm_FormClosed
 
         public override void Initialize(UInt32 deviceID, RadControl dummy)
@@ -183,7 +185,7 @@ namespace Userinterface
 
 				// Get settings of channel
 				// During opening the configuration dialog the channel may be created, then one has to re-create it
-				if (!(device.Channel is CS7AChannel_Alarm))
+				if ((device.Channel != null) && !(device.Channel is CS7AChannel_Alarm))
 				{
 					// The channel is rebuilt as an alarm channel with the same driver object and
 					// handle. Later casts to CS7AChannel_Alarm, such as the ID format check,
