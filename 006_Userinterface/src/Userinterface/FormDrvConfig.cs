@@ -1074,6 +1074,19 @@ namespace Userinterface
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (driverObject != null))
+            {
+                driverObject.ObjectListChanged -= DriverObject_ChannelListChanged;
+                foreach (CS7AChannel channel in driverObject.ChannelList)
+                {
+                    CS7AChannel channelInDictionary = parent.GetObjectByID(channel.DrvObjectID) as CS7AChannel;
+                    if (channelInDictionary != null)
+                    {
+                        channelInDictionary.PropertyValueChanged -= Channel_PropertyValueChanged;
+                        channelInDictionary.ObjectsNameChanged -= Channel_NameChanged;
+                    }
+                }
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();
