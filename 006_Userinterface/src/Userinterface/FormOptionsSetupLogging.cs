@@ -291,7 +291,7 @@ namespace Userinterface
             dropDownListLogFilePeriod.SelectedIndex = s7aDrv.LogFilePeriode == 1 ? 1 : 0;
             spinEditorLogFileRingBufferSize.Value = s7aDrv.LogFileRingBufferSize;
             spinEditorLogUserDataLen.Value = s7aDrv.LogUserDataLen;
-            spinEditorDebugFlags.Value = s7aDrv.DebugFlags;
+            spinEditorDebugFlags.Value = unchecked((uint)s7aDrv.DebugFlags);
 
             SetSaveButtonPosition(grpAllgemein);
 
@@ -451,7 +451,7 @@ namespace Userinterface
         {
             if (!inititalization)
             {
-                int debugFlags = Convert.ToInt32(e.NewValue);
+                int debugFlags = unchecked((int)Convert.ToUInt32(e.NewValue));
                 if (this.s7aDrv.DebugFlags != debugFlags)
                 {
                     if (this.s7aDrv.ValidatePropertyValue<int>(true, () => this.s7aDrv.DebugFlags, debugFlags))
