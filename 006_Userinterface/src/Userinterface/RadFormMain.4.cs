@@ -34,8 +34,11 @@ namespace Userinterface
       try
       {
         // Every node's Tag holds a driver object ID; the root uses 0 and the placeholder children
-        // use -1, and Convert.ToUInt32 throws on -1, so placeholder rows end up in the catch
-        // below.
+        // use -1, and Convert.ToUInt32 throws on -1, so placeholder rows are skipped here.
+        if (e.Node.Tag is int && (int)e.Node.Tag == -1)
+        {
+          return;
+        }
         CS7AObjectBase drvObject = GetObjectByID(Convert.ToUInt32(e.Node.Tag));
         if (drvObject != null)
         {
@@ -651,8 +654,7 @@ namespace Userinterface
                 channelCfgForm.ObjectNameChanged += new BaseCfgForm.ObjectNameChangedEventHandler(Object_NameChanged);
                 channelCfgForm.ObjectEnableStateChanged += new BaseCfgForm.ObjectEnableStateChangedEventHandler(Object_EnableStateChanged);
                 channelCfgForm.ChieldListOrderChanged += new BaseCfgForm.ChieldListOrderChangedEventHandler(ChieldListOrderChanged);
-                // Unlike ShowChannelConfigPropsAndDeviceGridView, this path does not subscribe
-                // StatisticPanelDisplayStateChanged, so a reloaded form does not raise it here.
+                channelCfgForm.StatisticPanelDisplayStateChanged += new BaseCfgForm.StatisticPanelDisplayStateChangedEventHandler(StatisticsPanelDisplayStateChanged);
                 channelCfgForm.ReloadDockWindow += new BaseCfgForm.ReloadDockWindowEventHandler(ChannelCfgForm_ReloadDockWindow);
               }
               else
