@@ -368,10 +368,13 @@ namespace Userinterface
                     existingDockWindow.Controls.Add(devCfgForm);
                     devCfgForm.Visible = true;
 
-                    // Only the name change and reload events are attached to the rebuilt page,
-                    // unlike the full set attached when the window is first opened.
+                    // The same set of events attached when the window is first opened is
+                    // attached to the rebuilt page.
                     devCfgForm.ObjectNameChanged += this.Object_NameChanged;
+                    devCfgForm.ObjectEnableStateChanged += Object_EnableStateChanged;
+                    devCfgForm.ChieldListOrderChanged += ChieldListOrderChanged;
                     devCfgForm.ReloadDockWindow += this.DeviceCfgForm_ReloadDockWindow;
+                    devCfgForm.StatisticPanelDisplayStateChanged += this.StatisticsPanelDisplayStateChanged;
                 }
             }
             catch (Exception ex)
