@@ -514,6 +514,10 @@ namespace Userinterface
                                 dockWindow.Close();
                             }
                             
+                            //Remove associated Object from HashTable
+                            s7aDrv.ObjectNameDictionary.Remove(dataBlockObject.Name);
+                            s7aDrv.RemoveObjectFromIdDictionary(dataBlockObject.DrvObjectID, S7AClassLibrary.CS7ADrv.ObjectTypes_t.DataBlock);
+
                             deviceObject.DataBlockList.Remove(dataBlockObject);
                         }
                         else
