@@ -497,13 +497,16 @@ namespace Userinterface
                             case OnlineThreadStates.OS_LöscheStatisticsWerte:
                                 try
                                 {
-                                    // When the object is null this state has no else branch, so
-                                    // state does not change and the same state repeats on every
-                                    // pass.
+                                    // When the object is null the request is reported as failed,
+                                    // like in the other states.
                                     if (backgroundObject != null)
                                     {
                                         backgroundObject.ResetPropertyValues("Statistics");
                                         state = OnlineThreadStates.OS_HoleRequestAusQueue;
+                                    }
+                                    else
+                                    {
+                                        state = OnlineThreadStates.OS_Fehler;
                                     }
                                 }
                                 catch (Exception E)
