@@ -68,6 +68,7 @@ namespace Userinterface
 
         protected override void SetContentCore(object value)
         {
+            base.SetContentCore(value);
             // Tag stays null until the user first toggles, so a fresh header keeps the checkbox's
             // own state.
             if ((null != this.RowInfo) && (null != this.RowInfo.Tag) )
