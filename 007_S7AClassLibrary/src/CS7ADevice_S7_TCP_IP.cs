@@ -278,7 +278,7 @@ namespace S7AClassLibrary
                 UInt32 hiNibble = 0;
                 UInt32 loNibble = 0;
                 UInt32.TryParse((value.Split('-'))[0], NumberStyles.HexNumber, CultureInfo.InvariantCulture, out hiNibble);
-                UInt32.TryParse((value.Split('-'))[1], NumberStyles.HexNumber, CultureInfo.InvariantCulture, out loNibble);
+                UInt32.TryParse(value.Split('-').Length > 1 ? (value.Split('-'))[1] : string.Empty, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out loNibble);
                 primarySubnetID = hiNibble << 16 | loNibble;
             }
         }
@@ -652,7 +652,7 @@ namespace S7AClassLibrary
                 UInt32 hiNibble = 0;
                 UInt32 loNibble = 0;
                 UInt32.TryParse((value.Split('-'))[0], NumberStyles.HexNumber, CultureInfo.InvariantCulture, out hiNibble);
-                UInt32.TryParse((value.Split('-'))[1], NumberStyles.HexNumber, CultureInfo.InvariantCulture, out loNibble);
+                UInt32.TryParse(value.Split('-').Length > 1 ? (value.Split('-'))[1] : string.Empty, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out loNibble);
                 backupSubnetID = hiNibble << 16 | loNibble;
             }
         }
