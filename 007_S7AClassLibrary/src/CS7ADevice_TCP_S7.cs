@@ -247,7 +247,7 @@ namespace S7AClassLibrary
         /// <summary>
         /// Property is "complicated" PLC number. Considting of subnet ID and primary PLC number
         /// </summary>
-        [COpcUaAttribute("PrimarySettings.SubNet", UaDisplayName = "Id", DrvPropName = "PrimarySubnetIdNum", IsVariable = false)]
+        [COpcUaAttribute("PrimarySettings.SubNet", UaDisplayName = "Id", DrvPropName = nameof(PrimarySubnetIDNum), IsVariable = false)]
         public String PrimarySubnetID { get => settings.PrimarySubnetID; set => settings.PrimarySubnetID = value; }
 
         /// <summary>
