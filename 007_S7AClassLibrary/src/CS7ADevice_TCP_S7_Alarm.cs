@@ -97,14 +97,68 @@ namespace S7AClassLibrary
 		}
 
 		/// <summary>
-		/// Copy constructor. Besides what the base copies, only step7PlcProgName is taken over. The
-		/// settings object, program list, timestamp options, logging and statistics start at their
-		/// field initializers.
+		/// Copy constructor. Besides what the base copies, the connection, routing and clock-sync
+		/// settings, program name and list, timestamp options and logging are taken over. The
+		/// statistics start at their field initializers.
 		/// </summary>
 		public CS7ADevice_TCP_S7_Alarm (CS7ADevice_TCP_S7_Alarm device) :
 			base(device)
 		{
 			step7PlcProgName = device.step7PlcProgName;
+			step7PlcProgNameList = (string[])device.step7PlcProgNameList?.Clone();
+			timestampSourceNum = device.timestampSourceNum;
+			timestampSourceFlag = device.timestampSourceFlag;
+			timestampOffset = device.timestampOffset;
+			logAlarms = device.logAlarms;
+
+			PrimaryIPAddr = device.PrimaryIPAddr;
+			PrimarySrcIPAddr = device.PrimarySrcIPAddr;
+			PrimaryPort = device.PrimaryPort;
+			PrimaryPortNum = device.PrimaryPortNum;
+			PrimaryRack = device.PrimaryRack;
+			PrimaryRackNum = device.PrimaryRackNum;
+			PrimarySlot = device.PrimarySlot;
+			PrimarySlotNum = device.PrimarySlotNum;
+			PrimaryPLCType = device.PrimaryPLCType;
+			PrimaryPLCTypeFlag = device.PrimaryPLCTypeFlag;
+			PrimaryPLCTypeNum = device.PrimaryPLCTypeNum;
+			PrimaryResID = device.PrimaryResID;
+			PrimaryResIDNum = device.PrimaryResIDNum;
+			PrimarySubnetID = device.PrimarySubnetID;
+			PrimarySubnetIDNum = device.PrimarySubnetIDNum;
+			PrimarySubnetType = device.PrimarySubnetType;
+			PrimarySubnetTypeFlag = device.PrimarySubnetTypeFlag;
+			PrimarySubnetTypeNum = device.PrimarySubnetTypeNum;
+			PrimaryStation = device.PrimaryStation;
+			PrimarySubnetIPAddr = device.PrimarySubnetIPAddr;
+			PrimaryConnType = device.PrimaryConnType;
+			PrimaryConnTypeFlag = device.PrimaryConnTypeFlag;
+			PrimaryConnTypeNum = device.PrimaryConnTypeNum;
+			TimeSyncNum = device.TimeSyncNum;
+			TimeSyncStart = device.TimeSyncStart;
+			TimeSyncStartNum = device.TimeSyncStartNum;
+			TimeSyncInterval = device.TimeSyncInterval;
+
+			BackupIPAddr = device.BackupIPAddr;
+			BackupSrcIPAddr = device.BackupSrcIPAddr;
+			BackupPort = device.BackupPort;
+			BackupPortNum = device.BackupPortNum;
+			BackupRack = device.BackupRack;
+			BackupRackNum = device.BackupRackNum;
+			BackupSlot = device.BackupSlot;
+			BackupSlotNum = device.BackupSlotNum;
+			BackupResID = device.BackupResID;
+			BackupResIDNum = device.BackupResIDNum;
+			BackupSubnetID = device.BackupSubnetID;
+			BackupSubnetIDNum = device.BackupSubnetIDNum;
+			BackupSubnetType = device.BackupSubnetType;
+			BackupSubnetTypeFlag = device.BackupSubnetTypeFlag;
+			BackupSubnetTypeNum = device.BackupSubnetTypeNum;
+			BackupStation = device.BackupStation;
+			BackupSubnetIPAddr = device.BackupSubnetIPAddr;
+			BackupConnType = device.BackupConnType;
+			BackupConnTypeFlag = device.BackupConnTypeFlag;
+			BackupConnTypeNum = device.BackupConnTypeNum;
 		}
 
 		[Category("Internal")]
