@@ -125,6 +125,14 @@ namespace S7AClassLibrary
       backupPort = device.backupPort;
       autoSwitchBack = device.autoSwitchBack;
       tiaPlcNameOffline = device.tiaPlcNameOffline;
+      tiaPlcNameOfflineList = device.tiaPlcNameOfflineList;
+      symbolFilterExpressionValid = device.symbolFilterExpressionValid;
+      symbolLoadMode = device.symbolLoadMode;
+      symbolUpdateMode = device.symbolUpdateMode;
+      tiaPassword = device.tiaPassword;
+      securedConnection = device.securedConnection;
+      trustCertsAutomatically = device.trustCertsAutomatically;
+      certificates = device.certificates;
     }
       
     #region Internal Properties
@@ -1073,8 +1081,7 @@ namespace S7AClassLibrary
           while (segmentList.Count > 0 )
           {
             // A segment that both starts and ends with a quote, e.g. "x", falls into the
-            // starts-with branch and is only stored when a later closing segment or the final
-            // flush adds it.
+            // starts-with branch and is stored there as one complete segment.
             if (segmentList[0].StartsWith("\"") == false &&
               segmentList[0].EndsWith("\"") == false) //no escaped symbol name found
             {
@@ -1094,7 +1101,10 @@ namespace S7AClassLibrary
             {
               //the segment starts an escaped symbol name, 
               //because escaping is done by double hyphens and a leading double hyphen was processed
-              escapedSegment = segmentList[0];
+              if (segmentList[0].Length > 1 && segmentList[0].EndsWith("\""))
+                outSegments.Add(segmentList[0]);
+              else
+                escapedSegment = segmentList[0];
 
             }
             else
@@ -1366,9 +1376,7 @@ namespace S7AClassLibrary
           // is reported by the catch below.
           this.symbolFilterData.FilterExpression = CTiaSymbolFilterData.EFilterFunction.none;
           this.symbolFilterData.FilterText = "";
-          // Overwrites the false set on a failed fetch, so the caller sees true even when
-          // _tiaSymbols was set to null.
-          result = true;
+          // A failed fetch keeps the false result set above.
         }
         else
         {
