@@ -15,7 +15,8 @@ namespace S7AClassLibrary
         /// </summary>
         public static readonly CBidirectionalDictionary<EPrimaryPLCTypeNum_t, EPrimaryPLCTypeFlags_t> PLCType_Num2FlagDictionary = new CBidirectionalDictionary<EPrimaryPLCTypeNum_t, EPrimaryPLCTypeFlags_t>()
         {
-            {EPrimaryPLCTypeNum_t.S7_1500_TIA, EPrimaryPLCTypeFlags_t.S7_1500_TIA }
+            {EPrimaryPLCTypeNum_t.S7_1500_TIA, EPrimaryPLCTypeFlags_t.S7_1500_TIA },
+            {EPrimaryPLCTypeNum_t.S7_AUTO_TIA, EPrimaryPLCTypeFlags_t.S7_AUTO_TIA }
         };
 
 
@@ -75,7 +76,7 @@ namespace S7AClassLibrary
         {
             /// <summary>
             /// These numbers are persisted, so existing values must not be renumbered. Only
-            /// S7_1500_TIA has an entry in PLCType_Num2FlagDictionary, so setting any other number
+            /// S7_1500_TIA and S7_AUTO_TIA have entries in PLCType_Num2FlagDictionary, so setting any other number
             /// leaves plcTypeFlag at its default.
             /// </summary>
             S7_1200_TIA = 20,
