@@ -114,7 +114,7 @@ namespace S7AClassLibrary
                 // The by-ref slot is expected to hold an object array of line fragments; null
                 // elements are dropped by OfType before the join.
                 var parameterArray = (oleCallArgs[1] as object[])
-                                     .OfType<object>()
+                                     ?.OfType<object>()
                                      .Select(o => o.ToString())
                                      .ToArray();
 
