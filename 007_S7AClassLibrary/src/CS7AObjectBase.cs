@@ -88,6 +88,7 @@ namespace S7AClassLibrary
             // passed on.
             handle = srcObject.handle;
             drvObjectID = srcObject.drvObjectID;
+            propNamesByCategoryDictionary = new Dictionary<string, CPropertyDictionaryEntry>();
 
             //Copy event subscribers from the old to the new object:
             PropertyChanged += srcObject.PropertyChanged;
