@@ -89,7 +89,14 @@ namespace GalvaVan.GALSAREX
 			{
 				m_ArraySize = value; 
 				
-				m_encodingMask |= (uint)IcsSymbolTiaAddressNumericDataTypeSet.ArraySize; 
+				if (value.HasValue)
+				{
+					m_encodingMask |= (uint)IcsSymbolTiaAddressNumericDataTypeSet.ArraySize;
+				}
+				else
+				{
+					m_encodingMask &= ~(uint)IcsSymbolTiaAddressNumericDataTypeSet.ArraySize;
+				}
 			}
 		}
 		#endregion
