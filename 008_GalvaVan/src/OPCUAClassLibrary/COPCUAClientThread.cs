@@ -1157,6 +1157,7 @@ namespace OPCUAClassLibrary
                             bool tryAgain = false;
                             do
                             {
+                                tryAgain = false;
                                 try
                                 {
                                     session.Connect(selectedEndpoint.EndpointUrl, SecuritySelection.Highest, new RequestSettings { OperationTimeout = 5000 });
