@@ -431,6 +431,7 @@ namespace JalveRia
                         else
                         {
                             block.BlockClient_Error.ClientStatus = EClientStatusCode.CreatingBackup_ReadBlockFailed;
+                            clientError.ClientStatus = EClientStatusCode.CreatingBackup_ReadBlockFailed;
                             return clientError;
                         }
                     }
@@ -540,7 +541,17 @@ namespace JalveRia
                                 if (block.ReplaceOldBlock && block.HasErrors)
                                 {
                                     CIFIXBlock oldBlock = block.OriginalBlockInIFixDB;
-                                    oldBlock.BlockClient_Error.LowerLayer = Grpc_AddBlock(oldBlock.TagName, index);
+                                    // A new block left under the old tag name is removed so that the old block can be added again.
+                                    if (string.Equals(oldBlock.TagName, block.TagName, StringComparison.OrdinalIgnoreCase))
+                                    {
+                                        Grpc_DeleteBlock(block.TagName);
+                                    }
+                                    short oldIndex = 0;
+                                    oldBlock.BlockClient_Error.LowerLayer = Grpc_TypeToIndex(Enum.GetName(typeof(EBlockType), oldBlock.BlockType), out oldIndex);
+                                    if (oldBlock.BlockClient_Error.Status == EBaseStatusCode.OK)
+                                    {
+                                        oldBlock.BlockClient_Error.LowerLayer = Grpc_AddBlock(oldBlock.TagName, oldIndex);
+                                    }
                                     if (oldBlock.BlockClient_Error.Status == EBaseStatusCode.OK)
                                     {
                                         // Write to block
@@ -945,7 +956,7 @@ namespace JalveRia
             }
 
             // Write EGU MinMax
-            if (blockType.Has_SigCond && !string.IsNullOrEmpty(block.SignalCond))
+            if (blockType.Has_EGU && !string.IsNullOrEmpty(block.EguMinStr) && !string.IsNullOrEmpty(block.EguMaxStr))
             {
                 block.EguMinMax_Error = Grpc_SetOneAscii(block.TagName, "A_ELO", block.EguMinStr);
                 block.EguMinMax_Error = Grpc_SetOneAscii(block.TagName, "A_EHI", block.EguMaxStr);
