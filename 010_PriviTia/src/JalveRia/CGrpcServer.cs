@@ -17,11 +17,15 @@ namespace JalveRia
         public void OnDebug(string[] args)
         {
             this.OnStart(args);
+            if (CGrpcServer.Server != null)
+            {
+                CGrpcServer.Server.ShutdownTask.Wait();
+            }
         }
 
         /// <summary>
-        /// Blocks until the server shuts down, because it waits on ShutdownTask. When run through
-        /// OnDebug, that wait is what keeps the console process alive.
+        /// Returns once the server has started. When run through OnDebug, the wait on
+        /// ShutdownTask there is what keeps the console process alive.
         /// </summary>
         protected override void OnStart(string[] args)
         {
@@ -41,24 +45,21 @@ namespace JalveRia
                 // Bound to localhost only, so only clients on this machine can connect; no
                 // transport credentials are used.
                 Server.Ports.Add(new ServerPort("localhost", serverPort, ServerCredentials.Insecure));
-                CGrpcServer.Server = Server;
 
                 //Start the server
                 Server.Start();
+                CGrpcServer.Server = Server;
 
                 //Log for info
                 CErrorLogger.LogInformation("EDA GRPC server started.");
                 CErrorLogger.LogInformation(string.Format("EDA GRPC server listening on port {0}.", serverPort));
 
-                //Wait for server to be shutdown.
-                Server.ShutdownTask.Wait();
-
-                //Log for info
-                CErrorLogger.LogInformation("EDA GRPC server terminated.");
+                //Log for info once the server has been shut down.
+                Server.ShutdownTask.ContinueWith(t => CErrorLogger.LogInformation("EDA GRPC server terminated."));
             }
             catch (Exception e)
             {
-                // Also reached if the wait on ShutdownTask throws, not only when start-up fails.
+                // Reached when start-up fails.
                 CErrorLogger.LogError("Failed to start EDA GRPC server!");
                 CErrorLogger.LogException(e);
             }
