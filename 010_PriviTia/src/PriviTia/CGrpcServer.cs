@@ -14,12 +14,16 @@ namespace PriviTia
         public void OnDebug()
         {
             OnStart(null);
+            if (Server != null)
+            {
+                Server.ShutdownTask.Wait();
+            }
         }
         public static grpc::Server Server { get; private set; }
         #region Event-Handlers
         /// <summary>
         /// OnStart of the Service.
-        /// Hosts a gRPC server for communication from a HMI-Client and waits until it shuts down.
+        /// Hosts a gRPC server for communication from a HMI-Client.
         /// </summary>
         /// <param name="args">no arguments use needed.</param>
         protected override void OnStart(string[] args)
@@ -35,7 +39,6 @@ namespace PriviTia
                 ICSErrorLogger.CErrorLogger.LogInformation("EdaGrpc server listening on port " + SERVER_PORT);
 
                 ICSErrorLogger.CErrorLogger.LogInformation("Service erfolgreich gestartet.");
-                Server.ShutdownTask.Wait();
             }
             catch (Exception ex)
             {
