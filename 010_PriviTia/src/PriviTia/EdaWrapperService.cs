@@ -38,7 +38,7 @@ namespace PriviTia
 
                     if(!ownSignal)
                     {
-                        CGrpcServer.Server.ShutdownAsync().Wait();
+                        CGrpcServer.Server.ShutdownAsync();
                     }
                 }
             });
