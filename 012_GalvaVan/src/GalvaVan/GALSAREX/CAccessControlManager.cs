@@ -63,7 +63,7 @@ namespace GalvaVan.GALSAREX {
             lock(m_lock) {
 
                 // Check for Root Group Member
-                if(context.UserIdentity.TokenType == UnifiedAutomation.UaBase.UserTokenType.UserName) {
+                if(context.UserIdentity != null && context.UserIdentity.TokenType == UnifiedAutomation.UaBase.UserTokenType.UserName) {
                     // Only user-name tokens are matched by name.
                     if(m_administrators.Contains(context.UserIdentity.UserName)) {
                         return true;
@@ -76,7 +76,7 @@ namespace GalvaVan.GALSAREX {
                 // Verify Group
                 List<string> list = null;
                 if(m_groups.TryGetValue(settings.Group, out list)) {
-                    if(context.UserIdentity.TokenType == UnifiedAutomation.UaBase.UserTokenType.UserName) {
+                    if(context.UserIdentity != null && context.UserIdentity.TokenType == UnifiedAutomation.UaBase.UserTokenType.UserName) {
                         if(list.Contains(context.UserIdentity.UserName)) {
                             accessMask = ((uint)settings.Permissions & 7u);
                         }
