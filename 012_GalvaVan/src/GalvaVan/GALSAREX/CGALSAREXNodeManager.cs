@@ -223,7 +223,8 @@ namespace GalvaVan.GALSAREX
                                     server.Logger.LogInformation("NodeManager.Browse: Send Symbols Folder Reload Request!");
 
                                     // Wait for Response message
-                                    while (responseQueue.Count == 0)
+                                    DateTime timeout = DateTime.Now + new TimeSpan(0, 0, 5);
+                                    while (responseQueue.Count == 0 && DateTime.Now < timeout)
                                     {
                                         Thread.Sleep(100);
                                     }
@@ -259,7 +260,8 @@ namespace GalvaVan.GALSAREX
                                 server.Logger.LogInformation("NodeManager.Browse: Send TIA Branch Reload Request!");
 
                                 // Wait for Response message
-                                while (responseQueue.Count == 0)
+                                DateTime timeout = DateTime.Now + new TimeSpan(0, 0, 5);
+                                while (responseQueue.Count == 0 && DateTime.Now < timeout)
                                 {
                                     Thread.Sleep(10);
                                 }
@@ -934,6 +936,10 @@ namespace GalvaVan.GALSAREX
                                     StatusCode uaStatusCode = Opc.Ua.UAHelper.MapOPCDAQualityToUaStatusCode(OPCQuality);
                                     retCode = uaStatusCode;
                                 }
+                                else
+                                {
+                                    retCode = new StatusCode(StatusCodes.BadOutOfService);
+                                }
 
                                 // Update processDataAddressInfo
                                 if (updatedSymbol != null)
@@ -966,6 +972,8 @@ namespace GalvaVan.GALSAREX
                                                 " See following exception entry for detailed error information.");
 
                 server.Logger.LogException(e);
+
+                retCode = new StatusCode(StatusCodes.BadUnexpectedError);
             }
 
             return retCode;
