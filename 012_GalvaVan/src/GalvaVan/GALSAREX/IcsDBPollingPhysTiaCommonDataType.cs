@@ -102,7 +102,14 @@ namespace GalvaVan.GALSAREX
 			set
 			{
 				m_AllowUnsolicited = value;
-				m_encodingMask |= (uint) IcsDBPollingPhysTiaCommonDataTypeSet.AllowUnsolicited;
+				if (value.HasValue)
+				{
+					m_encodingMask |= (uint) IcsDBPollingPhysTiaCommonDataTypeSet.AllowUnsolicited;
+				}
+				else
+				{
+					m_encodingMask &= ~(uint) IcsDBPollingPhysTiaCommonDataTypeSet.AllowUnsolicited;
+				}
 			}
 		}
 
