@@ -121,6 +121,7 @@ namespace GalvaVan.GALSAREX
         public virtual void StartMonitoring(CS7ADrvProcessDataAddressInfo addressInfo, MonitoredItemHandle itemHandle, string indexRange, UnifiedAutomation.UaBase.QualifiedName dataEncoding, MonitoringMode monitoringMode, DataChangeEventHandler callback)
         {
             var newMonitoredItem = new CS7ADrvProcessMonitoredItem();
+            newMonitoredItem.DrvObjectName = (addressInfo != null) ? addressInfo.DrvObjectName : null;
             newMonitoredItem.ItemHandle = itemHandle;
             newMonitoredItem.IndexRange = indexRange;
             newMonitoredItem.DataEncoding = dataEncoding;
