@@ -67,9 +67,11 @@ namespace GalvaVan.Utilities {
                                 _equal = false;
                             }
                         } else if(IsEnumerableType(_p.PropertyType)) {
-                            CompareEnumerations(_p, _innerValue1, _innerValue2, ignorePropertiesList, ref retList);
+                            if(!CompareEnumerations(_p, _innerValue1, _innerValue2, ignorePropertiesList, ref retList)) {
+                                _equal = false;
+                            }
                         } else if(_p.PropertyType.IsClass) {
-                            _equal = CompareObjects(_p.GetValue(inputObjectA, null), _p.GetValue(inputObjectB, null), ignorePropertiesList, ref retList);
+                            _equal = CompareObjects(_p.GetValue(inputObjectA, null), _p.GetValue(inputObjectB, null), ignorePropertiesList, ref retList) && _equal;
                         } else {
                             retList.Add(new UnequalProp(propertyStack.ToList(), 0, "Unsupported Type", _p.PropertyType));
                         }
@@ -89,9 +91,11 @@ namespace GalvaVan.Utilities {
                                         _equal = false;
                                     }
                                 } else if(IsEnumerableType(_p.PropertyType)) {
-                                    CompareEnumerations(_p, _innerValue1, _innerValue2, ignorePropertiesList, ref retList);
+                                    if(!CompareEnumerations(_p, _innerValue1, _innerValue2, ignorePropertiesList, ref retList)) {
+                                        _equal = false;
+                                    }
                                 } else if(_p.PropertyType.IsClass) {
-                                    _equal = CompareObjects(_innerValue1, _innerValue2, ignorePropertiesList, ref retList);
+                                    _equal = CompareObjects(_innerValue1, _innerValue2, ignorePropertiesList, ref retList) && _equal;
                                 } else {
                                     retList.Add(new UnequalProp(propertyStack.ToList(), 0, "Unsupported Type", _p.PropertyType));
                                 }
@@ -168,8 +172,8 @@ namespace GalvaVan.Utilities {
                     propertyStack.Push(propertyInfo);
                     var _self = _enum1.ElementAt(i);
                     var _obj = _enum2.ElementAt(i);
-                    var _selfType = _self.GetType();
-                    if(IsAssignableFrom(_selfType) || IsPrimitiveType(_selfType) || IsValueType(_selfType)) {
+                    var _selfType = _self == null ? null : _self.GetType();
+                    if(_self == null || IsAssignableFrom(_selfType) || IsPrimitiveType(_selfType) || IsValueType(_selfType)) {
                         if(!CompareValues(_self, _obj)) {
                             retList.Add(new UnequalProp(propertyStack.ToList(), i, _self, _obj));
                         }
