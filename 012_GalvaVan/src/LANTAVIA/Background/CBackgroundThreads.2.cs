@@ -149,14 +149,18 @@ namespace LANTAVIA.Background
 						{
 							SecurityProfile SP = null;
 							SP = ApplicationInstance.Default.ApplicationSettings.SecurityProfiles.Find(X => X.ProfileUri == "http://opcfoundation.org/UA/SecurityPolicy#Basic256Sha256");
-							// If the configuration has no Basic256Sha256 profile, nothing is
-							// changed and the failure is only written to the trace output.
-							if (SP != null)
+							// If the configuration has no Basic256Sha256 profile, or it is
+							// already enabled, nothing is changed and the failure is rethrown.
+							if (SP != null && !SP.Enabled)
 							{
 								SP.Enabled = true;
 								ApplicationInstance.Default.ApplicationSettings.Save();
 								ServerRestart = true;
 							}
+						}
+						if (!ServerRestart)
+						{
+							throw;
 						}
 					}
 				} while (ServerRestart);
