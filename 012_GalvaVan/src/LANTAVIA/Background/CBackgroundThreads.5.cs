@@ -97,9 +97,12 @@ namespace LANTAVIA.Background
                                 new NodeId(nodeIdBase + "." + BASE,
                                     m_server.InstanceNamespaceIndex);
 
-                                // The identifier is recorded on every pass, including polls, so
-                                // the list can gain the same string again each time.
-                                m_ServerNodeList.Add(RequestedNodeId.Identifier.ToString());
+                                // The identifier is recorded only once, so polls do not add the
+                                // same string again.
+                                if (m_ServerNodeList.Contains(RequestedNodeId.Identifier.ToString()) == false)
+                                {
+                                    m_ServerNodeList.Add(RequestedNodeId.Identifier.ToString());
+                                }
 
                                 Object PropertyValue =
                                     drvobject.GetPropertyValueIntern(propertyName);
@@ -928,7 +931,7 @@ namespace LANTAVIA.Background
                 nodeIdString = nodeIdStringParent + "." + adressInfoValueBrowseName;
 
                 // This guard avoids duplicate ids on repeated polls. Other callers add to the list
-                // without such a check.
+                // with the same check.
                 if (m_ServerNodeList.Contains(nodeIdString) == false)
                 {
                     m_ServerNodeList.Add(nodeIdString);
@@ -1012,9 +1015,11 @@ namespace LANTAVIA.Background
 
                 nodeIdString = nodeIdBase + "." + symbolName + "." + category;
 
-                // This is added to the list on every call, polls included, with no duplicate
-                // check.
-                m_ServerNodeList.Add(nodeIdString);
+                // This is added to the list only once, so polls do not add a duplicate.
+                if (m_ServerNodeList.Contains(nodeIdString) == false)
+                {
+                    m_ServerNodeList.Add(nodeIdString);
+                }
 
                     NodeId parentNodeId =
                     new NodeId(nodeIdString,
@@ -1083,7 +1088,10 @@ namespace LANTAVIA.Background
 
                 String nodeIdString = nodeIdBase + "." + symbolName + ".AddressInfo";
 
-                m_ServerNodeList.Add(nodeIdString);
+                if (m_ServerNodeList.Contains(nodeIdString) == false)
+                {
+                    m_ServerNodeList.Add(nodeIdString);
+                }
 
                 // GetPropertyName takes the driver property name from the expression, so renaming
                 // the property keeps this binding in step.
