@@ -517,6 +517,7 @@ namespace LANTAVIA.Background
                 CICSDrvObjectBase drvObject = null;
                 while (nodeIDsToAddList.Count() > 0)
                 {
+                    driverObjectName = "";
                     // Only the first pending id is taken each pass. The filter at the end of the
                     // pass shrinks the list.
                     idComponents = nodeIDsToAddList.First().Split('.');
@@ -608,11 +609,14 @@ namespace LANTAVIA.Background
                     }
                     if (!string.IsNullOrEmpty(driverObjectName))
                     {
-                        // Every pending id that contains the handled object's name is dropped, so
-                        // one add call covers all child ids of the same object. This is a
-                        // substring match, so ids of other objects whose names contain this name
-                        // are dropped as well.
-                        nodeIDsToAddList = nodeIDsToAddList.Where(item => !item.Contains(driverObjectName)).ToList();
+                        // Every pending id that has the handled object's name as one of its
+                        // components is dropped, so one add call covers all child ids of the
+                        // same object.
+                        nodeIDsToAddList = nodeIDsToAddList.Where(item => !item.Split('.').Contains(driverObjectName)).ToList();
+                    }
+                    else
+                    {
+                        nodeIDsToAddList.RemoveAt(0);
                     }
                 }
             }
@@ -646,6 +650,7 @@ namespace LANTAVIA.Background
                     // Ids are taken in list order. For a chain like PLC, PLC.S7_Connections,
                     // PLC.S7_Connections.CH0, each entry is handled on its own pass.
                     string IDString = idsToRemoveList.First();
+                    driverObjectIndex = -1;
                     idComponents = IDString.Split('.');
                     IEnumerable<string> exposedIdComponents = idComponents.Reverse();
                     // These are the same category tests and precedence as AddNewNodes, so add and
@@ -669,7 +674,7 @@ namespace LANTAVIA.Background
                     if (driverObjectIndex != -1)
                     {
                         idComponentIndex = driverObjectIndex + 1;
-                        driverObjectName = idComponents[idComponentIndex];
+                        driverObjectName = idComponentIndex < idComponents.Length ? idComponents[idComponentIndex] : IDString;
                         if (idComponentIndex == idComponents.Count())
                         {
                             Array.Resize(ref idComponents, driverObjectIndex + 1);
@@ -677,7 +682,7 @@ namespace LANTAVIA.Background
                             m_server.NodeManager.DeleteNode(m_server.DefaultRequestContext, nodeIdToRemove, true);
                             // All pending ids under the same object are dropped, because deleting
                             // the category-level node already removed their subtree. This uses a
-                            // substring match on the object name.
+                            // substring match on the removed id.
                             idsToRemoveList = idsToRemoveList.Where(item => !item.Contains(driverObjectName)).ToList();
                         }
                         else
@@ -688,6 +693,10 @@ namespace LANTAVIA.Background
                             m_server.NodeManager.DeleteNode(m_server.DefaultRequestContext, nodeIdToRemove, true);
                             idsToRemoveList.Remove(IDString);
                         }
+                    }
+                    else
+                    {
+                        idsToRemoveList.Remove(IDString);
                     }
                 }
             }
