@@ -297,13 +297,11 @@ namespace ServerService
                 {                
                     // While updates are suspended neither the event is raised nor IsDirty set;
                     // ResumeUpdates raises one event afterwards but does not set IsDirty.
+                    // IsDirty is set whether or not a ConfigurationModified handler exists.
+                    IsDirty = true;
                     if (ConfigurationModified != null)
                     {
                         ConfigurationModified.Invoke(this, new EventArgs());
-                        // IsDirty is only set when a ConfigurationModified handler exists, so
-                        // without a subscriber the flag stays false and every later change tries
-                        // again to raise the event.
-                        IsDirty = true;
                     }
                 }
             }
@@ -1598,8 +1596,8 @@ namespace ServerService
                 {
                     if (parent.CheckIfAtLeastOnePolicyIsEnabled())
                     {
-                        // Enabling never reaches this branch, so turning a policy on does not
-                        // itself call SetIsDirty.
+                        // Enabling never reaches this branch; it is marked dirty in the else
+                        // branch below.
                         parent.SetIsDirty();
                     }
                     else
@@ -1609,6 +1607,10 @@ namespace ServerService
                         parent.UpdateSecurityProfile(securityProfileUri, true);
                         atLeastOnePolicyEnabled = false;
                     }
+                }
+                else
+                {
+                    parent.SetIsDirty();
                 }
                 return atLeastOnePolicyEnabled;
             }
@@ -1692,13 +1694,12 @@ namespace ServerService
             {
                 get
                 {
-                    CIcsCertificateAuthoritySettings? settings = Get();
+                    CIcsCertificateAuthoritySettings? settings = this.settings;
 
                     if (settings != null)
                     {
-                        // Unlike the other CA getters, this one reads from the configuration
-                        // rather than from the local settings object, so it can differ until Set
-                        // has been called.
+                        // Like the other CA getters, this one reads from the local settings
+                        // object.
                         return settings.EndpointUrl!;
                     }
 
