@@ -35,7 +35,7 @@ namespace ServerService
         /// <param name="message">The message.</param>
         /// <param name="args">The args.</param>
         public CUaStatusException(Exception innerException, uint defaultStatus, string message, params object[] args)
-            : base(NewMessage(defaultStatus, innerException, message, args))
+            : base(NewMessage(defaultStatus, innerException, message, args), innerException)
         {
             // The given default status becomes StatusCode; only the inner exception's Message is
             // ever read, never a status of its own.
