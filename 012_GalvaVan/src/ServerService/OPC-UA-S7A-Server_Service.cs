@@ -35,8 +35,8 @@ namespace ServerService
 
         public static DorvaVel.IDO_AppConfig_GP IDO_App_GP;
         /// <summary>
-        /// This constant is not checked anywhere in this class, so the buffer grows until a handler
-        /// attaches.
+        /// Upper limit of buffered messages while no handler is attached; the oldest message is
+        /// dropped when it is reached.
         /// </summary>
         private const int LOG_BUFFER_MAX_COUNT = 5000;
         private System.Timers.Timer MessageQueueQueryTimer;
@@ -409,6 +409,10 @@ namespace ServerService
                 else
                 {
                     // add messages to the buffer
+                    if (m_logViewerMainEventBuffer.Count >= LOG_BUFFER_MAX_COUNT)
+                    {
+                        m_logViewerMainEventBuffer.RemoveAt(0);
+                    }
                     m_logViewerMainEventBuffer.Add(new CLogMessageBufferElement(null,logText,(ushort)type));
                 }
 
