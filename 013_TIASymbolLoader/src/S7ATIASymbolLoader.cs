@@ -617,6 +617,7 @@ namespace TIASymbolLoader
       catch (Exception exc)
       {
         CErrorLogger.LogException(exc);
+        returnCode = (int)ExitCodes.Exception;
       }
       return returnCode;
     }
