@@ -122,10 +122,15 @@ namespace GalvaVan.GALSAREX
             set
             {
                 m_AllowUnsolicited = value;
-                // Assigning, even null, marks the field as present; only UnsetAllowUnsolicited
-                // clears the bit. Setting null and then encoding would dereference .Value on null
-                // and throw.
-                m_encodingMask |= (uint)IcsDBPollingPhysTiaCommonDataTypeSet.AllowUnsolicited;
+                // Assigning null clears the bit, so Encode never reads .Value of an empty value.
+                if (value.HasValue)
+                {
+                    m_encodingMask |= (uint)IcsDBPollingPhysTiaCommonDataTypeSet.AllowUnsolicited;
+                }
+                else
+                {
+                    m_encodingMask &= ~(uint)IcsDBPollingPhysTiaCommonDataTypeSet.AllowUnsolicited;
+                }
             }
         }
 
