@@ -419,6 +419,21 @@ namespace Tests
             AppDomain.CurrentDomain.SetData("result", written.Code + " " + read.StatusCode.Code + " " + read.Value);
         }
 
+        // A value the driver refuses (too large for the symbol's word) is reported bad, not good.
+        [Fact]
+        public void AValueTheDriverRefusesIsReportedBad()
+        {
+            service.Domain.DoCallBack(WriteTooLarge);
+            Assert.Equal(StatusCodes.BadOutOfService, (uint)service.Domain.GetData("refused"));
+        }
+
+        private static void WriteTooLarge()
+        {
+            CICSServerManager server = ServerServiceDomain.Server;
+            NodeId level = ServerServiceDomain.Node("S7A-Server.Channels.Channel1.Devices.Device1.Symbols.Level.Value");
+            AppDomain.CurrentDomain.SetData("refused", server.Write(server.DefaultRequestContext, level, Attributes.Value, new DataValue(new Variant(70000u))).Code);
+        }
+
         // A message to the log viewer is reported as an event of type 1003 with the server node as its source;
         // the UI's client (COPCUASrv) subscribes to these events and writes the message to its log viewer with its type.
         [Fact]
