@@ -62,9 +62,10 @@ namespace JalveRia
                     }
 
                     // This is reached when the loop ended because pruning emptied the set, or when
-                    // it never ran. Wait() blocks this thread until the server has stopped.
+                    // it never ran. The shutdown is awaited on a thread of its own: an in-flight
+                    // DeregisterClient joins this thread, and the shutdown waits for that call.
                     if (!cleanly)
-                        CGrpcServer.Server.ShutdownAsync().Wait();
+                        new Thread(() => CGrpcServer.Server.ShutdownAsync().Wait()).Start();
                 }
             });
 
