@@ -220,6 +220,9 @@ namespace Userinterface
                     CBlockError symbolError = e.CurrentRow.DataBoundItem as CBlockError;
 
                     this.SetDetaliView(symbolError);
+                    vScrollBarErrorDetails.Value = 0;
+                    pnlErrorDetailsContent.Top = 0;
+                    this.UpdateErrorDetailsSize();
 
                     // search and focus the symbolError in the left symbol gridview
                     var foundItem = symbolGridView.Rows.FirstOrDefault(x => x.DataBoundItem == symbolError.Symbol);
