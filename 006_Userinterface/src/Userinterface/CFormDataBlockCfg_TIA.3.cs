@@ -433,6 +433,10 @@ namespace Userinterface
 											SelectRowWhPassedSymbols(ref current_address, rememberRow, isExpanded, ref row_index);
 										}
 									}
+									else
+									{
+										InitializeGridWithRootSymbols();
+									}
 								}
 								else
 								{
