@@ -533,7 +533,7 @@ namespace S7AUserinterface
                                 if (frm.ShowDialog(this) == DialogResult.OK)
                                 {
                                     if ((drvResult = (this.dataBlock.Device.Channel.DrvObject as CS7ADrv).GetAliasesFromSymbolPath(
-                                        this.dataBlock.Device.Channel.Handle, aaa, ref handles, ref aliasnames, ref count)) == 0)
+                                        this.dataBlock.Device.Handle, aaa, ref handles, ref aliasnames, ref count)) == 0)
                                     {
                                         if (count == 0)
                                         {
