@@ -325,6 +325,7 @@ namespace Userinterface
                     RadDropDownListEditorElement element = editor.EditorElement as RadDropDownListEditorElement;
                     // Offers only the block types allowed for this symbol's data type, not every
                     // EBlockType value.
+                    element.Items.Clear();
                     element.Items.AddRange(JalveRia.CBlockTypeCollection.GetBlockTypes(validationItem.Symbol.DataType).Select(x => Enum.GetName(typeof(JalveRia.EBlockType), x.Type)));
 
                     #endregion
