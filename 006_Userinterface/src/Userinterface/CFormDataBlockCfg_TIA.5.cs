@@ -373,8 +373,8 @@ namespace Userinterface
         }
 
         /// <summary>
-        /// Fills the editor for the column being edited. The grid recreates the editor, so items
-        /// and popup handlers are added at each edit start.
+        /// Fills the editor for the column being edited. The grid reuses the editor, so items are
+        /// rebuilt and popup handlers added at each edit start.
         /// </summary>
         private void gridView_CellBeginEdit(object sender, GridViewCellCancelEventArgs e)
         {
@@ -390,6 +390,7 @@ namespace Userinterface
                     RadDropDownListEditorElement editorElement = dropDownEditor.EditorElement as RadDropDownListEditorElement;
 
                     var availableBlocks = CBlockTypeCollection.GetBlockTypes(symbol.DataType);
+                    editorElement.Items.Clear();
                     editorElement.Items.AddRange(availableBlocks.Select(x => Enum.GetName(typeof(EBlockType), x.Type)));
 
                     if(symbol.DataType == "S7_String")
