@@ -298,10 +298,9 @@ namespace S7AClassLibrary
             set
             { 
                 // Parsing is not checked. A half that is not valid hex becomes 0. A value with no
-                // dash throws IndexOutOfRange when the second half is read, and a null value
-                // throws before any parsing.
+                // dash leaves the low half at 0, and a null value throws before any parsing.
                 UInt32.TryParse(value.Split('-')[0], NumberStyles.HexNumber, CultureInfo.InvariantCulture, out UInt32 v1);
-                UInt32.TryParse(value.Split('-')[1], NumberStyles.HexNumber, CultureInfo.InvariantCulture, out UInt32 v2);              
+                UInt32.TryParse(value.Split('-').Length > 1 ? value.Split('-')[1] : string.Empty, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out UInt32 v2);              
                 // The high half is shifted left 16 bits. A high half wider than 4 hex digits loses
                 // its upper bits, and a low half wider than 4 digits overlaps the high word.
                 // Example: "0012-0034" gives 0x00120034.
@@ -567,10 +566,10 @@ namespace S7AClassLibrary
             get { return String.Format("{0:X4}-{1:X4}", backupSubnetID >> 16, backupSubnetID & 0xFFFF); }
             set
             {
-                // Works like the PrimarySubnetID setter. Bad hex parses as 0, and a value with no
-                // dash or a null value throws.
+                // Works like the PrimarySubnetID setter. Bad hex or a missing dash parses as 0, and
+                // a null value throws.
                 UInt32.TryParse(value.Split('-')[0], NumberStyles.HexNumber, CultureInfo.InvariantCulture, out UInt32 v1);
-                UInt32.TryParse(value.Split('-')[1], NumberStyles.HexNumber, CultureInfo.InvariantCulture, out UInt32 v2);
+                UInt32.TryParse(value.Split('-').Length > 1 ? value.Split('-')[1] : string.Empty, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out UInt32 v2);
                 backupSubnetID = ((v1 << 16) | v2);
             }
         }
