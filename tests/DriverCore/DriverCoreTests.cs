@@ -141,5 +141,17 @@ namespace Tests
 
             Assert.Equal(0, drv.DisconnectFromPropertyChangeSink(cookie));
         }
+
+        // A TIA symbol with a quoted data block name keeps one tree level per segment.
+        [Fact]
+        public void TiaSymbolWithQuotedBlockNameKeepsItsLevels()
+        {
+            var symbols = new CS7ADevice_TIA.CTiaSymbols();
+            symbols.Symbols.Add(new CS7ADevice_TIA.CTiaSymbol { Name = "\"DB1\".Motor.Speed" });
+            var filterData = new CS7ADevice_TIA.CTiaSymbolFilterData();
+            Assert.True(filterData.AnalyzeSymbols(symbols));
+            Assert.Equal(3, filterData.SymLevels.Count);
+            Assert.Equal("\"DB1\"", filterData.SymLevels[0].Symbols.Single());
+        }
     }
 }
