@@ -654,7 +654,7 @@ namespace Userinterface
             {
                 try
                 {
-                    if (ChildObjectListGridView.SelectedRows != null)
+                    if (ChildObjectListGridView.SelectedRows.Count > 0)
                     {
 
                         uint hndl = ((ChildObjectListGridView.SelectedRows[0].Tag as CS7AObjectBase).DrvObjectID);
@@ -675,7 +675,7 @@ namespace Userinterface
             {
                 try
                 {
-                    if (ChildObjectListGridView.SelectedRows != null)
+                    if (ChildObjectListGridView.SelectedRows.Count > 0)
                     {
                         uint hndl = ((ChildObjectListGridView.SelectedRows[0].Tag as CS7AObjectBase).DrvObjectID);
                         AppendObject(hndl);
@@ -696,7 +696,7 @@ namespace Userinterface
             {
                 try
                 {
-                    if (ChildObjectListGridView.SelectedRows != null)
+                    if (ChildObjectListGridView.SelectedRows.Count > 0)
                     {
                         uint hndl = ((ChildObjectListGridView.SelectedRows[0].Tag as CS7AObjectBase).DrvObjectID);
                         if (DeleteObject(hndl))
