@@ -21,6 +21,24 @@ namespace Tests
             Assert.Equal("end 111 ids 100..111 load 0", MainWindowJob.Run(GetType(), nameof(ShowQueueLoad)));
         }
 
+        // A start id changed while the queue-load chart runs relabels its bars with the new alarm ids.
+        [Fact]
+        public void QueueLoadChartFollowsANewStartId()
+        {
+            Assert.Equal("ids 200..211", MainWindowJob.Run(GetType(), nameof(ChangeStartId)));
+        }
+
+        private static string ChangeStartId(CFormMain form)
+        {
+            ShowQueueLoad(form);
+            var cfg = MainWindowJob.Open<CFormDataBlockCfg_Common>(form, 3);
+            MainWindowJob.Field<RadSpinEditor>(cfg, "spinEditorStartId").Value = 200;
+            for (DateTime until = DateTime.Now.AddSeconds(2.5); DateTime.Now < until; System.Threading.Thread.Sleep(20))
+                Application.DoEvents();
+            var ids = MainWindowJob.Field<RadChartView>(cfg, "chartViewUpper").Series[0].DataPoints.Select(p => Convert.ToString(p.Category)).ToList();
+            return "ids " + ids.FirstOrDefault() + ".." + ids.LastOrDefault();
+        }
+
         private static string ShowQueueLoad(CFormMain form)
         {
             var drv = MainWindowJob.Drv(form);
