@@ -296,6 +296,7 @@ namespace Userinterface
 						{
 							case CN_DB_BW_MODE:
 								string readStHex = string.Empty;
+								editorElement.Items.Clear();
 								if (tmpDataBlock.Device != null && tmpDataBlock.Device.Channel != null)
 								{
 									foreach (KeyValuePair<string, CS7ADataBlock.EBlockWriteModeFlags_t> i in CS7ADataBlock.BlockWriteMode_Name2FlagDictionary)
