@@ -227,5 +227,12 @@ namespace Userinterface
             // Changes to any other channel property are reported as handled without any update.
             return true;
         }
+
+        public override void UnsubscribeEvents()
+        {
+            base.UnsubscribeEvents();
+            if (this.device != null && this.device.Channel != null)
+                this.device.Channel.PropertyValueChanged -= Channel_PropertyValueChanged;
+        }
     }
 }
