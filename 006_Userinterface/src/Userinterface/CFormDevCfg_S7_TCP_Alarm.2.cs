@@ -317,6 +317,8 @@ namespace Userinterface
         /// <param name="e">event data</param>
         private void FormDevCfg_S7_TCP_Alarm_FormClosed(object sender, FormClosedEventArgs e)
         {
+            if (device != null && device.Channel != null)
+                device.Channel.PropertyValueChanged -= Channel_PropertyValueChanged;
         }
 
         #endregion form handling --------------------------------
