@@ -241,6 +241,16 @@ namespace Userinterface {
         /// Clean up any resources being used.
         /// </summary>
         protected override void Dispose(bool disposing) {
+            if (disposing && driverObject != null) {
+                driverObject.ObjectListChanged -= DriverObject_ChannelListChanged;
+                foreach (CS7AChannel item in driverObject.ChannelList) {
+                    CS7AChannel channel = CFormMain.GetObjectByIDStatic(item.DrvObjectID) as CS7AChannel;
+                    if (channel != null) {
+                        channel.PropertyValueChanged -= Channel_PropertyValueChanged;
+                        channel.ObjectsNameChanged -= Channel_NameChanged;
+                    }
+                }
+            }
             // components is null when the designer created no components.
             if (disposing && components != null) {
                 components.Dispose();
