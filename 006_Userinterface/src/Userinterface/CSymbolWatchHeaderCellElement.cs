@@ -152,6 +152,7 @@ namespace Userinterface
         /// <param name="value"></param>
         protected override void SetContentCore(object value)
         {
+            base.SetContentCore(value);
             if ((this.RowInfo != null) && (this.RowInfo.Tag != null))
             {
                 // RowInfo.Tag holds the checkbox state for the header row, so a newly set up
