@@ -290,6 +290,16 @@ namespace Userinterface
                                 e.CellElement.Enabled = true;
                             }
                         }
+                        else
+                        {
+                            if (!((e.CellElement as GridCheckBoxCellElement).Editor as RadCheckBoxEditor).ThreeState)
+                            {
+                                this.initialization = true;
+                                ((e.CellElement as GridCheckBoxCellElement).Editor as RadCheckBoxEditor).ThreeState = true;
+                                this.initialization = false;
+                            }
+                            (e.CellElement.Children[0] as RadCheckBoxEditorElement).Checkmark.Visibility = Telerik.WinControls.ElementVisibility.Visible;
+                        }
                     }
                 }
                 //  HMI access attribute flags
@@ -798,7 +808,7 @@ namespace Userinterface
             // Only a change of EnabledNum is handled; every event is reported as handled.
             if (e.Property.Name == CS7ADataBlock.GetPropertyName<short>(() => dataBlock.EnabledNum))
             {
-                symbolWatchHeaderCell.SetCheckBoxEnableState(dataBlock.EnabledNum == 1 ? true : false);
+                symbolWatchHeaderCell?.SetCheckBoxEnableState(dataBlock.EnabledNum == 1 ? true : false);
             }
             initialization = false;
             return true;
