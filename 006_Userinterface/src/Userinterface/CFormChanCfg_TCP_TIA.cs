@@ -437,6 +437,7 @@ namespace Userinterface
                                 RadDropDownListEditorElement editorElement = editorDpLst.EditorElement as RadDropDownListEditorElement;
                                 // Items are built from the name-to-flag map, with the name as text
                                 // and the flag stored as an int in Tag.
+                                editorElement.Items.Clear();
                                 foreach (var kvp in S7AClassLibrary.CS7ADevice_TIA.PlcType_Name2FlagDictionary)
                                 {
                                     RadListDataItem newDataItem = new RadListDataItem();
