@@ -267,6 +267,13 @@ namespace Userinterface {
 		}    //InitializeSubnetAddressFields ()
 
 		/////////////////////////////////////////////////////////////////////////////////
+		public override void UnsubscribeEvents ()
+		{
+			base.UnsubscribeEvents();
+			if (this.device != null && this.device.Channel != null)
+				this.device.Channel.PropertyValueChanged -= this.Channel_PropertyValueChanged;
+		}
+
 		private bool Channel_PropertyValueChanged (object sender, CPropertyValueChangedEventArgs e)
 		{
 			if (e.Property.Name == CS7AObjectBase.GetPropertyName<EConnTypeTCPNum_t>(() => (this.device.Channel as CS7AChannel_TCP_S7).ConnTypeTCPNum)) {

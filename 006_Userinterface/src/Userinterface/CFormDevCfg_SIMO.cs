@@ -181,6 +181,13 @@ namespace Userinterface
             txtPrimSrcIPAddress.KeyDown += IP_Address_EditBox_KeyDown;
         }
 
+        public override void UnsubscribeEvents()
+        {
+            base.UnsubscribeEvents();
+            if (device != null && device.Channel != null)
+                device.Channel.PropertyValueChanged -= Channel_PropertyValueChanged;
+        }
+
         private bool Channel_PropertyValueChanged(object sender, CPropertyValueChangedEventArgs e)
         {
             // Reports every channel change as handled without updating the form.

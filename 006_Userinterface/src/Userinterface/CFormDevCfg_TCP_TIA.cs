@@ -307,6 +307,13 @@ namespace Userinterface
 			return true;
 		}
 
+		public override void UnsubscribeEvents()
+		{
+			base.UnsubscribeEvents();
+			if (base.device != null && base.device.Channel != null)
+				base.device.Channel.PropertyValueChanged -= this.Channel_PropertyValueChanged;
+		}
+
 		private bool Channel_PropertyValueChanged(object sender, CPropertyValueChangedEventArgs e)
 		{
 			if (e.Property.Name == CS7AObjectBase.GetPropertyName<EConnTypeTCPNum_t>(() => (this.device.Channel as CS7AChannel_TIA).TCPTIAConnTypeNum))
