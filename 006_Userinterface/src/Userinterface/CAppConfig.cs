@@ -126,8 +126,7 @@ namespace Userinterface
             gp_res_6 = "";
         }
         /// <summary>
-        /// Copies every field except ports, language, fixNodeName and the helper server fields,
-        /// which stay at null or zero in the copy.
+        /// Copies every field except ports and language, which stay at null or zero in the copy.
         /// </summary>
         public CAppConfig(CAppConfig srcConfig)
         {
@@ -153,6 +152,12 @@ namespace Userinterface
             gp_res_4 = srcConfig.gp_res_4;
             gp_res_5 = srcConfig.gp_res_5;
             gp_res_6 = srcConfig.gp_res_6;
+            fixNodeName = srcConfig.fixNodeName;
+            edaGrpcExePath = srcConfig.edaGrpcExePath;
+            edaGrpcExeName = srcConfig.edaGrpcExeName;
+            edaGrpcServerAddress = srcConfig.edaGrpcServerAddress;
+            edaGrpcServerPort = srcConfig.edaGrpcServerPort;
+            tiaiFixAutoBlockGen = srcConfig.tiaiFixAutoBlockGen;
         }
 
         public Exception LastException { get { return lastException; } }
