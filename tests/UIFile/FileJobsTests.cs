@@ -67,6 +67,34 @@ namespace Tests
             return found + Replies();
         }
 
+        // File > New with the configuration not saved, answered Cancel: the configuration stays as it is.
+        [Fact]
+        public void NewCancelledKeepsTheConfiguration()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "UIFile_" + Guid.NewGuid().ToString("N"), "Plant.S7A");
+            Directory.CreateDirectory(Path.GetDirectoryName(file));
+            try
+            {
+                Assert.Equal("kept:Channel1,Channel2 [Cancel]", TiaWindow.Run(GetType(), nameof(NewCancelled), file));
+            }
+            finally
+            {
+                Directory.Delete(Path.GetDirectoryName(file), true);
+            }
+        }
+
+        private static string NewCancelled(CFormMain form)
+        {
+            string file = (string)AppDomain.CurrentDomain.GetData("root");
+            TiaWindow.Answer = box => Answer(form, box, file);
+            MainWindowJob.Drv(form).NewConfigurationOnline();
+            Click(form, "backstageButtonItemNewOnline");
+            MainWindowJob.NewConfiguration(form, CICSDrvChannel.ECommWay_t.TCP_S7);
+            Reply = "Cancel";
+            Click(form, "backstageButtonItemNewOnline");
+            return "kept:" + Channels(form) + Replies();
+        }
+
         private static void Click(CFormMain form, string item)
         {
             MainWindowJob.Field<RadItem>(form, item).PerformClick();

@@ -84,6 +84,24 @@ namespace Tests
             return found + " front:" + dock.DocumentManager.ActiveDocument?.Name;
         }
 
+        // A device of an S7 TCP channel open in its tab: the channel's connection type set to OP rebuilds the tab with the routed device form.
+        [Fact]
+        public void ConnectionTypeOpReloadsTheDeviceTab()
+        {
+            Assert.Equal("CFormDevCfg_S7_TCP CFormDevCfg_S7_TCP_Routed", MainWindowJob.Run(GetType(), nameof(ReloadDevice)));
+        }
+
+        private static string ReloadDevice(CFormMain form)
+        {
+            MainWindowJob.Drv(form).NewConfigurationOnline();
+            MainWindowJob.NewConfiguration(form, CICSDrvChannel.ECommWay_t.TCP_S7);
+            var device = MainWindowJob.Open<CFormDevCfg_Common>(form, 2);
+            var window = device.Parent;
+            var channel = (CS7AChannel_TCP_S7)MainWindowJob.Drv(form).ChannelList.Last();
+            channel.SetPropertyValue(() => channel.ConnTypeTCPNum, EConnTypeTCPNum_t.OP);
+            return device.GetType().Name + " " + window.Controls[0].GetType().Name;
+        }
+
         // Dragging a channel onto another, or a device onto another, reorders the tree and the driver's list; a drop on a
         // node of another level is refused. The view list collapses and expands the channels and keeps no selection.
         [Fact]
