@@ -250,6 +250,7 @@ namespace Userinterface
                 cfg_form.ObjectEnableStateChanged += Object_EnableStateChanged;
                 cfg_form.ChildListOrderChanged += ChildListOrderChanged;
                 cfg_form.ReloadDockWindow += ChannelCfgForm_ReloadDockWindow;
+                cfg_form.StatisticPanelDisplayStateChanged += StatisticsPanelDisplayStateChanged;
               }
               else {
                 string msg = string.Format(Strings.CommWayNotSupported, chn.Name);
@@ -530,7 +531,10 @@ namespace Userinterface
           dockwindow.Controls.Add(cfg_form);
           cfg_form.Visible = true;
           cfg_form.ObjectNameChanged += Object_NameChanged;
+          cfg_form.ObjectEnableStateChanged += Object_EnableStateChanged;
+          cfg_form.ChildListOrderChanged += ChildListOrderChanged;
           cfg_form.ReloadDockWindow += DeviceCfgForm_ReloadDockWindow;
+          cfg_form.StatisticPanelDisplayStateChanged += StatisticsPanelDisplayStateChanged;
         }
       }
       catch (Exception Ex) {
