@@ -182,7 +182,7 @@ namespace BriraVan
 			set { primaryPollTimeInSeconds = value / (decimal)1000; }
 			// If the seconds value is null (disabled), 0 is returned.
 			// Fractions of a millisecond are truncated, so 0.0015 s reads as 1 ms.
-			get { return (uint)((primaryPollTimeInSeconds.GetValueOrDefault()) * 1000); }
+			get { return (uint)(primaryPollTimeInSeconds.GetValueOrDefault() * 1000); }
 		}
 
 		[System.ComponentModel.Category("Configuration")]
@@ -238,7 +238,7 @@ namespace BriraVan
 		{
 			set { secondaryPollTimeInSeconds = value / (decimal)1000; }
 			// Returns 0 when the secondary time is null, and truncates fractions of a millisecond.
-			get { return (uint)((secondaryPollTimeInSeconds.GetValueOrDefault()) * 1000); }
+			get { return (uint)(secondaryPollTimeInSeconds.GetValueOrDefault() * 1000); }
 		}
 
 		[System.ComponentModel.Category("Configuration")]
@@ -299,7 +299,7 @@ namespace BriraVan
 		{
 			set { accessTimeInSeconds = value / (decimal)1000; }
 			// Returns 0 when the access time is null, and truncates fractions of a millisecond.
-			get { return (uint)((accessTimeInSeconds.GetValueOrDefault()) * 1000); }
+			get { return (uint)(accessTimeInSeconds.GetValueOrDefault() * 1000); }
 		}
 
 		[System.ComponentModel.Category("Configuration")]

@@ -96,7 +96,7 @@ namespace UnifiedAutomation.UaBase
         {
             foreach (FieldInfo field in typeof(StatusCodes).GetFields(BindingFlags.Public | BindingFlags.Static))
                 if ((uint)field.GetValue(null) == (code & 0xFFFF0000)) return field.Name;
-            return (code & 0x80000000) != 0 ? "Bad" : (code & 0x40000000) != 0 ? "Uncertain" : "Good";
+            return (code & Bad) != 0 ? "Bad" : (code & Uncertain) != 0 ? "Uncertain" : "Good";
         }
     }
 
