@@ -294,18 +294,18 @@ namespace S7AUserinterface
             {
                 if (gridViewAliases.CurrentRow != null)
                 {
-                    var lixtTostItem = gridViewAliases.CurrentRow.DataBoundItem as CAliasListItem;
+                    var itemToDelete = gridViewAliases.CurrentRow.DataBoundItem as CAliasListItem;
 
                     // Deleting the only row replaces it with a new blank item, so the grid never
                     // becomes empty.
                     if (aliasListWork.Count == 1)
                     {
-                        aliasListWork.Remove(lixtTostItem);
+                        aliasListWork.Remove(itemToDelete);
                         aliasListWork.Add(new CAliasListItem());
                     }
                     else if (aliasListWork.Count > 1)
                     {
-                        aliasListWork.Remove(lixtTostItem);
+                        aliasListWork.Remove(itemToDelete);
                     }
                 }
             }

@@ -472,7 +472,7 @@ namespace S7AUserinterface
                         // Driver symbol path in the form "DeviceName:FullSymbolName". For example,
                         // device "PLC1" and symbol "DB1.Motor.Speed" give "PLC1:DB1.Motor.Speed".
                         // InsertAliasAtBGS builds the same format.
-                        string aaa = this.dataBlock.Device.Name + ":" + item_in_grid.FullSymbolName;
+                        string fullQualifiedSymbolName = this.dataBlock.Device.Name + ":" + item_in_grid.FullSymbolName;
 
                         frm.SymbolPath = item_in_grid.FullSymbolName;
 
@@ -493,7 +493,7 @@ namespace S7AUserinterface
                             // A result of 0 means success. Any other value is only logged, and the
                             // dialog is not shown.
                             if ((drvResult = (this.dataBlock.Device.Channel.DrvObject as CS7ADrv).GetAliasesFromSymbolPath(
-                                this.dataBlock.Device.Handle, aaa, ref handles, ref aliasnames, ref count)) == 0)
+                                this.dataBlock.Device.Handle, fullQualifiedSymbolName, ref handles, ref aliasnames, ref count)) == 0)
                             {
                                 frm.Aliases.Clear();
 
@@ -533,7 +533,7 @@ namespace S7AUserinterface
                                 if (frm.ShowDialog(this) == DialogResult.OK)
                                 {
                                     if ((drvResult = (this.dataBlock.Device.Channel.DrvObject as CS7ADrv).GetAliasesFromSymbolPath(
-                                        this.dataBlock.Device.Handle, aaa, ref handles, ref aliasnames, ref count)) == 0)
+                                        this.dataBlock.Device.Handle, fullQualifiedSymbolName, ref handles, ref aliasnames, ref count)) == 0)
                                     {
                                         if (count == 0)
                                         {
