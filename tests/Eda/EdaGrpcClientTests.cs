@@ -14,11 +14,11 @@ namespace Tests
 {
     /// <summary>
     /// The UI's iFIX link end to end: CEdaGrpcClient starts the PriviTia server (the native bundle the
-    /// 010 build writes), which works on the iFIX stand-in; a process named Fix stands for the iFIX runtime.
+    /// PriviTia build writes), which works on the iFIX stand-in; a process named Fix stands for the iFIX runtime.
     /// </summary>
     public class EdaGrpcClientTests
     {
-        private static string ServerDir([CallerFilePath] string file = "") => Path.GetFullPath(Path.Combine(Path.GetDirectoryName(file), "../../010_PriviTia/bin/Debug"));
+        private static string ServerDir([CallerFilePath] string file = "") => Path.GetFullPath(Path.Combine(Path.GetDirectoryName(file), "../../PriviTia/bin/Debug"));
 
         private static Process StartFixIfNone()
         {

@@ -23,8 +23,8 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// ServerService.exe (012) started as the README says, under mono-service, from a copy of its build
-    /// output and its App.config, on a free port; the UI's client (008 COPCUASrv) talks to it.
+    /// ServerService.exe (ServerService) started as the README says, under mono-service, from a copy of its build
+    /// output and its App.config, on a free port; the UI's client (ICSOPCUAClassLibrary COPCUASrv) talks to it.
     /// </summary>
     public sealed class ServerServiceProcess : IDisposable
     {

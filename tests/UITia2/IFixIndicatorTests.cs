@@ -22,7 +22,7 @@ namespace Tests
         public void IFixIndicatorShowsTheEdaClientsConnection()
         {
             Process fixProcess = TiaWindow.StartFix("UITia2", 60);
-            Process server = Process.Start(new ProcessStartInfo(Path.Combine(Root(), "010_PriviTia/bin/Debug/PriviTia"), "5001") { UseShellExecute = false });
+            Process server = Process.Start(new ProcessStartInfo(Path.Combine(Root(), "PriviTia/bin/Debug/PriviTia"), "5001") { UseShellExecute = false });
             try
             {
                 Assert.True(SpinWait.SpinUntil(() => { try { new TcpClient("127.0.0.1", 5001).Close(); return true; } catch (SocketException) { return false; } }, 20000));
