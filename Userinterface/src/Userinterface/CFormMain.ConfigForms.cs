@@ -107,19 +107,28 @@ namespace Userinterface
         newDocumentWindow.Controls.Add(newCfgForm);
       }
       newCfgForm.Visible = true;
-      newCfgForm.ObjectNameChanged += Object_NameChanged;
-      newCfgForm.ObjectEnableStateChanged += Object_EnableStateChanged;
-      newCfgForm.ChildListOrderChanged += ChildListOrderChanged;
-      if (newCfgForm is CFormDevCfg_Common) {
-        newCfgForm.ReloadDockWindow += DeviceCfgForm_ReloadDockWindow;
-      }
-      else {
-        newCfgForm.ReloadDockWindow += ChannelCfgForm_ReloadDockWindow;
-      }
-      newCfgForm.StatisticPanelDisplayStateChanged += StatisticsPanelDisplayStateChanged;
+      SubscribeCfgFormEvents(newCfgForm);
     
       newDocumentWindow.Show();
       newDocumentWindow.BringToFront();
+    }
+
+    /// <summary>
+    /// Attaches the main form's handlers to a configuration form, whether it opens a tab or
+    /// replaces the form of an open one.
+    /// </summary>
+    private void SubscribeCfgFormEvents(CBaseCfgForm cfgForm)
+    {
+      cfgForm.ObjectNameChanged += Object_NameChanged;
+      cfgForm.ObjectEnableStateChanged += Object_EnableStateChanged;
+      cfgForm.ChildListOrderChanged += ChildListOrderChanged;
+      if (cfgForm is CFormDevCfg_Common) {
+        cfgForm.ReloadDockWindow += DeviceCfgForm_ReloadDockWindow;
+      }
+      else {
+        cfgForm.ReloadDockWindow += ChannelCfgForm_ReloadDockWindow;
+      }
+      cfgForm.StatisticPanelDisplayStateChanged += StatisticsPanelDisplayStateChanged;
     }
 
     private void ShowChannelConfigPropsAndDeviceGridView(RadTreeNode node, CS7AChannel channel, bool preview)
@@ -246,11 +255,7 @@ namespace Userinterface
                 chn.Tag = cfg_form;
                 dockwindow.Controls.Add(cfg_form);
                 cfg_form.Visible = true;
-                cfg_form.ObjectNameChanged += Object_NameChanged;
-                cfg_form.ObjectEnableStateChanged += Object_EnableStateChanged;
-                cfg_form.ChildListOrderChanged += ChildListOrderChanged;
-                cfg_form.ReloadDockWindow += ChannelCfgForm_ReloadDockWindow;
-                cfg_form.StatisticPanelDisplayStateChanged += StatisticsPanelDisplayStateChanged;
+                SubscribeCfgFormEvents(cfg_form);
               }
               else {
                 string msg = string.Format(Strings.CommWayNotSupported, chn.Name);
@@ -530,11 +535,7 @@ namespace Userinterface
           dev.Tag = cfg_form;
           dockwindow.Controls.Add(cfg_form);
           cfg_form.Visible = true;
-          cfg_form.ObjectNameChanged += Object_NameChanged;
-          cfg_form.ObjectEnableStateChanged += Object_EnableStateChanged;
-          cfg_form.ChildListOrderChanged += ChildListOrderChanged;
-          cfg_form.ReloadDockWindow += DeviceCfgForm_ReloadDockWindow;
-          cfg_form.StatisticPanelDisplayStateChanged += StatisticsPanelDisplayStateChanged;
+          SubscribeCfgFormEvents(cfg_form);
         }
       }
       catch (Exception Ex) {
