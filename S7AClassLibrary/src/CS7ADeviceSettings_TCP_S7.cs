@@ -299,8 +299,9 @@ namespace S7AClassLibrary
             { 
                 // Parsing is not checked. A half that is not valid hex becomes 0. A value with no
                 // dash leaves the low half at 0, and a null value throws before any parsing.
-                UInt32.TryParse(value.Split('-')[0], NumberStyles.HexNumber, CultureInfo.InvariantCulture, out UInt32 v1);
-                UInt32.TryParse(value.Split('-').Length > 1 ? value.Split('-')[1] : string.Empty, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out UInt32 v2);              
+                string[] halves = value.Split('-');
+                UInt32.TryParse(halves[0], NumberStyles.HexNumber, CultureInfo.InvariantCulture, out UInt32 v1);
+                UInt32.TryParse(halves.Length > 1 ? halves[1] : string.Empty, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out UInt32 v2);              
                 // The high half is shifted left 16 bits. A high half wider than 4 hex digits loses
                 // its upper bits, and a low half wider than 4 digits overlaps the high word.
                 // Example: "0012-0034" gives 0x00120034.
@@ -568,8 +569,9 @@ namespace S7AClassLibrary
             {
                 // Works like the PrimarySubnetID setter. Bad hex or a missing dash parses as 0, and
                 // a null value throws.
-                UInt32.TryParse(value.Split('-')[0], NumberStyles.HexNumber, CultureInfo.InvariantCulture, out UInt32 v1);
-                UInt32.TryParse(value.Split('-').Length > 1 ? value.Split('-')[1] : string.Empty, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out UInt32 v2);
+                string[] halves = value.Split('-');
+                UInt32.TryParse(halves[0], NumberStyles.HexNumber, CultureInfo.InvariantCulture, out UInt32 v1);
+                UInt32.TryParse(halves.Length > 1 ? halves[1] : string.Empty, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out UInt32 v2);
                 backupSubnetID = ((v1 << 16) | v2);
             }
         }

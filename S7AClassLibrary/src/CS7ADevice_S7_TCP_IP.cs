@@ -277,8 +277,9 @@ namespace S7AClassLibrary
                 // yields 0x00120034. A group that fails to parse leaves its half at 0.
                 UInt32 hiNibble = 0;
                 UInt32 loNibble = 0;
-                UInt32.TryParse((value.Split('-'))[0], NumberStyles.HexNumber, CultureInfo.InvariantCulture, out hiNibble);
-                UInt32.TryParse(value.Split('-').Length > 1 ? (value.Split('-'))[1] : string.Empty, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out loNibble);
+                string[] halves = value.Split('-');
+                UInt32.TryParse(halves[0], NumberStyles.HexNumber, CultureInfo.InvariantCulture, out hiNibble);
+                UInt32.TryParse(halves.Length > 1 ? halves[1] : string.Empty, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out loNibble);
                 primarySubnetID = hiNibble << 16 | loNibble;
             }
         }
@@ -651,8 +652,9 @@ namespace S7AClassLibrary
             {
                 UInt32 hiNibble = 0;
                 UInt32 loNibble = 0;
-                UInt32.TryParse((value.Split('-'))[0], NumberStyles.HexNumber, CultureInfo.InvariantCulture, out hiNibble);
-                UInt32.TryParse(value.Split('-').Length > 1 ? (value.Split('-'))[1] : string.Empty, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out loNibble);
+                string[] halves = value.Split('-');
+                UInt32.TryParse(halves[0], NumberStyles.HexNumber, CultureInfo.InvariantCulture, out hiNibble);
+                UInt32.TryParse(halves.Length > 1 ? halves[1] : string.Empty, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out loNibble);
                 backupSubnetID = hiNibble << 16 | loNibble;
             }
         }

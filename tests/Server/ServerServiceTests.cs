@@ -23,7 +23,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// ServerService.exe (ServerService) started as the README says, under mono-service, from a copy of its build
+    /// ServerService.exe started as the README says, under mono-service, from a copy of its build
     /// output and its App.config, on a free port; the UI's client (ICSOPCUAClassLibrary COPCUASrv) talks to it.
     /// </summary>
     public sealed class ServerServiceProcess : IDisposable
