@@ -46,13 +46,13 @@ namespace S7AUserinterface
 			
 		public override void Initialize(uint channelID, RadTreeNode objectTreeViewNode)
 		{
+			// The previous flag is pushed rather than overwritten, so the finally block
+			// restores it even when an exception occurs or Initialize calls are nested.
+			this.ourStack.Push(initialization);  // Push: Store status_before
 			try
 			{
 				base.Initialize(channelID, objectTreeViewNode);
 			
-				// The previous flag is pushed rather than overwritten, so the finally block
-				// restores it even when an exception occurs or Initialize calls are nested.
-				this.ourStack.Push(initialization);  // Push: Store status_before
 				// The flag stays true for the whole symbol-table load and is reset only in
 				// finally.
 				this.initialization = true;
