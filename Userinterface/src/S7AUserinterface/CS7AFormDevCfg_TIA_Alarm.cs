@@ -102,9 +102,6 @@ namespace S7AUserinterface
                 spinEditorPrimTCPPort.Value = Convert.ToDecimal((device as CS7ADevice_TIA_Alarm).PrimaryPortNum);
 
                 InitializePlcType();
-                // This reads the channel as CS7AChannel_TIA_Alarm before the channel check below,
-                // so the cast result is used before that check runs.
-                InitializePlcName();
 
                 // Later code casts the channel to CS7AChannel_TIA_Alarm. A channel of any other
                 // type is replaced by a new one built from the same driver object and handle.
@@ -112,6 +109,7 @@ namespace S7AUserinterface
                 {
                     device.Channel = new CS7AChannel_TIA_Alarm(device.Channel.DrvObject as CS7ADrv, device.Channel.Handle);
                 }
+                InitializePlcName();
 
                 InitializeTimestampSource();
                 spinEditorTSOffset.Value = Convert.ToDecimal((device as CS7ADevice_TIA_Alarm).TCPTiaAlarmTimestmpOffset);
