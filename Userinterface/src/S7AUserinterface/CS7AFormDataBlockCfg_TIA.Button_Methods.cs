@@ -414,9 +414,10 @@ namespace S7AUserinterface
                         if (item.IsLeaf && (item.Selected.GetValueOrDefault()) && item.Generate)
                         {
                             // Takes the type flagged as default for the item's data type. If none
-                            // is flagged, block_type is null and the exception ends the loop for
-                            // all remaining items.
+                            // is flagged, the item keeps its block type and the loop goes on with
+                            // the next item.
                             JalveRia.CBlockType block_type = JalveRia.CBlockTypeCollection.GetBlockTypes(item.DataType).FirstOrDefault(x => x.Is_DefaultType);
+                            if (block_type == null) continue;
 
                             item.IFixBlockType = block_type.Type;
 

@@ -401,8 +401,10 @@ namespace S7AUserinterface
                             if (li.Generate == true)
                             {
                                 // The default type is taken from the block types valid for the
-                                // symbol's DataType.
+                                // symbol's DataType. A symbol whose DataType has none keeps its
+                                // block type.
                                 h = CBlockTypeCollection.GetBlockTypes(li.DataType).FirstOrDefault(x => x.Is_DefaultType == true);
+                                if (h == null) continue;
                                 li.IFixBlockType = h.Type;
                                 if (h.Has_ScanTime == true)
                                 {
