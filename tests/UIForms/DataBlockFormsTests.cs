@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using BriraVan;
+using S7AClassLibrary;
 using Telerik.WinControls.UI;
 using Userinterface;
 using Xunit;
@@ -46,6 +47,34 @@ namespace Tests
                 MainWindowJob.Boxes.Clear();
             }
             return found.Trim();
+        }
+
+        // On a TCP S7 channel of connection type OT whose device reads unsolicited data, the physical data block form's unsolicited box
+        // is open to the user; ticking it reaches the data block and is seen again when the form is opened anew.
+        [Fact]
+        public void UnsolicitedBoxReachesDataBlock()
+        {
+            Assert.Equal("True True True", MainWindowJob.Run(GetType(), nameof(TickUnsolicited)));
+        }
+
+        private static string TickUnsolicited(CFormMain form)
+        {
+            MainWindowJob.Drv(form).NewConfigurationOnline();
+            MainWindowJob.NewConfiguration(form, CICSDrvChannel.ECommWay_t.TCP_S7);
+            var channel = (CS7AChannel_TCP_S7)MainWindowJob.Drv(form).ChannelList.Single();
+            channel.ValidatePropertyValue(true, () => channel.ConnTypeTCPNum, EConnTypeTCPNum_t.OT);
+            var device = (CS7ADevice_TCP_S7)channel.DeviceList.Single();
+            device.ValidatePropertyValue(true, () => device.ReadUnsolicitedNum, (short)1);
+            var cfg = MainWindowJob.Open<CFormDataBlockCfg_Common>(form, 3);
+            var box = MainWindowJob.Field<RadCheckBox>(cfg, "cbUnsol1");
+            bool open = box.Enabled;
+            box.Checked = true;
+            var dataBlock = (CS7ADataBlock_PhysS7_TCP_IP)device.DataBlockList.Single();
+            MainWindowJob.Close(form, cfg);
+            cfg = MainWindowJob.Open<CFormDataBlockCfg_Common>(form, 3);
+            string found = open + " " + dataBlock.UnsolNum + " " + MainWindowJob.Field<RadCheckBox>(cfg, "cbUnsol1").Checked;
+            MainWindowJob.Close(form, cfg);
+            return found;
         }
     }
 }

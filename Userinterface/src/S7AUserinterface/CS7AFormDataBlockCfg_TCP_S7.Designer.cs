@@ -125,6 +125,7 @@ partial class CS7AFormDataBlockCfg_TCP_S7
 	    // 
 	    resources.ApplyResources(this.cbAllowUnsol, "cbAllowUnsol");
 	    this.cbAllowUnsol.Name = "cbAllowUnsol";
+	    this.cbAllowUnsol.CheckStateChanging += new Telerik.WinControls.UI.CheckStateChangingEventHandler(this.cbUnsol_CheckStateChanging);
 	    // 
 	    // cbLogUnsol1
 	    // 

@@ -442,7 +442,7 @@ namespace Userinterface
             }
         }
 
-        private void cbUnsol_CheckStateChanging(object sender, CheckStateChangingEventArgs args)
+        protected void cbUnsol_CheckStateChanging(object sender, CheckStateChangingEventArgs args)
         {
             try
             {

@@ -2219,6 +2219,7 @@ namespace Userinterface
       resources.ApplyResources(this.cbUnsol1, "cbUnsol1");
       ApplyHelpResources(resources, this.cbUnsol1, "cbUnsol1");
       this.cbUnsol1.Name = "cbUnsol1";
+      this.cbUnsol1.CheckStateChanging += new Telerik.WinControls.UI.CheckStateChangingEventHandler(this.cbUnsol_CheckStateChanging);
       // 
       // cbLogUnsol1
       // 
