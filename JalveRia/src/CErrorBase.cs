@@ -120,9 +120,8 @@ namespace JalveRia
         public override CICSEdaException Exc { get; set; }
 
         /// <summary>
-        /// The Eda and Server keys map to the chain in the reverse order: Eda gives the direct
-        /// lower layer, which the constructor makes a CServerError, and Server gives the layer
-        /// below it, a CEdaError.
+        /// Server gives the direct lower layer, which the constructor makes a CServerError, and Eda
+        /// gives the layer below it, a CEdaError.
         /// </summary>
         public CErrorBase this[EErrorLayer layer]
         {
@@ -130,10 +129,10 @@ namespace JalveRia
                 switch (layer)
                 {
                     case EErrorLayer.Server:
+                        return LowerLayer;
+                    case EErrorLayer.Eda:
                         // Returns null if LowerLayer has been set to null.
                         return LowerLayer == null ? null : LowerLayer.LowerLayer;
-                    case EErrorLayer.Eda:
-                        return LowerLayer;
                     case EErrorLayer.Client:
                         return this;
                     default:

@@ -81,7 +81,7 @@ namespace Tests
                 clash.ReplaceOldBlock = true;
                 clash.OldBlock_TagName = "EDA_AI1";
                 eda.GenerateBlocks(new List<CIFIXBlock> { clash });
-                Assert.Equal(EEdaStatusCode.DuplicateTagname_BlockTypeMissmatch, ((CEdaError)clash.BlockClient_Error[EErrorLayer.Server]).EdaStatus);
+                Assert.Equal(EEdaStatusCode.DuplicateTagname_BlockTypeMissmatch, ((CEdaError)clash.BlockClient_Error[EErrorLayer.Eda]).EdaStatus);
                 check = new CIFIXBlock("EDA_AI1");
                 eda.ReadBlock(check);
                 Assert.Equal((EBlockType.AI, "flow 2"), (check.BlockType, check.Description));
@@ -89,7 +89,7 @@ namespace Tests
                 var noTag = Block("", EBlockType.AI, "none");
                 Assert.Equal(EBaseStatusCode.OK, eda.GenerateBlocks(new List<CIFIXBlock> { noTag }).Status);
                 Assert.Equal(EClientStatusCode.CreateBlocks_AddBlockFailed, noTag.BlockClient_Error.ClientStatus);
-                Assert.Equal(EEdaStatusCode.InvalidTagName, ((CEdaError)noTag.BlockClient_Error[EErrorLayer.Server]).EdaStatus);
+                Assert.Equal(EEdaStatusCode.InvalidTagName, ((CEdaError)noTag.BlockClient_Error[EErrorLayer.Eda]).EdaStatus);
                 Assert.Contains(nameof(EClientStatusCode.CreateBlocks_AddBlockFailed), noTag.BlockClient_Error.UserErrorText);
 
                 // the last client left: the server process ends at once and cleanly

@@ -207,7 +207,7 @@ namespace Tests
             Call(db, "btnGenerate_Click", null, EventArgs.Empty);
             Call(db, "btnShowBlockErrors_Click", null, EventArgs.Empty);
             var errors = Field<BindingList<CFormBlockErrorList.CBlockError>>(Field<CFormBlockErrorList>(db, "blockErrorListForm"), "blockErrors");
-            return found + " | " + string.Join(" ", errors.Select(x => x.SymbolName + ": " + ((JalveRia.CEdaError)x.Symbol.GeneralClientError[JalveRia.EErrorLayer.Server]).EdaStatus));
+            return found + " | " + string.Join(" ", errors.Select(x => x.SymbolName + ": " + ((JalveRia.CEdaError)x.Symbol.GeneralClientError[JalveRia.EErrorLayer.Eda]).EdaStatus));
         }
 
         private static string ReopenJob(CFormMain form)
