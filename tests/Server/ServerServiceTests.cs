@@ -434,6 +434,27 @@ namespace Tests
             AppDomain.CurrentDomain.SetData("refused", server.Write(server.DefaultRequestContext, level, Attributes.Value, new DataValue(new Variant(70000u))).Code);
         }
 
+        // The temporary store that holds the key for a directory server's connection lies in the service's folder and goes with
+        // the connection's context, also where the process works in another folder (here the test runner's).
+        [Fact]
+        public void AnEndpointTestsTemporaryKeyStoreGoesWithItsContext()
+        {
+            service.Domain.SetData("port", service.Port);
+            service.Domain.DoCallBack(TestOwnEndpoint);
+            service.Domain.DoCallBack(CollectGarbage);
+            Assert.DoesNotContain(Directory.GetDirectories(service.Dir), d => Guid.TryParse(Path.GetFileName(d), out Guid _));
+        }
+
+        private static void TestOwnEndpoint() =>
+            ServerServiceDomain.Server.MethodTestEndpoint(new List<Variant> { new Variant("opc.tcp://localhost:" + AppDomain.CurrentDomain.GetData("port")),
+                new Variant("http://opcfoundation.org/UA/SecurityPolicy#None"), new Variant(COPCUASrv.OPC_UA_LU), new Variant(COPCUASrv.OPC_UA_LP) }, new List<Variant> { Variant.Null, Variant.Null });
+
+        private static void CollectGarbage()
+        {
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+        }
+
         // A message to the log viewer is reported as an event of type 1003 with the server node as its source;
         // the UI's client (COPCUASrv) subscribes to these events and writes the message to its log viewer with its type.
         [Fact]

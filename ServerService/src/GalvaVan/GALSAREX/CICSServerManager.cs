@@ -2760,7 +2760,7 @@ namespace GalvaVan.GALSAREX
 
                     if (StorePath != null)
                     {
-                        System.IO.Directory.Delete(StorePath, true);
+                        System.IO.Directory.Delete(FilePathUtils.GetAbsoluteDirectoryPath(StorePath, new FilePathSettings() { ReturnValidButMissing = true }), true);
                         StorePath = null;
                     }
 
