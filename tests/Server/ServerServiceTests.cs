@@ -434,6 +434,17 @@ namespace Tests
             AppDomain.CurrentDomain.SetData("refused", server.Write(server.DefaultRequestContext, level, Attributes.Value, new DataValue(new Variant(70000u))).Code);
         }
 
+        // An endpoint test (a directory server's connection) takes the tested server's certificate for itself only:
+        // afterwards the server still refuses a certificate that is in none of its stores.
+        [Fact]
+        public void AnEndpointTestLeavesAnUntrustedCertificateRefused()
+        {
+            service.Domain.SetData("port", service.Port);
+            service.Domain.DoCallBack(TestOwnEndpoint);
+            service.Domain.DoCallBack(ValidateACertificateOfNoStore);
+            Assert.Equal(StatusCodes.BadCertificateUntrusted, (uint)service.Domain.GetData("validated"));
+        }
+
         // The temporary store that holds the key for a directory server's connection lies in the service's folder and goes with
         // the connection's context, also where the process works in another folder (here the test runner's).
         [Fact]
@@ -448,6 +459,15 @@ namespace Tests
         private static void TestOwnEndpoint() =>
             ServerServiceDomain.Server.MethodTestEndpoint(new List<Variant> { new Variant("opc.tcp://localhost:" + AppDomain.CurrentDomain.GetData("port")),
                 new Variant("http://opcfoundation.org/UA/SecurityPolicy#None"), new Variant(COPCUASrv.OPC_UA_LU), new Variant(COPCUASrv.OPC_UA_LP) }, new List<Variant> { Variant.Null, Variant.Null });
+
+        private static void ValidateACertificateOfNoStore()
+        {
+            ICertificate panel = CertificateFactory.Create(null, null, new CreateCertificateSettings { CommonName = "Panel 7" });
+            uint code = StatusCodes.Good;
+            try { ServerServiceDomain.Server.Application.CertificateValidator.Validate(panel, null, null); }
+            catch (StatusException e) { code = e.StatusCode.Code; }
+            AppDomain.CurrentDomain.SetData("validated", code);
+        }
 
         private static void CollectGarbage()
         {

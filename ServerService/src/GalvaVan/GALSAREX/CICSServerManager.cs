@@ -2073,7 +2073,8 @@ namespace GalvaVan.GALSAREX
                 {
                     context = new SessionContext(Application.SecurityProvider, configuration.CertificateStores.PrivateKeyFilePath);
 
-                    // install a validation callback to accept certificates that could otherwise not be trusted (e.g. because they are not signed by a CA).
+                    // install a validation callback to accept certificates that could otherwise not be trusted (e.g. because they are not signed by a CA);
+                    // it is removed again once this connect is done (see finally).
                     this.Application.CertificateValidator.ValidationError += CertificateValidator_ValidationError;
 
                     UnifiedAutomation.UaClient.Session session = context.Session = new UnifiedAutomation.UaClient.Session(Application);
@@ -2163,6 +2164,10 @@ namespace GalvaVan.GALSAREX
             }
             finally
             {
+                if (context != null)
+                {
+                    this.Application.CertificateValidator.ValidationError -= CertificateValidator_ValidationError;
+                }
                 if (methodResult != OPCUAErrors.EServerStatusCode.Successful)
                 {
                     if (context != null)
