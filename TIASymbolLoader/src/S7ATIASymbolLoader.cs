@@ -309,7 +309,7 @@ namespace TIASymbolLoader
     private enum ExitCodes
     {
       Success = 0,
-      InvalidArg0 = 0,
+      InvalidArg0 = 18,
       InvalidArg1 = 1,
       InvalidArg2 = 2,
       InvalidArg3 = 3,

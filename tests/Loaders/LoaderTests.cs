@@ -52,6 +52,12 @@ namespace Tests
       Assert.Equal(new[] { "Valve.Open" }, Names(output));
     }
 
+    [Fact]
+    public void SymbolLoader_UnknownMode_IsNoSuccess()
+    {
+      Assert.Equal(18, RunMain("TIASymbolLoader", "TIA_FILE", "Line1", Path.Combine(dir, "p.ap16"), Path.Combine(dir, "out.txt")));
+    }
+
     [Theory]
     [InlineData(11, "TIA_PROJECT", "Line1")]
     [InlineData(15, "ONLINE_PLC", "plc.txt", "127.0.0.1", "0", "102", "eCT_HMI", "ePLCEx_AUTO_TIA", "0", "Unsecure", "false", "wrong")]
