@@ -15,11 +15,11 @@ namespace BriraVan
     public abstract class CICSDrvOLEWrapper
     {
         /// <summary>
-        /// This field is static, so it is shared by every wrapper instance. Each InvokeMember call
-        /// dispatches through it. Constructing any wrapper, or calling Deinitialize on any wrapper,
-        /// sets it to null for all of them, and later calls then fail until Initialize runs again.
+        /// Each wrapper instance has its own type. Each InvokeMember call dispatches through it.
+        /// Deinitialize sets it to null, and later calls on this wrapper then fail until Initialize
+        /// runs again.
         /// </summary>
-        protected static Type comObjectType = null;
+        protected Type comObjectType = null;
         protected object theRalbeMexObject = null;
         protected string lastErrorString = "No error";
         protected int last_COM_HResult = 0;
@@ -31,9 +31,7 @@ namespace BriraVan
 
         public CICSDrvOLEWrapper()
         {
-            // This resets the shared static type. Creating a second wrapper clears the type the
-            // first one is using.
-            CICSDrvOLEWrapper.comObjectType = null;
+            this.comObjectType = null;
             this.lastErrorString = "No error";
         }
 
@@ -59,16 +57,16 @@ namespace BriraVan
                 // pre
                 try
                 {
-                    CICSDrvOLEWrapper.comObjectType = Type.GetTypeFromProgID(drvProgID);
+                    this.comObjectType = Type.GetTypeFromProgID(drvProgID);
                 }
                 catch (NotImplementedException)
                 {
                     // No COM activation on this runtime (Mono): use the managed type registered under the ProgID.
-                    CICSDrvOLEWrapper.comObjectType = GetManagedTypeFromProgID(drvProgID);
+                    this.comObjectType = GetManagedTypeFromProgID(drvProgID);
                 }
                 // A null type means the ProgID has no registration on this machine. -1 is used
                 // here because no COM call has produced an HRESULT yet.
-                if (CICSDrvOLEWrapper.comObjectType == null)
+                if (this.comObjectType == null)
                 {
                     this.lastErrorString = "Type.GetTypeFromProgID(\"" + drvProgID + "\") returns <null>. Maybe the driver ist not installed correctly. ";
                     this.last_COM_HResult = -1;
@@ -76,7 +74,7 @@ namespace BriraVan
                 }  
 
                 // create instance
-                this.theRalbeMexObject = Activator.CreateInstance(CICSDrvOLEWrapper.comObjectType, false);
+                this.theRalbeMexObject = Activator.CreateInstance(this.comObjectType, false);
                 // These casts are QueryInterface calls on the server object. If the server does
                 // not expose an interface, an InvalidCastException is caught below.
                 // theRalbeMexObject has already been set by then.
@@ -119,9 +117,8 @@ namespace BriraVan
         }
 
         /// <summary>
-        /// Releases the COM object and clears the shared type. Afterwards every call fails until
-        /// Initialize runs again, including calls from other wrapper instances, since the type is
-        /// static.
+        /// Releases the COM object and clears the type. Afterwards every call on this wrapper fails
+        /// until Initialize runs again.
         /// </summary>
         public Int32 Deinitialize()
         {
@@ -137,10 +134,9 @@ namespace BriraVan
                     System.Runtime.InteropServices.Marshal.ReleaseComObject(this.theRalbeMexObject);
                     this.theRalbeMexObject = null;
                 }
-                // The static type is cleared for all instances, not just this one.
-                if (CICSDrvOLEWrapper.comObjectType != null)
+                if (this.comObjectType != null)
                 {
-                    CICSDrvOLEWrapper.comObjectType = null;
+                    this.comObjectType = null;
                 }
             }
             catch (Exception eDeinit)
@@ -170,7 +166,7 @@ namespace BriraVan
             try
             {
                 // Call the OLE_API
-                propertyValue = CICSDrvOLEWrapper.comObjectType.InvokeMember(propertyName,
+                propertyValue = this.comObjectType.InvokeMember(propertyName,
                                                                              BindingFlags.Public | BindingFlags.Instance | BindingFlags.GetProperty,
                                                                              null,
                                                                              theRalbeMexObject,
@@ -210,7 +206,7 @@ namespace BriraVan
                 System.Reflection.ParameterModifier[] pms = this.CreateOLECallParameterModifiers(false);
 
                 //transfer procedure call to the server application
-                object retObj = CICSDrvOLEWrapper.comObjectType.InvokeMember(propertyName,
+                object retObj = this.comObjectType.InvokeMember(propertyName,
                                                                              bindFlags,
                                                                              null,
                                                                              theRalbeMexObject,
@@ -2135,7 +2131,7 @@ namespace BriraVan
                 // Only the HRESULT is reset here. LastErrorString keeps any earlier message after
                 // a successful read.
                 this.last_COM_HResult = 0;
-                retObj = CICSDrvOLEWrapper.comObjectType.InvokeMember(MemberName,
+                retObj = this.comObjectType.InvokeMember(MemberName,
                                                                       bindFlags,
                                                                       null,
                                                                       theRalbeMexObject,
@@ -2171,7 +2167,7 @@ namespace BriraVan
             try
             {
                 this.last_COM_HResult = 0;
-                CICSDrvOLEWrapper.comObjectType.InvokeMember(MemberName,
+                this.comObjectType.InvokeMember(MemberName,
                                                              bindFlags,
                                                              null,
                                                              theRalbeMexObject,
@@ -2206,7 +2202,7 @@ namespace BriraVan
 
             try
             {
-                retObj = CICSDrvOLEWrapper.comObjectType.InvokeMember(MemberName,
+                retObj = this.comObjectType.InvokeMember(MemberName,
                                                                       bindFlags,
                                                                       null,
                                                                       theRalbeMexObject,
@@ -2252,7 +2248,7 @@ namespace BriraVan
             try
             {
                 this.last_COM_HResult = 0;
-                retObj = (Object[])CICSDrvOLEWrapper.comObjectType.InvokeMember(MemberName,
+                retObj = (Object[])this.comObjectType.InvokeMember(MemberName,
                                                                                 bindFlags,
                                                                                 null,
                                                                                 theRalbeMexObject,

@@ -78,10 +78,9 @@ namespace S7AClassLibrary
 		#endregion
 
 		/// <summary>
-		/// Static, so every wrapper instance shares one type; constructing or deinitializing any
-		/// instance clears it for all of them.
+		/// Each wrapper instance has its own type; Deinitialize clears it.
 		/// </summary>
-		static Type comObjectType;
+		Type comObjectType;
 		object theS7AObject;
 		ILogViewerConnect iLogViewerConnect;
 

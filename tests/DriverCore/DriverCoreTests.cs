@@ -142,6 +142,15 @@ namespace Tests
             Assert.Equal(0, drv.DisconnectFromPropertyChangeSink(cookie));
         }
 
+        // A second wrapper, as the symbol objects' base class makes one, leaves the connected driver working.
+        [Fact]
+        public void ASecondWrapperLeavesTheDriverWorking()
+        {
+            var channel = NewChannel(out _);
+            new CS7AOLEWrapper();
+            Assert.True(channel.ValidatePropertyValue(true, () => channel.Name, "Line1"));
+        }
+
         // A TIA symbol with a quoted data block name keeps one tree level per segment.
         [Fact]
         public void TiaSymbolWithQuotedBlockNameKeepsItsLevels()
