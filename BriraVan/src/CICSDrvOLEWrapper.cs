@@ -1382,8 +1382,11 @@ namespace BriraVan
             plHardwareOption = (Int32)oleCallArgs[8];
             plDataBlockHandle = (Int32)oleCallArgs[9];
 
-            // A null return value throws NullReferenceException on this unboxing cast.
-            plMemBlockNumber = (Int32)retObj;
+            // The return value is there only when the call succeeded.
+            if (hr == 0)
+            {
+                plMemBlockNumber = (Int32)retObj;
+            }
 
             return (hr);
         }

@@ -151,6 +151,16 @@ namespace Tests
             Assert.True(channel.ValidatePropertyValue(true, () => channel.Name, "Line1"));
         }
 
+        // SetOPCDataAddress that the driver fails (its stand-in has no such method) returns the error code.
+        [Fact]
+        public void FailedSetOpcDataAddressReturnsTheError()
+        {
+            var wrapper = new CS7AOLEWrapper();
+            Assert.Equal(0, wrapper.Initialize("GalvaVan.S7ADrv"));
+            int value = 0;
+            Assert.NotEqual(0, wrapper.SetOPCDataAddress("Device1:DB10.DBW4", 0, ref value, ref value, ref value, ref value, ref value, ref value, ref value, ref value, ref value));
+        }
+
         // A TIA symbol with a quoted data block name keeps one tree level per segment.
         [Fact]
         public void TiaSymbolWithQuotedBlockNameKeepsItsLevels()
