@@ -63,8 +63,9 @@ namespace EvraBex
         private delegate bool DoTaskStep(CTaskGridItem task);
 
         /// <summary>
-        /// One grid row and one step in the sequence. Timeout is in milliseconds and is used only
-        /// to scale Progress. Output carries a value from one step to the next.
+        /// One grid row and one step in the sequence. Timeout is in milliseconds and scales
+        /// Progress; the reconnect step also waits for the driver at most this long. Output carries
+        /// a value from one step to the next.
         /// </summary>
         private class CTaskGridItem
         {
@@ -856,14 +857,22 @@ namespace EvraBex
                 Thread.Sleep(500);
                 parentInterface.ReinitPowerToolWhNewConfigExt(); //now the ICSDrv must exist
 
-                //wait until connected.
-                while (parentInterface.ICSDrv == null || !parentInterface.ICSDrv.IsConnected)
+                //wait until connected, at most the step's Timeout.
+                DateTime endTime = DateTime.Now + TimeSpan.FromMilliseconds(task.Timeout);
+                while ((parentInterface.ICSDrv == null || !parentInterface.ICSDrv.IsConnected) && DateTime.Now < endTime)
                 {
                     System.Threading.Thread.Sleep(200);
                 }
 
-
-                task.Result = string.Format(Properties.Strings.RestartTaskConfDrvReconnect, CICSDrv.DrvAcronym);
+                if (parentInterface.ICSDrv != null && parentInterface.ICSDrv.IsConnected)
+                {
+                    task.Result = string.Format(Properties.Strings.RestartTaskConfDrvReconnect, CICSDrv.DrvAcronym);
+                }
+                else
+                {
+                    task.Result = string.Format(Properties.Strings.RestartTaskCmdFailed);
+                    success = false;
+                }
             }
             catch (Exception ex)
             {

@@ -24,7 +24,8 @@ namespace Tests
             public OPCUAClassLibrary.COPCUASrv OpcUASrv => null;
             public void ShowPropertyErrorMessage(List<CICSDrvObjectBase.CICSDrvPropertyError> propertyErrors) { ErrorsShown++; }
             public DlgWriteToLogviewer WriteToLogViewerFromEvraBex => null;
-            public DlgReinitPowerToolWhNewConfig ReinitPowerToolWhNewConfigExt => null;
+            public DlgReinitPowerToolWhNewConfig Reinit;
+            public DlgReinitPowerToolWhNewConfig ReinitPowerToolWhNewConfigExt => Reinit;
             public DlgDeinitPowerToolFromOldConfig DeinitPowerToolFromOldConfigExt => null;
             public DlgDriverProcessKill DriverProcessKillExt => null;
             public DlgDriverServiceStop DriverServiceStopExt => null;
@@ -95,6 +96,28 @@ namespace Tests
             Find<RadCheckBox>("chkDrvDevice").Checked = true;
             Assert.Equal(CICSDrv.CONST_NIO_DEBUG_READ | CICSDrv.CONST_DRV_DEBUG_DEVICE, parent.Drv.DebugFlags);
             Assert.Equal(parent.Drv.DebugFlags, (uint)flagsEditor.Value);
+        }
+
+        // The restart dialog that Save And Restart opens: when the driver does not come back up, its reconnect step ends as
+        // failed once its time is over, so the sequence ends and the close button is enabled again.
+        [Fact]
+        public void RestartReconnectEndsWhenTheDriverDoesNotComeBack()
+        {
+            parent.Reinit = () => { };
+            using (var form = new FormRestartBackground(parent, FormRestartBackground.ERestartType.DriverRestart))
+            {
+                var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+                var tasks = (System.Collections.IList)typeof(FormRestartBackground).GetField("tasks", flags).GetValue(form);
+                object reconnect = tasks[tasks.Count - 1];                // without the OPC UA server the last step
+                parent.Drv.IsConnected = false;
+                object ok = null;
+                var step = new System.Threading.Thread(() => ok = typeof(FormRestartBackground).GetMethod("DoTaskDrvReconnect", flags).Invoke(form, new[] { reconnect })) { IsBackground = true };
+                step.Start();
+                bool ended = step.Join(15000);
+                parent.Drv.IsConnected = true;
+                Assert.True(ended);
+                Assert.Equal(false, ok);
+            }
         }
     }
 }
