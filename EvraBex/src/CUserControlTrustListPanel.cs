@@ -627,7 +627,8 @@ namespace EvraBex
         }
 
         /// <summary>
-        /// Returns false when there is no current grid row or when the store move reports failure.
+        /// Returns false when there is no current grid row or when the store move reports failure
+        /// or throws.
         /// Callers update the row only on true.
         /// </summary>
         private bool MoveCertificate(X509Certificate2 certificate, CCertificateStore.EStoreId storeIdFrom, CCertificateStore.EStoreId storeIdTo)
@@ -651,6 +652,7 @@ namespace EvraBex
             }
             catch (Exception exc)
             {
+                certMoved = false;
                 parentInterface.WriteToLogViewerFromEvraBex(LOG_ENTRY_TYPES.INFORMATION, CErrorLogger.GetGenericError(true), exc, false, false);
             }
 
