@@ -133,7 +133,7 @@ namespace BriraVan
 		/// <summary>
 		/// Derived drivers override this to supply their own default memory area.
 		/// </summary>
-		public virtual void GetDefaultSymbolMemAreaAndDataType(out EMemArea_t memArea, EDataTypeNum_t dataType)
+		public virtual void GetDefaultSymbolMemAreaAndDataType(out EMemArea_t memArea, out EDataTypeNum_t dataType)
 		{
 			memArea = EMemArea_t.MA_M; dataType = EDataTypeNum_t.DT_BYTE;
 		}
