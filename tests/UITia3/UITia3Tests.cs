@@ -53,6 +53,14 @@ namespace Tests
             Assert.Equal("True Motor Tank Valve | 2026-01-02 03:04:05 Motor Pump Tank Valve", TiaWindow.Run(GetType(), nameof(ReloadJob), Root()));
         }
 
+        // A change of the data block (its description here) that comes while the signal conditioning pop-up is open: the EGU
+        // range typed in the pop-up afterwards still reaches the row.
+        [Fact]
+        public void PopUpTakesValuesAfterABlockChange()
+        {
+            Assert.Equal("10 500", TiaWindow.Run(GetType(), nameof(PopUpAfterBlockChangeJob), Root()));
+        }
+
         private static CFormChanCfg_TCP_TIA TiaChannel(CFormMain form, CS7AChannel_TIA.ESymbolSourceTCPNum_t source, string project)
         {
             Drv(form).NewConfigurationOnline();
@@ -85,6 +93,34 @@ namespace Tests
             File.SetLastWriteTime(project, new DateTime(2026, 1, 2, 3, 4, 5));
             Call(channel, "btnReloadSymbolInfoFromTIAFile_Click", null, EventArgs.Empty);
             return found + " | " + Field<RadTextBox>(channel, "txtTIAProjectTSCurrent").Text + " " + RootSymbols(form);
+        }
+
+        private static string PopUpAfterBlockChangeJob(CFormMain form)
+        {
+            var channel = TiaChannel(form, CS7AChannel_TIA.ESymbolSourceTCPNum_t.S7A_ConfigFile, Path.Combine((string)AppDomain.CurrentDomain.GetData("root"), "stubs/AGLink/samples/Plant.ap16"));
+            Call(channel, "btnTransferSymbolInformationIntoS7AConfig_Click", null, EventArgs.Empty);
+            var db = Open<CFormDataBlockCfg_TIA>(form, 3);
+            var grid = db.SmallGridView;
+            grid.Rows.Single(r => ((CSymbolGridItemTia)r.DataBoundItem).FullSymbolName == "Motor").IsExpanded = true;
+            var row = grid.Rows.Single(r => ((CSymbolGridItemTia)r.DataBoundItem).FullSymbolName == "Motor.Speed");
+            var symbol = (CSymbolGridItemTia)row.DataBoundItem;
+            UITiaTests.Edit(grid, row, "Selected", true);
+            grid.CurrentRow = row;
+            grid.CurrentColumn = grid.Columns["SignalCondName"];
+            grid.BeginEdit();
+            var list = (RadDropDownListEditorElement)((RadDropDownListEditor)grid.ActiveEditor).EditorElement;
+            list.SelectedIndex = list.Items.IndexOf(list.Items.First(i => i.Text == "SCALING_LINEAR"));
+            grid.EndEdit();
+
+            grid.BeginEdit();
+            var popUps = Field<CFormPopUpEditors>(db, "popUpEditors");
+            popUps.PopupEditor.PopupEditorElement.ShowPopup();
+            ((BriraVan.CICSDrvObjectBase)db.GetObject()).SetPropertyValue("Description", "Line 1");
+            popUps.spinEditorId_RawAndEgu_EguMin.Value = 10;
+            popUps.spinEditorId_RawAndEgu_EguMax.Value = 500;
+            Call(popUps, "btnPopUpEditorOk_Click", null, EventArgs.Empty);
+            grid.EndEdit();
+            return symbol.EGUMin + " " + symbol.EGUMax;
         }
 
         private static string PopUpJob(CFormMain form)

@@ -390,6 +390,8 @@ namespace S7AUserinterface {
                     // The Watch header box is enabled only while EnabledNum is 1.
                     this.symbolWatchHeaderCell.SetCheckBoxEnableState( (this.dataBlock.EnabledNum == 1) );
                 }
+
+                this.popUpEditors.Initialization = false;
             }
 
             this.initialization = (bool)this.ourStack.Pop();

@@ -483,6 +483,7 @@ namespace Userinterface
 			}
 
 			initialization = false;
+			popUpEditors.Initialization = false;
 
 			return true;
 		}
