@@ -35,6 +35,13 @@ namespace Tests
                 TiaWindow.Run(GetType(), nameof(TiaSymbolsJob), Root()));
         }
 
+        // Device form: with the filter typed in (channel and device), its apply button leaves only Motor.
+        [Fact]
+        public void DeviceFormAppliesTheSymbolFilter()
+        {
+            Assert.Equal("Plant: Motor", TiaWindow.Run(GetType(), nameof(DeviceFilterJob), Root()));
+        }
+
         // Symbol browser of the TIA data block: the block type and signal conditioning lists fit a symbol's data type; blocks
         // of selected symbols are generated through the EDA client (after the validation dialog) and read back on reload; the
         // tag name prefix and its replace list name new blocks, replace text renames them; a block iFIX refuses shows in the
@@ -125,6 +132,16 @@ namespace Tests
             Type(Field<RadTextBox>(device, "txtPrimDestIPAddress"), "127.0.0.1");
             Call(device, "btnPlcSymbolUpload_Click", null, EventArgs.Empty);
             return found + " | " + RootSymbols(form);
+        }
+
+        private static string DeviceFilterJob(CFormMain form)
+        {
+            var channel = TiaConfiguration(form);
+            Type(Field<RadTextBox>(channel, "txtSymFilterExpression"), "Motor.*");
+            var device = Open<CFormDevCfg_TCP_TIA>(form, 2);
+            Type(Field<RadTextBox>(device, "txtPrimSymFilterExpression"), "Motor.*");
+            Field<RadButton>(device, "btnSymbolFilterApply").PerformClick();
+            return RootSymbols(form);
         }
 
         private static string BlockGenerationJob(CFormMain form)

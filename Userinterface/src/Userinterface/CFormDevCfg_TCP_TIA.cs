@@ -1040,6 +1040,7 @@ namespace Userinterface
 			this.btnSymbolFilterApply.Image = IconsSymbolFilter.filter;
 			this.btnSymbolFilterApply.Name = "btnSymbolFilterApply";
 			this.helpProvider.SetShowHelp(this.btnSymbolFilterApply, (bool)resources.GetObject("btnSymbolFilterApply.ShowHelp"));
+			this.btnSymbolFilterApply.Click += this.btnSymbolFilterApply_Click;
 			this.pictureBoxFilterExprValid.ErrorImage = IconsSymbolFilter.Warning;
 			this.pictureBoxFilterExprValid.Image = IconsSymbolFilter.OK;
 			resources.ApplyResources(this.pictureBoxFilterExprValid, "pictureBoxFilterExprValid");
