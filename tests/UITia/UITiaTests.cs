@@ -42,6 +42,14 @@ namespace Tests
             Assert.Equal("Plant: Motor", TiaWindow.Run(GetType(), nameof(DeviceFilterJob), Root()));
         }
 
+        // A channel whose way is changed to TCP TIA (as in the driver's channel grid) keeps its object of the old way: the device
+        // then added to it opens its form filled to the end (the statistics label), its channel made a TIA channel.
+        [Fact]
+        public void DeviceOfAChannelChangedToTiaOpensFilled()
+        {
+            Assert.Equal("Symbols: True", TiaWindow.Run(GetType(), nameof(ChangedChannelJob), Root()));
+        }
+
         // Symbol browser of the TIA data block: the block type and signal conditioning lists fit a symbol's data type; blocks
         // of selected symbols are generated through the EDA client (after the validation dialog) and read back on reload; the
         // tag name prefix and its replace list name new blocks, replace text renames them; a block iFIX refuses shows in the
@@ -142,6 +150,24 @@ namespace Tests
             Type(Field<RadTextBox>(device, "txtPrimSymFilterExpression"), "Motor.*");
             Field<RadButton>(device, "btnSymbolFilterApply").PerformClick();
             return RootSymbols(form);
+        }
+
+        private static string ChangedChannelJob(CFormMain form)
+        {
+            CS7ADrv drv = Drv(form);
+            drv.NewConfigurationOnline();
+            drv.GetChannelList();
+            drv.AddChannel(CICSDrvChannel.ECommWay_t.TCP_S7, CICSDrvObjectBase.EAdd_Positions.end, 0);
+            var channel = drv.ChannelList.Last();
+            channel.ValidatePropertyValue(true, () => channel.CommWay, CICSDrvChannel.ECommWay_t.TCP_TIA);
+            drv.GetChannelList();
+            channel.AddDevice(CICSDrvObjectBase.EAdd_Positions.end, 0);
+            channel.GetDeviceList();
+            Call(form, "InitializeTreeViewAndStartDialog");
+            var tree = (RadTreeView)form.Controls.Find("treeViewObjects", true).Single();
+            Call(form, "TreeViewNode_EditSelected", tree.Find(n => n.Level == 2), false);
+            var device = channel.DeviceList.Single();
+            return Field<Control>(device.Tag, "lblStatDemandedFragments").Text + " " + (device.Channel is CS7AChannel_TIA);
         }
 
         private static string BlockGenerationJob(CFormMain form)

@@ -135,6 +135,13 @@ namespace S7AUserinterface
                 {
                     this.pictureBoxPrimFilterExprValid.Image = IconsSymbolFilter.Warning;
                 }
+                // A channel that is not a CS7AChannel_TIA is replaced, keeping the old driver
+                // object and handle. InitializePlcName, the symbol mode methods and the channel
+                // handlers cast to that type without a null check.
+                if (this.device.Channel as CS7AChannel_TIA == null)
+                {
+                    this.device.Channel = new CS7AChannel_TIA(this.device.Channel.DrvObject as CS7ADrv, this.device.Channel.Handle);  // this is required in the case that wizard crated a device
+                }                
                 // The PLC type, name and symbol mode lists were filled in the constructor. Only
                 // the selection is set here.
                 InitializePlcType();
@@ -157,13 +164,6 @@ namespace S7AUserinterface
                 userControlDevCfg_TIA_SecuredConn.InitializeTrustListUserControl(parent, this.device as CS7ADevice_TIA);
 
                 #region  Channel specific fields
-                // A channel that is not a CS7AChannel_TIA is replaced, keeping the old driver
-                // object and handle. InitializePlcName, the symbol mode methods and the channel
-                // handlers cast to that type without a null check.
-                if (this.device.Channel as CS7AChannel_TIA == null)
-                {
-                    this.device.Channel = new CS7AChannel_TIA(this.device.Channel.DrvObject as CS7ADrv, this.device.Channel.Handle);  // this is required in the case that wizard crated a device
-                }                
                 // This runs after the channel replacement above, so the property is fetched
                 // through the typed channel.
                 InitializeConnectionTypeSpecificFields();

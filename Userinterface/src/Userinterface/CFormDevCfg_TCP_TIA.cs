@@ -91,14 +91,14 @@ namespace Userinterface
 					this.pictureBoxFilterExprValid.Image = IconsSymbolFilter.Warning;
 				}
 				this.InitializePlcType();
-				this.InitializePlcName();
 				// Replaces a channel that is not a CS7AChannel_TIA with one built from the same
-				// driver object and handle. InitializeConnectionTypeSpecificFields and
-				// Channel_PropertyValueChanged cast the channel to that type.
+				// driver object and handle. InitializePlcName, InitializeConnectionTypeSpecificFields
+				// and Channel_PropertyValueChanged cast the channel to that type.
 				if ((base.device.Channel as CS7AChannel_TIA) == null)
 				{
 					base.device.Channel = new CS7AChannel_TIA((base.device.Channel.DrvObject as CS7ADrv), base.device.Channel.Handle);
 				}
+				this.InitializePlcName();
 				this.InitializeConnectionTypeSpecificFields();
 				this.txtBackDestIPAddress.Text = (base.device as CS7ADevice_TIA).BackupIPAddr;
 				this.txtBackSrcIPAddress.Text = (base.device as CS7ADevice_TIA).BackupSrcIPAddr;

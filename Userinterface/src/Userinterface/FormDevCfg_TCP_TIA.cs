@@ -130,16 +130,16 @@ namespace Userinterface
                 }
 
                 InitializePlcType();
-                InitializePlcName();
 
 
-                // Makes sure the channel is a TIA channel before the connection type is read and
-                // before the handler below is attached.
+                // Makes sure the channel is a TIA channel before the PLC name list and the connection
+                // type are read and before the handler below is attached.
                 if (!(device.Channel is CS7AChannel_TIA))
                 {
                     device.Channel = new CS7AChannel_TIA(device.Channel.DrvObject, device.Channel.Handle);
                 }
 
+                InitializePlcName();
                 // Reads the connection type, which needs the TIA channel from the step above.
                 InitializeConnectionTypeSpecificFields();
 
