@@ -42,6 +42,35 @@ namespace Tests
             return refused + " " + string.Join("|", grid.Rows.Select(r => r.Cells["ChanName"].Value + "," + r.Cells["ChanDesc"].Value));
         }
 
+        // Driver form, channel grid: two selected channels dragged and dropped below the last row keep their order, in the grid
+        // and in the driver.
+        [Fact]
+        public void ChannelGridDropBelowLastRowKeepsTheOrderOfTheDraggedRows()
+        {
+            Assert.Equal("Channel3,Channel1,Channel2 / Channel3,Channel1,Channel2", MainWindowJob.Run(GetType(), nameof(DropChannels)));
+        }
+
+        private static string DropChannels(CFormMain form)
+        {
+            var drv = MainWindowJob.Drv(form);
+            drv.NewConfigurationOnline();
+            for (int i = 0; i < 3; i++)
+                MainWindowJob.NewConfiguration(form, CICSDrvChannel.ECommWay_t.TCP_S7);
+            var grid = MainWindowJob.Field<RadGridView>(MainWindowJob.Field<CFormDrvConfig>(form, "formDrvConfig"), "gridViewChannels");
+            DataGridView inner = Inner(grid);
+            System.Drawing.Point origin = inner.PointToScreen(System.Drawing.Point.Empty);
+            System.Drawing.Rectangle first = inner.GetRowDisplayRectangle(0, false), last = inner.GetRowDisplayRectangle(2, false);
+            inner.ClearSelection();
+            inner.Rows[0].Selected = true;
+            inner.Rows[1].Selected = true;
+            object dragged = MainWindowJob.Call(grid, "RowElementAt", new System.Drawing.Point(first.Left + 5, first.Top + first.Height / 2));
+            var e = new DragEventArgs(new DataObject(dragged), 0, origin.X + last.Left + 5, origin.Y + last.Bottom + 5, DragDropEffects.Move, DragDropEffects.Move);
+            MainWindowJob.Call(inner, "OnDragOver", e);
+            if (e.Effect != DragDropEffects.None) MainWindowJob.Call(inner, "OnDragDrop", e);
+            drv.GetChannelList();
+            return string.Join(",", grid.Rows.Select(r => ((CICSDrvObjectBase)r.Tag).Name)) + " / " + string.Join(",", drv.ChannelList.Select(c => c.Name));
+        }
+
         // Driver symbol table: a name typed into the grid's row names the driver's symbol; a second row given a name in use is
         // refused (the edit stays open, the driver keeps one symbol of that name); deleting the row removes its symbol; the
         // symbol table shows the name again after the configuration is saved and opened anew.

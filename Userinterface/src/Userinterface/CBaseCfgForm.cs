@@ -572,6 +572,10 @@ namespace Userinterface
                         // All selected objects are sent to the driver, even after one fails. The
                         // grid only moves if every call succeeds.
                         success &= MoveObjectInS7ADRV((selectRow.Tag as CS7AObjectBase).Handle, insertBefore, targetHandle);
+                        // Past the last row, the next object goes after the one just moved, so the
+                        // driver keeps the selection's order as the grid does.
+                        if (!insertBefore)
+                            targetHandle = (selectRow.Tag as CS7AObjectBase).Handle;
                     }
                     // Move the selected objects in the HFBDRV:
                     
