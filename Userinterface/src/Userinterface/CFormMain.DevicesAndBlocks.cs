@@ -127,6 +127,9 @@ namespace Userinterface
                             }
                             else
                             {
+                                // The driver keeps the device with its data blocks, so the list and
+                                // the dictionary entries cleared above are read back from it.
+                                deviceObject.GetDataBlockList();
                                 // A driver refusal is shown to the user as a message box with text
                                 // derived from Last_COM_HResult. Invalid or missing objects only
                                 // go to the log viewer.
