@@ -139,7 +139,7 @@ namespace Userinterface
             { // Error
             CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, Properties.Strings.SymbolEditorValidationFailed);
             symbolEntry.TooltipText = Properties.Strings.SymbolEditorValidationFailed;
-              result = true;
+              result = false;
             }
           }
         else
