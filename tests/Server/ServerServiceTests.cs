@@ -176,6 +176,8 @@ namespace Tests
             string gdsUrl = "opc.tcp://localhost:" + ((IPEndPoint)listener.LocalEndpoint).Port;
             listener.Stop();
             var gds = new UnifiedAutomation.UaGds.GlobalDiscoveryServer();
+            // the GDS's clock runs an hour ahead of this machine's, so its counter reset time lies in our future
+            typeof(UnifiedAutomation.UaGds.GlobalDiscoveryServer).GetField("m_counterReset", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(gds, DateTime.UtcNow.AddHours(1));
             gds.Start(gdsUrl);
             COPCUASrv srv = Connect();
             try

@@ -1547,7 +1547,7 @@ namespace GalvaVan.GALSAREX
                     if (lastCounterResetNew > lastCounterResetTime)
                     {
                         startingRecordId = 0;
-                        lastCounterResetTime = DateTime.UtcNow;
+                        lastCounterResetTime = lastCounterResetNew;
                         foundServerUrls.Clear();
                         continue;
                     }
