@@ -149,6 +149,8 @@ namespace Tests
 
                 byte[] raw = own.RawData;
                 var certs = new List<byte[]>(); var crls = new List<bool>(); var states = new List<uint>();
+                Assert.Equal(EBaseStatusCode.Successful, srv.GetCertsFromStore(CCertificateStore.EStoreId.Own, ref certs, ref crls, ref states).Status);
+                Assert.Contains(certs, c => c.SequenceEqual(raw));
                 srv.GetCertsFromStore(CCertificateStore.EStoreId.Rejected, ref certs, ref crls, ref states);
                 srv.GetCertsFromStore(CCertificateStore.EStoreId.Trusted, ref certs, ref crls, ref states);
                 Assert.Equal(EBaseStatusCode.Successful, srv.SaveCertInStore(raw, CCertificateStore.EStoreId.Trusted).Status);

@@ -2604,7 +2604,8 @@ namespace GalvaVan.GALSAREX
                 switch (storeId)
                 {
                     case CCertificateStore.EStoreId.Own:
-                        storePath = m_configuration.CertificateStores.CertificateFilePath;
+                        // The own store is the folder above the certs folder of the server certificate file.
+                        storePath = Path.GetDirectoryName(Path.GetDirectoryName(FilePathUtils.GetAbsoluteFilePath(m_configuration.CertificateStores.CertificateFilePath, null)));
                         break;
                     case CCertificateStore.EStoreId.Trusted:
                         storePath = m_configuration.CertificateStores.Trusted;
