@@ -990,9 +990,9 @@ namespace BriraVan
                         objectList.Remove(obj);
                         objectList.Insert(insertIndex, obj);
                     }
+                    // The position advances only for a name that has an object in the list.
+                    insertIndex++;
                 }
-                // The position advances even when no object has this name.
-                insertIndex++;
             }
         }
     
