@@ -1878,9 +1878,9 @@ namespace BriraVan
             
             if (hr == 0)
             {
-                // dataValues is replaced only when the result is an array. A null result throws
-                // NullReferenceException here, and that exception is not caught.
-                if (retObj.GetType().IsArray)
+                // dataValues is replaced only when the result is an array; a null result leaves
+                // it as it was.
+                if (retObj != null && retObj.GetType().IsArray)
                 {
                     dataValues = (Object[])retObj;
                 }
