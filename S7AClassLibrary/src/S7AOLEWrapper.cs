@@ -1407,9 +1407,9 @@ namespace S7AClassLibrary
 			ret = InvokeMember_1RetObject_1RetObjectByIndex_oleCallArgs("ReadSymbolData", ref retObj, ref dataQuality, 2, oleCallArgs, oleCallPms);
 			if (ret == 0)
 			{
-				// The values are taken only when the return is an array; a null return would throw
-				// here and escape, since this line is outside any try.
-				if (retObj.GetType().IsArray)
+				// The values are taken only when the return is an array; a null return leaves
+				// them as they were.
+				if (retObj != null && retObj.GetType().IsArray)
 					dataValues = (object[])retObj;
 			}
 			return ret;
