@@ -245,7 +245,7 @@ namespace Userinterface
         else
           { 
           // Error
-          return true;
+          return false;
           }
         }        
       return result;
