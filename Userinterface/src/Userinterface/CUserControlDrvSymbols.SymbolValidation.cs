@@ -177,13 +177,14 @@ namespace Userinterface
             if (symbol.ValidatePropertyValue(/*assign:*/ false, () => symbol.DeviceHandle, newEntry.DeviceHandle))
               { // OK, assign
                   UpdateSymbolEntryFromDrvSymbol(symbolEntry, /*assignSymbol:*/ false);
+                  result = true;
               }
             else
               { 
               // Error
               CFormMain.Write2LogViewer(LOG_ENTRY_TYPES.ERROR, Properties.Strings.SymbolEditorValidationFailed);
               symbolEntry.TooltipText = Properties.Strings.SymbolEditorValidationFailed;
-              result = true;        
+              result = false;        
               }
             }
           else
