@@ -222,7 +222,7 @@ namespace Userinterface
       else
         { 
         // Error
-        result = true;        
+        result = false;        
         }
       return result;
       }
