@@ -1330,13 +1330,17 @@ namespace BriraVan
         public Int32 GetPhysAddrFromSymbol(Object vSymbol, ref Object[] pvPhysAddr)
         {
             Int32 hr = 0;
-            // The second argument is flagged by-ref.
+            // The second argument is flagged by-ref and copied back when the call succeeds.
             Object[] oleCallArgs = this.CreateOLECallArgs(vSymbol, pvPhysAddr);
             ParameterModifier[] oleCallPms = this.CreateOLECallParameterModifiers(false, true);
             
             hr = this.InvokeMember_NoRetObject_oleCallArgs("GetPhysAddrFromSymbol",
                                                            oleCallArgs,
                                                            oleCallPms);
+            if (hr == 0)
+            {
+                pvPhysAddr = (Object[])oleCallArgs[1];
+            }
             
             return (hr);
         }

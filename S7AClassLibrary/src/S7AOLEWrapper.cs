@@ -1050,15 +1050,15 @@ namespace S7AClassLibrary
 		public int GetPhysAddrFromSymbol(object vSymbol, // symbol 
 			ref object[] pvPhysAddr) // physical address: variant of pointers
 		{ // Methode // Rückgabewerte: siehe COM-Fehler 
-			// The output array is passed in slot 1 by reference, but the updated slot is not
-			// copied back to pvPhysAddr.
+			// The output array is passed in slot 1 by reference and copied back to pvPhysAddr
+			// when the call succeeds.
 			object[] oleCallArgs = CreateOLECallArgs(vSymbol, pvPhysAddr); // cArgs: 2 (vSymbol-  symbol , pvPhysAddr-  physical address: variant of pointers)
 
 			// Parameter modifiers are flags marking the corresponding argument in the argList as by-reference.
 			bool[] bArrPM = { false, true };
 			System.Reflection.ParameterModifier[] oleCallPms = CreateOLECallParameterModifiers(bArrPM);
 
-			return (InvokeMember_NoRetObject("GetPhysAddrFromSymbol", oleCallArgs, oleCallPms));
+			return (InvokeMember_1RetObjectByIndex_oleCallArgs("GetPhysAddrFromSymbol", ref pvPhysAddr, 1, oleCallArgs, oleCallPms));
 		}
 
 		public int SetOPCDataAddress(string bstrDataAddressString, short nType,
