@@ -1160,11 +1160,11 @@ namespace S7AClassLibrary
 
 			try
 			{
-				// A failed read leaves retObj null, and casting null to string succeeds, so this
-				// returns 0 with a null name; the COM error is kept only in LastErrorString.
-				InvokeMember_ToGetProperty("FullName", ref retObj);
-				fullApplicationFileName = (string)retObj;
-				return 0;
+				// The name is taken only when the read succeeds; else the read's COM error is returned.
+				int ret = InvokeMember_ToGetProperty("FullName", ref retObj);
+				if (ret == 0)
+				{ fullApplicationFileName = (string)retObj; }
+				return ret;
 			}
 			catch (Exception ex1)
 			{
@@ -1180,11 +1180,11 @@ namespace S7AClassLibrary
 
 			try
 			{
-				// As in FullApplicationName, a failed read yields 0 and a null string; check
-				// LastErrorString to tell the two apart.
-				InvokeMember_ToGetProperty("FullConfigFileName", ref retObj);
-				fullConfigurationFileName = (string)retObj;
-				return 0;
+				// As in FullApplicationName, a failed read returns its COM error.
+				int ret = InvokeMember_ToGetProperty("FullConfigFileName", ref retObj);
+				if (ret == 0)
+				{ fullConfigurationFileName = (string)retObj; }
+				return ret;
 			}
 			catch (Exception ex1)
 			{
@@ -1200,11 +1200,11 @@ namespace S7AClassLibrary
 
 			try
 			{
-				// A failed read yields 0 and a null path, since the helper's result code is not
-				// checked.
-				InvokeMember_ToGetProperty("DefaultConfigFilePath", ref retObj);
-				defaultConfigurationFilePath = (string)retObj;
-				return 0;
+				// A failed read returns its COM error and leaves the path as it was.
+				int ret = InvokeMember_ToGetProperty("DefaultConfigFilePath", ref retObj);
+				if (ret == 0)
+				{ defaultConfigurationFilePath = (string)retObj; }
+				return ret;
 			}
 			catch (Exception ex1)
 			{
@@ -1218,10 +1218,8 @@ namespace S7AClassLibrary
 		{ // set property // Rückgabewerte: siehe COM-Fehler
 			try
 			{
-				// The helper's result code is discarded, so this returns 0 even when the property
-				// write failed.
-				InvokeMember_ToSetProperty("DefaultConfigFilePath", defaultConfigurationFilePath);
-				return 0;
+				// A failed write returns its COM error.
+				return InvokeMember_ToSetProperty("DefaultConfigFilePath", defaultConfigurationFilePath);
 			}
 			catch (Exception ex1)
 			{
@@ -1237,11 +1235,11 @@ namespace S7AClassLibrary
 
 			try
 			{
-				// A failed read yields 0 and a null file name, since the helper's result code is
-				// not checked.
-				InvokeMember_ToGetProperty("DefaultConfigFileName", ref retObj);
-				defaultConfigurationFileName = (string)retObj;
-				return 0;
+				// A failed read returns its COM error and leaves the file name as it was.
+				int ret = InvokeMember_ToGetProperty("DefaultConfigFileName", ref retObj);
+				if (ret == 0)
+				{ defaultConfigurationFileName = (string)retObj; }
+				return ret;
 			}
 			catch (Exception ex1)
 			{
@@ -1255,10 +1253,8 @@ namespace S7AClassLibrary
 		{ // set property // Rückgabewerte: siehe COM-Fehler
 			try
 			{
-				// The helper's result code is discarded, so this returns 0 even when the property
-				// write failed.
-				InvokeMember_ToSetProperty("DefaultConfigFileName", defaultConfigurationFileName);
-				return 0;
+				// A failed write returns its COM error.
+				return InvokeMember_ToSetProperty("DefaultConfigFileName", defaultConfigurationFileName);
 			}
 			catch (Exception ex1)
 			{
