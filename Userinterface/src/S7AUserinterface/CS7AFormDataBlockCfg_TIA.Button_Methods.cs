@@ -157,11 +157,10 @@ namespace S7AUserinterface
                                 in_symbol = xml_reader.GetAttribute("InSymbol");
                                 in_tag_name = xml_reader.GetAttribute("InTagName");
 
-                                // Both attributes must be non-empty. A Replace entry saved with an
-                                // empty InTagName is written by
-                                // BuildAndSendXMLStreamWithTagNameSettings but is not restored
-                                // here.
-                                if (!string.IsNullOrEmpty(in_symbol) && !string.IsNullOrEmpty(in_tag_name))
+                                // InSymbol must be non-empty. An empty InTagName, as
+                                // BuildAndSendXMLStreamWithTagNameSettings writes for a rule that
+                                // deletes the text, is restored too.
+                                if (!string.IsNullOrEmpty(in_symbol) && in_tag_name != null)
                                 {
                                     CReplaceGridItem replace_item = new CReplaceGridItem()
                                     {

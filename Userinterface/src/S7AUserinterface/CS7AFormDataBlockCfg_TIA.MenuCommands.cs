@@ -164,10 +164,9 @@ namespace S7AUserinterface
                         {
                             badSymbolPart = xr.GetAttribute("InSymbol");
                             replacementPart = xr.GetAttribute("InTagName");
-                            // Only Replace entries with both attributes non-empty are loaded. An
-                            // entry saved with an empty InTagName is written by the builder but
-                            // dropped here.
-                            if ((string.IsNullOrEmpty(badSymbolPart) == false) && (string.IsNullOrEmpty(replacementPart) == false))
+                            // Replace entries with a non-empty InSymbol are loaded, also one with
+                            // the empty InTagName the builder writes for a rule that deletes the text.
+                            if ((string.IsNullOrEmpty(badSymbolPart) == false) && (replacementPart != null))
                             {
                                 CReplaceGridItem replaceEntry = new CReplaceGridItem();
                                 replaceEntry.OldString = badSymbolPart;
